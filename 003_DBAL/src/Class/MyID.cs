@@ -1,0 +1,15 @@
+using Models.Models;
+using System;
+
+namespace DBAL.Class
+{
+   public class MyID
+    {
+        public Int32 RowID { get; set; }
+
+        public MyID()
+        {
+        }
+
+    }
+}

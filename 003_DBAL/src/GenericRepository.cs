@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Data.Entity;
+using Models;
+
+namespace DBAL
+{
+    /// <summary>
+    /// Each method only stages changes on the shared context; nothing reaches the database until
+    /// the context's SaveChanges is called elsewhere.
+    /// </summary>
+    public class GenericRepository<TEntity> : IGenericRepository<TEntity> where TEntity : class
+    {
+        private readonly MelreFenDBEntities _mydb;
+        private readonly DbSet<TEntity> _dbset;
+        public GenericRepository(MelreFenDBEntities mydb)
+        {
+            _mydb = mydb;
+            _dbset = mydb.Set<TEntity>();
+        }
+        public virtual bool Insert(TEntity entity)
+        {
+            try
+            {
+                _dbset.Add(entity);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool InsertRange(IEnumerable<TEntity> entities)
+        {
+            try
+            {
+                _dbset.AddRange(entities);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool Update(TEntity entity)
+        {
+            try
+            {
+                // Attach puts the entity in the context as unchanged, so setting Modified
+                // afterwards makes every column part of the update.
+                _dbset.Attach(entity);
+                _mydb.Entry(entity).State = System.Data.Entity.EntityState.Modified;
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool Delete(TEntity entity)
+        {
+            try
+            {
+                // Remove throws on a detached entity, so a detached one is attached first; an
+                // already tracked one is removed as is.
+                if (_mydb.Entry(entity).State == System.Data.Entity.EntityState.Detached)
+                {
+                    _dbset.Attach(entity);
+                }
+                _dbset.Remove(entity);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool Delete(object id)
+        {
+            try
+            {
+                // If Find returns null, the inner Delete call catches the failure itself and
+                // returns false, but that result is discarded here, so this overload still reports
+                // true.
+                TEntity entity = GetById(id);
+                Delete(entity);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool DeleteRange(IEnumerable<TEntity> entities)
+        {
+            try
+            {
+                foreach (var entity in entities)
+                {
+                    _dbset.Attach(entity);
+                }
+                _dbset.RemoveRange(entities);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public virtual bool Exist(Expression<Func<TEntity, bool>> exp)
+        {
+            IQueryable<TEntity> query = _dbset;
+            return query.Any(exp);
+        }
+        public virtual IEnumerable<TEntity> Get(
+            Expression<Func<TEntity, bool>> where = null,
+            Func<IQueryable<TEntity>, IOrderedQueryable<TEntity>> orderBy = null,
+            string includes = "")
+        {
+            IQueryable<TEntity> query = _dbset;
+
+            if (where != null)
+            {
+                query = query.Where(where);
+            }
+
+            if (orderBy != null)
+            {
+                query = orderBy(query);
+            }
+
+            // The includes string is comma-separated navigation paths, for example
+            // "Customer,Lines"; empty means no related data.
+            if (includes != "")
+            {
+                foreach (var include in includes.Split(new char[] { ',' }))
+                {
+                    query = query.Include(include);
+                }
+            }
+            // The query is deferred: filtering, sorting and includes run in the database only when
+            // the result is enumerated.
+            return query;
+        }
+        public TEntity GetById(object id)
+        {
+            return _dbset.Find(id);
+        }
+        public DateTime GetServerDateTime()
+        {
+            // The time comes from the database server, not this machine's clock.
+            return _mydb.Database.SqlQuery<DateTime>("SELECT getdate()").AsEnumerable().First();
+        }
+        public object SumQuantity(string query)
+        {
+            // Only the first row's first column is read; with no rows, the result is 0.
+            return _mydb.Database.SqlQuery<double>(query).ToList().FirstOrDefault();
+        }
+    }
+}

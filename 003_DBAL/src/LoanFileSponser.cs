@@ -1,0 +1,10 @@
+/*
+ * Holds only a long RowID key, with no other columns.
+ */
+namespace DBAL
+{
+    public  class LoanFileSponser
+    {
+        public long RowID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace DBAL
+{
+	using DBAL.Interface;
+	using Models;
+
+	public class ProductionFormulaRepository : GenericRepository<ProductionFormula>, IProductionFormulaRepository
+	{
+		private MelreFenDBEntities _mydb;
+
+		public ProductionFormulaRepository(MelreFenDBEntities mydb) : base(mydb)
+		{
+			_mydb = mydb;
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using DBAL.Interface;
+using Models;
+using System;
+using System.Linq;
+
+namespace DBAL
+{
+    public class ProformaHRepository : GenericRepository<ProformaH>, IProformaHRepository
+    {
+        private MelreFenDBEntities _mydb;
+        public ProformaHRepository(MelreFenDBEntities mydb) : base(mydb)
+        {
+            _mydb = mydb;
+        }
+
+        /// <summary>
+        /// Decrease links, increase links and lines are removed and saved before the header, so the
+        /// header delete finds no rows still pointing at it. Any exception returns false.
+        /// </summary>
+        public override bool Delete(object id)
+        {
+            try
+            {
+                var listProformaHInvoiceDecrease = _mydb.ProformaHInvoiceDecrease.Where(x => x.ProformaH_ID == (int) id);
+                _mydb.ProformaHInvoiceDecrease.RemoveRange(listProformaHInvoiceDecrease);
+
+                var listProformaHInvoiceIncrease = _mydb.ProformaHInvoiceIncrease.Where(x => x.ProformaH_ID == (int)id);
+                _mydb.ProformaHInvoiceIncrease.RemoveRange(listProformaHInvoiceIncrease);
+
+                var listProformaDs = _mydb.ProformaD.Where(x => x.ProformaH_ID == (int) id);
+                _mydb.ProformaD.RemoveRange(listProformaDs);
+
+                _mydb.SaveChanges();
+                return base.Delete(id);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Numbers run separately for each document type. The next number is the highest DocNo of
+        /// that type plus one, or 1 when none exists, e.g. 1, 2, 5 gives 6.
+        /// </summary>
+        public long GenerateDocNo(byte whDocType2Id)
+        {
+            var list = _mydb.ProformaH.Where(x => x.Fix_WhDocType2_ID == whDocType2Id).Select(x => x.DocNo);
+            long m = list.Count() == 0 ? 1 : list.Max() + 1;
+            return m;
+        }
+    }
+}

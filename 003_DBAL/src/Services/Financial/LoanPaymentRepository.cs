@@ -1,0 +1,17 @@
+using Models;
+using System.Linq.Dynamic;
+using DBAL.Repositories.ShiftRotation;
+
+namespace DBAL.Services.Financial
+{
+    public class LoanPaymentRepository : GenericRepository<LoanPaymentNew>, DBAL.Repositories.Financial.ILoanPaymentRepository
+    {
+        MelreFenDBEntities _mydb;
+
+        public LoanPaymentRepository(MelreFenDBEntities mydb)
+            : base(mydb)
+        {
+            _mydb = mydb;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace DBAL
+{
+    public class ViewReportGoodStock
+    {
+        public int ID { get; set; }
+        public string ProductBarcode { get; set; }
+        public string ProductName { get; set; }
+        public string LatinProductName { get; set; }
+        public string ProductNickName { get; set; }
+        public double Quantity { get; set; }
+        public string SmallestUnit { get; set; }
+        public string CategoryName { get; set; }
+        public byte Fix_GoodType_ID { get; set; }
+        public short Warehouse_ID { get; set; }
+    }
+
+}

@@ -1,0 +1,15 @@
+namespace DBAL
+{
+	using DBAL.Interface;
+	using Models;
+
+	public class WarehouseRepository : GenericRepository<Warehouse>, IWarehouseRepository
+	{
+		private MelreFenDBEntities _mydb;
+
+		public WarehouseRepository(MelreFenDBEntities mydb) : base(mydb)
+		{
+			_mydb = mydb;
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+
+public class GoodModelclass
+{
+    public int RowID { get; set; }
+    public int? Branch_ID { get; set; }
+    public int? GoodCategory_ID { get; set; }
+    public int? Main_MeasureUnit_ID { get; set; }
+    public int? Default_MeasureUnit_ID { get; set; }
+    public byte Fix_GoodType_ID { get; set; }
+    public int? DiscountGroupGood_ID { get; set; }
+    public int? TaxGroupGood_ID { get; set; }
+    public string RowCode { get; set; }
+    public string RowName { get; set; }
+    public string RowNameEN { get; set; }
+    public string RowNameAlias { get; set; }
+    public decimal PurchasePrice { get; set; }
+    public decimal SalePrice { get; set; }
+    public byte[] IMG_1 { get; set; }
+    public double? OrderPoint { get; set; }
+    public double? FirstStock { get; set; }
+    public decimal? DiscountPrice { get; set; }
+    public bool IsActive { get; set; }
+    public string RowDesc { get; set; }
+    public short? InsertedBy { get; set; }
+    public short? UpdatedBy { get; set; }
+    public string FDateInsert { get; set; }
+    public string FDateUpdate { get; set; }
+    public string FTimeInsert { get; set; }
+    public string FTimeUpdate { get; set; }
+    public DateTime? InsertServerDateTime { get; set; }
+    public DateTime? UpdateServerDateTime { get; set; }
+    public short? RowUpdateVersion { get; set; }
+    public Guid? UniqueIdentifierValue { get; set; }
+    public string ConvertRowID { get; set; }
+    public string ConvertRowCode { get; set; }
+    public byte? IsSend { get; set; }
+    public decimal? PurchasePriceAverage { get; set; }
+    public bool? IsHasSize { get; set; }
+    public short? Warehouse_ID { get; set; }
+    public string FDate { get; set; }
+    public DateTime? MDate { get; set; }
+    public short? GoodNameIndexInPrintInvoice { get; set; }
+    public decimal? ConsumerPrice { get; set; }
+    public double? InterestRate { get; set; }
+    public long? Producers_ID { get; set; }
+    public bool? IsShowInOnlineShop { get; set; }
+    public string BriefDescription { get; set; }
+    public string FullDescription { get; set; }
+    public bool? IsSpecialSale { get; set; }
+    public int? Reversion { get; set; }
+    public double? MaxCount { get; set; }
+    public string QuantityInBox { get; set; }
+    public decimal? CostOfGood { get; set; }
+    public bool? MultipleSalePrice { get; set; }
+    public int? ServerRowID { get; set; }
+    public int? ClientRowID { get; set; }
+    public bool? SpecialCategory { get; set; }
+    public bool? ShowInStoreInvoice { get; set; }
+    public decimal? TransforRate { get; set; }
+}

@@ -1,0 +1,26 @@
+using System;
+
+public class MeasurmentUnitClass
+{
+    public int RowID { get; set; }
+    public int? Branch_ID { get; set; }
+    public string RowName { get; set; }
+    public bool DefinedBySystem { get; set; }
+    public bool IsActive { get; set; }
+    public string RowDesc { get; set; }
+    public short? InsertedBy { get; set; }
+    public short? UpdatedBy { get; set; }
+    public string FDateInsert { get; set; }
+    public string FDateUpdate { get; set; }
+    public string FTimeInsert { get; set; }
+    public string FTimeUpdate { get; set; }
+    public DateTime? InsertServerDateTime { get; set; }
+    public DateTime? UpdateServerDateTime { get; set; }
+    public short? RowUpdateVersion { get; set; }
+    public Guid? UniqueIdentifierValue { get; set; }
+    public byte? IsSend { get; set; }
+    public int? ServerRowID { get; set; }
+    public int? Reversion { get; set; }
+    public int? ClientRowID { get; set; }
+    public byte? WeightOrAmount { get; set; }
+}

@@ -1,0 +1,260 @@
+using System;
+using System.Windows.Forms;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DBAL;
+using Models;
+using IO = System.IO;
+namespace Melrefen
+{
+    public partial class FrmUserSetting : DevExpress.XtraEditors.XtraForm
+    {
+        #region Events handles
+
+        private void FrmUserSetting_Load(object sender, EventArgs e)
+        {
+            // The image is cleared first, so it stays empty when the saved settings hold no
+            // background picture.
+            PicBackGround.Image = null;
+            // When the caller set no user, the form edits the logged-in user's settings; every
+            // later lookup depends on UserID having a value from here on.
+            if (!UserID.HasValue)
+            {
+                UserID = Variable.UserId;
+            }
+
+            UserInfo userInfo = UnitOfWork.UserInfoRepository.GetById(UserID);
+
+            labelUserName.Text = userInfo.RowName;
+            var cofferList = UnitOfWork.CofferRepository.Get();
+            var warehouses = UnitOfWork.WarehouseRepository.Get(x => x.IsActive == true).ToList();
+            var bankAccounts = UnitOfWork.BankAccountRepository.Get(x => x.IsActive == true).ToList();
+            // Reports of section 1 for the current branch. The same list feeds both the invoice
+            // and the cash desk print layout lookups.
+            var fixReports = UnitOfWork.FixReportsRepository.GetReportsBySectionId(1L, Variable.BranchID);
+
+            /// Prepare Printer ComboBox
+            this.lookUpPrintSize.Properties.DataSource = fixReports;
+            this.lookUpPrintSize.Properties.DisplayMember = "RowName";
+            this.lookUpPrintSize.Properties.ValueMember = "RowID";
+
+            /// Prepare Coffer Printer ComboBox
+            this.lookUpCofferSizePrintFactor.Properties.DataSource = fixReports;
+            this.lookUpCofferSizePrintFactor.Properties.DisplayMember = "RowName";
+            this.lookUpCofferSizePrintFactor.Properties.ValueMember = "RowID";
+
+            // Two characters limit the typed copy count to at most 99.
+            txtPrintCount.Properties.MaxLength = 2;
+            // These values are only starting defaults. The checkboxes read from the settings below
+            // replace them. The person combos keep index 0 because nothing below sets them.
+            cbPreviewPrint.Checked = true;
+
+            txtCofferPrintCount.Properties.MaxLength = 2;
+            cbAutoCashSettleInSaleInvoice.Checked = true;
+            cbAutoCashSettleInReturnSaleInvoice.Checked = true;
+            cboTypeOfAddingGood.SelectedIndex = 0;
+
+            comboBoxAddPerson.SelectedIndex = 0;
+            comboBoxEditPerson.SelectedIndex = 0;
+            comboBoxSeePerson.SelectedIndex = 0;
+            cbRememberDate.Checked = true;
+
+            // UserID.Value cannot be null here because the check above fills it in.
+            var settings = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(UserID.Value);
+            if (settings.PicBackGround != null)
+                PicBackGround.Image = byteArrayToImage(settings?.PicBackGround);
+            cbShowSettlementAfterBuyInvoice.Checked = settings?.ShowMixedSettleFormAfterPurchase ?? false;
+            cbShowSettlementAfterSaleInvoice.Checked = settings?.ShowMixedSettleFormAfterSale ?? false;
+            cbShowSettlementAfterReturnBuyInvoice.Checked = settings?.ShowMixedSettleFormAfterPurchaseReturn ?? false;
+            cbShowSettlementAfterReturnSaleInvoice.Checked = settings?.ShowMixedSettleFormAfterSaleReturn ?? false;
+
+            // This replaces the true default set earlier, so a missing value turns automatic
+            // settlement off.
+            cbAutoCashSettleInSaleInvoice.Checked = settings?.AutomaticSettelAfterSale ?? false;
+            cbAutoCashSettleInReturnSaleInvoice.Checked = settings?.AutomaticSettelAfterSaleReturn ?? false;
+
+
+
+            #region Coffer
+            // A null Coffer_ID becomes 0, so HasValue is always true here and only the non-zero
+            // test decides whether a default cash desk is shown.
+            DefaultCofferId = settings?.Coffer_ID ?? 0;
+            if (DefaultCofferId.HasValue && DefaultCofferId != 0)
+            {
+                // With a saved default cash desk, the two coffer buttons and the name label are
+                // disabled.
+                simpleButton2.Enabled = false;
+                simpleButton1.Enabled = false;
+                labelCofferName.Enabled = false;
+
+                UnitOfWork uok = new UnitOfWork();
+                Coffer coffer = uok.CofferRepository.GetById(DefaultCofferId);
+                labelCofferName.Text = coffer.RowName;
+
+            }
+            #endregion
+
+            #region Warehouse
+            // As with the cash desk, a missing warehouse is stored as 0 and 0 means no default.
+            DefaultWarehousId = settings?.Warehouse_ID ?? 0;
+            if (DefaultWarehousId.HasValue && (int?)DefaultWarehousId.Value != 0)
+            {
+                UnitOfWork uow = new UnitOfWork();
+                Warehouse warehouse = uow.WarehouseRepository.GetById(DefaultWarehousId);
+                labelWarehousName.Text = warehouse.RowName;
+            }
+
+            #endregion
+
+            #region BankAccount
+            DefaultBankAccountId = settings?.BankAccount_ID ?? 0;
+            if (DefaultBankAccountId.HasValue && DefaultBankAccountId != 0)
+            {
+                UnitOfWork ubd = new UnitOfWork();
+                BankAccount bac = ubd.BankAccountRepository.GetById(DefaultBankAccountId);
+                labelBankAccountName.Text = bac.RowName;
+            }
+            #endregion
+
+
+            txtPrintCount.Text = settings?.PrintCount != null ? settings?.PrintCount.ToString() : "";
+            txtCofferPrintCount.Text = settings?.CofferPrintCount != null ? settings?.CofferPrintCount.ToString() : "";
+            cbPreviewPrint.Checked = settings?.InvoicePrintPreview ?? false;
+            cbVocalAlarmIfNotFoundGood.Checked = settings?.VocalAlarmIfNotFoundGood ?? false;
+            cbMsgboxAlarmIfNotFoundGood.Checked = settings?.MsgboxAlarmIfNotFoundGood ?? false;
+            cbAutomaticSummurizeWhDocD.Checked = settings?.AutomaticSummurizeWhDocD ?? false;
+            cbRememberDate.Checked = settings?.IsSaveSearchFDate ?? false;
+            // Only mode 2 selects the second entry; 1, null or any other value selects the first.
+            cboTypeOfAddingGood.SelectedIndex = (settings?.AddGoodsToInvoicesMode == 2) ? 1 : 0;
+            // Same rule: only search type 2 selects the second entry.
+            comboBoxSearchType.SelectedIndex = (settings?.DefaultSearchType == 2) ? 1 : 0;
+
+            cbMemoryUsing.Checked = settings?.CofferMemory ?? false;
+            cbSelectiveDiscount.Checked = settings?.CofferSelectiveDiscount ?? false;
+            cbManualDiscount.Checked = settings?.ManualDiscount ?? false;
+            cbSendAndReceiveFactor.Checked = settings?.CofferSendAndReceiveFactor ?? false;
+            cbAddPerson.Checked = settings?.CofferAddPerson ?? false;
+            cbMergeItems.Checked = settings?.CofferMergeItems ?? false;
+            editfactor.Checked = settings?.EditFactors ?? false;
+            cbCardReaderAutoSettlement.Checked = settings?.CardReaderAutoSettlement ?? false;
+            // PaymentPage 0 or null selects the first option. 1 selects the second and restores
+            // the default page. Any other value leaves both radio buttons as the designer set
+            // them.
+            if (settings.PaymentPage == 0 || settings.PaymentPage == null)
+                radioButton1.Checked = true;
+            else if (settings.PaymentPage == 1)
+            {
+                radioButton2.Checked = true;
+                cbDefultPage.SelectedIndex = settings?.DefultPage ?? 0;
+            }
+            cbReturnSale.Checked = settings?.CofferReturnSale ?? false;
+            cbSalesWithoutReceipts.Checked = settings?.CofferSalesWithoutReceipts ?? false;
+            cbPosDirectSending.Checked = settings?.CofferPosDirectSending ?? false;
+            cbMergeItemsWeight.Checked = settings?.CofferMergeItemsWeight ?? false;
+            cbAllowPersonSeaech.Checked = settings?.AllowPersonSearch ?? false;
+            cbsale.Checked = settings?.CofferSale ?? false;
+            CbSaleAlways.Checked = settings?.CofferSaleAlways ?? false;
+
+
+            // EditValue is matched against RowID, the ValueMember set above, so a saved report id
+            // outside the loaded list shows no selection.
+            lookUpPrintSize.EditValue = settings.DefaultFix_Reports_ID;
+            lookUpCofferSizePrintFactor.EditValue = settings.CofferDefaultFix_Reports_ID;
+            // These two lines run after the earlier assignments to the same text boxes, so their
+            // values are the ones the form finally shows.
+            txtCofferPrintCount.Text = settings?.CofferPrintCount.ToString() ?? "1";
+            txtPrintCount.Text = settings?.PrintCount.ToString() ?? "1";
+            if (settings.CustomerSearchTypeID.HasValue)
+                switch (settings.CustomerSearchTypeID.Value)
+                {
+                    // Stored ids do not follow the radio group order: 1 maps to index 2, 2 to
+                    // index 0 and 3 to index 1. Unknown ids leave the current selection unchanged.
+                    case 1:
+                        radioGroup1.SelectedIndex = 2;
+                        break;
+                    case 2:
+                        radioGroup1.SelectedIndex = 0;
+                        break;
+                    case 3:
+                        radioGroup1.SelectedIndex = 1;
+                        break;
+                    default:
+                        break;
+                }
+
+            #region Person default
+
+            // Unlike the cash desk, warehouse and bank account, a missing default person stays
+            // null, so HasValue alone decides whether it is looked up.
+            DefaultPersonId = settings?.DefaultPerson_ID_FactorForosh;
+
+            if (DefaultPersonId.HasValue)
+            {
+                Person person = UnitOfWork.PersonRepository.GetById(DefaultPersonId.Value);
+
+                // If the saved person id no longer matches a record, name and code are shown
+                // empty.
+                labelPersonName.Text = person?.RowName ?? "";
+                txtPersonCode.Text = person?.RowCode ?? "";
+            }
+            #endregion
+
+            QuickAccess quickAccess = UnitOfWork.QuickAccessRepository.GetQuickAccessByUserID(UserID.Value);
+            // If the user has no quick-access row, every shortcut checkbox keeps its designer
+            // state.
+            if (quickAccess != null)
+            {
+                cbShowQuickAccessMenu.Checked = quickAccess.ShowQuickAccessMenu ?? false;
+                cbFrmBuyFactor.Checked = quickAccess.FrmBuyFactor ?? false;
+                cbFrmSellFactor.Checked = quickAccess.FrmSellFactor ?? false;
+                cbFrmReturneBuyFactor.Checked = quickAccess.FrmReturneBuyFactor ?? false;
+                cbFrmReturneSellyFactor.Checked = quickAccess.FrmReturneSellyFactor ?? false;
+                cbFrmPreSalesFactor.Checked = quickAccess.FrmPreSalesFactor ?? false;
+                cbFrmAddDocumentProduce.Checked = quickAccess.FrmAddDocumentProduce ?? false;
+                cbFrmAddLosses.Checked = quickAccess.FrmAddLosses ?? false;
+                cbFrmAddDocumentTransferGoodsBetweenStore.Checked = quickAccess.FrmAddDocumentTransferGoodsBetweenStore ?? false;
+                cbFrmAddOrderCustomer.Checked = quickAccess.FrmAddOrderCustomer ?? false;
+                cbFrmAccountSide.Checked = quickAccess.frmAccountSide ?? false;
+                cbFrmGood.Checked = quickAccess.frmGood ?? false;
+                cbFrmService.Checked = quickAccess.FrmService ?? false;
+                cbFrmCategoryPersons.Checked = quickAccess.FrmCategoryPersons ?? false;
+                cbFrmCategoryGoods.Checked = quickAccess.FrmCategoryGoods ?? false;
+                cbFrmTreeCategoryGood.Checked = quickAccess.FrmTreeCategoryGood ?? false;
+                cbFrmAccountBank.Checked = quickAccess.FrmAccountBank ?? false;
+                cbFrmDemandNotePack.Checked = quickAccess.FrmDemandNotePack ?? false;
+                cbFrmProducts_ProductionFormulation.Checked = quickAccess.FrmProducts_ProductionFormulation ?? false;
+                cbFrmCashDesk.Checked = quickAccess.FrmCashDesk ?? false;
+                cbFrmTypeOfCosts.Checked = quickAccess.FrmTypeOfCosts ?? false;
+                cbFrmEditFactors.Checked = quickAccess.FrmEditFactors ?? false;
+                cbFrmUnpaidDemand.Checked = quickAccess.FrmUnpaidDemand ?? false;
+                cbFrmGotPaidDemand.Checked = quickAccess.FrmGotPaidDemand ?? false;
+                cbFrmAccountingBookReport.Checked = quickAccess.FrmAccountingBookReport ?? false;
+                cbFrmDayBook.Checked = quickAccess.FrmDayBook ?? false;
+                cbFrmWhatsUpToday.Checked = quickAccess.FrmWhatsUpToday ?? false;
+                cbBankToCoffer.Checked = quickAccess.FrmBankToCoffer ?? false;
+                cbCofferToBank.Checked = quickAccess.FrmCofferToBank ?? false;
+                cbPaymentTheBank.Checked = quickAccess.FrmPaymentTheBank ?? false;
+                cbPaymentTheCoffer.Checked = quickAccess.FrmPaymentTheCoffer ?? false;
+                cbPaymentThetreasury.Checked = quickAccess.FrmPaymentThetreasury ?? false;
+                cbPaymentTheCheq.Checked = quickAccess.FrmPaymentTheCheq ?? false;
+                cbPaymentCombinedAccount.Checked = quickAccess.FrmPaymentCombinedAccount ?? false;
+                cbReceivedCombinedAccount.Checked = quickAccess.FrmReceivedCombinedAccount ?? false;
+                cbFinancialDocument.Checked = quickAccess.FrmFinancialDocument ?? false;
+                cbSettlementCoffer.Checked = quickAccess.FrmSettlementCoffer ?? false;
+                cbManualDiscount.Checked = quickAccess.FrmManualDocument ?? false;
+
+
+            }
+
+
+        }
+
+        private void BtnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Models
+{
+    /// <summary>
+    /// Producer record with audit fields. Insert and update times are kept both as text and as
+    /// server DateTime.
+    /// </summary>
+    public class ProducerModel
+    {
+        public long RowID { get; set; }
+        public string RowName { get; set; }
+        public string BriefDescription { get; set; }
+        public string FullDescription { get; set; }
+        public bool IsActive { get; set; }
+        public string RowDesc { get; set; }
+        public short? InsertedBy { get; set; }
+        public short? UpdatedBy { get; set; }
+        public string FDateInsert { get; set; }
+        public string FDateUpdate { get; set; }
+        public string FTimeInsert { get; set; }
+        public string FTimeUpdate { get; set; }
+        public DateTime? InsertServerDateTime { get; set; }
+        public DateTime? UpdateServerDateTime { get; set; }
+        public short? RowUpdateVersion { get; set; }
+    }
+}
