@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Print;
 
 
 namespace ir.melbeza.kiosk.Reporter

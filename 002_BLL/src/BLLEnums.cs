@@ -69,4 +69,367 @@ namespace BLL
         اسفند,
     }
 
+    // The domain enums below name row ids of the database's Fix_* lookup tables (and of MeasureUnit).
+    // Several vocabularies for one table come from different versions of the files that use them;
+    // every name keeps the id of the same row, so they all read and write one numbering.
+
+    /// <summary>Fix_Acc1 (first-level accounts).</summary>
+    public enum Fix_Acc1Enum
+    {
+        Purchase = 1,
+        Sale = 2,
+        Person = 3,
+        AccountsReceivable = 3,
+        PersonSanadAs = 3,
+        ChequaPerdakht = 4,
+        Bank = 5,
+        BanksIncome = 5,
+        BankSanadAs = 5,
+        ChequaDaryaftani = 6,
+        Coffer = 7,
+        Treasury = 7,
+        SalariesCoffers = 7,
+        CasherSanadAs = 7,
+        SalePercent = 8,
+        SarmayeSahamDar = 9,
+        Sarmaye = 13,
+        PurchaseAssets = 14,
+        SarmayehDar = 14,
+        Account_17 = 16,
+        MojodyAvvaleDoreh = 18,
+    }
+
+    /// <summary>Fix_Acc1, as the opening document reads it.</summary>
+    public enum MainAccounts
+    {
+        Person = 3,
+        PayableCheque = 4,
+        Bank = 5,
+        ReceivableCheque = 6,
+        Coffer = 7,
+        Capital = 13,
+        Estate = 14,
+        Good = 18,
+    }
+
+    /// <summary>Fix_Acc1, as the treasury and opening-document readers name it.</summary>
+    public enum Acc1Type
+    {
+        PayableCheques = 4,
+        ReceivableCheques = 6,
+        BeginingPrice = 7,
+        RemainderAccounts = 9,
+        Capitals = 13,
+    }
+
+    /// <summary>Fix_Acc1, as the combined payment document names it.</summary>
+    public enum AccEnum
+    {
+        دبیت_ترازنامه = 3,
+        اسناد_پرداختنی = 4,
+        کردیت_بانک = 5,
+        کردیت_ترازنامه = 7,
+        کردیت_رکورد = 11,
+    }
+
+    /// <summary>Fix_Acc1, as the combined receipt document names it.</summary>
+    public enum DocAccountGLKhos
+    {
+        CheckCashGardan = 3,
+        BankAccount = 5,
+        Check = 6,
+        Cash = 7,
+        Off = 11,
+    }
+
+    /// <summary>Fix_Acc2Type (second-level account types).</summary>
+    public enum Fix_Acc2TypeEnum
+    {
+        Main = 0,
+        FixCode = 0,
+        Users = 0,
+        Person = 1,
+        People = 1,
+        Bank = 2,
+        Account = 2,
+        Coffer = 3,
+        Coffers = 3,
+        Cash = 3,
+        UserInfo = 5,
+        Safe = 5,
+        Partner = 7,
+        Pos = 8,
+        POSAccount = 8,
+        Kardkhan = 8,
+        Vendors = 10,
+        List = 10,
+        WhDoc = 15,
+    }
+
+    /// <summary>Fix_Acc2Type, as the combined payment document names it.</summary>
+    public enum AccTypeEnum
+    {
+        بدون_حساب = 0,
+        تخفیف = 0,
+        کد = 1,
+        حساب_بانکی = 2,
+        صندوق = 3,
+        تنخواه = 5,
+        کارتخوان = 8,
+    }
+
+    /// <summary>Fix_Acc2Type, as the combined receipt document names it.</summary>
+    public enum DocDAccountTypeEnum
+    {
+        BedanSelmevex = 0,
+        Tafzily = 1,
+        BankAccount = 2,
+        Cash = 3,
+        POS = 8,
+    }
+
+    /// <summary>Fix_Acc2Type, as the treasury names it.</summary>
+    public enum DocDAcc2Type
+    {
+        Remainder = 0,
+        Treasury = 5,
+    }
+
+    /// <summary>Fix_Acc2Type, as the opening document names it.</summary>
+    public enum subAccountPerson
+    {
+        Debtor = 1,
+    }
+
+    public enum SubAccountBank
+    {
+        Account = 2,
+    }
+
+    public enum SubAccountCoffer
+    {
+        Coffer = 3,
+        Treasury = 5,
+    }
+
+    public enum SubAccountCapital
+    {
+        Capital = 7,
+    }
+
+    public enum SubAccountEstate
+    {
+        Estate = 10,
+    }
+
+    public enum SubAccountGood
+    {
+        Good = 15,
+    }
+
+    /// <summary>
+    /// Fix_DocHType (accounting voucher types). In DocDBLL.InsertDocDForSettlement the case named
+    /// SalesReturn posts and describes a purchase return ("برگشت از خرید") and the case named
+    /// PurchaseReturn a sale return ("برگشت از فروش", type 4 from FrmReturnGoods), so each name
+    /// carries the id of the voucher its case posts.
+    /// </summary>
+    public enum DocHType
+    {
+        Purchase = 1,
+        Sale = 2,
+        SalesReturn = 3,
+        PurchaseReturn = 4,
+        TreasuryDoc = 21,
+        PurchaseFactor = 22,
+        SaleFactor = 23,
+        OpeningDoc = 25,
+    }
+
+    public enum Fix_DocHTypeEnum
+    {
+        ChequePayment = 5,
+        ChequeReceive = 7,
+        BankAddSub = 24,
+        CofferSettlement = 24,
+        BeginingDocument = 25,
+    }
+
+    public enum DocTypeEnum
+    {
+        طرف_حساب = 14,
+    }
+
+    public enum DocHTypes
+    {
+        ReceivedFromCombined = 14,
+    }
+
+    /// <summary>Fix_WhDocType1 (warehouse document direction).</summary>
+    public enum WhDocType1
+    {
+        In = 1,
+        SimpleWholeSale = 1,
+    }
+
+    public enum WhDocType1Enum
+    {
+        Input = 1,
+        Receive = 1,
+        Withdrow = 2,
+    }
+
+    public enum WhDocTypeEnum_1
+    {
+        WarehouseIn = 1,
+        WarehouseOut = 2,
+    }
+
+    /// <summary>Fix_WhDocType2 (warehouse document kinds).</summary>
+    public enum WhDocType2
+    {
+        ParticipationFirstStock = 6,
+        Opening = 7,
+    }
+
+    public enum WhDocType2Enum
+    {
+        OthersInput = 4,
+        Beginning = 6,
+        Initial = 7,
+        OthersWithdrow = 25,
+    }
+
+    public enum WhDocTypeEnum_2
+    {
+        WarehouseComputation = 5,
+        WarehouseComputationOut = 24,
+    }
+
+    public enum FixWhDocType2
+    {
+        SaleDocument = 21,
+    }
+
+    /// <summary>Fix_RecordStatusType.</summary>
+    public enum RecordStatusType
+    {
+        Active = 1,
+        History = 2,
+    }
+
+    public enum RecordStatusTypeEnum
+    {
+        Approved = 1,
+        Confirmed = 1,
+        فعال = 1,
+    }
+
+    public enum RecordStatus
+    {
+        Initial = 1,
+    }
+
+    /// <summary>Fix_ChequePayStatus.</summary>
+    public enum ChequePayStatus
+    {
+        PrintNotSigned = 1,
+    }
+
+    public enum ChequePayStatusEnum
+    {
+        رجیستر_شده = 1,
+    }
+
+    public enum Fix_ChequePayStatusType
+    {
+        PaidOut = 1,
+    }
+
+    /// <summary>Fix_ChequeRecStatus.</summary>
+    public enum ChequeStatus
+    {
+        Pending = 1,
+    }
+
+    public enum Fix_ChequeRecStatusType
+    {
+        Receive = 1,
+    }
+
+    /// <summary>Fix_EhDocType (estate documents).</summary>
+    public enum EhDocTypeEnum
+    {
+        Add = 3,
+        Initial = 4,
+        Stock = 4,
+    }
+
+    /// <summary>Fix_GoodType.</summary>
+    public enum GoodType
+    {
+        Stockable = 1,
+        Service = 2,
+    }
+
+    /// <summary>Fix_PersonRemainderType.</summary>
+    public enum PersonRemainderType
+    {
+        Zero = 1,
+        Remainder = 3,
+    }
+
+    /// <summary>Fix_SimpleDocType.</summary>
+    public enum SimpleDocEnum
+    {
+        EndingDocument = 16,
+        OpeningDocument = 39,
+    }
+
+    public enum SimpleDocTypeEnum
+    {
+        RaveshTarkibi = 38,
+    }
+
+    /// <summary>Fix_PublishTables.</summary>
+    public enum PublishTables
+    {
+        Good = 182,
+    }
+
+    /// <summary>MeasureUnit rows that the scale barcode reader tests.</summary>
+    public enum MeasureUnitRowIDInt32
+    {
+        Number = 1,
+        Kg = 3,
+    }
+
+    /// <summary>The cheque-payment vocabulary of ChequePayHBLL.</summary>
+    public static class DBSettings
+    {
+        public enum ChequePayStatus
+        {
+            InRegister = 1,
+            Passed = 2,
+        }
+
+        public enum Account1
+        {
+            DetailHasNoPrerequisite = 3,
+            Bank = 4,
+            BankAccount = 5,
+        }
+
+        public enum AccountType
+        {
+            Bank = 0,
+            Personnel = 1,
+            BankAccount = 2,
+        }
+
+        public enum DocHType
+        {
+            ChequePay = 5,
+            ChequePass = 6,
+        }
+    }
 }

@@ -17,7 +17,7 @@ namespace BLL
         {
             _unitOfWork.ChequePayDRepository.Delete(chequePayD);
 
-            return _unitOfWork.Save() ? DBChangesEnum.Sucess : DBChangesEnum.Fail;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         /// <summary>
         /// Returns the history record of one cheque for the given status, or null when none exists.

@@ -21,7 +21,7 @@ namespace BLL
             ChequePrintPattern.UniqueIdentifierValue = Guid.NewGuid();
             ChequePrintPattern.InsertServerDateTime = _unitOfWork.ChequePrintPatternRepository.GetServerDateTime();
             _unitOfWork.ChequePrintPatternRepository.Insert(ChequePrintPattern);
-            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.UnSuccess;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public DBChangesEnum UpdateChequePrintPattern(TR_ChequePrintPattern ChequePrintPattern)
         {
@@ -32,7 +32,7 @@ namespace BLL
             ChequePrintPattern.UpdateServerDateTime = _unitOfWork.ChequePrintPatternRepository.GetServerDateTime();
             // No Update call is made here, so the save only persists changes to an entity the unit
             // of work already tracks.
-            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.UnSuccess;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public List<TR_ChequePrintPattern> GetChequePrintPatternByAllConditions(string field, int condition,
             string text, bool? isActive)

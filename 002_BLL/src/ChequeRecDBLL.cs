@@ -32,14 +32,14 @@ namespace BLL
                 // overwritten.
                 chequeRecD.UniqueIdentifierValue = Guid.NewGuid();
                 _unitOfWork.ChequeRecDRepository.Insert(chequeRecD);
-                return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
 
         public DBChangesEnum DeleteChequeRecD(ChequeRecD chequeRecD)
         {
             _unitOfWork.ChequeRecDRepository.Delete(chequeRecD);
-            return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace BLL
         {
             IEnumerable<ChequeRecD> chequeRecDs = _unitOfWork.ChequeRecDRepository.Get(x => x.ChequeRecH_ID == ChequeRecHID);
             _unitOfWork.ChequeRecDRepository.DeleteRange(chequeRecDs);
-            return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>

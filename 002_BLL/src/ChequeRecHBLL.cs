@@ -37,14 +37,14 @@ namespace BLL
                 // stamp rows on one clock.
                 chequeRecH.InsertServerDateTime = _unitOfWork.ChequeRecHRepository.GetServerDateTime();
                 _unitOfWork.ChequeRecHRepository.Insert(chequeRecH);
-                return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
 
         public DBChangesEnum DeleteChequeRecH(long chequeRecHID)
         {
             _unitOfWork.ChequeRecHRepository.Delete(chequeRecHID);
-            return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace BLL
         {
             chequeRecH.UniqueIdentifierValue = Guid.NewGuid();
             chequeRecH.UpdateServerDateTime = _unitOfWork.ChequeRecHRepository.GetServerDateTime();
-            return _unitOfWork.Save() ? DBChangesEnum.Succeeded : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace BLL
                 {
                     var whDocHId = closeCofferH.Select(x => x.RowID);
                     var docHId = _unitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 2 && //سند
-                                            whDocHId.Contains(x.RelateRowID)).Select(x => x.RowID).ToList();//مبالغ پذیرش
+                                            whDocHId.Contains((int)x.RelateRowID)).Select(x => x.RowID).ToList();//مبالغ پذیرش
                     var docDs = _unitOfWork.DocDRepository.Get(x => docHId.Contains(x.DocH_ID)).Where(x => x.Fix_Acc1_ID == 5 && x.Fix_Acc2Type_ID == 8).ToList();//صندوق خود شرکت
                     var whDocHBankAccounts = _unitOfWork.WhDocHBankAccountRepository.Get(x => whDocHId.Contains(x.WhDocH_ID) && x.POS != null);//مبالغ کارتخوان
 
@@ -76,9 +76,9 @@ namespace BLL
                         Coffer_ID = closeCofferH.Select(x => x.Coffer_ID).FirstOrDefault()
                     });
                 }
-                // Edit means the save went through; if no documents were found nothing is inserted
+                // Success means the save went through; if no documents were found nothing is inserted
                 // and the result depends on Save.
-                return _unitOfWork.Save() ? DBChangesEnum.Edit : DBChangesEnum.Error;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
             catch (Exception ex)
             {
@@ -120,7 +120,7 @@ namespace BLL
                 {
                     var whDocHId = closeCofferH2.Select(x => x.RowID);
                     var docHId = _unitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 2 && //سند
-                                            whDocHId.Contains(x.RelateRowID)).Select(x => x.RowID).ToList(); //مبالغ پذیرش
+                                            whDocHId.Contains((int)x.RelateRowID)).Select(x => x.RowID).ToList(); //مبالغ پذیرش
                     var docDs = _unitOfWork.DocDRepository.Get(x => docHId.Contains(x.DocH_ID)).Where(x => x.Fix_Acc1_ID == 5 && x.Fix_Acc2Type_ID == 8).ToList();//صندوق خود شرکت
                     // Unlike CloseCoffer there is no POS != null filter here, so a bank row
                     // without a terminal may reach item.Select(x => x.RowID).

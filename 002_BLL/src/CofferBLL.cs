@@ -77,7 +77,7 @@ namespace BLL
 
             // The box row is already committed by the earlier Save, so a Failed result here can
             // leave a box without its opening entry.
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public DBChangesEnum UpdateCoffer(Coffer coffer, short financialYearId)
@@ -136,7 +136,7 @@ namespace BLL
             }
 
             // A single Save commits the deletion, the box changes and the new entry together.
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>

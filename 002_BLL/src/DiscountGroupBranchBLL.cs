@@ -27,7 +27,7 @@ namespace BLL
             // The GUID is assigned here, so callers never need to set it.
             discountGroupBranch.UniqueIdentifierValue = Guid.NewGuid();
             _unitOfWork.DiscountGroupBranchRepository.Insert(discountGroupBranch);            
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace BLL
         {
             if (_unitOfWork.DiscountGroupBranchRepository.Exist(x => x.RowID != discountGroupBranch.RowID && x.RowName == discountGroupBranch.RowName))
                 return DBChangesEnum.RepeatName;
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace BLL
                     DiscountGroupBranch_ID=discountGroupBranchId
                 });
             }
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>

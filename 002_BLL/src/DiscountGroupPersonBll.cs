@@ -32,7 +32,7 @@ namespace BLL
             }
 
             _unitOfWork.DiscountGroupPersonRepository.Insert(discountGroupPerson);
-            return _unitOfWork.Save() ? DBChangesEnum.Successful : DBChangesEnum.UnSuccessful;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public DBChangesEnum UpdateDiscountGroupPerson(DiscountGroupPerson discountGroupPerson)
@@ -44,7 +44,7 @@ namespace BLL
                 return DBChangesEnum.RepeatName;
             // Nothing is attached or copied here; the save commits whatever changes the unit of
             // work is already tracking for this group.
-            return _unitOfWork.Save() ? DBChangesEnum.Successful : DBChangesEnum.UnSuccessful;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public List<DiscountGroupPersonModel> GetDiscountGroupByAllConditions(int condition1, int condition2, bool schedule, string text, string txtBetween1, string txtBetween2, DateTime time1, DateTime time2, bool? isActive)

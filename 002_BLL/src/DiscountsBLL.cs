@@ -19,7 +19,7 @@ namespace BLL
         public DBChangesEnum InsertDiscount(Table_Discount discount)
         {
             _unitOfWork.TableDiscountRepository.Insert(discount);
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace BLL
         /// </summary>
         public DBChangesEnum UpdateDiscount(Table_Discount discount)
         {
-            return _unitOfWork.Save() ? DBChangesEnum.Ok : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>

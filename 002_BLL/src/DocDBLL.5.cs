@@ -47,8 +47,8 @@ namespace BLL
                 {
                     case (int)DocHType.Purchase:
                         {
-                            D1.Fix_Acc1_ID = (int)Fix_Acc1.Purchase;
-                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2Type.FixCode;
+                            D1.Fix_Acc1_ID = (int)Fix_Acc1Enum.Purchase;
+                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2TypeEnum.FixCode;
 
                             D1.RowDesc = "فاکتور خرید شماره " + whDocH.DocNo;
 
@@ -59,8 +59,8 @@ namespace BLL
 
                     case (int)DocHType.Sale:
                         {
-                            D1.Fix_Acc1_ID = (int)Fix_Acc1.Person;
-                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2Type.Person;
+                            D1.Fix_Acc1_ID = (int)Fix_Acc1Enum.Person;
+                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2TypeEnum.Person;
 
                             D1.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo;
                             
@@ -71,8 +71,8 @@ namespace BLL
                         }
                     case (int)DocHType.SalesReturn:
                         {
-                            D1.Fix_Acc1_ID = (int)Fix_Acc1.Person;
-                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2Type.Person;
+                            D1.Fix_Acc1_ID = (int)Fix_Acc1Enum.Person;
+                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2TypeEnum.Person;
 
                             D1.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo;
 
@@ -83,8 +83,8 @@ namespace BLL
                         }
                     case (int)DocHType.PurchaseReturn:
                         {
-                            D1.Fix_Acc1_ID = (int)Fix_Acc1.Sale;
-                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2Type.FixCode;
+                            D1.Fix_Acc1_ID = (int)Fix_Acc1Enum.Sale;
+                            D1.Fix_Acc2Type_ID = (int)Fix_Acc2TypeEnum.FixCode;
                             D1.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo; 
                             D1.Acc2RowID = null;
                             break;
@@ -110,8 +110,8 @@ namespace BLL
                 {
                     case (int)DocHType.Purchase:
                         {
-                            D2.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                            D2.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
 
                             D2.RowDesc = "فاکتور خرید شماره " + whDocH.DocNo;
 
@@ -120,8 +120,8 @@ namespace BLL
                         }
                     case (int)DocHType.Sale:
                         {
-                            D2.Fix_Acc1_ID = (byte)Fix_Acc1.Sale;
-                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.FixCode;
+                            D2.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Sale;
+                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.FixCode;
 
                             D2.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo;
                             D2.Acc2RowID = null;
@@ -129,8 +129,8 @@ namespace BLL
                         }
                     case (int)DocHType.SalesReturn:
                         {
-                            D2.Fix_Acc1_ID = (byte)Fix_Acc1.Purchase;
-                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.FixCode;
+                            D2.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Purchase;
+                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.FixCode;
                             D2.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo;
 
                             D2.Acc2RowID = null;
@@ -140,8 +140,8 @@ namespace BLL
                         }
                     case (int)DocHType.PurchaseReturn:
                         {
-                            D2.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                            D2.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                            D2.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
 
                             D2.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo;
                             
@@ -182,8 +182,8 @@ namespace BLL
                             {
                                 case (int)DocHType.Purchase:
                                     {
-                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
                                         D3Cash.RowDesc = "فاکتور خرید شماره " + whDocH.DocNo + " - نقدی";
                                         D3Cash.Acc2RowID = whDocH.Person_ID != null ? whDocH.Person_ID : (long?)null;
                                         break;
@@ -193,8 +193,8 @@ namespace BLL
                                         // On a sale the cash side is debited to the coffer. On a
                                         // purchase the person is debited and the coffer is
                                         // credited, in D4Cash below.
-                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Coffer;
-                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffer;
+                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Coffer;
+                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffer;
 
                                         D3Cash.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo + " - نقدی";
                                       
@@ -204,8 +204,8 @@ namespace BLL
                                     }
                                 case (int)DocHType.SalesReturn:
                                     {
-                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Coffer;
-                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffer;
+                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Coffer;
+                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffer;
 
                                         D3Cash.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo + " - نقدی";
 
@@ -215,8 +215,8 @@ namespace BLL
                                     }
                                 case (int)DocHType.PurchaseReturn:
                                     {
-                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                        D3Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                        D3Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
 
                                         D3Cash.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo + " - نقدی";
 
@@ -243,8 +243,8 @@ namespace BLL
                             {
                                 case (int)DocHType.Purchase:
                                     {
-                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Coffer;
-                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffer;
+                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Coffer;
+                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffer;
                                         D4Cash.RowDesc = "فاکتور خرید شماره " + whDocH.DocNo + " - نقدی";
                                         // The payment record takes the same description as its
                                         // credit row. Only these four cases set it.
@@ -254,8 +254,8 @@ namespace BLL
                                     }
                                 case (int)DocHType.Sale:
                                     {
-                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
                                         D4Cash.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo + " - نقدی";
                                         whDocHCashPayment.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo + " - نقدی";
                                         D4Cash.Acc2RowID = whDocH.Person_ID != null ? whDocH.Person_ID : (long?)null;
@@ -263,8 +263,8 @@ namespace BLL
                                     }
                                 case (int)DocHType.SalesReturn:
                                     {
-                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
                                         D4Cash.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo + " - نقدی";
                                         whDocHCashPayment.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo + " - نقدی";
 
@@ -274,8 +274,8 @@ namespace BLL
                                 case (int)DocHType.PurchaseReturn:
                                     {
                                        
-                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Coffer;
-                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffer;
+                                        D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Coffer;
+                                        D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffer;
 
                                         D4Cash.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo + " - نقدی";
                                         whDocHCashPayment.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo + " - نقدی";
@@ -316,8 +316,8 @@ namespace BLL
                         {
                             case (int)DocHType.Purchase:
                                 {
-                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
 
                                     // A non-null POS_ID marks a card-reader transfer. Otherwise
                                     // the entry is treated as a bank-account transfer, and only
@@ -338,11 +338,11 @@ namespace BLL
                                     // for sales.
                                     AppUserSettings userSettings = _unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(userId);
 
-                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1.Bank;
+                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Bank;
                                     // A card-reader sale with automatic settlement turned off is
                                     // posted to the POS account type. Every other sale entry is
                                     // posted to the bank account type.
-                                    D3Cach.Fix_Acc2Type_ID = whDocHBankAccount.POS_ID != null && userSettings.CardReaderAutoSettlement == false ? (byte)Fix_Acc2Type.POSAccount : (byte)Fix_Acc2Type.Account;
+                                    D3Cach.Fix_Acc2Type_ID = whDocHBankAccount.POS_ID != null && userSettings.CardReaderAutoSettlement == false ? (byte)Fix_Acc2TypeEnum.POSAccount : (byte)Fix_Acc2TypeEnum.Account;
                                     D3Cach.RowDesc = whDocHBankAccount.POS_ID != null ? "فاکتور فروش شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان" : "فاکتور فروش شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط حساب بانکی";
 
                                     // The detail id follows the same choice: the POS id for a card
@@ -353,8 +353,8 @@ namespace BLL
                                 }
                             case (int)DocHType.SalesReturn:
                                 {
-                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1.Bank;
-                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Account;
+                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Bank;
+                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Account;
 
                                     if (whDocHBankAccount.POS_ID != null)
                                         D3Cach.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
@@ -368,8 +368,8 @@ namespace BLL
                                 }
                             case (int)DocHType.PurchaseReturn:
                                 {
-                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                    D3Cach.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                    D3Cach.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
 
                                     if (whDocHBankAccount.POS_ID != null)
                                         D3Cach.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
@@ -398,8 +398,8 @@ namespace BLL
                         {
                             case (int)DocHType.Purchase:
                                 {
-                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Bank;
-                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Account;
+                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Bank;
+                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Account;
 
                                     if (whDocHBankAccount.POS_ID != null)
                                         D4Cash.RowDesc = "فاکتور خرید شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
@@ -411,8 +411,8 @@ namespace BLL
                                 }
                             case (int)DocHType.Sale:
                                 {
-                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
                                     if (whDocHBankAccount.POS_ID != null)
                                         D4Cash.RowDesc = "فاکتور فروش شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
                                     else
@@ -422,8 +422,8 @@ namespace BLL
                                 }
                             case (int)DocHType.SalesReturn:
                                 {
-                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Person;
-                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person;
+                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person;
+                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person;
                                     if (whDocHBankAccount.POS_ID != null)
                                         D4Cash.RowDesc = "فاکتور برگشت از خرید شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
                                     else
@@ -434,8 +434,8 @@ namespace BLL
                                 }
                             case (int)DocHType.PurchaseReturn:
                                 {
-                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1.Bank;  
-                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Account;
+                                    D4Cash.Fix_Acc1_ID = (byte)Fix_Acc1Enum.Bank;  
+                                    D4Cash.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Account;
                                     if (whDocHBankAccount.POS_ID != null)
                                         D4Cash.RowDesc = "فاکتور برگشت از فروش شماره " + whDocH.DocNo + " - مبلغ انتقالی توسط کارتخوان";
                                     else
@@ -478,8 +478,8 @@ namespace BLL
                             {
                                 DocH_ID = docHId,
                                 Branch_ID = getDocH.Branch_ID,
-                                Fix_Acc1_ID = (byte)Fix_Acc1.Person,
-                                Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person,
+                                Fix_Acc1_ID = (byte)Fix_Acc1Enum.Person,
+                                Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                                 Acc2RowID = percent.Person_ID,
                                 BedPrice = 0M,
                                 BesPrice = (decimal)percent.PercentPrice,
@@ -491,8 +491,8 @@ namespace BLL
                             {
                                 DocH_ID = docHId,
                                 Branch_ID = getDocH.Branch_ID,
-                                Fix_Acc1_ID = (byte)Fix_Acc1.SalePercent,
-                                Fix_Acc2Type_ID = (byte)Fix_Acc2Type.FixCode,
+                                Fix_Acc1_ID = (byte)Fix_Acc1Enum.SalePercent,
+                                Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.FixCode,
                                 BedPrice = (decimal)percent.PercentPrice,
                                 BesPrice = 0M,
                                 RowDesc = getDocH.RowDesc + " - پورسانت بازاریاب",

@@ -35,16 +35,16 @@ namespace BLL
             switch (docHTypeId)
             {
                 case (byte)DocHType.PurchaseFactor:
-                    docD.Fix_Acc1_ID = (byte)Fix_Acc1.PurchaseAssets;
-                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Vendors;
+                    docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.PurchaseAssets;
+                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Vendors;
                     docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo}";
                     // The vendor side of asset accounts carries no detail row, so Acc2RowID is
                     // cleared.
                     docD.Acc2RowID = null;
                     break;
                 case (byte)DocHType.SaleFactor:
-                    docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                    docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                     docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo}";
                     docD.Acc2RowID = ehDocH.Person_ID;
                     break;
@@ -61,14 +61,14 @@ namespace BLL
             switch (docHTypeId)
             {
                 case (byte)DocHType.PurchaseFactor:
-                    docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                    docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                     docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo}";
                     docD.Acc2RowID = ehDocH.Person_ID;
                     break;
                 case (byte)DocHType.SaleFactor:
-                    docD.Fix_Acc1_ID = (byte)Fix_Acc1.PurchaseAssets;
-                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Vendors;
+                    docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.PurchaseAssets;
+                    docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Vendors;
                     docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo}";
                     docD.Acc2RowID = null;
                     break;
@@ -92,14 +92,14 @@ namespace BLL
                     // On purchase, cash paid out debits the person and credits the cash box. On
                     // sale, the cash box is debited and the person credited.
                     case (byte)DocHType.PurchaseFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                         docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo} - نقدی";
                         docD.Acc2RowID = ehDocH.Person_ID;
                         break;
                     case (byte)DocHType.SaleFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.SalariesCoffers;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffers;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.SalariesCoffers;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffers;
                         docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo} - نقدی";
                         docD.Acc2RowID = ehDocH.Coffer_ID;
                         break;
@@ -115,14 +115,14 @@ namespace BLL
                 switch (docHTypeId)
                 {
                     case (byte)DocHType.PurchaseFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.SalariesCoffers;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Coffers;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.SalariesCoffers;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Coffers;
                         docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo} - نقدی";
                         docD.Acc2RowID = ehDocH.Coffer_ID;
                         break;
                     case (byte)DocHType.SaleFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                         docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo} - نقدی";
                         docD.Acc2RowID = ehDocH.Person_ID;
                         break;
@@ -145,8 +145,8 @@ namespace BLL
                 switch (docHTypeId)
                 {
                     case (byte)DocHType.PurchaseFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                         if (item.POS_ID != null)
                             docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo} - مبلغ انتقالی توسط کارتخوان";
                         else
@@ -157,13 +157,13 @@ namespace BLL
                         // Settings for userId must exist, because CardReaderAutoSettlement is read
                         // from the result below.
                         AppUserSettings appUserSetting = _unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(userId);
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.BanksIncome;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.BanksIncome;
                         // A card-reader payment stays on the card-reader account until it is
                         // settled, unless the user's settings settle card readers automatically,
                         // in which case it goes straight to the bank account.
                         docD
                             .Fix_Acc2Type_ID = item.POS_ID != null && appUserSetting.CardReaderAutoSettlement == false ?
-                                           (byte)Fix_Acc2Type.Kardkhan : (byte)Fix_Acc2Type.Bank;
+                                           (byte)Fix_Acc2TypeEnum.Kardkhan : (byte)Fix_Acc2TypeEnum.Bank;
                         if (item.POS_ID != null)
                             docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo} - مبلغ انتقالی توسط کارتخوان";
                         else
@@ -188,8 +188,8 @@ namespace BLL
                     case (byte)DocHType.PurchaseFactor:
                         // On purchase, the transfer is always credited to the bank account,
                         // whether it was paid by card reader or by bank transfer.
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.BanksIncome;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Bank;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.BanksIncome;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Bank;
                         if (item.POS_ID != null)
                             docD.RowDesc = $"فاکتور خرید اموال شماره {ehDocH.DocNo} - مبلغ انتقالی توسط کارتخوان";
                         else
@@ -197,8 +197,8 @@ namespace BLL
                         docD.Acc2RowID = item.BankAccount_ID;
                         break;
                     case (byte)DocHType.SaleFactor:
-                        docD.Fix_Acc1_ID = (byte)Fix_Acc1.AccountsReceivable;
-                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2Type.People;
+                        docD.Fix_Acc1_ID = (byte)Fix_Acc1Enum.AccountsReceivable;
+                        docD.Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.People;
                         if (item.POS_ID != null)
                             docD.RowDesc = $"فاکتور فروش اموال شماره {ehDocH.DocNo} - مبلغ انتقالی توسط کارتخوان";
                         else
@@ -239,7 +239,7 @@ namespace BLL
                             BedPrice = item.@int == 1 ? item.Remainder.Value : 0,
                             BesPrice = item.@int == 0 ? item.Remainder.Value : 0,
                             RelateRowID = Convert.ToInt32(item.PersonID),
-                            Acc2TypeID = (short)Fix_Acc2Type.People,
+                            Acc2TypeID = (short)Fix_Acc2TypeEnum.People,
                         });
                     }
                     else
@@ -251,7 +251,7 @@ namespace BLL
                             BedPrice = item.@int == 0 ? item.Remainder.Value : 0,
                             BesPrice = item.@int == 1 ? item.Remainder.Value : 0,
                             RelateRowID = Convert.ToInt32(item.PersonID),
-                            Acc2TypeID = (short)Fix_Acc2Type.People,
+                            Acc2TypeID = (short)Fix_Acc2TypeEnum.People,
                         });
                     }
                 }

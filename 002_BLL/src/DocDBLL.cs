@@ -15,7 +15,7 @@ namespace BLL
     /// This class works through the shared UnitOfWork, so every method here saves through the same
     /// context.
     /// </summary>
-    public class DocDBLL
+    public partial class DocDBLL
     {
         UnitOfWork _unitOfWork;
 
@@ -30,7 +30,7 @@ namespace BLL
             docD.UniqueIdentifierValue = Guid.NewGuid();
             _unitOfWork.DocDRepository.Insert(docD);
             // Save is called right away, so each insert is committed on its own.
-            return _unitOfWork.Save() ? DBChangesEnum.Successfull : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
 
@@ -39,7 +39,7 @@ namespace BLL
             // A fresh Guid is assigned before the insert, in the same way as for DocD.
             WDH.UniqueIdentifierValue = Guid.NewGuid();
             _unitOfWork.WhDocHCashPaymentRepository.Insert(WDH);
-            return _unitOfWork.Save() ? DBChangesEnum.Successfull : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public DBChangesEnum DeleteDocD(int docHId)
@@ -48,7 +48,7 @@ namespace BLL
             // header with no lines still runs Save.
             var docDs = _unitOfWork.DocDRepository.GetDocDByDocHId(docHId);
             _unitOfWork.DocDRepository.DeleteRange(docDs);
-            return _unitOfWork.Save() ? DBChangesEnum.Successfull : DBChangesEnum.Error;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public List<DocD> GetDocD(int DocHId)

@@ -30,7 +30,7 @@ namespace BLL
             {
                 docH.UniqueIdentifierValue = Guid.NewGuid();
                 _unitOfWork.DocHRepository.Insert(docH);
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
         public DBChangesEnum UpdateDocH(DBAL.DocH docH)
@@ -38,12 +38,12 @@ namespace BLL
             // Update saves whatever changes the context already tracks on docH; a fresh identifier
             // is stamped on every edit.
             docH.UniqueIdentifierValue = Guid.NewGuid();
-            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public DBChangesEnum DeleteDocH(DocH docH)
         {
             _unitOfWork.DocHRepository.Delete(docH);
-            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public List<DocHModel> GetDocHForAccountingDocuments(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, DateTime time1, DateTime time2, int financial)
         {

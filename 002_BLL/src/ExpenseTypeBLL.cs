@@ -30,7 +30,7 @@ namespace BLL
                 // The insert time comes from the database server, not the client clock.
                 expenseType.InsertServerDateTime = _unitOfWork.ExpenseTypeRepository.GetServerDateTime();
                 _unitOfWork.ExpenseTypeRepository.Insert(expenseType);
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
         public DBChangesEnum UpdateExpenseType(DBAL.ExpenseType expenseType)
@@ -45,7 +45,7 @@ namespace BLL
             {
                 expenseType.UpdateServerDateTime = _unitOfWork.ExpenseTypeRepository.GetServerDateTime();
                 expenseType.UniqueIdentifierValue = Guid.NewGuid();
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
 

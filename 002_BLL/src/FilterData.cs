@@ -11,7 +11,7 @@ namespace BLL
         /// <summary>
         /// Eager version: filters into a new list; data itself is not modified.
         /// </summary>
-        public static List<T> Filter(StringOrNumeric stringOrNumeric, StringSearch stringSearch, NumericSearch numericSearch, List<T> data, PropertyInfo column, string text, string between1, string between2, DateTime? dt1, DateTime? dt2)
+        public static List<T> Filter(StringOrNumeric stringOrNumeric, StringSearch stringSearch, NumericSearch numericSearch, List<T> data, PropertyInfo column, string text, string between1 = "", string between2 = "", DateTime? dt1 = null, DateTime? dt2 = null)
         {
             List<T> result = new List<T>();
             if (stringOrNumeric == StringOrNumeric.String)
@@ -86,7 +86,7 @@ namespace BLL
         /// Deferred version: nothing is evaluated until enumerated, so column, text and the dates
         /// are read later and any conversion exception surfaces at enumeration time.
         /// </summary>
-        public static IEnumerable<T> Filter(StringOrNumeric stringOrNumeric, StringSearch stringSearch, NumericSearch numericSearch, IEnumerable<T> data, PropertyInfo column, string text, string between1, string between2, DateTime? dt1, DateTime? dt2)
+        public static IEnumerable<T> Filter(StringOrNumeric stringOrNumeric, StringSearch stringSearch, NumericSearch numericSearch, IEnumerable<T> data, PropertyInfo column, string text, string between1 = "", string between2 = "", DateTime? dt1 = null, DateTime? dt2 = null)
         {
             // Stays null when stringSearch or numericSearch has no matching case, so callers of
             // this overload can receive null; the List overload returns an empty list instead.

@@ -34,7 +34,7 @@ namespace BLL
             else
             {
                 _unitOfWork.FixAcc1Repository.Insert(acc1);
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
         public DBChangesEnum UpdateAcc1(Fix_Acc1 acc1)
@@ -46,7 +46,7 @@ namespace BLL
                 return DBChangesEnum.RepeatName;
             }
             else
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public List<Fix_Acc1> GetFixAcc1ForSearch(StringOrNumeric stringOrNumeric, string fieldName,
             int condition, string text, string between1, string between2)

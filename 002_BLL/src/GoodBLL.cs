@@ -1272,7 +1272,7 @@ namespace BLL
             // Stock is summed up to the end of maxdate's day across the financial year, for all
             // warehouses, since warehouseID is not in the query.
             DateTime maxdates = new DateTime(maxdate.Year, maxdate.Month, maxdate.Day, 23, 59, 59);
-            double stock = _unitOfWork.WhDocDRepository.SumQuantity(
+            double stock = (double)_unitOfWork.WhDocDRepository.SumQuantity(
                 "select sum(CalculatedInputValue) - sum(CalculatedOutputValue) as quantity from whdocd,whdoch where WhDocD.WhDocH_ID = WhDocH.RowID and WhDocH.FinancialYear_ID = "
                 + financialYearId + " and WhDocD.Good_ID = " + goodID + " and WhDocH.MDate <= '" + maxdates + "'");
             GoodMeasureUnit goodMeasureUnit = good.GoodMeasureUnit.Where(x => x.Good_ID == goodID
@@ -1558,10 +1558,10 @@ namespace BLL
             if (goodID != 0)
             {
                 // The stock is summed up to the given moment in the financial year across all
-                // warehouses. The first value of the dynamic result is read as the quantity.
+                // warehouses. The dynamic result is the quantity itself.
                 dynamic device = _unitOfWork.WhDocDRepository.SumQuantity("select sum(CalculatedInputValue) - sum(CalculatedOutputValue) as quantity from whdocd,whdoch where WhDocD.WhDocH_ID = WhDocH.RowID and WhDocH.FinancialYear_ID = "
                 + financialYearId + " and WhDocD.Good_ID = " + goodID + " and WhDocH.MDate <= '" + dates + "'");
-                double stock = Convert.ToDouble(device[0]);
+                double stock = Convert.ToDouble(device);
                 GoodMeasureUnit goodMeasureUnit = good.GoodMeasureUnit.Where(x => x.Good_ID == goodID
                    && x.MeasureUnit_ID == good.Default_MeasureUnit_ID).FirstOrDefault();
 

@@ -189,13 +189,12 @@ namespace BLL
         }
 
         /// <summary>
-        /// Depth-first walk that returns categoryId together with every descendant id. Each
-        /// recursive result is added back into the shared list, so duplicates pile up and Distinct
-        /// removes them. A cycle in GoodCategory_ID would recurse without end.
+        /// Depth-first walk that returns categoryId together with every descendant id. Each call
+        /// collects into its own list. A cycle in GoodCategory_ID would recurse without end.
         /// </summary>
         public List<int> GetGoodCategoryWithChilds(int categoryId)
         {
-            IdList.Add(categoryId);
+            var IdList = new List<int> { categoryId };
 
             var item = _unitOfWork.GoodCategoryRepository.Get(x => x.GoodCategory_ID == categoryId);
 

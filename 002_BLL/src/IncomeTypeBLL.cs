@@ -29,7 +29,7 @@ namespace BLL
                 // The insert time comes from the database server clock.
                 incomeType.InsertServerDateTime = _unitOfWork.IncomeTypeRepository.GetServerDateTime();
                 _unitOfWork.IncomeTypeRepository.Insert(incomeType);
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
         public DBChangesEnum UpdateIncomeType(IncomeType incomeType)
@@ -43,7 +43,7 @@ namespace BLL
             {
                 incomeType.UpdateServerDateTime = _unitOfWork.IncomeTypeRepository.GetServerDateTime();
                 incomeType.UniqueIdentifierValue = Guid.NewGuid();
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
 

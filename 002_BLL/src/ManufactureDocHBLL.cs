@@ -69,7 +69,7 @@ namespace BLL
                     UniqueIdentifierValue = Guid.NewGuid(),
                 });
                 //تحصیل
-                var productionFormulaList = _unitOfWork.ProductionFormulaRepository.Get(filter: x => x.Product_Good_ID == goodModel.ID);
+                var productionFormulaList = _unitOfWork.ProductionFormulaRepository.Get(where: x => x.Product_Good_ID == goodModel.ID);
                 // A good with no formula rows adds no raw-material lines, so the raw-material
                 // document can end up with no detail rows.
                 foreach (var productionFormula in productionFormulaList)
@@ -200,7 +200,7 @@ namespace BLL
                     UniqueIdentifierValue = Guid.NewGuid(),
                 });
                 //تحصیل
-                var productionFormulaList = _unitOfWork.ProductionFormulaRepository.Get(filter: x => x.Product_Good_ID == goodModel.ID);
+                var productionFormulaList = _unitOfWork.ProductionFormulaRepository.Get(where: x => x.Product_Good_ID == goodModel.ID);
                 foreach (var productionFormula in productionFormulaList)
                 {
                     withdrowWhDocDList.Add(new WhDocD

@@ -55,7 +55,7 @@ namespace BLL
             var goodMainUnit = good?.Main_MeasureUnit_ID ?? 0;
             // Returns active units the good does not already use, either as its main unit or as
             // one of its extra units.
-            return _unitOfWork.MeasureUnitRepository.Get(filter: x => x.IsActive == true && !goodMeasureUnit.Contains(x.RowID) && x.RowID != goodMainUnit).ToList();
+            return _unitOfWork.MeasureUnitRepository.Get(where: x => x.IsActive == true && !goodMeasureUnit.Contains(x.RowID) && x.RowID != goodMainUnit).ToList();
         }
         public List<MeasureUnitModel> MeasureUnitSearchByAllConditions(string field, int condition, string text, bool? isActive)
         {

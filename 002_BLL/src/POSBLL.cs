@@ -23,7 +23,7 @@ namespace BLL
             else
             {
                 _unitOfWork.PosRepository.Insert(pos);
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
         public DBChangesEnum UpdatePOS(POS pos)
@@ -33,7 +33,7 @@ namespace BLL
             if (_unitOfWork.PosRepository.Exist(x => x.RowID != pos.RowID && x.RowName == pos.RowName))
                 return DBChangesEnum.RepeatName;
             else
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Fail;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         public List<PosModel> GetPOSForGrid(StringOrNumeric stringOrNumeric, string field,
             int condition, string text, bool? isActive)

@@ -1,6 +1,5 @@
 using DBAL;
 using Models;
-using Models.HelperTools;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -88,8 +88,8 @@ namespace BLL
 
 
         /// <summary>
-        /// Adds links between the role and the given objects, inserting only objects the role does
-        /// not already have.
+        /// Makes the role's objects the given list: links to objects not in it are removed, and
+        /// only objects the role does not already have are inserted.
         /// </summary>
         public DBChangesEnum InsertRoleObject(List<AppObjectModel> fix_AppObjectss, long roleId)
         {
@@ -108,9 +108,9 @@ namespace BLL
             // one object is required.
             int roleID = roleFixAppObject.FirstOrDefault().Roles_ID;
             IEnumerable<short> objectID = _unitOfWork.RoleFixAppObject.Get(x => x.Roles_ID == roleID).Select(x => x.Fix_AppObject_ID);
-            // This queries rows of the role whose object id is not among the role's own object
-            // ids, which never matches, so the delete removes nothing.
-            IEnumerable<RolesFix_AppObject> roleAppObjectsForDelete = _unitOfWork.RoleFixAppObject.Get(x => !objectID.Contains(x.Fix_AppObject_ID) && x.Roles_ID == roleID);
+            // Links of the role whose object is not in the given list are removed.
+            List<short> newObjectID = roleFixAppObject.Select(x => x.Fix_AppObject_ID).ToList();
+            IEnumerable<RolesFix_AppObject> roleAppObjectsForDelete = _unitOfWork.RoleFixAppObject.Get(x => !newObjectID.Contains(x.Fix_AppObject_ID) && x.Roles_ID == roleID);
              _unitOfWork.RoleFixAppObject.DeleteRange(roleAppObjectsForDelete);
             IEnumerable<RolesFix_AppObject> roleAppObjectsForInsert
                 = roleFixAppObject.Where(x => !objectID.Contains(x.Fix_AppObject_ID));

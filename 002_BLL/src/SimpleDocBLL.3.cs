@@ -111,9 +111,9 @@ namespace BLL
 
             // The voucher row is deleted by id last, after every row that refers to it.
             _unitOfWork.SimpleDocRepository.Delete(simpleDocId);
-            // Properly means Save reported success and NotProperly means it did not. Error is only
-            // returned earlier, from the cheque status checks.
-            return _unitOfWork.Save() ? DBChangesEnum.Properly : DBChangesEnum.NotProperly;
+            // Success means Save went through; Error also comes earlier, from the cheque status
+            // checks.
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
         /// <summary>
         /// Fills debtor and creditor ids, names and codes for one voucher. The type argument picks

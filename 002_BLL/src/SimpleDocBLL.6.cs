@@ -32,11 +32,11 @@ namespace BLL
             // The opening DocH is looked up by the SimpleDoc row and the BeginingDocument type. It
             // is used with no null check, so an opening document without its DocH fails at the
             // delete just below.
-            var docH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(simpleDoc.RowID, (byte)Fix_DocHType.BeginingDocument);
+            var docH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(simpleDoc.RowID, (byte)Fix_DocHTypeEnum.BeginingDocument);
             // The warehouse and estate headers of type Initial for this year are optional. Their
             // detail rows are cleared only when a header exists.
-            var whdocH = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType1_ID == (byte)Fix_WhDocType1.Receive && x.Fix_WhDocType2_ID == (byte)Fix_WhDocType2.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
-            var ehdocH = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)Fix_EhDocType.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
+            var whdocH = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive && x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
+            var ehdocH = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
 
             // The old lines are cleared before any new ones are built, so a second update replaces
             // the earlier entry instead of adding to it.
@@ -58,12 +58,12 @@ namespace BLL
                 {                    
                     // Person balances are booked on PersonSanadAs, with RelateRowID as the
                     // third-level account.
-                    case (byte)Fix_Acc2Type.Person:
+                    case (byte)Fix_Acc2TypeEnum.Person:
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.PersonSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                             Acc2RowID = item.RelateRowID,
                             BedPrice = item.BedPrice,
                             BesPrice = item.BesPrice,
@@ -75,8 +75,8 @@ namespace BLL
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = item.BesPrice,
                             BesPrice = item.BedPrice,
                             RowDesc = string.Format("اشخاص - سند افتتاحیه شماره {0}", simpleDoc.DocNo),
@@ -85,12 +85,12 @@ namespace BLL
                         });
                         break;
                     // Bank balances are booked on BankSanadAs, keyed by RelateRowID.
-                    case (byte)Fix_Acc2Type.Bank:
+                    case (byte)Fix_Acc2TypeEnum.Bank:
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.BankSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Bank,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.BankSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Bank,
                             Acc2RowID = item.RelateRowID,
                             BedPrice = item.BedPrice,
                             BesPrice = item.BesPrice,
@@ -101,8 +101,8 @@ namespace BLL
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = item.BesPrice,
                             BesPrice = item.BedPrice,
                             RowDesc = string.Format("حساب بانکی - سند افتتاحیه شماره {0}", simpleDoc.DocNo),
@@ -111,12 +111,12 @@ namespace BLL
                         });
                         break;
                     // Cash box balances are booked on CasherSanadAs.
-                    case (byte)Fix_Acc2Type.Cash:
+                    case (byte)Fix_Acc2TypeEnum.Cash:
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.CasherSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Cash,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.CasherSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Cash,
                             Acc2RowID = item.RelateRowID,
                             BedPrice = item.BedPrice,
                             BesPrice = item.BesPrice,
@@ -127,8 +127,8 @@ namespace BLL
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = item.BesPrice,
                             BesPrice = item.BedPrice,
                             RowDesc = string.Format("صندوق - سند افتتاحیه شماره {0}", simpleDoc.DocNo),
@@ -141,12 +141,12 @@ namespace BLL
                         break;
                     // Safe balances share CasherSanadAs with cash boxes. They are told apart only
                     // by Fix_Acc2Type_ID Safe.
-                    case (byte)Fix_Acc2Type.Safe:
+                    case (byte)Fix_Acc2TypeEnum.Safe:
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.CasherSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Safe,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.CasherSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Safe,
                             Acc2RowID = item.RelateRowID,
                             BedPrice = item.BedPrice,
                             BesPrice = item.BesPrice,
@@ -157,8 +157,8 @@ namespace BLL
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = item.BesPrice,
                             BesPrice = item.BedPrice,
                             RowDesc = string.Format("خزانه - سند افتتاحیه شماره {0}", simpleDoc.DocNo),
@@ -185,8 +185,8 @@ namespace BLL
                         docDToSave.Add(new DocD()
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = item.BesPrice,
                             BesPrice = item.BedPrice,
                             RowDesc = item.Description + string.Format(" سند افتتاحیه شماره {0}", simpleDoc.DocNo),
@@ -257,8 +257,8 @@ namespace BLL
                     {
                         new DocD()
                         {
-                            Fix_Acc1_ID = (byte)Fix_Acc1.PersonSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                             Acc2RowID = cheque.Person_ID,
                             BedPrice = cheque.ChequePrice,
                             BesPrice = 0,
@@ -269,8 +269,8 @@ namespace BLL
                         },
                         new DocD()
                         {
-                            Fix_Acc1_ID = (byte)Fix_Acc1.ChequaPerdakht,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaPerdakht,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = 0,
                             BesPrice = cheque.ChequePrice,
                             RowDesc = string.Format("پرداخت چک شماره {0} از {1}", chequepagepage.PageSerial, chequepagepage.ChequeBook.BankAccount.RowName),
@@ -284,7 +284,7 @@ namespace BLL
                     // simpleDoc's year.
                     var doch = new DocH()
                     {
-                        Fix_DocHType_ID = (byte)Fix_DocHType.ChequePayment,
+                        Fix_DocHType_ID = (byte)Fix_DocHTypeEnum.ChequePayment,
                         FinancialYear_ID = cheque.FinancialYear_ID.Value,
                         RelateRowID = cheque.RowID,
                         FDate = cheque.FDate1,
@@ -301,8 +301,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.ChequaPerdakht,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaPerdakht,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequepayhid,
                     BedPrice = 0,
@@ -314,8 +314,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     BedPrice = item.ChequePrice,
                     BesPrice = 0,
                     RowDesc = string.Format("پرداخت چک شماره {0} از {1} - سند افتتاحیه شماره {2}", item.ChequeNumber, item.BankAccountName, simpleDoc.DocNo),
@@ -338,7 +338,7 @@ namespace BLL
 
                         Person_ID = item.PersonID,
                         Fix_ChequeRecStatus_ID = (byte)Fix_ChequeRecStatusType.Receive,
-                        Fix_RecordStatusType_ID = (byte)Fix_RecordStatusType.Confirmed,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusTypeEnum.Confirmed,
                         FDate1 = item.FDate1,
                         FDate2 = item.FDate2,
                         MDate1 = item.MDate1,
@@ -385,8 +385,8 @@ namespace BLL
                         {
                         new DocD()
                         {
-                            Fix_Acc1_ID = (byte)Fix_Acc1.ChequaDaryaftani,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaDaryaftani,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = cheque.ChequePrice,
                             BesPrice = 0,
                             RowDesc = "دریافت چک شماره " + cheque.PageSerial + " از " + cheque.BankName + " " +  cheque.BranchName + " " +cheque.AccountNumber,
@@ -395,8 +395,8 @@ namespace BLL
                         },
                         new DocD()
                         {
-                            Fix_Acc1_ID = (byte)Fix_Acc1.PersonSanadAs,
-                            Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Person,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                             Acc2RowID = cheque.Person_ID,
                             BedPrice = 0,
                             BesPrice = cheque.ChequePrice,
@@ -407,7 +407,7 @@ namespace BLL
                         };
                     var doch = new DocH()
                     {
-                        Fix_DocHType_ID = (byte)Fix_DocHType.ChequeReceive,
+                        Fix_DocHType_ID = (byte)Fix_DocHTypeEnum.ChequeReceive,
                         FinancialYear_ID = simpleDoc.FinancialYear_ID,
                         RelateRowID = cheque.RowID,
                         FDate = item.FDate1,
@@ -423,8 +423,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.ChequaDaryaftani,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaDaryaftani,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequerechid,
                     BedPrice = 0,
@@ -436,8 +436,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = item.ChequePrice,
                     BesPrice = 0,
@@ -454,9 +454,9 @@ namespace BLL
                 long estatedocno = 0;
                 // The next number is the highest DocNo among Initial estate headers of this year,
                 // plus 1. With none it starts at 1, and with 1, 2 and 4 present it gives 5.
-                if (_unitOfWork.EhDocHRepository.Exist(x => x.Fix_EhDocType_ID == (byte)Fix_EhDocType.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID))
+                if (_unitOfWork.EhDocHRepository.Exist(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID))
                 {
-                    estatedocno = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)Fix_EhDocType.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).Max(x => x.DocNo);
+                    estatedocno = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).Max(x => x.DocNo);
                 }
                 var branch = _unitOfWork.BranchRepository.Get(x => x.RowID > 0).FirstOrDefault();
 
@@ -464,7 +464,7 @@ namespace BLL
                 // from the current clock, not from the opening document.
                 var newestatedoc = new EhDocH()
                 {
-                    Fix_EhDocType_ID = (byte)Fix_EhDocType.Add,
+                    Fix_EhDocType_ID = (byte)EhDocTypeEnum.Add,
                     Branch_ID = simpleDoc.Branch_ID,
                     FinancialYear_ID = simpleDoc.FinancialYear_ID,
                     DocNo = ++estatedocno,
@@ -499,8 +499,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayehDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.List,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayehDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.List,
                     Acc2RowID = 0,
                     BedPrice = estates.Sum(x => x.EstateValue),
                     BesPrice = 0,
@@ -512,8 +512,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice =0,
                     BesPrice = estates.Sum(x => x.EstateValue),
@@ -530,9 +530,9 @@ namespace BLL
                 long whdocno = 0;
                 // The next number is counted over Receive/Beginning headers of every year, not
                 // only this one. The new header itself is stored as Initial.
-                if (_unitOfWork.WhDocHRepository.Exist(x => x.Fix_WhDocType2_ID == (byte)Fix_WhDocType2.Beginning && x.Fix_WhDocType1_ID == (byte)Fix_WhDocType1.Receive))
+                if (_unitOfWork.WhDocHRepository.Exist(x => x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Beginning && x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive))
                 {
-                    whdocno = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == (byte)Fix_WhDocType2.Beginning && x.Fix_WhDocType1_ID == (byte)Fix_WhDocType1.Receive).Max(x => x.DocNo);
+                    whdocno = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Beginning && x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive).Max(x => x.DocNo);
                 }
                 var branch = _unitOfWork.BranchRepository.Get(x => x.RowID > 0).FirstOrDefault();
 
@@ -541,9 +541,9 @@ namespace BLL
                 var newwhdoc = new WhDocH()
                 {
                     FinancialYear_ID = Convert.ToInt16(simpleDoc.FinancialYear_ID),
-                    Fix_RecordStatusType_ID = (byte)Fix_RecordStatusType.Confirmed,
-                    Fix_WhDocType1_ID = (byte)Fix_WhDocType1.Receive,
-                    Fix_WhDocType2_ID = (byte)Fix_WhDocType2.Initial,
+                    Fix_RecordStatusType_ID = (byte)RecordStatusTypeEnum.Confirmed,
+                    Fix_WhDocType1_ID = (byte)WhDocType1Enum.Receive,
+                    Fix_WhDocType2_ID = (byte)WhDocType2Enum.Initial,
                     Warehouse_ID = Convert.ToByte( GoodModels.FirstOrDefault().Warehouse_ID),
                     DocNo = ++whdocno,
                     FDate = simpleDoc.FDate,
@@ -591,8 +591,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.MojodyAvvaleDoreh,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.WhDoc,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.MojodyAvvaleDoreh,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.WhDoc,
                     Acc2RowID = null,
                     BedPrice = newwhdoc.WhDocD.Sum(x=>x.PurchaseTotalPrice).Value,
                     BesPrice = 0,
@@ -603,8 +603,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = 0,
                     BesPrice = newwhdoc.WhDocD.Sum(x => x.PurchaseTotalPrice).Value,
@@ -621,8 +621,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.Sarmaye,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Partner,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.Sarmaye,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Partner,
                     Acc2RowID = item.FinancierID,
                     BedPrice = 0,
                     BesPrice = item.Price,
@@ -633,8 +633,8 @@ namespace BLL
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = (byte)Fix_Acc1.SarmayeSahamDar,
-                    Fix_Acc2Type_ID = (byte)Fix_Acc2Type.Main,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     BedPrice = item.Price,
                     BesPrice = 0,
                     RowDesc = string.Format("سرمایه - سند افتتاحیه شماره {0}", simpleDoc.DocNo),

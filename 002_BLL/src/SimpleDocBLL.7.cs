@@ -38,9 +38,8 @@ namespace BLL
             _unitOfWork.DocHRepository.Delete(docH);
             _unitOfWork.SimpleDocRepository.Delete(id);
 
-            // Reports the outcome with the edit result codes; callers see EditFailed whenever Save
-            // returns false.
-            return _unitOfWork.Save() ? DBChangesEnum.EditSucceeded : DBChangesEnum.EditFailed;
+            // Callers see Error whenever Save returns false.
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         /// <summary>
@@ -414,7 +413,7 @@ namespace BLL
             {
                 switch (docdItem.Fix_Acc1_ID)
                 {
-                    case (short)MainAccounts.Person:
+                    case (byte)MainAccounts.Person:
                         // A deleted person or bank account yields null here and the following
                         // property reads throw; only the coffer case handles a missing record.
                         Person p = _unitOfWork.PersonRepository.GetById(docdItem.Acc2RowID);
@@ -428,7 +427,7 @@ namespace BLL
                             Acc2TypeID = (int)subAccountPerson.Debtor
                         });
                         break;
-                    case (short)MainAccounts.Bank:
+                    case (byte)MainAccounts.Bank:
                         BankAccount b = _unitOfWork.BankAccountRepository.GetById(docdItem.Acc2RowID);
                         docs.Add(new DocDModel
                         {
@@ -440,7 +439,7 @@ namespace BLL
                             Acc2TypeID = (int)SubAccountBank.Account,
                         });
                         break;
-                    case (short)MainAccounts.Coffer:
+                    case (byte)MainAccounts.Coffer:
                         if (docdItem.Fix_Acc2Type_ID == (int)SubAccountCoffer.Coffer)
                         {
                             Coffer c = _unitOfWork.CofferRepository.GetById(docdItem.Acc2RowID);

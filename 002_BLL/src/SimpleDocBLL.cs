@@ -10,7 +10,7 @@ namespace BLL
     /// <summary>
     /// Simple Document Business Logic Layer
     /// </summary>
-    public class SimpleDocBLL
+    public partial class SimpleDocBLL
     {
         #region Constructor
         private DBAL.UnitOfWork _unitOfWork;

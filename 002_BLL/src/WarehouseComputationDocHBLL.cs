@@ -117,7 +117,7 @@ namespace BLL
                 }
                 // The second save writes both vouchers and all detail rows together; both voucher
                 // headers are written even when no good differs, leaving them with no rows.
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Failed;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
 
         }
@@ -139,7 +139,7 @@ namespace BLL
             _unitOfWork.WarehouseComputationDocDRepository.DeleteRange(warehouseComputationDocH.WarehouseComputationDocD);
             _unitOfWork.WarehouseComputationDocHRepository.Delete(warehouseComputationDocH);
 
-            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Failed;
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }
 
         public DBChangesEnum UpdateWarehouseComputationDocH(WarehouseComputationDocH warehouseComputationDocH,
@@ -252,7 +252,7 @@ namespace BLL
 
                 }
 
-                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Failed;
+                return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }
 

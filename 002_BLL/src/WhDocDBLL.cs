@@ -873,7 +873,7 @@ namespace BLL
             var nc = (NumericSearch)condition;
             var date1 = new DateTime(time1.Year, time1.Month, time1.Day, 0, 0, 0);
             var date2 = new DateTime(time2.Year, time2.Month, time2.Day, 23, 59, 59);
-            var list = _unitOfWork.WhDocDRepository.GetGoodFactorsView2(date1, date2, categoryId, branchId).ToList();
+            var list = _unitOfWork.WhDocDRepository.GetGoodFactorsView(date1, date2, categoryId, branchId).ToList();
             // totalSum is computed from the unfiltered list before filtering and is not used
             // further.
             decimal totalSum = list.Sum(x => x.TotalPrice);

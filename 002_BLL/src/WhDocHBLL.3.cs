@@ -1,5 +1,4 @@
 using DBAL;
-using DBAL.Services.Seed.Warehouse;
 using Models;
 using System;
 using System.Collections.Generic;
@@ -10,13 +9,18 @@ using System.Transactions;
 
 namespace BLL
 {
-    public class WhDocHBLL
+    public partial class WhDocHBLL
     {
         #region Field
 
         private UnitOfWork _unitOfWork;
 
         #endregion Field
+
+        public WhDocHBLL(UnitOfWork unitOfWork)
+        {
+            _unitOfWork = unitOfWork;
+        }
 
 
 

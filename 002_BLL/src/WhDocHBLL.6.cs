@@ -336,12 +336,12 @@ namespace BLL
                 {
                     ID = mainUserId,
                     CashierName = item.RowName,
-                    SumSalePrice = _unitOfWork.WhDocHRepository.GetSumPayablePrice((short)21, startDate, endDate, mainUserId, branchId, financial),
-                    SumReturnSalePrice = _unitOfWork.WhDocHRepository.GetSumPayablePrice((short)2, startDate, endDate, mainUserId, branchId, financial),
-                    CashReceivePrice = _unitOfWork.WhDocHRepository.GetSumSettlePrice((short)21, startDate, endDate, mainUserId, branchId, financial),
+                    SumSalePrice = _unitOfWork.WhDocHRepository.GetSumPayablePrice((short)21, startDate, endDate, userId: mainUserId, branchId, financial),
+                    SumReturnSalePrice = _unitOfWork.WhDocHRepository.GetSumPayablePrice((short)2, startDate, endDate, userId: mainUserId, branchId, financial),
+                    CashReceivePrice = _unitOfWork.WhDocHRepository.GetSumSettlePrice((short)21, startDate, endDate, userId: mainUserId, branchId, financial),
                     CardReaderReceivePrice = _unitOfWork.WhDocHBankAccountRepository.GetCardReaderReceivePrice((byte)21, mainUserId, startDate, endDate, branchId, isAdmin, financial),
-                    SumTotalPrice = _unitOfWork.WhDocHRepository.GetSumTotalPrice((short)21, startDate, endDate, mainUserId, branchId, financial),
-                    SumDiscounts = _unitOfWork.WhDocHRepository.GetSumDiscountPrice((short)21, startDate, endDate, mainUserId, branchId, financial),
+                    SumTotalPrice = _unitOfWork.WhDocHRepository.GetSumTotalPrice((short)21, startDate, endDate, userId: mainUserId, branchId, financial),
+                    SumDiscounts = _unitOfWork.WhDocHRepository.GetSumDiscountPrice((short)21, startDate, endDate, userId: mainUserId, branchId, financial),
                     ChequeReceivePrice = _unitOfWork.WhDocHChequeRecHRepository.GetChequeReceive((short)21, startDate, endDate, mainUserId, branchId, financial)
                 });
             }

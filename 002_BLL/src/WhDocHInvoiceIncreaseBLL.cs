@@ -22,7 +22,7 @@ namespace BLL
             List<Models.WhDocHInvoiceIncreaseModel> list = new List<Models.WhDocHInvoiceIncreaseModel>();
             // Each row reads InvoiceIncrease and Fix_PercentOrPrice names, so a row whose
             // navigation is not loaded or is null throws here.
-            var WhDocHInvoiceIncreases = _unitOfWork.WhDocHInvoiceIncreaseRepository.Get(filter: x => x.WhDocH_ID == whDocHId);
+            var WhDocHInvoiceIncreases = _unitOfWork.WhDocHInvoiceIncreaseRepository.Get(where: x => x.WhDocH_ID == whDocHId);
             foreach (var item in WhDocHInvoiceIncreases)
             {
                 list.Add(new Models.WhDocHInvoiceIncreaseModel()

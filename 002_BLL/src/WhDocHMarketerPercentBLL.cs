@@ -21,7 +21,7 @@ namespace BLL
             // Fix_MarketerPercentType_ID, PercentPrice and MarketerPercent are read with a cast or
             // .Value, so a row with any of them null throws; only the two type names tolerate a
             // missing lookup.
-            var whDocHMarketerPercents = _unitOfWork.WhDocHMarketerPercentRepository.Get(filter: x => x.WhDocH_ID == whDochId);
+            var whDocHMarketerPercents = _unitOfWork.WhDocHMarketerPercentRepository.Get(where: x => x.WhDocH_ID == whDochId);
             foreach (var item in whDocHMarketerPercents)
             {
                 list.Add(new Models.WhDocHMarketerPercentModel()

@@ -47,8 +47,9 @@ namespace DBAL
         {
             var res = new List<AccessClass>();
             var userInfoOne = mydb.UserInfo.Where(x => x.RowID == userID).FirstOrDefault();
-            // This query is deferred and runs only when the non-admin loop enumerates it.
-            var numUserInfoRolesAll = mydb.UserInfoRoles.Where(x => x.UserInfo_ID == userID);
+            // The user's roles are read at once: the non-admin loop queries again for each role, and
+            // MariaDB keeps one open reader per connection.
+            var numUserInfoRolesAll = mydb.UserInfoRoles.Where(x => x.UserInfo_ID == userID).ToList();
             // Admins get every Fix_AppObject row. Everyone else gets only the objects linked to
             // their roles.
             if (userInfoOne != null && userInfoOne.IsAdmin == true)

@@ -19,7 +19,7 @@ namespace DBAL
         {
             long result = 0;
             if (_mydb.CofferSettlementH.Any())
-                result = _mydb.CofferSettlementH.Max(x => x.DocNo) + 1;
+                result = _mydb.CofferSettlementH.Max(x => x.DocNo) + 1 ?? 1;
             else
             {
                 result = 1;

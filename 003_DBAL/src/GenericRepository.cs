@@ -140,9 +140,10 @@ namespace DBAL
                     query = query.Include(include);
                 }
             }
-            // The query is deferred: filtering, sorting and includes run in the database only when
-            // the result is enumerated.
-            return query;
+            // Filtering, sorting and includes run in the database here, and the rows are read at
+            // once: MariaDB keeps one open reader per connection, so callers that load navigation
+            // properties while they walk the result need the rows read first.
+            return query.ToList();
         }
         public TEntity GetById(object id)
         {
@@ -152,6 +153,41 @@ namespace DBAL
         {
             // The time comes from the database server, not this machine's clock.
             return _mydb.Database.SqlQuery<DateTime>("SELECT getdate()").AsEnumerable().First();
+        }
+        /// <summary>
+        /// The single value of a scalar query (such as the highest Reversion of a table), or null.
+        /// </summary>
+        public int? getquery2(string query)
+        {
+            var value = ExecuteScalar(query);
+            return value == null ? (int?)null : Convert.ToInt32(value);
+        }
+        public long? getquery6(string query)
+        {
+            var value = ExecuteScalar(query);
+            return value == null ? (long?)null : Convert.ToInt64(value);
+        }
+        private object ExecuteScalar(string query)
+        {
+            var connection = _mydb.Database.Connection;
+            var wasClosed = connection.State == System.Data.ConnectionState.Closed;
+            if (wasClosed)
+                connection.Open();
+            try
+            {
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandText = query;
+                    command.Transaction = _mydb.Database.CurrentTransaction?.UnderlyingTransaction;
+                    var value = System.Data.Entity.Infrastructure.Interception.DbInterception.Dispatch.Command.Scalar(command, new System.Data.Entity.Infrastructure.Interception.DbCommandInterceptionContext());
+                    return value == DBNull.Value ? null : value;
+                }
+            }
+            finally
+            {
+                if (wasClosed)
+                    connection.Close();
+            }
         }
         public object SumQuantity(string query)
         {

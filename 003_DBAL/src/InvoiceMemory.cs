@@ -20,5 +20,6 @@ namespace DBAL
         public string FTime { get; set; }
         public Nullable<System.DateTime> MDate { get; set; }
         public Nullable<int> MeasureUnitID { get; set; }
+        public Nullable<byte> Deletes { get; set; }
     }
 }

@@ -2,7 +2,6 @@ using Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Runtime.CompilerServices;
 
 namespace DBAL

@@ -184,6 +184,14 @@ namespace DBAL
         public virtual DbSet<sysdiagrams> sysdiagrams { get; set; }
         public virtual DbSet<Systems> Systems { get; set; }
         public virtual DbSet<SystemsTemporary> SystemsTemporary { get; set; }
+        public virtual DbSet<LoanNew> LoanNew { get; set; }
+        public virtual DbSet<SubLoan> SubLoan { get; set; }
+        public virtual DbSet<SponsorLoan> SponsorLoan { get; set; }
+        public virtual DbSet<SponserLoanFiles> SponserLoanFiles { get; set; }
+        public virtual DbSet<LoanPaymentNew> LoanPaymentNew { get; set; }
+        public virtual DbSet<InvoiceMemoryPay> InvoiceMemoryPay { get; set; }
+        public virtual DbSet<RemittanceH> RemittanceH { get; set; }
+        public virtual DbSet<RemittanceD> RemittanceD { get; set; }
         public virtual DbSet<Table_Discount> Table_Discount { get; set; }
         public virtual DbSet<Table_IsRound> Table_IsRound { get; set; }
         public virtual DbSet<Table_Lottory> Table_Lottory { get; set; }
@@ -256,6 +264,13 @@ namespace DBAL
         public virtual DbSet<WhDocDItems> WhDocDItems { get; set; }
         public virtual DbSet<WhdocDview> WhdocDview { get; set; }
         public virtual DbSet<SalesFactorProfit> SalesFactorProfit { get; set; }
+        public virtual DbSet<LoanPayView> LoanPayView { get; set; }
+        public virtual DbSet<MemoryView> MemoryView { get; set; }
+        public virtual DbSet<ExpenseView> ExpenseView { get; set; }
+        public virtual DbSet<LoanView> LoanView { get; set; }
+        public virtual DbSet<CostCenter> CostCenter { get; set; }
+        public virtual DbSet<PersonInProject> PersonInProject { get; set; }
+        public virtual DbSet<DeleteInfo> DeleteInfo { get; set; }
     
         /// <summary>
         /// Runs the FactorProfit procedure for one document type and a date range and returns its

@@ -1,6 +1,5 @@
 namespace DBAL
 {
-	using DBAL.Interface;
 	using Models;
 	using System;
 	using System.Collections.Generic;

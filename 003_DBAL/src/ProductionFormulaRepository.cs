@@ -1,6 +1,5 @@
 namespace DBAL
 {
-	using DBAL.Interface;
 	using Models;
 
 	public class ProductionFormulaRepository : GenericRepository<ProductionFormula>, IProductionFormulaRepository

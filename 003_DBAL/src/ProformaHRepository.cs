@@ -1,4 +1,3 @@
-using DBAL.Interface;
 using Models;
 using System;
 using System.Linq;

@@ -47,6 +47,10 @@ namespace DBAL
         public Nullable<short> RowUpdateVersion { get; set; }
         public Nullable<System.Guid> UniqueIdentifierValue { get; set; }
         public Nullable<byte> IsSend { get; set; }
+        /// <summary>
+        /// The warehouse request (RemittanceH) that this transfer answers.
+        /// </summary>
+        public Nullable<long> RequestID { get; set; }
     
         public virtual Branch Branch { get; set; }
         public virtual FinancialYear FinancialYear { get; set; }

@@ -1,8 +1,6 @@
 using System;
 using System.Data.Entity;
-using DBAL.Repository;
 using DBAL.Services.Factor;
-using Models.DataBase;
 
 namespace DBAL
 {
@@ -415,6 +413,84 @@ namespace DBAL
                 }
 
                 return _whDocHEditedRepository;
+            }
+        }
+        
+        public LoanRepository LoanRepository
+        {
+            get
+            {
+                if (_loanRepository == null)
+                {
+                    _loanRepository = new LoanRepository(mydb);
+                }
+
+                return _loanRepository;
+            }
+        }
+        
+        public GenericRepository<LoanView> LoanViewRepository
+        {
+            get
+            {
+                if (_loanViewRepository == null)
+                {
+                    _loanViewRepository = new GenericRepository<LoanView>(mydb);
+                }
+
+                return _loanViewRepository;
+            }
+        }
+        
+        public DBAL.Services.Good.RemittanceHRepository RemittanceHRepository
+        {
+            get
+            {
+                if (_remittanceHRepository == null)
+                {
+                    _remittanceHRepository = new DBAL.Services.Good.RemittanceHRepository(mydb);
+                }
+
+                return _remittanceHRepository;
+            }
+        }
+        
+        public GenericRepository<RemittanceD> RemittanceDRepository
+        {
+            get
+            {
+                if (_remittanceDRepository == null)
+                {
+                    _remittanceDRepository = new GenericRepository<RemittanceD>(mydb);
+                }
+
+                return _remittanceDRepository;
+            }
+        }
+        
+        public GenericRepository<CostCenter> CostCenter
+        {
+            get
+            {
+                if (_costCenter == null)
+                {
+                    _costCenter = new GenericRepository<CostCenter>(mydb);
+                }
+
+                return _costCenter;
+            }
+        }
+        
+        public DeleteInfoRepository DeleteInfoRepository
+        {
+            get
+            {
+                if (_deleteInfoRepository == null)
+                {
+                    _deleteInfoRepository = new DeleteInfoRepository(mydb);
+                }
+
+                return _deleteInfoRepository;
             }
         }
         
@@ -1806,6 +1882,12 @@ namespace DBAL
         private WhDocHRepository _whDocHRepository;
         private WhDocHEditedRepository _whDocHEditedRepository;
         private WhDocDRepository _whDocDRepository;
+        private LoanRepository _loanRepository;
+        private GenericRepository<LoanView> _loanViewRepository;
+        private DBAL.Services.Good.RemittanceHRepository _remittanceHRepository;
+        private GenericRepository<RemittanceD> _remittanceDRepository;
+        private GenericRepository<CostCenter> _costCenter;
+        private DeleteInfoRepository _deleteInfoRepository;
         private WhDocHBankAccountRepository _whDocHBankAccountRepository;
         private GenericRepository<POSTemporary> _posTemporaryRepository;
         private GenericRepository<WhDocHTemporary> _whDocHTemporayRepository;

@@ -248,5 +248,19 @@ namespace Models
         public int? ServiceProvider_ID { get; set; }
 
         public decimal TransforRate { get; set; }
+
+        /// <summary>
+        ///     Warehouse request lines (RemittanceBll): the good's id, the quantity on this
+        ///     document, what is still to send, what is missing and what was received.
+        /// </summary>
+        public int goodid { get; set; }
+
+        public double tindoc { get; set; }
+
+        public double remind { get; set; }
+
+        public double bad { get; set; }
+
+        public double Recive { get; set; }
     }
 }

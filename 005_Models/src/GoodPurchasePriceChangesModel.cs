@@ -60,6 +60,11 @@ namespace Models
         public string UserName { get; set; }
 
         /// <summary>
+        ///     ثبت کننده: the grid's field name; its search runs on UserName
+        /// </summary>
+        public string InsertedBy { get; set; }
+
+        /// <summary>
         ///     کد شعبه
         /// </summary>
         public int? BranchID { get; set; }

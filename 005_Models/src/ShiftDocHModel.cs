@@ -97,5 +97,17 @@ namespace Models
         ///     کاربر ثبت کننده سند
         /// </summary>
         public short? InsertByID { get; set; }
+
+        /// <summary>
+        ///     Warehouse requests (RemittanceBll): the request's step (RemittanceH.Type), whether it
+        ///     is final, the step as a number and the step's text.
+        /// </summary>
+        public int type { get; set; }
+
+        public bool FinalCheck { get; set; }
+
+        public int statusb { get; set; }
+
+        public string status { get; set; }
     }
 }

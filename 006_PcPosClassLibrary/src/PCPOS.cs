@@ -1302,7 +1302,7 @@ namespace PcPosClassLibrary
             // The Mellat ID is validated together with the amount as a string, so the same ID can
             // pass for one price and fail for another.
             if (mellatID != "")
-                isValidID = message1.InvoiceNumberMellatValidator(mellatID, price + "");
+                isValidID = message1.InvoiceNumberDaldevelValidator(mellatID, price + "");
 
             if (isValidPrice)
             {
@@ -1320,7 +1320,7 @@ namespace PcPosClassLibrary
 
                         data.Price = price;
                         data.Accounts = accGeneratedStr;
-                        data.MellatID = mellatID;
+                        data.DaldevelID = mellatID;
                         data.CompanyID = companyID;
                         byte[] message = message1.generatePacket(data);
                         if (isLan)

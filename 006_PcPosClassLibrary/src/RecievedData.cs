@@ -1,12 +1,8 @@
 using System;
-using SimpleBlockchain;
 using System.Collections.Generic;
-using Ir.Melbeza.Kiosk.Reporter.Report;
-using Ir.Melbeza.Kiosk.Reporter.Custom;
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text;
-using PcPosClassLibrary.ModelClasses;
 using System.Xml.Serialization;
 
 namespace PcPosClassLibrary

@@ -1,5 +1,4 @@
 using DBAL;
-using Models.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Models.Models;
 using System;
 
 namespace DBAL.Class

@@ -7,6 +7,25 @@
  * the record classes keep Reversion as numbers, so a conversion is needed before any numeric
  * comparison.
  */
+using BLL.Models.AppUserSetting;
+using BLL.Models.Bank;
+using BLL.Models.Branch;
+using BLL.Models.City;
+using BLL.Models.Coding;
+using BLL.Models.Coffer;
+using BLL.Models.County;
+using BLL.Models.DeleteInfo;
+using BLL.Models.DiscountGroupBranch;
+using BLL.Models.DiscountGroupBranchDetail;
+using BLL.Models.DiscountGroupGood;
+using BLL.Models.DiscountGroupPerson;
+using BLL.Models.DiscountGroupPersonDetail;
+using BLL.Models.ExpenceType;
+using BLL.Models.Financial;
+using BLL.Models.GoodCategory;
+using BLL.Models.GoodCoding;
+using BLL.Models.GoodMeasurement;
+using BLL.Models.GoodMeasurmentCoding;
 using Models;
 using System.Collections.Generic;
 using System.Windows.Forms;

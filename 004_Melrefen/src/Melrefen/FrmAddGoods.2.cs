@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts.Native;
 using Melrefen.Classes;
 using System;
 using System.Windows.Forms;

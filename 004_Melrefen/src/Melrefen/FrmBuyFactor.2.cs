@@ -1,13 +1,10 @@
 using BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Melrefen.Global;
 using CEWorld.Convert;
-using Kiccc.Ing.PcPos;
 using Models;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dictionary;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,7 +12,6 @@ using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using DBAL;
-using DevExpress.XtraBars.Alerter;
 
 namespace Melrefen
 {

@@ -1,4 +1,3 @@
-using Atf.DateTime;
 using BLL;
 using DevComponents.DotNetBar.Validator;
 using DevExpress.XtraEditors;
@@ -9,8 +8,6 @@ using DevExpress.XtraSplashScreen;
 using Melrefen.Classes;
 using Models;
 using Newtonsoft.Json;
-using SSP1126;
-using SSP1126.PcPos;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Viewer;

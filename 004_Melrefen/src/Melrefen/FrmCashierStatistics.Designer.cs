@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -9,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Models;
 using DevExpress.Utils.Svg;
 using System.Collections.Generic;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 namespace Melrefen
 {

@@ -3,20 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using HFS.Items.Person;
-using HFS.Loging;
-using HFS.Setting;
-using PersianButton;
-using HFS.Items.Factors;
-using HFS.Items.Generics;
-using HFS.Items.Globals;
-using HFS.Items.Stock;
-using HFS.Items.User.Access;
-using HFS.Items.User;
-using HFS.Items.Settlements;
-using HFS.Items;
-using HFS.Items.Repository;
-using HFS.Print;
 using Stimulsoft.Report;
 
 namespace Melrefen

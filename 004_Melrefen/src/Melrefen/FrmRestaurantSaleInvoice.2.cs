@@ -15,10 +15,7 @@ using System.IO;
 using System.Drawing.Printing;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using Kiccc.Ing.PcPos;
-using SSP1126.PcPos;
 using System.Data.SqlClient;
-using pec.pcpos;
 using Melrefen.Forms.POS;
 using CEWorld.Convert;
 using Melrefen.Forms.Customer.POS.RestaurantPOS;
@@ -26,7 +23,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Base;
 using System.Runtime.CompilerServices;
-using Stimulsoft.Base;
 
 namespace Melrefen
 {

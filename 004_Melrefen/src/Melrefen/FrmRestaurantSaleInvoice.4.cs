@@ -12,7 +12,6 @@ using Melrefen.Tools.Print;
 using Models;
 using Newtonsoft.Json;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

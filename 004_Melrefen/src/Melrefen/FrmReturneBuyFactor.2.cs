@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Models;
-using Stimulsoft.Base.Drawing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,10 +1,5 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.Validator;
-using DevComponents.Editors;
-using DevComponents.Schedule.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -12,26 +7,19 @@ using DevExpress.XtraGrid.Views.Grid;
 using Models;
 using Models.DTO;
 using PcPosClassLibrary;
-using POS_PC.Screens.Classes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
-using DevComponents.AdvTree;
-using UserControlDateTimePiker;
-using POS_PC.Reports;
 using System.Security.Policy;
 using Stimulsoft.Report.Design;
 using Stimulsoft.Report;
-using Stimulsoft.Base;
 using Atf.UI;
 using ExcelDataReader;
 using Newtonsoft.Json;
 using Melrefen.Screens.NewOpenFormFactor;
 using Melrefen.Classes;
 using Models.HelpClasses;
-using Stimulsoft.Report.Dictionary;
 
 namespace Melrefen
 {

@@ -6,7 +6,6 @@ using Melrefen.Reports;
 using Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using PardisSystem;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

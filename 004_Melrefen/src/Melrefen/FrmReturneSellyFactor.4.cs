@@ -5,11 +5,8 @@ using Models;
 using DBAL;
 using DevExpress.XtraEditors;
 using BLL;
-using HelperClasses;
 using System.Data.SqlClient;
 using System.IO.Ports;
-using Kiccc.Ing.PcPos;
-using ir.shaparak.pec.pcpos;
 using System.Drawing.Printing;
 
 namespace Melrefen

@@ -13,13 +13,9 @@ using DevComponents.DotNetBar;
 using DevExpress.XtraGrid.Views.Base;
 using System.Globalization;
 using DevExpress.XtraEditors.Repository;
-using Kiccc.Ing.PcPos;
 using System.Runtime;
 using System.IO.Ports;
-using SSP1126.PcPos;
-using PcPosClassLibrary.Models;
 using MessageBox = DevExpress.XtraEditors.XtraMessageBox;
-using pec.pcpos;
 
 namespace Melrefen
 {

@@ -8,7 +8,6 @@ using DBAL;
 using DevExpress.XtraGrid.Columns;
 using Models;
 using DevExpress.Utils;
-using static Common.Utilities;
 using System.Drawing;
 using static BLL.TinyFunction;
 using System.Security;
@@ -16,9 +15,7 @@ using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using Common;
 
 namespace Melrefen
 {

@@ -8,7 +8,6 @@ using static Melrefen.Tools;
 using BLL;
 using Models;
 using DBAL;
-using Global;
 
 namespace Melrefen
 {

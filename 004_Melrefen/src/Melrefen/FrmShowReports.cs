@@ -1,4 +1,3 @@
-using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Viewer;
 using System;

@@ -7,8 +7,6 @@ namespace Melrefen
     using System.Linq;
     using System.Windows.Forms;
     using BLL;
-    using DAL;
-    using DevExpress.Data.Filtering;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

@@ -22,7 +22,6 @@ namespace Melrefen
 
     using Melrefen.AssistantClass.AssistantClassUI;
 
-    using pcpospackage;
 
     public partial class FrmUserSetting : XtraForm
     {

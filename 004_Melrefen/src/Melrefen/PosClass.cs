@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
-using Kiccc.Ing.PcPos;
 using System.Windows.Forms;
 using System.Text;
 using System.Xml;
-using TechPos;
-using Intek.PcPosLibrary.GetBank;
 using SSP1126.PcPos.BaseClasses;
 using SSP1126.PcPos.Configurations.Enums;
-using Intek.PcPosLibrary;
-using Ini;
 using System.Data.SqlClient;
 using Kiccc.Ing.PcPos.Tcp;
 using System.Net;
@@ -18,9 +13,6 @@ using Newtonsoft.Json;
 using System.Threading.Tasks;
 using System.Net.NetworkInformation;
 using SSP1126.PcPos.Infrastructure;
-using Intek.PcPosLibrary.PosEvent;
-using SSP1126.PcPos.Configurations;
-using PcPos_ir;
 using PcPosClassLibrary;
 
 namespace Melrefen

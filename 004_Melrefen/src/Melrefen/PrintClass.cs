@@ -2,7 +2,6 @@ using BLL;
 using DBAL;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Print;
 using System;
 using System.Collections.Generic;
 using System.Data;

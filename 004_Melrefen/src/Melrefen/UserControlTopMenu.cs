@@ -7,15 +7,12 @@
  * settings are loaded, saved and deleted by form name and user id. They hold the font family,
  * size, style code and a serialized layout.
  */
-using JalteTia;
 using DBAL;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using POS_BradedorCloud;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

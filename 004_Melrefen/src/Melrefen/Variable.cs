@@ -44,5 +44,39 @@ namespace Melrefen
         /// shares this one instance.
         /// </summary>
         public static List<WhDocHBankAccount> whDocHBankAccounts { get; set; } = new List<WhDocHBankAccount>();
+
+        /// <summary>
+        /// The warehouses and branches the session may use; empty until code fills them.
+        /// </summary>
+        public static List<Warehouse> userwarehouse { get; set; } = new List<Warehouse>();
+        public static List<Warehouse> branchwarehouserequest { get; set; } = new List<Warehouse>();
+        public static List<Branch> branchuser { get; set; } = new List<Branch>();
+
+        /// <summary>
+        /// State of the sync jobs: the server address, the last result (1 ok, 2 failed) and time
+        /// ("HH:mm"), and the flags that keep one run of each job at a time. jobsync, settingsync
+        /// and personsync mean "free to run", so they start true.
+        /// </summary>
+        public static string loanurl { get; set; }
+        public static int lastvaz { get; set; }
+        public static string lastsync { get; set; }
+        public static bool jobsync { get; set; } = true;
+        public static bool settingsync { get; set; } = true;
+        public static bool personsync { get; set; } = true;
+        public static bool locksgood { get; set; }
+        public static bool locksinvice { get; set; }
+
+        /// <summary>
+        /// Values of AppUserSettings.DefaultSearchType and AddGoodsToInvoicesMode.
+        /// </summary>
+        public enum DefaultSearchType
+        {
+            TextFilter = 2
+        }
+
+        public enum AddGoodsToInvoicesMode
+        {
+            Grid = 2
+        }
     }
 }

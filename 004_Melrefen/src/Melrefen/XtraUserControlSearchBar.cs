@@ -7,17 +7,13 @@
  * here fills the first combo.
  */
 using System;
-using DevExpress.Data.Filtering;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
-using DevExpress.XtraEditors.Filtering;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraCharts.Localization;
 using DevComponents.DotNetBar.Validator;
-using CEWorld.DotNetAssistant;
 
 namespace Melrefen
 {

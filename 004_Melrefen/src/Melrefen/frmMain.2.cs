@@ -7,6 +7,7 @@
  * of its items is. Screens are opened through ViewChildForm, which reuses an open screen with the
  * same Name instead of adding a second tab.
  */
+using BLL.Models.Converting;
 using DBAL;
 using DevExpress.XtraBars.Navigation;
 using Models;
@@ -44,11 +45,6 @@ namespace Melrefen
 
         bool backUp = false;
 
-        /// <summary>  
-        /// Required designer variable.  
-        /// </summary>  
-        private System.ComponentModel.IContainer components = null;
-
         #region constructor
         public frmMain()
         {
@@ -62,8 +58,18 @@ namespace Melrefen
 
             // 0x70 is the F1 key.
             // The 0 means no key modifier.
-            var result = RegisterHotKey(Handle, atomIdentifier, 0,
+            // Where user32 does not exist (Mono on Linux) the call throws; that counts as a
+            // failed registration.
+            bool result;
+            try
+            {
+                result = RegisterHotKey(Handle, atomIdentifier, 0,
                     0x70);
+            }
+            catch (DllNotFoundException)
+            {
+                result = false;
+            }
 
             if (result)
             {

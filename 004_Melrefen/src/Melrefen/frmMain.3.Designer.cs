@@ -1,13 +1,3 @@
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
-using Microsoft.SqlServer.Management.Smo;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
-using System.Windows.Forms;
 namespace Melrefen
 {
     public partial class frmMain : DevExpress.XtraEditors.XtraForm

@@ -1,32 +1,3 @@
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraBars.Helpers;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.Drawing;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
-using DevExpress.XtraBars.ToolbarForm;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using Melrefen.Properties;
-using Stimulsoft.Report;
-using PcPosClassLibrary;
-using Class;
-using DevExpress.Utils.Animation;
-
 namespace Melrefen
 {
     public partial class frmMain : DevExpress.XtraEditors.XtraForm

@@ -4,52 +4,6 @@
  * HideWhenEmpty, so a group disappears when none of its links are shown. Every field touched here
  * must already hold an object, or the first property set throws NullReferenceException.
  */
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.IO.Ports;
-using System.Windows.Forms;
-using DevExpress.Skins;
-using DevExpress.LookAndFeel;
-using DevExpress.UserSkins;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Models;
-using DBAL;
-using BLL;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
-using System.Net.Mail;
-using System.Net.NetworkInformation;
-using System.Net.Http;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
-using SmartSoft.PosServices.ImplementPosServices;
-using Kiccc.Ing.PcPos;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraEditors.ViewInfo;
-using Melrefen.Print;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DBAL.RoomDesignDBTableAdapters;
-using DBAL.selectMenusCountingInvoiceTableAdapters;
-using DBAL.NoDataSetTableAdapters;
-using Stimulsoft.Report.Mvc;
-using DateTime = System.DateTime;
-using DevExpress.XtraCharts;
-using DevExpress.Utils.Svg;
-using Stimulsoft.Report;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DateTimeSelector;
-using CheckBox = DevExpress.XtraEditors.CheckBox;
-using RadioButton = DevExpress.XtraEditors.RadioButton;
-using ComboBox = System.Windows.Forms.ComboBox;
-using Label = DevExpress.XtraEditors.Label;
-using TextBox = System.Windows.Forms.TextBox;
-using ConnectionState = System.Data.ConnectionState;
 
 namespace Melrefen
 {

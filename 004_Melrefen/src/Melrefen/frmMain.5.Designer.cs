@@ -1,5 +1,3 @@
-using DateTimeSelector;
-
 namespace Melrefen
 {
     partial class frmMain

@@ -1,8 +1,3 @@
-using System.Collections.Generic;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using System.ComponentModel;
-
 namespace Melrefen
 {
     public partial class frmMain : DevExpress.XtraEditors.XtraForm

@@ -1,17 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.Utils.VisualEffects;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
-using DevExpress.XtraTabbedMdi;
-
 namespace Melrefen
 {
   public partial class frmMain : DevExpress.XtraEditors.XtraForm

@@ -6,8 +6,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting.Shape;
 using DevExpress.Utils.Svg;
 
 namespace Melrefen

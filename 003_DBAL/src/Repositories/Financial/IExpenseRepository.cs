@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Data.Infrastructure;
-using Models.Models;
 
 namespace DBAL.Repositories.Financial
 {

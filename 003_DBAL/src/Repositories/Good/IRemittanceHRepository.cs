@@ -1,5 +1,3 @@
-using Data.Infrastructure;
-using Models.Models;
 
 namespace DBAL.Repositories.Good
 {

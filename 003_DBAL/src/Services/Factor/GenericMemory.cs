@@ -1,6 +1,4 @@
 using DBAL.Repositories.Factor;
-using Data.Infrastructure;
-using Models.Models;
 
 using System;
 using System.Collections.Generic;

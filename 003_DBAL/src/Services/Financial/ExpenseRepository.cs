@@ -2,8 +2,6 @@ using Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
-using DBAL.Repositories.ShiftRotation;
 
 namespace DBAL.Services.Financial
 {

@@ -1,6 +1,4 @@
 using Models;
-using System.Linq.Dynamic;
-using DBAL.Repositories.ShiftRotation;
 
 namespace DBAL.Services.Financial
 {

@@ -1,4 +1,5 @@
 using Melrefen;
+using BLL.Models.Converting;
 using Models;
 using System;
 using System.Collections.Generic;
@@ -9,9 +10,7 @@ using System.Linq;
 using System.Configuration;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Pinvoke;
 using System.IO;
-using CEWorld;
 
 namespace BLL.Factors
 {

@@ -1,3 +1,5 @@
+using Quartz;
+
 namespace Melrefen.Class
 {
     public class JobSchedular

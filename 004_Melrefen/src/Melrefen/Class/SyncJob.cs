@@ -1,7 +1,6 @@
 using BLL;
 using CEWorld.Convert;
 using DBAL;
-using Pinvoke;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Migrations.Model;

@@ -69,5 +69,22 @@ namespace BLL.Models.Converting
 
             }
         }
+
+        /// <summary>
+        /// Card readers take amounts in rials. When the program's monetary unit
+        /// (Variable.MonetaryUnitID, Fix_MonetaryUnits) is the toman, an amount is multiplied by
+        /// 10 on its way to the reader and divided by 10 on its way back.
+        /// </summary>
+        public static decimal ConvertMonetaryUnitForPOS(decimal price)
+        {
+            return Melrefen.Variable.MonetaryUnitID == TomanMonetaryUnitID ? price * 10 : price;
+        }
+
+        public static decimal ConvertMonetaryUnitFromPOS(decimal price)
+        {
+            return Melrefen.Variable.MonetaryUnitID == TomanMonetaryUnitID ? price / 10 : price;
+        }
+
+        private const byte TomanMonetaryUnitID = 2;
     }
 }

@@ -1,4 +1,3 @@
-using lantanex_Model.Model;
 
 using DBAL;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Atf.Utility;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +14,6 @@ using DbModel = DBAL;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Security;
-using DevExpress.DataProcessing.InMemoryDataProcessor.DataReader;
 using System.Windows.Forms;
 using BLL.Goods;
 

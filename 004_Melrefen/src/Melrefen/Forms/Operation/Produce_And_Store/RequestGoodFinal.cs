@@ -8,7 +8,6 @@ using BLL;
 using DevComponents.DotNetBar.Validator;
 using DBAL;
 using DevExpress.XtraGrid.Columns;
-using StoreUI;
 using Models;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

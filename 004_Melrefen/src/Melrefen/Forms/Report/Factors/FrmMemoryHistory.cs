@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Models.Model;
-using ScaleValidations;
 
 namespace Melrefen.Forms.Report.Factors
 {

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using pec.Globals;
-using PosInterface;
 using Models;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,355 @@
+-- The rows the program needs to start and work: the Fix_* lookup rows with the ids that the code
+-- tests, and a start-up set (user 2 as administrator with its settings, financial year 5, branch 1,
+-- this system (row 0, the default Variable.SystemID) with its settings, a coffer, a warehouse, a
+-- bank account with its card terminal, a walk-in customer, units and the report rows).
+SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
+SET FOREIGN_KEY_CHECKS = 0;
+
+-- Lookup rows
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (1, 'خرید', 'purchases', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (2, 'فروش', 'sales', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (3, 'اشخاص', 'persons (receivable/payable)', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (4, 'اسناد پرداختنی', 'payable cheques', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (5, 'بانک', 'banks', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (6, 'اسناد دریافتنی', 'receivable cheques', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (7, 'حسابها و صندوق‌ها', 'coffers and treasuries', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (8, 'هزینه‌ها', 'expenses (also the marketer commission, DocDBLL.5 SalePercent)', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (9, 'مانده حسابها', 'opening-balance counter account', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (10, 'سایر درآمدها', 'other income', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (11, 'تخفیفات', 'discounts', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (13, 'سرمایه', 'capital / partners', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (14, 'اموال', 'fixed assets (estate)', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (16, 'کسر و اضافه صندوق', 'cashier shortage and overage', 1);
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (18, 'موجودی اول دوره', 'opening stock', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (0, 'no detail account (main / fixed code; cashier users on account 16)', 'no detail account (main / fixed code; cashier users on account 16)', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (1, 'اشخاص', 'person', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (2, 'حساب بانکی', 'bank account', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (3, 'صندوق', 'coffer', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (5, 'خزانه / تنخواه', 'treasury (petty cash)', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (7, 'شریک', 'partner', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (8, 'کارتخوان', 'card reader (POS)', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (10, 'اموال', 'asset list', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (15, 'سند انبار', 'warehouse document', 1);
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (1, 'فاکتور خرید', 'purchase invoice');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (2, 'فاکتور فروش', 'sale invoice');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (3, 'برگشت از خرید', 'purchase return invoice');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (4, 'برگشت از فروش', 'sale return invoice');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (5, 'پرداخت چک', 'cheque payment');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (6, 'پاس کردن چک', 'paid cheque passed');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (7, 'دریافت چک', 'cheque receipt');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (14, 'سند ساده', 'simple document voucher (also the combined payment/receipt documents)');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (15, 'مانده حساب اول دوره اشخاص', 'person opening balance');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (16, 'مانده حساب اول دوره حساب بانکی', 'bank account opening balance');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (17, 'ثبت مانده اول دوره صندوق ها', 'coffer opening balance');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (21, 'مانده حساب اول دوره خزانه', 'treasury opening balance');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (22, 'خرید اموال', 'estate purchase');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (23, 'فروش اموال', 'estate sale');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (24, 'تسویه صندوق', 'coffer settlement');
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (25, 'سند افتتاحیه', 'opening document');
+INSERT INTO Fix_WhDocType1 (RowID, RowName, RowDesc) VALUES (1, 'ورود', 'in (receive)');
+INSERT INTO Fix_WhDocType1 (RowID, RowName, RowDesc) VALUES (2, 'خروج / فروش', 'out');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (1, 1, 'فاکتور خرید', 1, 'purchase invoice');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (2, 1, 'برگشت از فروش', 2, 'sale return');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (4, 1, 'سایر ورودی', 4, 'other input');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (5, 1, 'کسری و اضافه انبار - ورود', 5, 'stock-count surplus (input)');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (6, 1, 'موجودی اول دوره کالا', 6, 'first stock of a good');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (7, 1, 'موجودی اول دوره', 7, 'opening stock of the opening document');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (21, 2, 'فاکتور فروش', 21, 'sale invoice');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (22, 2, 'برگشت از خرید', 22, 'purchase return');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (23, 2, 'ضایعات', 23, 'losses / wastage');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (24, 2, 'کسری و اضافه انبار - خروج', 24, 'stock-count shortage (output)');
+INSERT INTO Fix_WhDocType2 (RowID, Fix_WhDocType1_ID, RowName, SortField, RowDesc) VALUES (25, 2, 'سایر خروجی', 25, 'other output');
+INSERT INTO Fix_RecordStatusType (RowID, RowName, RowDesc) VALUES (1, 'فعال', 'active / confirmed');
+INSERT INTO Fix_RecordStatusType (RowID, RowName, RowDesc) VALUES (2, 'سابقه', 'history');
+INSERT INTO Fix_ChequePayStatus (RowID, RowName, RowDesc) VALUES (1, 'ثبت شده', 'registered, not yet passed');
+INSERT INTO Fix_ChequePayStatus (RowID, RowName, RowDesc) VALUES (2, 'پاس شده', 'passed');
+INSERT INTO Fix_ChequeRecStatus (RowID, RowName, RowDesc) VALUES (1, 'دریافت شده', 'received, pending');
+INSERT INTO Fix_ChequeRecStatus (RowID, RowName, RowDesc) VALUES (4, 'خرج شده', 'spent (given to another)');
+INSERT INTO Fix_EhDocType (RowID, RowName, RowDesc) VALUES (1, 'خرید اموال', 'estate purchase (input)');
+INSERT INTO Fix_EhDocType (RowID, RowName, RowDesc) VALUES (2, 'فروش اموال', 'estate sale (output)');
+INSERT INTO Fix_EhDocType (RowID, RowName, RowDesc) VALUES (3, 'افزایش اموال', 'estate addition (opening document)');
+INSERT INTO Fix_EhDocType (RowID, RowName, RowDesc) VALUES (4, 'موجودی اول دوره اموال', 'estate opening stock');
+INSERT INTO Fix_GoodType (RowID, RowName, RowDesc) VALUES (1, 'کالا', 'stockable good');
+INSERT INTO Fix_GoodType (RowID, RowName, RowDesc) VALUES (2, 'خدمات', 'service');
+INSERT INTO Fix_PersonRemainderType (RowID, RowName, RowDesc) VALUES (1, 'بدون مانده', 'no remainder');
+INSERT INTO Fix_PersonRemainderType (RowID, RowName, RowDesc) VALUES (2, 'بدهکار', 'debtor');
+INSERT INTO Fix_PersonRemainderType (RowID, RowName, RowDesc) VALUES (3, 'بستانکار', 'creditor');
+INSERT INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (16, 'اختتامیه سال مالی', 'year-closing document');
+INSERT INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (38, 'روش ترکیبی', 'combined method document');
+INSERT INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (39, 'سند افتتاحیه', 'opening document');
+INSERT INTO Fix_PublishTables (RowID, RowName, RowDesc, IsActive) VALUES (166, 'Treasury', 'Treasury', 1);
+INSERT INTO Fix_PublishTables (RowID, RowName, RowDesc, IsActive) VALUES (181, 'Person', 'Person', 1);
+INSERT INTO Fix_PublishTables (RowID, RowName, RowDesc, IsActive) VALUES (182, 'Good', 'Good', 1);
+
+INSERT INTO Fix_PersonType (RowID, RowName) VALUES (1, 'تامین کننده'), (2, 'مشتری'), (3, 'بازاریاب'), (4, 'کارمند'), (5, 'شریک'), (6, 'سایر'), (7, 'مشتری سایت');
+INSERT INTO Fix_CustomerSearchType (RowID, RowName) VALUES (1, 'کد اشتراک'), (2, 'کد ملی'), (3, 'شماره همراه'), (4, 'همه موارد');
+INSERT INTO Fix_DiscountType (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
+INSERT INTO Fix_PercentOrPrice (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
+INSERT INTO Fix_MarketerPercentType (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
+INSERT INTO Fix_MarketerPriceCriterionType (RowID, RowName) VALUES (1, 'مبلغ کل فاکتور'), (2, 'مبلغ قابل پرداخت');
+INSERT INTO Fix_CashType (RowID, RowName) VALUES (1, 'صندوق'), (2, 'خزانه');
+INSERT INTO Fix_PaymentType (RowID, RowName) VALUES (1, 'نقد'), (2, 'کارتخوان'), (3, 'حساب بانکی'), (4, 'چک');
+INSERT INTO Fix_DeliveryType (RowID, RowName) VALUES (1, 'سالن'), (2, 'بیرون بر'), (3, 'ارسال با پیک');
+INSERT INTO Fix_Sex (RowID, RowName) VALUES (1, 'مرد'), (2, 'زن');
+INSERT INTO Fix_CreditLimitActionType (RowID, RowName) VALUES (1, 'هشدار'), (2, 'جلوگیری');
+INSERT INTO Fix_TrueFalse (RowID, RowName, Caption_1, Caption_2) VALUES (0, 'خیر', 'خیر', 'غیرفعال'), (1, 'بله', 'بله', 'فعال');
+INSERT INTO Fix_WhDocHTempType (RowID, RowName) VALUES (1, 'فاکتور موقت');
+INSERT INTO Fix_ChequeRecStatus (RowID, RowName) VALUES (2, 'وصول شده'), (3, 'برگشت خورده'), (5, 'عودت داده شده');
+INSERT INTO Fix_Month (RowID, RowName) VALUES (1, 'فروردین'), (2, 'اردیبهشت'), (3, 'خرداد'), (4, 'تیر'), (5, 'مرداد'), (6, 'شهریور'),
+    (7, 'مهر'), (8, 'آبان'), (9, 'آذر'), (10, 'دی'), (11, 'بهمن'), (12, 'اسفند');
+INSERT INTO Fix_MonetaryUnits (RowID, RowName) VALUES (1, 'ریال'), (2, 'تومان');
+INSERT INTO Fix_OrderPaymentMethod (RowID, RowName, IsActive) VALUES (1, 'پرداخت در محل', 1), (2, 'پرداخت اینترنتی', 1);
+INSERT INTO Fix_OrderDeliveryStatus (RowID, RowName) VALUES (1, 'در انتظار'), (2, 'ارسال شده'), (3, 'تحویل شده');
+INSERT INTO Fix_OrderPaymentConfirmationStatus (RowID, RowName) VALUES (1, 'در انتظار تایید'), (2, 'تایید شده'), (3, 'رد شده');
+INSERT INTO MeasureUnit (RowID, RowName, DefinedBySystem, IsActive) VALUES (1, 'عدد', 1, 1), (2, 'گرم', 1, 1), (3, 'کیلوگرم', 1, 1), (4, 'بسته', 1, 1);
+INSERT INTO CodingSystems (RowID, RowName, DefinedBySystem, IsActive) VALUES (1, 'بارکد', 1, 1);
+
+-- What the roles can be given (frmMain shows or hides each item by these ids)
+INSERT INTO Fix_AppObjectType (RowID, RowName) VALUES (1, 'منوی اصلی');
+INSERT INTO Fix_AppObjectType (RowID, RowName) VALUES (2, 'فرم‌ها');
+INSERT INTO Fix_AppObjectType (RowID, RowName) VALUES (3, 'گزارش‌ها');
+INSERT INTO Fix_AppObjectType (RowID, RowName) VALUES (4, 'تنظیمات');
+INSERT INTO Fix_AppObjectType (RowID, RowName) VALUES (5, 'عملیات');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1001, 1, 'ribbonPageGroupSellersOrCustomers', 'ribbonPageGroupSellersOrCustomers');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1002, 1, 'ribbonPageGroupGoodsAndServices', 'ribbonPageGroupGoodsAndServices');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1003, 1, 'ribbonPageGroupInvoice', 'ribbonPageGroupInvoice');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1004, 1, 'ribbonPageGroupChequeAndBank', 'ribbonPageGroupChequeAndBank');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1005, 1, 'ribbonPageGroupFinancial', 'ribbonPageGroupFinancial');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1006, 1, 'ribbonPageGroupWarehouseAndProduce', 'ribbonPageGroupWarehouseAndProduce');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1007, 1, 'ribbonPageGroupSecurity', 'ribbonPageGroupSecurity');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1008, 1, 'ribbonPageGroupUserSettings', 'ribbonPageGroupUserSettings');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1009, 1, 'barButtonSellersOrCustomers', 'barButtonSellersOrCustomers');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1010, 1, 'barButtonPersonCategory', 'barButtonPersonCategory');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1011, 1, 'barButtonDiscountGroupPerson', 'barButtonDiscountGroupPerson');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1012, 1, 'barButtonItemFrmGoods', 'barButtonItemFrmGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1013, 1, 'barButtonItemFrmCategoryGoods', 'barButtonItemFrmCategoryGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1014, 1, 'barButtonItemFrmTreeCategoryGood', 'barButtonItemFrmTreeCategoryGood');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1015, 1, 'barButtonItemFrmService', 'barButtonItemFrmService');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1016, 1, 'barButtonItemFrmUnitOfMeasurement', 'barButtonItemFrmUnitOfMeasurement');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1017, 1, 'barButtonItemFrmCodingSystems', 'barButtonItemFrmCodingSystems');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1018, 1, 'barButtonItemFrmDiscountGroupGood', 'barButtonItemFrmDiscountGroupGood');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1019, 1, 'barButtonItemFrmTaxGroupGoods', 'barButtonItemFrmTaxGroupGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1020, 1, 'barButtonInvoiceIncrease', 'barButtonInvoiceIncrease');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1021, 1, 'barButtonInvoiceDecrease', 'barButtonInvoiceDecrease');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1023, 1, 'barButtonItemFrmAccountBank', 'barButtonItemFrmAccountBank');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1024, 1, 'barButtonItemFrmDemandNotePack', 'barButtonItemFrmDemandNotePack');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1025, 1, 'barButtonItemCoffers', 'barButtonItemCoffers');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1026, 1, 'barButtonItemFrmTypeOfCosts', 'barButtonItemFrmTypeOfCosts');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1027, 1, 'barButtonItemFrmStores', 'barButtonItemFrmStores');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1028, 1, 'FrmCashDeskElement', 'FrmCashDeskElement');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1029, 1, 'barButtonUserInfo', 'barButtonUserInfo');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1030, 1, 'barButtonFrmRoles', 'barButtonFrmRoles');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1031, 1, 'barButtonFrmPublicSetting', 'barButtonFrmPublicSetting');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1032, 1, 'barButtonFrmUserSetting', 'barButtonFrmUserSetting');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1033, 1, 'barButtonFrmEditFormatReporting', 'barButtonFrmEditFormatReporting');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1034, 1, 'barButtonProvince', 'barButtonProvince');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1035, 1, 'barButtonCounty', 'barButtonCounty');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1036, 1, 'barButtonCity', 'barButtonCity');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1037, 1, 'barButtonItemFrmTypesOfSellingPricesOfGoods', 'barButtonItemFrmTypesOfSellingPricesOfGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1038, 1, 'barButtonItemFrmPatternPrintDemandNote', 'barButtonItemFrmPatternPrintDemandNote');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1039, 1, 'barButtonFrmSettingModemGSM', 'barButtonFrmSettingModemGSM');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1040, 1, 'barButtonFrmBranchesManagment', 'barButtonFrmBranchesManagment');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1041, 1, 'barButtonSystems', 'barButtonSystems');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1042, 1, 'barButtonPOS', 'barButtonPOS');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1043, 1, 'barButtonItemFrmOtherTypeOfExpenses', 'barButtonItemFrmOtherTypeOfExpenses');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1044, 1, 'barButtonItemFrmProducers', 'barButtonItemFrmProducers');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1046, 1, 'barButtonDiscounts', 'barButtonDiscounts');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1047, 1, 'barButtonItemTreasury', 'barButtonItemTreasury');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1052, 1, 'barButtonItemFrmProducts_ProductionFormulation', 'barButtonItemFrmProducts_ProductionFormulation');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1056, 1, 'ribbonPageGroupEstate', 'ribbonPageGroupEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1057, 1, 'barButtonEstate', 'barButtonEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1058, 1, 'barButtonItemEstateLocation', 'barButtonItemEstateLocation');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1059, 1, 'ribbonPageGroupAccounts', 'ribbonPageGroupAccounts');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1060, 1, 'barButtonItemGeneralAccounts', 'barButtonItemGeneralAccounts');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1061, 1, 'barButtonItemSubsidiaryAccount', 'barButtonItemSubsidiaryAccount');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1062, 1, 'barButtonItemDetailedAccount', 'barButtonItemDetailedAccount');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1063, 1, 'ribbonPageGroupRestaurant', 'ribbonPageGroupRestaurant');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1064, 1, 'barButtonItemRestaurantLocations', 'barButtonItemRestaurantLocations');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1065, 1, 'barButtonItemRestaurantTables', 'barButtonItemRestaurantTables');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (1066, 1, 'barButtonDiscountGroupBranch', 'barButtonDiscountGroupBranch');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2001, 2, 'ribbonPageGroupInvoices', 'ribbonPageGroupInvoices');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2002, 2, 'ribbonPageGroupOperationChequeAndBank', 'ribbonPageGroupOperationChequeAndBank');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2003, 2, 'ribbonPageGroupOperationFinancial', 'ribbonPageGroupOperationFinancial');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2004, 2, 'ribbonPageGroupOperationProduceAndWarehouse', 'ribbonPageGroupOperationProduceAndWarehouse');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2005, 2, 'barButtonItemFrmRegisterDocument', 'barButtonItemFrmRegisterDocument');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2006, 2, 'barButtonItemBuyFactor', 'barButtonItemBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2007, 2, 'barButtonItemSellFactor', 'barButtonItemSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2008, 2, 'barButtonItemReturnBuyFactor', 'barButtonItemReturnBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2009, 2, 'barButtonItemReturnSellFactor', 'barButtonItemReturnSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2010, 2, 'barButtonItemEditFactor', 'barButtonItemEditFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2011, 2, 'barButtonItemFrmUnpaidDemand', 'barButtonItemFrmUnpaidDemand');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2012, 2, 'barButtonItemFrmpaidDemand', 'barButtonItemFrmpaidDemand');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2013, 2, 'barButtonItemFrmGotPaidDemand', 'barButtonItemFrmGotPaidDemand');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2014, 2, 'barButtonItemFrmChequeGetIntoAccount', 'barButtonItemFrmChequeGetIntoAccount');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2015, 2, 'barButtonItemFrmReciveChequeSpend', 'barButtonItemFrmReciveChequeSpend');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2016, 2, 'barButtonItemFrmReciveReturnCheque', 'barButtonItemFrmReciveReturnCheque');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2017, 2, 'barButtonItemFrmRecivePassCheque', 'barButtonItemFrmRecivePassCheque');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2018, 2, 'barButtonItemOperationFinancial', 'barButtonItemOperationFinancial');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2019, 2, 'barButtonItemFrmAddDocumentTransferGoodsBetweenStore', 'barButtonItemFrmAddDocumentTransferGoodsBetweenStore');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2020, 2, 'barButtonItemFrmEditDocumentTransferGoodsBetweenStore', 'barButtonItemFrmEditDocumentTransferGoodsBetweenStore');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2021, 2, 'barButtonItemFrmAddLosses', 'barButtonItemFrmAddLosses');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2022, 2, 'barButtonItemFrmEditLosses', 'barButtonItemFrmEditLosses');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2023, 2, 'barButtonItemFrmWarehouseHandling', 'barButtonItemFrmWarehouseHandling');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2024, 2, 'barButtonItemFrmEditWarehouseHandling', 'barButtonItemFrmEditWarehouseHandling');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2025, 2, 'barButtonItemFrmAddDocumentProduce', 'barButtonItemFrmAddDocumentProduce');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2026, 2, 'barButtonItemFrmEditDocumentProduce', 'barButtonItemFrmEditDocumentProduce');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2027, 2, 'barButtonItemUnregisteredFactors', 'barButtonItemUnregisteredFactors');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2028, 2, 'barButtonItemPreSellFactor', 'barButtonItemPreSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2029, 2, 'barButtonItemPreBuyFactor', 'barButtonItemPreBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2030, 2, 'barButtonItemEditPreFactors', 'barButtonItemEditPreFactors');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2031, 2, 'barButtonItemFrmPrintDemand', 'barButtonItemFrmPrintDemand');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2032, 2, 'barButtonItemFrmCheckCheque', 'barButtonItemFrmCheckCheque');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2037, 2, 'FrmEditFactorsElement', 'FrmEditFactorsElement');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2039, 2, 'barButtonItemStoreSalesInvoice', 'barButtonItemStoreSalesInvoice');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2046, 2, 'ribbonPageGroupEstateOperation', 'ribbonPageGroupEstateOperation');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2047, 2, 'barButtonItemBuyEstate', 'barButtonItemBuyEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2048, 2, 'barButtonItemSellEstate', 'barButtonItemSellEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2049, 2, 'barButtonItemEditEstateOperation', 'barButtonItemEditEstateOperation');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2050, 2, 'barButtonCofferSettlement', 'barButtonCofferSettlement');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2051, 2, 'barButtonItemRestaurantSaleInvoice', 'barButtonItemRestaurantSaleInvoice');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2052, 2, 'barButtonItemOpeningDocument', 'barButtonItemOpeningDocument');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (2053, 2, 'barButtonManualDocument', 'barButtonManualDocument');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3001, 3, 'ribbonPageGroupAccounting', 'ribbonPageGroupAccounting');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3002, 3, 'ribbonPageGroupInvoiceReport', 'ribbonPageGroupInvoiceReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3003, 3, 'ribbonPageGroupPersons', 'ribbonPageGroupPersons');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3004, 3, 'ribbonPageGroupGoodsReport', 'ribbonPageGroupGoodsReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3005, 3, 'ribbonPageGroupServiceReport', 'ribbonPageGroupServiceReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3006, 3, 'ribbonPageGroupWarehouseReport', 'ribbonPageGroupWarehouseReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3007, 3, 'ribbonPageGroupCheques', 'ribbonPageGroupCheques');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3009, 3, 'barButtonItemFrmAccountingBookReport', 'barButtonItemFrmAccountingBookReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3010, 3, 'barButtonItemFrmAccountingDocuments', 'barButtonItemFrmAccountingDocuments');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3011, 3, 'barButtonItemFrmBenefitAndLoss', 'barButtonItemFrmBenefitAndLoss');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3012, 3, 'barButtonItemFrmYearlyPurchaseAndSaleChart', 'barButtonItemFrmYearlyPurchaseAndSaleChart');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3013, 3, 'barButtonItemFrmSumDailyOrMonthlyFactorPrice', 'barButtonItemFrmSumDailyOrMonthlyFactorPrice');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3014, 3, 'barButtonItemFrmFactorItemsReport', 'barButtonItemFrmFactorItemsReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3015, 3, 'barButtonItemFrmComparisonOfInvoiceItemsNumbers', 'barButtonItemFrmComparisonOfInvoiceItemsNumbers');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3016, 3, 'barButtonItemFrmSalesFactorsProfit', 'barButtonItemFrmSalesFactorsProfit');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3017, 3, 'barButtonItemFrmFactorGeneralStatistics', 'barButtonItemFrmFactorGeneralStatistics');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3018, 3, 'barButtonItemPersonFactors', 'barButtonItemPersonFactors');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3019, 3, 'barButtonItemFrmPersonFactorItems', 'barButtonItemFrmPersonFactorItems');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3020, 3, 'barButtonItemFrmReceiveChequeToPerson', 'barButtonItemFrmReceiveChequeToPerson');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3021, 3, 'barButtonItemFrmPayChequePerson', 'barButtonItemFrmPayChequePerson');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3022, 3, 'barButtonItemFrmDebtorsList', 'barButtonItemFrmDebtorsList');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3023, 3, 'barButtonItemFrmCreditorsList', 'barButtonItemFrmCreditorsList');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3024, 3, 'barButtonItemFrmStatisticsOfPurchaseAndSaleOfGoods', 'barButtonItemFrmStatisticsOfPurchaseAndSaleOfGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3025, 3, 'barButtonItemFrmStatisticsOfBuyersAndSellersOfGoods', 'barButtonItemFrmStatisticsOfBuyersAndSellersOfGoods');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3026, 3, 'barButtonItemFrmServiceSalesStatistics', 'barButtonItemFrmServiceSalesStatistics');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3027, 3, 'barButtonItemFrmStatisticsOfBuyersAndSellersOfServices', 'barButtonItemFrmStatisticsOfBuyersAndSellersOfServices');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3028, 3, 'barButtonItemFrmGoodCardex', 'barButtonItemFrmGoodCardex');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3029, 3, 'barButtonItemFrmGoodQuantity', 'barButtonItemFrmGoodQuantity');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3030, 3, 'barButtonItemFrmGoodStockRialValue', 'barButtonItemFrmGoodStockRialValue');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3031, 3, 'barButtonItemFrmReceivedCheques', 'barButtonItemFrmReceivedCheques');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3032, 3, 'barButtonItemFrmPaidCheques', 'barButtonItemFrmPaidCheques');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3033, 3, 'barButtonItemFrmFinanceDocuments', 'barButtonItemFrmFinanceDocuments');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3034, 3, 'barButtonItemFrmTotalAccountTurnover', 'barButtonItemFrmTotalAccountTurnover');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3035, 3, 'barButtonItemFrmTotalAccountBalances', 'barButtonItemFrmTotalAccountBalances');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3036, 3, 'barButtonItemFrmTotalLedgerAccountsTurnover', 'barButtonItemFrmTotalLedgerAccountsTurnover');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3037, 3, 'barButtonItemFrmLedgerAccountsBalances', 'barButtonItemFrmLedgerAccountsBalances');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3039, 3, 'barButtonItemFrmLiquidityStatus', 'barButtonItemFrmLiquidityStatus');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3040, 3, 'barButtonItemFrmGoodsOrderPoint', 'barButtonItemFrmGoodsOrderPoint');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3043, 3, 'barButtonItemFrmWhatsUpToday', 'barButtonItemFrmWhatsUpToday');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3044, 3, 'barButtonPersonFile', 'barButtonPersonFile');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3045, 3, 'barButtonItemFrmGoodsFile', 'barButtonItemFrmGoodsFile');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3046, 3, 'ribbonPageGroupDayBook', 'ribbonPageGroupDayBook');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3047, 3, 'barButtonItemDayBook', 'barButtonItemDayBook');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3048, 3, 'barButtonItemDayBookAccumulative', 'barButtonItemDayBookAccumulative');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3049, 3, 'barButtonItemFrmAllFinanceDocuments', 'barButtonItemFrmAllFinanceDocuments');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3050, 3, 'barButtonItemPosReport', 'barButtonItemPosReport');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3051, 3, 'barButtonEstateQuantity', 'barButtonEstateQuantity');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3052, 3, 'barButtonEstateFile', 'barButtonEstateFile');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3053, 3, 'barButtonDeficitAndAddition', 'barButtonDeficitAndAddition');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3054, 3, 'ribbonPageGroupBalanceSheet', 'ribbonPageGroupBalanceSheet');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3055, 3, 'barButtonTrialBalance', 'barButtonTrialBalance');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3056, 3, 'barButtonItemFrmCustomerBasedSalesStatistics', 'barButtonItemFrmCustomerBasedSalesStatistics');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3057, 3, 'barButtonGoodSaleReportByCategory', 'barButtonGoodSaleReportByCategory');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3058, 3, 'barButtonChequeFile', 'barButtonChequeFile');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3059, 3, 'barButtonChequePayAlarm', 'barButtonChequePayAlarm');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3060, 3, 'barButtonChequeRecAlarm', 'barButtonChequeRecAlarm');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3061, 3, 'CloseCofferHistory', 'CloseCofferHistory');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3062, 3, 'ServicesProvider', 'ServicesProvider');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (3063, 3, 'btnfactortax', 'btnfactortax');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4003, 4, 'barButtonItemRestartApplication', 'barButtonItemRestartApplication');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4004, 4, 'barButtonItemChangePassword', 'barButtonItemChangePassword');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4006, 4, 'barButtonItemGetBackup', 'barButtonItemGetBackup');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4007, 4, 'barButtonItemRestore', 'barButtonItemRestore');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4009, 4, 'skinRibbonGalleryBarItem3', 'skinRibbonGalleryBarItem3');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5011, 5, 'FrmPaymentTheCoffer', 'FrmPaymentTheCoffer');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5014, 5, 'barButtonItemBuyFactor', 'barButtonItemBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5015, 5, 'barButtonItemSellFactor', 'barButtonItemSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5016, 5, 'barButtonItemReturnBuyFactor', 'barButtonItemReturnBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5017, 5, 'barButtonItemReturnSellFactor', 'barButtonItemReturnSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5028, 5, 'FrmPaymentTheBank', 'FrmPaymentTheBank');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5029, 5, 'FrmCofferToBank', 'FrmCofferToBank');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5047, 5, 'barButtonItemPreSellFactor', 'barButtonItemPreSellFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5048, 5, 'barButtonItemPreBuyFactor', 'barButtonItemPreBuyFactor');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5074, 5, 'FrmBankToCoffer', 'FrmBankToCoffer');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5084, 5, 'barButtonItemBuyEstate', 'barButtonItemBuyEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5085, 5, 'barButtonItemSellEstate', 'barButtonItemSellEstate');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5092, 5, 'FrmReceivedCombinedAccount', 'FrmReceivedCombinedAccount');
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (5093, 5, 'FrmFinancialDocument', 'FrmFinancialDocument');
+
+-- Start-up set
+INSERT INTO Branch (RowID, RowCode, RowName, IsActive) VALUES (1, 1, 'شعبه مرکزی', 1);
+INSERT INTO FinancialYear (RowID, RowName, FDateStart, FDateEnd, MDateStart, MDateEnd, IsClosed, IsActive, Branch_ID)
+    VALUES (5, '1405', '1405/01/01', '1405/12/29', '2026-03-21 00:00:00', '2027-03-20 23:59:59', 0, 1, 1);
+INSERT INTO Systems (RowID, RowName, RowIP, Branch_ID, Status, Serial, IsActive, AccountingSystem, StoreSaleSystem, IsServer, RestaurantSystems)
+    VALUES (0, 'سیستم اصلی', '127.0.0.1', 1, 1, '', 1, 1, 1, 1, 1);
+INSERT INTO UserInfo (RowID, RowName, UserLoginName, UserLoginPassword, IsAdmin, IsActive, IsCashier) VALUES (2, 'مدیر سیستم', 'admin', 'admin', 1, 1, 1);
+INSERT INTO Warehouse (RowID, Branch_ID, RowName, IsActive) VALUES (1, 1, 'انبار مرکزی', 1);
+INSERT INTO Coffer (RowID, Branch_ID, RowName, IsActive, Fix_PersonRemainderType_ID, RemainderTot) VALUES (1, 1, 'صندوق اصلی', 1, 1, 0);
+INSERT INTO BankAccount (RowID, Branch_ID, RowCode, RowName, HasCardReader, IsActive, Fix_PersonRemainderType_ID, RemainderTot)
+    VALUES (1, 1, '1', 'حساب بانکی کارتخوان', 1, 1, 1, 0);
+-- The card terminal: its company picks the SDK (PEPCO is the project's own PC-POS library); the
+-- terminal stand-in answers on this machine.
+INSERT INTO Company (RowID, RowName) VALUES (1, 'PEPCO'), (2, 'TAP'), (3, 'SamanKish'), (4, 'IranKish'), (5, 'BehPardakht');
+INSERT INTO POS (RowID, RowName, SystemID, BankAccountID, RowIP, Terminal, Serial, AcceptorCode, CompanyID, Port, IsActive, Protocol)
+    VALUES (1, 'کارتخوان', 0, 1, '127.0.0.1', '10000001', '1', '100000000000001', 1, '7000', 1, 'پروتکل یک');
+INSERT INTO AppSystemSettings (RowID, System_ID, DefaultPos_ID, Printer1, Printer2, Design1, Design2, Printtype) VALUES (1, 0, 1, '', '', 1, 1, 1);
+INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
+    VALUES (1, 1, 2, 1, '1', 'مشتری عمومی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
+INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
+    (1, 'فاکتور فروش', '', 'فاکتور فروش', 1, 1, 1),
+    (2, 'فاکتور فروشگاهی', '', 'فاکتور فروشگاهی', 2, 1, 2),
+    (3, 'فاکتور خرید', '', 'فاکتور خرید', 3, 1, 3),
+    (4, 'برگشت از فروش', '', 'برگشت از فروش', 4, 1, 4),
+    (5, 'برگشت از خرید', '', 'برگشت از خرید', 5, 1, 5),
+    (6, 'پیش فاکتور', '', 'پیش فاکتور', 6, 1, 6),
+    (7, 'رسید دریافت', '', 'رسید دریافت', 7, 1, 7),
+    (8, 'رسید پرداخت', '', 'رسید پرداخت', 8, 1, 8),
+    (9, 'قبض آشپزخانه', '', 'قبض آشپزخانه', 9, 1, 9),
+    (10, 'فاکتور رستوران', '', 'فاکتور رستوران', 2, 1, 10);
+INSERT INTO AppSettings (RowID, InvoiceHeader, InvoiceFooter, DefaultDiscountPercent, DefaultTaxPercent, CanSalePriceLessThanPurchasePrice,
+    CanSaleMoreThanStock, PreferDocNoBySystem, CodingSystems_ID, ChequePayAlarm, ChequePayAlarmDays, ChequeRecAlarm, ChequeRecAlarmDays,
+    PreventNegateCoffer, PreventNegateBankAccount, IsChangePurchasePriceWithInvoice, IsChangeSalePriceWithInvoice, IsAutoCompleteActive,
+    OrderPointAlarm, IsDibaTarazoUsed, CompanyName, PhoneNumber, Adress, IsMarketerInSaleInvoice, IsLeasingActive, WhDocH_1_Alarm,
+    WhDocH_1_AlarmDays, WhDocH_21_Alarm, WhDocH_21_AlarmDays, SendSMS_Mechanism, IsOrderNotifiedBySMS, CountReceviedSMS, CountProcessedSMS,
+    IsFDateChangedAutomatically, IsConsiderIncreaseAndDecreaseInSaleInvoiceProfit, ScaleBarcode_FirstFixTwoCharacters_1,
+    ScaleBarcode_FirstFixTwoCharacters_2, ScaleBarcode_Length, ScaleBarcode_GoodBarcodeStartIndex, ScaleBarcode_GoodBarcodeLength,
+    ScaleBarcode_QuantityStartIndex, ScaleBarcode_QuantityLength, IsChangePurchasePriceWithInvoice_IsConsiderDiscount,
+    IsChangePurchasePriceWithInvoice_IsConsiderTax, MonetaryUnitID, FinancialYear_ID, CofferOpeningPrint, CofferClosingPrint, MineDelay,
+    BackUpPAth, CofferDateTime, RegisterType, Version, Insertmethod, printmethod)
+VALUES (1, 'فروشگاه', 'با تشکر از خرید شما', 0, 0, 0, 1, 1, 1, 1, 3, 1, 3, 0, 0, 1, 0, 1, 1, 0, 'فروشگاه', '', '', 0, 0, 0, 3, 0, 3, 0, 0, 0, 0,
+    1, 1, '21', '22', '13', '2', '5', '7', '5', 0, 0, 1, 5, 0, 0, 0, '', 0, 1, 1, 1, 1);
+INSERT INTO AppUserSettings (RowID, UserInfo_ID, PrintCount, InvoicePrintPreview, ShowSettleFormAfterPurchase, ShowSettleFormAfterSale,
+    ShowSettleFormAfterPurchaseReturn, ShowSettleFormAfterSaleReturn, ShowChequeFormAfterPurchase, ShowChequeFormAfterSale,
+    ShowChequeFormAfterPurchaseReturn, ShowChequeFormAfterSaleReturn, AutomaticSettelAfterSale, AutomaticSettelAfterSaleReturn,
+    VocalAlarmIfNotFoundGood, MsgboxAlarmIfNotFoundGood, AutomaticSummurizeWhDocD, QuestionBeforeDeleteWhDocD, DefaultFix_Reports_ID, Coffer_ID,
+    ShowSettleWithCardReaderFormAfterSale, ShowSettleWithCardReaderFormAfterPurchaseReturn, ShowSettleWithCardReaderFormAfterPurchase,
+    ShowSettleWithCardReaderFormAfterSaleReturn, IsSaveSearchFDate, DefaultPerson_ID_FactorForosh, IsDefaultPerson_ID_FactorForosh,
+    ShowMixedSettleFormAfterPurchase, ShowMixedSettleFormAfterSale, ShowMixedSettleFormAfterPurchaseReturn, ShowMixedSettleFormAfterSaleReturn,
+    Warehouse_ID, AddGoodsToInvoicesMode, Person_FormNewMode, Person_FormEditMode, Person_FormViewMode, BankAccount_ID, Reversion,
+    DefaultSearchType, CofferMemory, CofferSelectiveDiscount, CofferSendAndReceiveFactor, CofferAddPerson, CofferDefaultPos, CofferPrintCount,
+    CofferDefaultFix_Reports_ID, ManualDiscount, CofferMergeItems, CardReaderAutoSettlement, SkinName, PaletteName, CofferMergeItemsWeight,
+    CofferPosDirectSending, CofferSalesWithoutReceipts, CofferReturnSale, CustomerSearchTypeID, AllowPersonSearch, CofferSale, CofferSaleAlways,
+    PaymentPage, DefultPage, PicBackGround, EditFactors)
+VALUES (1, 2, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 1, 0, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 1, 2, 1, 1, 1, 1, 1, 2, 1, 1, 1, 1, 1, 1, 2,
+    1, 1, 0, 'Office 2019 Colorful', '', 0, 0, 0, 1, 3, 1, 1, 0, 0, 0, NULL, 1);
+INSERT INTO QuickAccess (RowID, UserInfoID, ShowQuickAccessMenu, FrmBuyFactor, FrmSellFactor, FrmReturneBuyFactor, FrmReturneSellyFactor,
+    FrmPreSalesFactor, FrmAddDocumentProduce, FrmAddLosses, FrmAddDocumentTransferGoodsBetweenStore, FrmAddOrderCustomer, frmAccountSide, frmGood,
+    FrmService, FrmCategoryPersons, FrmCategoryGoods, FrmTreeCategoryGood, FrmAccountBank, FrmDemandNotePack, FrmProducts_ProductionFormulation,
+    FrmCashDesk, FrmTypeOfCosts, FrmEditFactors, FrmUnpaidDemand, FrmGotPaidDemand, FrmAccountingBookReport, FrmDayBook, FrmWhatsUpToday,
+    FrmBankToCoffer, FrmCofferToBank, FrmPaymentTheBank, FrmPaymentTheCoffer, FrmPaymentThetreasury, FrmPaymentTheCheq,
+    FrmPaymentCombinedAccount, FrmReceivedCombinedAccount, FrmFinancialDocument, FrmSettlementCoffer, FrmManualDocument)
+VALUES (1, 2, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1, 0, 1, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+
+SET FOREIGN_KEY_CHECKS = 1;

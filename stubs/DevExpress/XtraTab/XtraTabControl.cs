@@ -1,0 +1,38 @@
+// Stand-in for DevExpress WinForms (DevExpress.XtraTab), which is not served here; see the README.
+// XtraTabControl is a WinForms TabControl and its pages TabPages.
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    [Flags]
+    public enum TabButtons
+    {
+        None = 0,
+        Prev = 1,
+        Next = 2,
+        Close = 4,
+        Default = 8,
+        Pin = 16
+    }
+
+    public enum PinPageButtonShowMode
+    {
+        Default,
+        InActiveTabPageHeader,
+        InAllTabPageHeaders
+    }
+
+    public partial class XtraTabPage : TabPage
+    {
+    }
+
+    public partial class XtraTabControl : TabControl
+    {
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { SelectedTab = value; }
+        }
+    }
+}

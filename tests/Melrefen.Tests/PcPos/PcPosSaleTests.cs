@@ -1,0 +1,96 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using PcPosClassLibrary;
+using PcPosTerminal;
+using Xunit;
+
+namespace Melrefen.Tests.PcPos
+{
+    /// <summary>
+    /// A sale through PCPOS in LAN mode, as PosClass makes it, against the stand-in terminal.
+    /// </summary>
+    public class PcPosSaleTests
+    {
+        static RecievedData SaleAt(int port, long amount, int timeoutInSeconds)
+        {
+            PCPOS pos = new PCPOS(port, "127.0.0.1");
+            pos.SetLanReceiveTimeout(timeoutInSeconds);
+            RecievedData result = null;
+            ManualResetEvent received = new ManualResetEvent(false);
+            pos.DataRecieved += (sender, e) => { result = e.recievedData; received.Set(); };
+            try
+            {
+                pos.Sale(amount);
+                Assert.True(received.WaitOne(20000), "no answer");
+            }
+            finally
+            {
+                pos.Close();
+                pos.Dispose();
+            }
+            return result;
+        }
+
+        static RecievedData SaleAgainstTerminal(bool approve, long amount)
+        {
+            Terminal terminal = new Terminal(0, approve);
+            terminal.Start();
+            try
+            {
+                return SaleAt(terminal.Port, amount, 40);
+            }
+            finally
+            {
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
+        public void ApprovedSale_ComesBackWithTheAmountAndAReference()
+        {
+            RecievedData data = SaleAgainstTerminal(true, 150000);
+
+            Assert.False(data.HasError);
+            Assert.Equal(0, data.ErrorCode);
+            Assert.Equal("150000", data.Amount);
+            Assert.NotEqual("", data.ReferenceNumber);
+        }
+
+        [Fact]
+        public void DeclinedSale_ComesBackAsAnError()
+        {
+            RecievedData data = SaleAgainstTerminal(false, 150000);
+
+            Assert.True(data.HasError);
+            Assert.Equal(51, data.ErrorCode);
+        }
+
+        [Fact]
+        public void InvalidPrice_IsAnsweredWithoutTheTerminal()
+        {
+            RecievedData data = SaleAt(1, 0, 40);
+
+            Assert.True(data.HasError);
+            Assert.Equal(131, data.ErrorCode);
+        }
+
+        [Fact]
+        public void SilentTerminal_EndsInATimeout()
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                RecievedData data = SaleAt(((IPEndPoint)silent.LocalEndpoint).Port, 150000, 1);
+
+                Assert.True(data.HasError);
+                Assert.Equal(91, data.ErrorCode);
+            }
+            finally
+            {
+                silent.Stop();
+            }
+        }
+    }
+}
