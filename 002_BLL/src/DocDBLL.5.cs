@@ -508,7 +508,9 @@ namespace BLL
 
                 }
 
-                // Nothing written above persists until this commit.
+                // The last bank entry and the commission rows are saved here; nothing written
+                // above persists until this commit.
+                _unitOfWork.Save();
                 _unitOfWork.TransactionCommit();
             }
             catch

@@ -142,6 +142,7 @@ namespace DBAL
         public virtual DbSet<MeasureUnit> MeasureUnit { get; set; }
         public virtual DbSet<MobileDatabase> MobileDatabase { get; set; }
         public virtual DbSet<NoteBook> NoteBook { get; set; }
+        public virtual DbSet<Notifications> Notifications { get; set; }
         public virtual DbSet<OrderD> OrderD { get; set; }
         public virtual DbSet<OrderDeliveryAddress> OrderDeliveryAddress { get; set; }
         public virtual DbSet<OrderH> OrderH { get; set; }

@@ -39,6 +39,21 @@ namespace DBAL
             }
         }
 
+        private GenericRepository<Notifications> _notificationsRepository;
+
+        public GenericRepository<Notifications> NotificationsRepository
+        {
+            get
+            {
+                if (_notificationsRepository == null)
+                {
+                    _notificationsRepository = new GenericRepository<Notifications>(mydb);
+                }
+
+                return _notificationsRepository;
+            }
+        }
+
         public GenericRepository<View_Goods> ViewGoods
         {
             get

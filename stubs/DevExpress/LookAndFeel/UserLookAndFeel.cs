@@ -8,8 +8,6 @@ namespace DevExpress.LookAndFeel
     {
         Flat,
         UltraFlat,
-        Style3D,
-        Office2003,
         Skin
     }
 

@@ -34,34 +34,23 @@ namespace DevExpress.Utils
     public enum Trimming
     {
         Default,
-        None,
-        Character,
-        Word,
-        EllipsisCharacter,
-        EllipsisWord,
-        EllipsisPath
+        None
     }
 
     public enum FormatType
     {
         None,
-        Numeric,
-        DateTime,
-        Custom
+        Numeric
     }
 
     public enum ToolTipAnchor
     {
-        Default,
-        BottomRight,
-        Cursor,
-        Object
+        Default
     }
 
     public enum SvgImageColorizationMode
     {
         Default,
-        None,
         Full,
         CommonPalette,
         Colorful
@@ -71,8 +60,6 @@ namespace DevExpress.Utils
     {
         Default,
         Top,
-        Bottom,
-        Left,
         Right
     }
 
@@ -80,8 +67,6 @@ namespace DevExpress.Utils
     {
         Default,
         MouseDown,
-        MouseUp,
-        Click,
         MouseDownFocused
     }
 }

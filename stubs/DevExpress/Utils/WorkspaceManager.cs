@@ -26,11 +26,7 @@ namespace DevExpress.Utils.Animation
 {
     public enum Transitions
     {
-        Fade,
-        Push,
-        Shape,
-        SlideFade,
-        Zoom
+        Shape
     }
 
     public partial class BaseTransition

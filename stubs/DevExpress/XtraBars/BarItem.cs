@@ -348,12 +348,12 @@ namespace DevExpress.XtraBars
     {
     }
 
-    // Skin and palette choosers only style the program: they show as plain labels.
+    // Skin and palette choosers only style the program: they are not shown.
     public partial class SkinDropDownButtonItem : BarItem
     {
-        internal override ToolStripItem CreateViewCore(BarItemLink link, bool inMenu)
+        internal override bool IsShown
         {
-            return new ToolStripLabel();
+            get { return false; }
         }
     }
 
@@ -370,9 +370,9 @@ namespace DevExpress.XtraBars
 
         public InRibbonGallery Gallery { get; }
 
-        internal override ToolStripItem CreateViewCore(BarItemLink link, bool inMenu)
+        internal override bool IsShown
         {
-            return new ToolStripLabel();
+            get { return false; }
         }
     }
 

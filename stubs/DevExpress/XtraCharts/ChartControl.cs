@@ -16,10 +16,7 @@ namespace DevExpress.XtraCharts
 {
     public enum BarSeriesLabelPosition
     {
-        Top,
-        Center,
-        TopInside,
-        BottomInside
+        Top
     }
 
     public partial class AxisLabel

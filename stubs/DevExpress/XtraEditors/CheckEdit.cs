@@ -1,6 +1,7 @@
 // Stand-in for DevExpress WinForms (XtraEditors.CheckEdit and RadioGroup), which is not served here; see the README.
 // CheckEdit is a WinForms CheckBox whose caption is Properties.Caption; EditValue is ValueChecked or ValueUnchecked.
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -77,6 +78,7 @@ namespace DevExpress.XtraEditors
     public partial class RadioGroup : Panel, IEditValue
     {
         private readonly RepositoryItemRadioGroup properties = new RepositoryItemRadioGroup();
+        private readonly List<RadioButton> radios = new List<RadioButton>();
         private int selectedIndex = -1;
 
         public RadioGroup()
@@ -108,9 +110,9 @@ namespace DevExpress.XtraEditors
                     return;
                 }
                 selectedIndex = value;
-                for (int i = 0; i < Controls.Count; i++)
+                for (int i = 0; i < radios.Count; i++)
                 {
-                    ((RadioButton)Controls[i]).Checked = i == value;
+                    radios[i].Checked = i == value;
                 }
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
                 properties.RaiseEditValueChanged(this, EventArgs.Empty);
@@ -137,6 +139,7 @@ namespace DevExpress.XtraEditors
         public void OnPropertiesChanged()
         {
             Controls.Clear();
+            radios.Clear();
             for (int i = 0; i < properties.Items.Count; i++)
             {
                 int index = i;
@@ -148,6 +151,7 @@ namespace DevExpress.XtraEditors
                         SelectedIndex = index;
                     }
                 };
+                radios.Add(radio);
                 Controls.Add(radio);
                 radio.BringToFront();
             }

@@ -125,11 +125,13 @@ namespace DevExpress.XtraEditors
         {
             Appearance = new AppearanceObject();
             LookAndFeel = new UserLookAndFeel();
+            base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         }
 
         public AppearanceObject Appearance { get; }
         public UserLookAndFeel LookAndFeel { get; }
 
+        // A panel has a thin border unless it is set to NoBorder.
         public new BorderStyles BorderStyle
         {
             get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; }
@@ -194,8 +196,16 @@ namespace DevExpress.XtraEditors
     }
 
     // Shares look settings among editors; style only.
-    public partial class StyleController : Component
+    public partial class StyleController : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public StyleController()
         {
             Appearance = new AppearanceObject();

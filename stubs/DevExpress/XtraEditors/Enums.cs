@@ -10,11 +10,7 @@ namespace DevExpress.XtraEditors
         MiddleCenter,
         MiddleLeft,
         MiddleRight,
-        BottomCenter,
-        BottomLeft,
-        BottomRight,
-        BeforeText,
-        AfterText
+        BeforeText
     }
 
     public enum ImageAlignToText
@@ -43,9 +39,7 @@ namespace DevExpress.XtraEditors
     public enum FormBorderEffect
     {
         Default,
-        None,
-        Shadow,
-        Glow
+        Shadow
     }
 
     public enum ContextImageAlignment

@@ -14,13 +14,7 @@ namespace DevExpress.XtraEditors
     {
         None,
         Equal,
-        NotEqual,
-        Between,
-        NotBetween,
-        Less,
         Greater,
-        GreaterOrEqual,
-        LessOrEqual,
         Expression
     }
 
@@ -36,7 +30,6 @@ namespace DevExpress.XtraEditors
     {
         public FormatCondition Condition { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public string Expression { get; set; }
 
         public override bool IsFit(object value, Func<string, object> getFieldValue)
@@ -47,20 +40,8 @@ namespace DevExpress.XtraEditors
                     return CriteriaEvaluator.Evaluate(Expression, getFieldValue);
                 case FormatCondition.Equal:
                     return CriteriaEvaluator.Compare(value, Value1) == 0;
-                case FormatCondition.NotEqual:
-                    return CriteriaEvaluator.Compare(value, Value1) != 0;
-                case FormatCondition.Less:
-                    return CriteriaEvaluator.Compare(value, Value1) < 0;
                 case FormatCondition.Greater:
                     return CriteriaEvaluator.Compare(value, Value1) > 0;
-                case FormatCondition.LessOrEqual:
-                    return CriteriaEvaluator.Compare(value, Value1) <= 0;
-                case FormatCondition.GreaterOrEqual:
-                    return CriteriaEvaluator.Compare(value, Value1) >= 0;
-                case FormatCondition.Between:
-                    return CriteriaEvaluator.Compare(value, Value1) >= 0 && CriteriaEvaluator.Compare(value, Value2) <= 0;
-                case FormatCondition.NotBetween:
-                    return CriteriaEvaluator.Compare(value, Value1) < 0 || CriteriaEvaluator.Compare(value, Value2) > 0;
                 default:
                     return false;
             }

@@ -175,7 +175,7 @@ namespace DevExpress.XtraEditors
             {
                 BeginInvoke((MethodInvoker)(() =>
                 {
-                    if (list != null && !Focused && !list.Focused)
+                    if (list != null && !IsDisposed && !Focused && !list.Focused)
                     {
                         ClosePopup();
                     }
@@ -183,30 +183,28 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // While the list is open it takes the arrows and Enter before anyone else.
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            base.OnKeyDown(e);
-            if (e.Handled || Properties.ReadOnly || e.Alt || EntryCount == 0)
-            {
-                return;
-            }
-            if (IsPopupOpen)
+            if (IsPopupOpen && !e.Alt)
             {
                 if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
                 {
                     e.Handled = true;
                     int next = list.SelectedIndex + (e.KeyCode == Keys.Down ? 1 : -1);
                     list.SelectedIndex = Math.Max(0, Math.Min(list.Items.Count - 1, next));
+                    return;
                 }
-                else if (e.KeyCode == Keys.Enter)
+                if (e.KeyCode == Keys.Enter)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
                     ChooseFromList();
+                    return;
                 }
-                return;
             }
-            if (AllowsFreeText)
+            base.OnKeyDown(e);
+            if (e.Handled || Properties.ReadOnly || e.Alt || EntryCount == 0 || AllowsFreeText || IsPopupOpen)
             {
                 return;
             }
@@ -534,7 +532,7 @@ namespace DevExpress.XtraEditors
             BeginInvoke((MethodInvoker)(() =>
             {
                 PopupContainerControl popup = Properties.PopupControl;
-                if (popup != null && !Focused && !popup.ContainsFocus)
+                if (popup != null && !IsDisposed && !Focused && !popup.ContainsFocus)
                 {
                     ClosePopup();
                 }

@@ -199,7 +199,13 @@ namespace DevExpress.XtraEditors
         {
             if (IsHandleCreated)
             {
-                BeginInvoke((MethodInvoker)ShowEditValue);
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (!IsDisposed)
+                    {
+                        ShowEditValue();
+                    }
+                }));
             }
         }
 

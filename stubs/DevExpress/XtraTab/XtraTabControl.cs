@@ -19,8 +19,7 @@ namespace DevExpress.XtraTab
     public enum PinPageButtonShowMode
     {
         Default,
-        InActiveTabPageHeader,
-        InAllTabPageHeaders
+        InActiveTabPageHeader
     }
 
     public partial class XtraTabPage : TabPage

@@ -18,7 +18,6 @@ namespace DevExpress.Utils.Drawing
     {
         Default,
         Stretch,
-        Squeeze,
-        ZoomInside
+        Squeeze
     }
 }

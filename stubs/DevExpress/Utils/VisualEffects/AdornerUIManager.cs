@@ -10,19 +10,13 @@ namespace DevExpress.Utils.VisualEffects
     public enum BadgePaintStyle
     {
         Default,
-        Critical,
-        Information,
-        Question,
-        Warning
+        Critical
     }
 
     public enum TargetElementRegion
     {
         Default,
-        All,
-        Content,
-        Image,
-        Text
+        All
     }
 
     public partial class BadgeProperties

@@ -47,15 +47,12 @@ namespace DevExpress.XtraEditors.Controls
     public enum BestFitMode
     {
         None,
-        BestFit,
         BestFitResizePopup
     }
 
     public enum CameraMenuItemVisibility
     {
-        Auto,
-        Always,
-        Never
+        Auto
     }
 
     public enum PaintStyles
@@ -67,31 +64,24 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode
     {
         Clip,
-        Stretch,
-        Zoom,
-        Squeeze
+        Stretch
     }
 
     public enum PopupBorderStyles
     {
         Default,
-        NoBorder,
-        Simple,
         Flat
     }
 
     public enum SearchMode
     {
         Default,
-        AutoComplete,
-        AutoFilter,
         OnlyInPopup
     }
 
     public enum StyleIndeterminate
     {
         Unchecked,
-        Inactive,
-        Grayed
+        Inactive
     }
 }

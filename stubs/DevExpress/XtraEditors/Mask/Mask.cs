@@ -9,10 +9,7 @@ namespace DevExpress.XtraEditors.Mask
     public enum MaskType
     {
         None,
-        Numeric,
-        DateTime,
-        RegEx,
-        Simple
+        Numeric
     }
 
     public partial class MaskProperties

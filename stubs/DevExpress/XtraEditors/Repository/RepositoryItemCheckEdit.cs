@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; }
         public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public bool AllowGrayed { get; set; }
 
         public string Caption
         {

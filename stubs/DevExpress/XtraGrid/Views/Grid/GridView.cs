@@ -258,6 +258,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     grid.DefaultCellStyle.Font = Appearance.Row.Font;
                 }
+                grid.RowTemplate.Height = Math.Max(22, (grid.DefaultCellStyle.Font ?? grid.Font).Height + 8);
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
                 if (!Appearance.Empty.BackColor.IsEmpty)
                 {
                     grid.BackgroundColor = Appearance.Empty.BackColor;
@@ -411,13 +413,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 if (!CheckBoxSelector)
                 {
-                    for (int i = 0; i < grid.RowCount; i++)
+                    foreach (var row in grid.SelectedRows.Cast<DataGridViewRow>().Where(r => !selected.Contains(r.Index)).ToList())
                     {
-                        bool on = selected.Contains(i);
-                        if (grid.Rows[i].Selected != on)
-                        {
-                            grid.Rows[i].Selected = on;
-                        }
+                        row.Selected = false;
+                    }
+                    foreach (int i in selected.Where(i => i < grid.RowCount && !grid.Rows[i].Selected))
+                    {
+                        grid.Rows[i].Selected = true;
                     }
                 }
             });
@@ -1058,6 +1060,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     e.Handled = true;
                     return;
                 }
+                if (e.KeyCode == Keys.Enter && !IsCurrentCellInEditMode)
+                {
+                    // Enter opens the focused cell's editor and stays on the row.
+                    e.Handled = true;
+                    view.ShowEditor();
+                    return;
+                }
                 base.OnKeyDown(e);
             }
 
@@ -1071,6 +1080,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (view.RaiseKeyDown(new KeyEventArgs(keyData)))
                     {
                         raisedKey = Keys.None;
+                        return true;
+                    }
+                    if (key == Keys.Enter)
+                    {
+                        // Enter opens the focused cell's editor and stays on the row.
+                        raisedKey = Keys.None;
+                        view.ShowEditor();
                         return true;
                     }
                 }
