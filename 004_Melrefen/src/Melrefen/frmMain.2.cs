@@ -58,15 +58,16 @@ namespace Melrefen
 
             // 0x70 is the F1 key.
             // The 0 means no key modifier.
-            // Where user32 does not exist (Mono on Linux) the call throws; that counts as a
-            // failed registration.
+            // Where user32 or its RegisterHotKey does not exist (Mono on Linux) the call throws
+            // DllNotFoundException or EntryPointNotFoundException, both TypeLoadExceptions; that
+            // counts as a failed registration.
             bool result;
             try
             {
                 result = RegisterHotKey(Handle, atomIdentifier, 0,
                     0x70);
             }
-            catch (DllNotFoundException)
+            catch (TypeLoadException)
             {
                 result = false;
             }

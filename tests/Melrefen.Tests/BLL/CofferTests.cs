@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Linq;
+using BLL;
+using DBAL;
+using Xunit;
+
+namespace Melrefen.Tests.BLL
+{
+    /// <summary>
+    /// Closing the coffer at the end of a cashier's shift (the restaurant sale screen): the cash
+    /// sales since the last closing less the cash sale returns.
+    /// </summary>
+    public class CofferTests
+    {
+        [Fact]
+        public void CloseCoffer_AfterACashSaleAndAReturn_RecordsTheNetCash()
+        {
+            short userId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                userId = BllRows.NewUser(unitOfWork).RowID;
+            }
+            // The start gives a new cashier the first closing, from which the next one counts.
+            new AccessBLL().AccessUserForm(userId, BllRows.Branch, BllRows.FinancialYear);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = BllRows.NewGood(unitOfWork, 100, 250);
+                var person = BllRows.NewPerson(unitOfWork);
+                var whDocHBLL = new WhDocHBLL(unitOfWork);
+                var sale = BllRows.NewInvoice(21, person.RowID, 1000, 700, userId);
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(good, 4, 250) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                var saleReturn = BllRows.NewInvoice(2, person.RowID, 250, 250, userId);
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.InsertWhDocH(saleReturn, new List<Models.GoodModel> { BllRows.Line(good, 1, 250) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.PurchaseReturn));
+
+                Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(userId, BllRows.Branch, BllRows.FinancialYear));
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var closing = unitOfWork.CloseCofferHRepository.Get(x => x.UserID == userId && x.Settled == false).Single();
+                Assert.Equal(700, closing.CashSale);
+                Assert.Equal(250, closing.CashReturnSale);
+                Assert.Equal(450, closing.TotalCashSale);
+                Assert.Equal(BllRows.Coffer, closing.Coffer_ID);
+            }
+        }
+    }
+}

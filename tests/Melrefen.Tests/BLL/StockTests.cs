@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using BLL;
+using DBAL;
+using Xunit;
+
+namespace Melrefen.Tests.BLL
+{
+    /// <summary>
+    /// A good's stock in a warehouse, as the transfer and stock-count screens read it, after a
+    /// purchase and a sale invoice.
+    /// </summary>
+    public class StockTests
+    {
+        [Fact]
+        public void Stock_AfterBuyingTenAndSellingThree_IsSeven()
+        {
+            int goodId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = BllRows.NewGood(unitOfWork, 100, 150);
+                goodId = good.RowID;
+                var person = BllRows.NewPerson(unitOfWork);
+                var whDocHBLL = new WhDocHBLL(unitOfWork);
+
+                var purchase = BllRows.NewInvoice(1, person.RowID, 1000, 0);
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.InsertWhDocH(purchase, new List<Models.GoodModel> { BllRows.Line(good, 10, 100) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Purchase));
+                var sale = BllRows.NewInvoice(21, person.RowID, 450, 0);
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(good, 3, 150) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = new GoodBLL(unitOfWork).GetGoodForWarehouseHandling(goodId, BllRows.Warehouse, new List<Models.GoodModel>(), BllRows.FinancialYear);
+
+                Assert.Equal(7, good.Quantity);
+            }
+        }
+    }
+}
