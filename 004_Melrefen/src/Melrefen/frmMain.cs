@@ -69,9 +69,8 @@ namespace Melrefen
         private void XtraTabbedMdiManager1_PageRemoved(object sender, DevExpress.XtraTabbedMdi.MdiTabPageEventArgs e)
         {
             PageCunter--;
-            if (PageCunter <= 0)
+            if (PageCunter == 0)
             {
-                PageCunter = 0;
                 PicBackGround.Visible = true;
             }
         }
