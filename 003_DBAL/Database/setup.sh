@@ -6,7 +6,7 @@
 set -e
 cd "$(dirname "$0")"
 
-DB_NAME=MelreFenDB
+DB_NAME=${MELREFEN_DB:-MelreFenDB}
 DB_USER=melrefen
 DB_PASSWORD=melrefen
 
