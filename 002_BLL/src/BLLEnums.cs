@@ -287,8 +287,12 @@ namespace BLL
     /// <summary>Fix_WhDocType2 (warehouse document kinds).</summary>
     public enum WhDocType2
     {
+        SalesReturn = 2,
         ParticipationFirstStock = 6,
         Opening = 7,
+        SalesFactors = 21,
+        PoSRetailSale = 21,
+        KhoroojeKala = 22,
     }
 
     public enum WhDocType2Enum
@@ -371,6 +375,44 @@ namespace BLL
         Service = 2,
     }
 
+    public enum GoodTypeIdEnum
+    {
+        Kala = 1,
+        Service = 2,
+    }
+
+    public enum Enum_GoodType
+    {
+        Kala = 1,
+    }
+
+    /// <summary>The purchase-return screen's ids: its Fix_WhDocType2 and Fix_WhDocType1 (out),
+    /// its record status, and the Fix_DocHType of the voucher it posts.</summary>
+    public enum EnumWhDocType
+    {
+        ReturneBuyFactor = 22,
+    }
+
+    public enum WhDocType2IdEnum
+    {
+        ReturnToFactor = 22,
+    }
+
+    public enum WhDocType1IdEnum
+    {
+        ReturnToFactor = 2,
+    }
+
+    public enum RecordStatusTypeIdEnum
+    {
+        Normal = 1,
+    }
+
+    public enum DBChangesIdEnum
+    {
+        WhDocH = 3,
+    }
+
     /// <summary>Fix_PersonRemainderType.</summary>
     public enum PersonRemainderType
     {
@@ -401,6 +443,68 @@ namespace BLL
     {
         Number = 1,
         Kg = 3,
+    }
+
+    /// <summary>Fix_WhDocType2, as the invoice cheque screen names it.</summary>
+    public enum enumWhDocType2
+    {
+        فاکتور_خرید = 1,
+        برگشت_از_فروش = 2,
+        فاکتور_فروش = 21,
+        برگشت_از_خرید = 22,
+    }
+
+    /// <summary>Fix_DocHType of the cheque vouchers the invoice cheque screen finds by RelateRowID.</summary>
+    public enum enumSourceType
+    {
+        پرداخت_چک = 5,
+        وصول_چک_دریافتی = 7,
+        واریز_اجرت_تنخواه = 10,
+    }
+
+    /// <summary>Fix_ChequeRecStatus of the received-cheque history rows: received, and spent (FrmSpendCheque).</summary>
+    public enum enumDocHBed
+    {
+        اسناد_در_جریان_و_وصول_نشده = 1,
+        اجرت_تنخواه_گردان = 4,
+    }
+
+    /// <summary>
+    /// The loan instalment receipt's vocabulary: its voucher type, the accounts it posts to (the
+    /// coffer or treasury, the bank accounts and the loans) and the indexes of its payment lists.
+    /// </summary>
+    public enum Enum_DocHType
+    {
+        CashPaymentDoc = 26,
+    }
+
+    public enum Enum_Account1
+    {
+        فروش_مدت_دار_پول_نقد = 7,
+        بانک_ها = 5,
+        وام = 19,
+    }
+
+    public enum Enum_Account2Type
+    {
+        تفصیلی_حساب_بانکی = 2,
+        حساب_بانکی = 2,
+        تفصیلی_شخص = 3,
+        وام = 11,
+    }
+
+    /// <summary>Fix_CashType: where cash is paid from.</summary>
+    public enum BuyTypeCashPaymentType
+    {
+        Cash = 1,
+        Treasury = 2,
+    }
+
+    /// <summary>The items of a "pay with" list: card reader first, then bank account.</summary>
+    public enum EnumDocHAccountType
+    {
+        Pos = 0,
+        BankAccount = 1,
     }
 
     /// <summary>The cheque-payment vocabulary of ChequePayHBLL.</summary>

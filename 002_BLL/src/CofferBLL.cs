@@ -206,5 +206,23 @@ namespace BLL
             return Tuple.Create(remainderType, Math.Abs(remainderPrice));
         }
 
+        /// <summary>
+        /// As for bank accounts and treasuries: a coffer that vouchers other than its own opening
+        /// voucher (type 17) post to is kept; otherwise the opening voucher goes with the coffer.
+        /// </summary>
+        public DBChangesEnum DeleteCoffer(int cofferId)
+        {
+            if (_unitOfWork.DocDRepository.Exist(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 3 &&
+                x.DocH.Fix_DocHType_ID != 17 && x.Acc2RowID == cofferId))
+                return DBChangesEnum.Error;
+            var remainderDocH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(cofferId, 17);
+            if (remainderDocH != null)
+            {
+                _unitOfWork.DocDRepository.DeleteRange(remainderDocH.DocD);
+                _unitOfWork.DocHRepository.Delete(remainderDocH);
+            }
+            _unitOfWork.CofferRepository.Delete(cofferId);
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
+        }
     }
 }

@@ -673,6 +673,30 @@ namespace BLL
             return a.Distinct().ToList();
         }
 
+        /// <summary>
+        /// The goods a branch may request from a warehouse (FrmAddRequestGood), with their stock
+        /// there; a warehouse that is not one the branch may request from lists nothing.
+        /// </summary>
+        public List<GoodModel> GetAllGoodForWarehouseGridRequest(short warehouseID, short financialYearId, List<short> branchWarehouses)
+        {
+            var goods = new List<GoodModel>();
+            if (!branchWarehouses.Contains(warehouseID))
+                return goods;
+            foreach (var item in _unitOfWork.GoodRepository.Get(x => x.Fix_GoodType_ID == (byte)GoodType.Stockable && x.IsActive))
+            {
+                goods.Add(new GoodModel
+                {
+                    ID = item.RowID,
+                    ProductBarcode = item.RowCode,
+                    ProductName = item.RowName,
+                    GoodStock = _unitOfWork.GoodRepository.GetGoodStock(item.RowID, warehouseID, financialYearId),
+                    SmallestUnit = item.MeasureUnit.RowName,
+                    SalePrice = item.SalePrice,
+                });
+            }
+            return goods;
+        }
+
         public List<GoodModel> GetGoodForWarehouseGrid(int warehouseID, string searchText)
         {
             var a = new List<GoodModel>();
@@ -1391,6 +1415,14 @@ namespace BLL
                 Index = GetIndexForFactorGrid(list)
             };
             return model;
+        }
+
+        /// <summary>
+        /// Adds the good's transfer line to the list (FrmAddRequestGood).
+        /// </summary>
+        public void GetGoodForTransferBetweenStores(int goodID, int warehouseID, ref List<GoodModel> list, short financialYearId)
+        {
+            list.Add(GetGoodForTransferBetweenStores(goodID, warehouseID, list, financialYearId));
         }
 
         public GoodModel GetGoodForTransferBetweenStores(string barcode, int warehouseID, List<GoodModel> list, byte goodTypeID, short financialYearId)

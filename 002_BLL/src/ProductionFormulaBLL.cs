@@ -54,6 +54,24 @@ namespace BLL
                 return DBChangesEnum.Error;
             }
         }
+
+        /// <summary>
+        /// A cost line of a product's formula (FrmAddDocFormula): an account and an amount.
+        /// </summary>
+        public DBChangesEnum InsertProductionFormulaDoc(ProductionFormulaDoc productionFormulaDoc)
+        {
+            _unitOfWork.ProductionFormulaDocRepository.Insert(productionFormulaDoc);
+
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
+        }
+
+        /// <summary>
+        /// Saves changes already made to the tracked cost line.
+        /// </summary>
+        public DBChangesEnum UpdateProductionFormulaDoc(ProductionFormulaDoc productionFormulaDoc)
+        {
+            return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
+        }
         #endregion
 
         #region Serach

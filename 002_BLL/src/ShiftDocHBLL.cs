@@ -129,5 +129,62 @@ namespace BLL
 
             return listOfResult.ToList();
         }
+
+        /// <summary>
+        /// Transfers made from requests that come into the given warehouses: the receiving
+        /// warehouse's list to check (RequestGoodFinal).
+        /// </summary>
+        public List<ShiftDocHModel> GetShiftDocHForGridRequest(StringOrNumeric stringOrNumeric, string field, int condition
+                , string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<short> warehouse)
+        {
+            return GetShiftDocHForGridOfRequests(GetShiftDocHForGrid(stringOrNumeric, field, condition, text, between1, between2, time1, time2, time3, time4),
+                x => warehouse.Contains(x.Warehouse_ID_To));
+        }
+
+        /// <summary>
+        /// Transfers made from requests that go out of the given warehouses, at every step: the
+        /// sending warehouse's list (RequestGoodFinal).
+        /// </summary>
+        public List<ShiftDocHModel> GetShiftDocHForGridRequeststep4(StringOrNumeric stringOrNumeric, string field, int condition
+                , string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<short> warehouse)
+        {
+            return GetShiftDocHForGridOfRequests(GetShiftDocHForGrid(stringOrNumeric, field, condition, text, between1, between2, time1, time2, time3, time4),
+                x => warehouse.Contains(x.Warehouse_ID_From));
+        }
+
+        /// <summary>
+        /// The transfers of one request that go out of the given warehouses.
+        /// </summary>
+        public List<ShiftDocHModel> GetShiftDocHForGridRequestByRemittance(StringOrNumeric stringOrNumeric, string field, int condition
+                , string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<short> warehouse, int requestID)
+        {
+            return GetShiftDocHForGridOfRequests(GetShiftDocHForGrid(stringOrNumeric, field, condition, text, between1, between2, time1, time2, time3, time4),
+                x => warehouse.Contains(x.Warehouse_ID_From) && x.RequestID == requestID);
+        }
+
+        /// <summary>
+        /// Keeps the rows of transfers made from a request that match, with the request's number,
+        /// the step (1 sent, 3 sent back, 4 received) and who received it and when.
+        /// </summary>
+        private List<ShiftDocHModel> GetShiftDocHForGridOfRequests(List<ShiftDocHModel> models, Func<DBAL.ShiftDocH, bool> where)
+        {
+            var listOfResult = new List<ShiftDocHModel>();
+            foreach (var model in models)
+            {
+                var shiftDocH = _unitOfWork.ShiftDocHRepository.GetById(model.ID);
+                if (shiftDocH.RequestID == null || !where(shiftDocH))
+                    continue;
+
+                model.havaleh = _unitOfWork.RemittanceHRepository.GetById(shiftDocH.RequestID).DocNo ?? 0;
+                model.type = shiftDocH.Steps ?? 1;
+                model.statusb = model.type;
+                model.status = model.type == 4 ? "نهایی شده" : model.type == 3 ? "رد شده" : "در حال بررسی";
+                model.recuser = shiftDocH.AcceptorID == null ? "" : _unitOfWork.UserInfoRepository.GetById(shiftDocH.AcceptorID).RowName;
+                model.recdate = shiftDocH.REciveFdate;
+                listOfResult.Add(model);
+            }
+
+            return listOfResult;
+        }
     }
 }

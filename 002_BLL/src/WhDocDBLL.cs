@@ -417,7 +417,7 @@ namespace BLL
             }
             else
             {
-                whdocDs = _unitOfWork.WhDocDRepository.Get(x => x.WhDocH.MDate >= date1 && x.WhDocH.MDate <= date2);
+                whdocDs = _unitOfWork.WhDocDRepository.Get(x => x.ServiceProvider != null && x.WhDocH.MDate >= date1 && x.WhDocH.MDate <= date2);
             }
 
             // In accumulative mode there is one row per good. Quantities, tax and totals are

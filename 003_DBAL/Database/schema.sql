@@ -1455,7 +1455,8 @@ CREATE TABLE `ProformaH`(
 	`UpdateServerDateTime` datetime( 6 ) , 
 	`RowUpdateVersion` smallint, 
 	`UniqueIdentifierValue` CHAR(36) BINARY, 
-	`IsSend` TINYINT UNSIGNED);
+	`IsSend` TINYINT UNSIGNED, 
+	`WhDocNo` bigint);
 ALTER TABLE `ProformaH` ADD PRIMARY KEY (RowID);
 CREATE TABLE `Fix_WhDocType2`(
 	`RowID` TINYINT UNSIGNED NOT NULL, 
@@ -1528,7 +1529,8 @@ CREATE TABLE `WhDocH`(
 	`OfficialBill` bool, 
 	`CustomerAddress` longtext, 
 	`DeliveryMan` int, 
-	`Color` longtext);
+	`Color` longtext, 
+	`SystemID` int);
 ALTER TABLE `WhDocH` ADD PRIMARY KEY (RowID);
 CREATE TABLE `Fix_DeliveryType`(
 	`RowID` TINYINT UNSIGNED NOT NULL, 
@@ -1628,7 +1630,18 @@ CREATE TABLE `ShiftDocH`(
 	`RowUpdateVersion` smallint, 
 	`UniqueIdentifierValue` CHAR(36) BINARY, 
 	`IsSend` TINYINT UNSIGNED, 
-	`RequestID` bigint);
+	`RequestID` bigint, 
+	`AcceptorID` smallint, 
+	`Steps` TINYINT UNSIGNED, 
+	`ReciveDate` datetime( 6 ) , 
+	`REciveFdate` longtext, 
+	`DriverName` longtext, 
+	`DriverTel` longtext, 
+	`Barnameh` longtext, 
+	`p1` longtext, 
+	`p2` longtext, 
+	`p3` longtext, 
+	`p4` longtext);
 ALTER TABLE `ShiftDocH` ADD PRIMARY KEY (RowID);
 CREATE TABLE `ShiftDocD`(
 	`RowID` int NOT NULL AUTO_INCREMENT UNIQUE, 
@@ -3264,6 +3277,51 @@ CREATE TABLE `DeleteInfo`(
 	`Reversion` int, 
 	`Flags` bool);
 ALTER TABLE `DeleteInfo` ADD PRIMARY KEY (RowID);
+CREATE TABLE `ProductionFormulaDoc`(
+	`RowID` int NOT NULL AUTO_INCREMENT UNIQUE, 
+	`Branch_ID` int, 
+	`Product_Good_ID` int NOT NULL, 
+	`Primary_Doc_ID` int NOT NULL, 
+	`ConsumeValue` double NOT NULL, 
+	`RowDesc` longtext, 
+	`InsertedBy` smallint, 
+	`UpdatedBy` smallint, 
+	`FDateInsert` longtext, 
+	`FDateUpdate` longtext, 
+	`FTimeInsert` longtext, 
+	`FTimeUpdate` longtext, 
+	`InsertServerDateTime` datetime( 6 ) , 
+	`UpdateServerDateTime` datetime( 6 ) , 
+	`RowUpdateVersion` smallint, 
+	`UniqueIdentifierValue` CHAR(36) BINARY, 
+	`IsSend` TINYINT UNSIGNED, 
+	`CurrentPrice` decimal( 18, 4 ) , 
+	`TypePrice` smallint, 
+	`Doc_Account` bigint, 
+	`Doc_Acc1` int, 
+	`Doc_Acc2` int, 
+	`AutoDoc` bool, 
+	`Reversion` bigint, 
+	`ClientID` int, 
+	`ServerID` int);
+ALTER TABLE `ProductionFormulaDoc` ADD PRIMARY KEY (RowID);
+CREATE TABLE `BranchUser`(
+	`RowID` bigint NOT NULL AUTO_INCREMENT UNIQUE, 
+	`UserID` smallint, 
+	`Branchid` int);
+ALTER TABLE `BranchUser` ADD PRIMARY KEY (RowID);
+CREATE TABLE `UserWarehouse`(
+	`RowID` bigint NOT NULL AUTO_INCREMENT UNIQUE, 
+	`Wid` smallint, 
+	`userid` smallint, 
+	`Reversion` bigint);
+ALTER TABLE `UserWarehouse` ADD PRIMARY KEY (RowID);
+CREATE TABLE `BranchWarehouseRequestGood`(
+	`RowID` bigint NOT NULL AUTO_INCREMENT UNIQUE, 
+	`Wid` smallint, 
+	`Bid` int, 
+	`QuantityShow` bool);
+ALTER TABLE `BranchWarehouseRequestGood` ADD PRIMARY KEY (RowID);
 CREATE TABLE `Notifications`(
 	`RowID` bigint NOT NULL AUTO_INCREMENT UNIQUE, 
 	`GoodID` bigint, 
@@ -4030,3 +4088,7 @@ ALTER TABLE `PersonInProject` ADD KEY (`CSID`);
 ALTER TABLE `PersonInProject` ADD CONSTRAINT PersonInProject_CostCenter FOREIGN KEY (CSID) REFERENCES CostCenter (RowID) ON DELETE NO ACTION ON UPDATE NO ACTION;
 ALTER TABLE `PersonInProject` ADD KEY (`Pid`);
 ALTER TABLE `PersonInProject` ADD CONSTRAINT PersonInProject_Person FOREIGN KEY (Pid) REFERENCES Person (RowID) ON DELETE NO ACTION ON UPDATE NO ACTION;
+ALTER TABLE `ProductionFormulaDoc` ADD KEY (`Product_Good_ID`);
+ALTER TABLE `ProductionFormulaDoc` ADD CONSTRAINT ProductionFormulaDoc_Good FOREIGN KEY (Product_Good_ID) REFERENCES Good (RowID) ON DELETE NO ACTION ON UPDATE NO ACTION;
+ALTER TABLE `ProductionFormulaDoc` ADD KEY (`Primary_Doc_ID`);
+ALTER TABLE `ProductionFormulaDoc` ADD CONSTRAINT ProductionFormulaDoc_ExpenseType FOREIGN KEY (Primary_Doc_ID) REFERENCES ExpenseType (RowID) ON DELETE NO ACTION ON UPDATE NO ACTION;

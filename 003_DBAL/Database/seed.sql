@@ -352,4 +352,74 @@ INSERT INTO QuickAccess (RowID, UserInfoID, ShowQuickAccessMenu, FrmBuyFactor, F
     FrmPaymentCombinedAccount, FrmReceivedCombinedAccount, FrmFinancialDocument, FrmSettlementCoffer, FrmManualDocument)
 VALUES (1, 2, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1, 0, 1, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 
+-- issue 13: cheques, loans, documents, assets
+-- The loans' account and detail type (the instalment receipt credits them), the voucher of a spent received cheque
+-- (FrmSpendCheque) and of a loan instalment receipt.
+INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (19, 'وام', 'loans', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (11, 'وام', 'loan', 1);
+INSERT INTO Fix_DocHType (RowID, RowName, RowDesc) VALUES (10, 'خرج چک', 'received cheque spent'), (26, 'دریافت قسط وام', 'loan instalment receipt');
+-- A cheque book of ten pages on the bank account, a supplier, an asset in its location, and a loan of the walk-in
+-- customer with three monthly instalments.
+INSERT INTO ChequeBook (RowID, Branch_ID, BankAccount_ID, RowName, FrirsPageSerial, PagesCount, IsActive) VALUES (1301, 1, 1, 'دسته چک یک', 100001, 10, 1);
+INSERT INTO ChequeBookPage (RowID, Branch_ID, ChequeBook_ID, PageSerial, IsVoid) VALUES
+    (1301, 1, 1301, 100001, 0),
+    (1302, 1, 1301, 100002, 0),
+    (1303, 1, 1301, 100003, 0),
+    (1304, 1, 1301, 100004, 0),
+    (1305, 1, 1301, 100005, 0),
+    (1306, 1, 1301, 100006, 0),
+    (1307, 1, 1301, 100007, 0),
+    (1308, 1, 1301, 100008, 0),
+    (1309, 1, 1301, 100009, 0),
+    (1310, 1, 1301, 100010, 0);
+INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
+    VALUES (1301, 1, 1, 1, '1301', 'تامین کننده اموال', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
+INSERT INTO EstateLocation (RowID, RowName) VALUES (1301, 'دفتر مرکزی');
+INSERT INTO Estate (RowID, RowName, RowCode, EstateLocation_ID, FirstStock, FirstStockValue, MeasureUnit_ID) VALUES (1301, 'میز اداری', '1301', 1301, 0, 5000000, 1);
+INSERT INTO LoanNew (RowID, KolPrice, ReminderPrice, Fdate, Mdate, NumberAghsat, BetweenAghsat, Jarimeh, TotalProfit, Cid, Status, DayToJarimeh)
+    VALUES (1301, 3000000, 3000000, '1405/07/01', '2026-09-23 00:00:00', 3, 30, 0, 0, 1, 0, 5);
+INSERT INTO SubLoan (RowID, Lid, Fdate, Mdate, Price, Jarimeh, PayMoney, Status) VALUES
+    (1301, 1301, '1405/08/01', '2026-10-23 00:00:00', 1000000, 0, 0, 0),
+    (1302, 1301, '1405/09/01', '2026-11-22 00:00:00', 1000000, 0, 0, 0),
+    (1303, 1301, '1405/10/01', '2026-12-22 00:00:00', 1000000, 0, 0, 0);
+
 SET FOREIGN_KEY_CHECKS = 1;
+
+-- issue 15: production formulas, store requests and transfers. A second branch with its warehouse;
+-- user 2 keeps both warehouses and both branches (so the one session can request, send and receive),
+-- and branch 1 may request from the central warehouse, seeing its stock. A product and two raw goods
+-- (with their opening stock in the central warehouse) and a production cost type.
+INSERT INTO Branch (RowID, RowCode, RowName, IsActive) VALUES (15, 15, 'شعبه دوم', 1);
+INSERT INTO Warehouse (RowID, Branch_ID, RowName, IsActive) VALUES (15, 15, 'انبار شعبه دوم', 1);
+INSERT INTO UserWarehouse (userid, Wid) VALUES (2, 1), (2, 15);
+INSERT INTO BranchUser (UserID, Branchid) VALUES (2, 1), (2, 15);
+INSERT INTO BranchWarehouseRequestGood (Bid, Wid, QuantityShow) VALUES (1, 1, 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
+    VALUES (1501, 1, 1, 1, 1, '1501', 'کیک', 0, 150000, 1), (1502, 1, 3, 3, 1, '1502', 'آرد', 40000, 50000, 1),
+    (1503, 1, 3, 3, 1, '1503', 'شکر', 60000, 70000, 1);
+INSERT INTO WhDocH (RowID, FinancialYear_ID, Fix_RecordStatusType_ID, Fix_WhDocType1_ID, Fix_WhDocType2_ID, Warehouse_ID, DocNo, FDate, MDate, DefinedBySystem, Branch_ID)
+    VALUES (1501, 5, 1, 1, 6, 1, 1501, '1405/01/01', '2026-03-21 00:00:00', 0, 1);
+INSERT INTO WhDocD (FinancialYear_ID, WhDocH_ID, Good_ID, MeasureUnit_ID, Main_MeasureUnit_ID, InputValue, CalculatedInputValue, OutputValue, CalculatedOutputValue, UnitPrice, TotalPrice, Branch_ID)
+    VALUES (5, 1501, 1502, 3, 3, 100, 100, 0, 0, 40000, 4000000, 1), (5, 1501, 1503, 3, 3, 50, 50, 0, 0, 60000, 3000000, 1);
+INSERT INTO ExpenseType (RowID, Branch_ID, RowName, IsActive) VALUES (15, 1, 'دستمزد تولید', 1);
+
+-- issue 14: goods, persons and their pickers. The kinds of person (FrmAddPerson saves its combo's
+-- index + 1); the person types named as FrmAddPerson's combo lists them in the order of their ids
+-- (DocDBLL.7 reads 5 as the shareholders, the site sync 7 as the site's customers); a province with
+-- its counties and cities for the location pickers; two goods categories, one under the other.
+INSERT INTO PersonKind (RowID, RowName) VALUES (1, 'شخص حقیقی'), (2, 'شخص حقوقی');
+UPDATE Fix_PersonType SET RowName = CASE RowID WHEN 1 THEN 'نامشخص' WHEN 2 THEN 'مشتری' WHEN 3 THEN 'فروشنده'
+    WHEN 4 THEN 'بازاریاب' WHEN 5 THEN 'سهامدار' WHEN 6 THEN 'پرسنل' ELSE RowName END;
+INSERT INTO Province (RowID, RowName, IsActive) VALUES (1401, 'تهران', 1), (1402, 'اصفهان', 1);
+INSERT INTO County (RowID, Province_ID, RowName, IsActive) VALUES (1401, 1401, 'تهران', 1), (1402, 1401, 'شمیرانات', 1),
+    (1403, 1402, 'اصفهان', 1);
+INSERT INTO City (RowID, County_ID, RowName, IsActive) VALUES (1401, 1401, 'تهران', 1), (1402, 1402, 'تجریش', 1),
+    (1403, 1403, 'اصفهان', 1);
+INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, IsActive) VALUES (1401, 1, NULL, '14', 'نوشیدنی', 1),
+    (1402, 1, 1401, '1401', 'نوشابه', 1);
+
+-- issue 11: purchases. A supplier (person type 3, seller) and two goods to buy from it.
+INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
+    VALUES (1101, 1, 3, 1, '1101', 'پخش مواد غذایی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
+    VALUES (1101, 1, 1, 1, 1, '1101', 'روغن', 80000, 100000, 1), (1102, 1, 1, 1, 1, '1102', 'برنج', 120000, 150000, 1);

@@ -303,7 +303,7 @@ FROM LoanNew l LEFT JOIN Person p ON p.RowID = l.Cid;
 
 CREATE OR REPLACE VIEW LoanPayView AS
 SELECT l.KolPrice, s.Fdate, s.Price, s.Jarimeh, s.paydate, s.Mdate, s.PayMoney, l.AgentID, a.RowName, s.RowID,
-    ROW_NUMBER() OVER (PARTITION BY s.Lid ORDER BY s.Mdate, s.RowID) AS number, l.Cid, s.Price - IFNULL(s.PayMoney, 0) AS Expr1, l.DayToJarimeh,
+    s.Lid AS number, l.Cid, s.Price - IFNULL(s.PayMoney, 0) AS Expr1, l.DayToJarimeh,
     s.Status, p.RowName AS person
 FROM SubLoan s
 INNER JOIN LoanNew l ON l.RowID = s.Lid

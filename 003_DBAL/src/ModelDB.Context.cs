@@ -272,6 +272,10 @@ namespace DBAL
         public virtual DbSet<CostCenter> CostCenter { get; set; }
         public virtual DbSet<PersonInProject> PersonInProject { get; set; }
         public virtual DbSet<DeleteInfo> DeleteInfo { get; set; }
+        public virtual DbSet<ProductionFormulaDoc> ProductionFormulaDoc { get; set; }
+        public virtual DbSet<BranchUser> BranchUser { get; set; }
+        public virtual DbSet<UserWarehouse> UserWarehouse { get; set; }
+        public virtual DbSet<BranchWarehouseRequestGood> BranchWarehouseRequestGood { get; set; }
     
         /// <summary>
         /// Runs the FactorProfit procedure for one document type and a date range and returns its

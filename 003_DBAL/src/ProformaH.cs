@@ -76,6 +76,7 @@ namespace DBAL
         public Nullable<short> RowUpdateVersion { get; set; }
         public Nullable<System.Guid> UniqueIdentifierValue { get; set; }
         public Nullable<byte> IsSend { get; set; }
+        public Nullable<long> WhDocNo { get; set; }
     
         public virtual Branch Branch { get; set; }
         public virtual FinancialYear FinancialYear { get; set; }

@@ -51,6 +51,22 @@ namespace DBAL
         /// The warehouse request (RemittanceH) that this transfer answers.
         /// </summary>
         public Nullable<long> RequestID { get; set; }
+        /// <summary>
+        /// Where the transfer stands in the request workflow: 1 sent, 3 sent back by the receiving
+        /// warehouse, 4 received (FinalCheckForm), with who received it and when; and the carrier
+        /// (driver, phone, waybill and the four parts of the licence plate).
+        /// </summary>
+        public Nullable<short> AcceptorID { get; set; }
+        public Nullable<byte> Steps { get; set; }
+        public Nullable<System.DateTime> ReciveDate { get; set; }
+        public string REciveFdate { get; set; }
+        public string DriverName { get; set; }
+        public string DriverTel { get; set; }
+        public string Barnameh { get; set; }
+        public string p1 { get; set; }
+        public string p2 { get; set; }
+        public string p3 { get; set; }
+        public string p4 { get; set; }
     
         public virtual Branch Branch { get; set; }
         public virtual FinancialYear FinancialYear { get; set; }

@@ -37,5 +37,22 @@ namespace DBAL
 			_mydb.WhDocH.RemoveRange(whDocH);
 			return base.Delete(id);
 		}
+
+		/// <summary>
+		/// Deletes a transfer made from a warehouse request (RequestGoodFinal) and gives its
+		/// quantities back to the request's lines, so they can be sent again. Saved by the caller.
+		/// </summary>
+		public void DeleteRemittance(int id)
+		{
+			var shiftDocH = _mydb.ShiftDocH.Find(id);
+			var remittanceDs = _mydb.RemittanceD.Where(x => x.RHID == shiftDocH.RequestID).ToList();
+			foreach (var shiftDocD in shiftDocH.ShiftDocD)
+			{
+				var remittanceD = remittanceDs.FirstOrDefault(x => x.GoodID == shiftDocD.Good_ID && x.MeasurmentID == shiftDocD.MeasureUnit_ID);
+				if (remittanceD != null)
+					remittanceD.Recive -= shiftDocD.Quantity;
+			}
+			Delete(id);
+		}
 	}
 }

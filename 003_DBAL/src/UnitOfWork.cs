@@ -54,6 +54,21 @@ namespace DBAL
             }
         }
 
+        private GenericRepository<NoteBook> _noteBookRepository;
+
+        public GenericRepository<NoteBook> NoteBookRepository
+        {
+            get
+            {
+                if (_noteBookRepository == null)
+                {
+                    _noteBookRepository = new GenericRepository<NoteBook>(mydb);
+                }
+
+                return _noteBookRepository;
+            }
+        }
+
         public GenericRepository<View_Goods> ViewGoods
         {
             get
@@ -443,6 +458,19 @@ namespace DBAL
                 return _loanRepository;
             }
         }
+
+        public GenericRepository<LoanPaymentNew> LoanPaymentRepository
+        {
+            get
+            {
+                if (_loanPaymentRepository == null)
+                {
+                    _loanPaymentRepository = new GenericRepository<LoanPaymentNew>(mydb);
+                }
+
+                return _loanPaymentRepository;
+            }
+        }
         
         public GenericRepository<LoanView> LoanViewRepository
         {
@@ -506,6 +534,58 @@ namespace DBAL
                 }
 
                 return _deleteInfoRepository;
+            }
+        }
+
+        public GenericRepository<ProductionFormulaDoc> ProductionFormulaDocRepository
+        {
+            get
+            {
+                if (_productionFormulaDocRepository == null)
+                {
+                    _productionFormulaDocRepository = new GenericRepository<ProductionFormulaDoc>(mydb);
+                }
+
+                return _productionFormulaDocRepository;
+            }
+        }
+
+        public GenericRepository<BranchUser> BranchUserRepository
+        {
+            get
+            {
+                if (_branchUserRepository == null)
+                {
+                    _branchUserRepository = new GenericRepository<BranchUser>(mydb);
+                }
+
+                return _branchUserRepository;
+            }
+        }
+
+        public GenericRepository<UserWarehouse> UserWarehouseRepository
+        {
+            get
+            {
+                if (_userWarehouseRepository == null)
+                {
+                    _userWarehouseRepository = new GenericRepository<UserWarehouse>(mydb);
+                }
+
+                return _userWarehouseRepository;
+            }
+        }
+
+        public GenericRepository<BranchWarehouseRequestGood> BranchWarehouseRequestGoodRepository
+        {
+            get
+            {
+                if (_branchWarehouseRequestGoodRepository == null)
+                {
+                    _branchWarehouseRequestGoodRepository = new GenericRepository<BranchWarehouseRequestGood>(mydb);
+                }
+
+                return _branchWarehouseRequestGoodRepository;
             }
         }
         
@@ -669,6 +749,35 @@ namespace DBAL
                 }
 
                 return _otherReportsRepository;
+            }
+        }
+
+        /// <summary>
+        /// The held-invoice memories of the tills and their history (FrmMemoryHistory).
+        /// </summary>
+        public GenericMemory GenericMemory
+        {
+            get
+            {
+                if (_genericMemory == null)
+                {
+                    _genericMemory = new GenericMemory(mydb);
+                }
+
+                return _genericMemory;
+            }
+        }
+
+        public GenericRepository<MobileDatabase> MobileDatabaseRepository
+        {
+            get
+            {
+                if (_mobileDatabaseRepository == null)
+                {
+                    _mobileDatabaseRepository = new GenericRepository<MobileDatabase>(mydb);
+                }
+
+                return _mobileDatabaseRepository;
             }
         }
 
@@ -1898,11 +2007,16 @@ namespace DBAL
         private WhDocHEditedRepository _whDocHEditedRepository;
         private WhDocDRepository _whDocDRepository;
         private LoanRepository _loanRepository;
+        private GenericRepository<LoanPaymentNew> _loanPaymentRepository;
         private GenericRepository<LoanView> _loanViewRepository;
         private DBAL.Services.Good.RemittanceHRepository _remittanceHRepository;
         private GenericRepository<RemittanceD> _remittanceDRepository;
         private GenericRepository<CostCenter> _costCenter;
         private DeleteInfoRepository _deleteInfoRepository;
+        private GenericRepository<ProductionFormulaDoc> _productionFormulaDocRepository;
+        private GenericRepository<BranchUser> _branchUserRepository;
+        private GenericRepository<UserWarehouse> _userWarehouseRepository;
+        private GenericRepository<BranchWarehouseRequestGood> _branchWarehouseRequestGoodRepository;
         private WhDocHBankAccountRepository _whDocHBankAccountRepository;
         private GenericRepository<POSTemporary> _posTemporaryRepository;
         private GenericRepository<WhDocHTemporary> _whDocHTemporayRepository;
@@ -1998,5 +2112,7 @@ namespace DBAL
         private GenericRepository<Fix_CustomerSearchType> _fixCustomerSearchTypeRepository;
         private GenericRepository<WhDocHCashPayment> _WhDocHCashPaymentRepository;
         private GenericRepository<Fix_CashType> _Fix_CashTypeRepository;
+        private GenericMemory _genericMemory;
+        private GenericRepository<MobileDatabase> _mobileDatabaseRepository;
     }
 }

@@ -125,6 +125,7 @@ namespace DBAL
         /// Color is a free string with no format enforced on this entity.
         /// </summary>
         public string Color { get; set; }
+        public Nullable<int> SystemID { get; set; }
     
         /// <summary>
         /// Navigation properties are virtual, so Entity Framework can load them lazily. Touching

@@ -109,5 +109,15 @@ namespace Models
         public int statusb { get; set; }
 
         public string status { get; set; }
+
+        /// <summary>
+        ///     Transfers made from a request (RequestGoodFinal): the request's number, and who
+        ///     received the transfer and when.
+        /// </summary>
+        public long havaleh { get; set; }
+
+        public string recuser { get; set; }
+
+        public string recdate { get; set; }
     }
 }

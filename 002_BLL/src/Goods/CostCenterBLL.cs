@@ -56,7 +56,7 @@ namespace BLL.Goods
             {
                 list.Add(new CostCenter { RowID = country.RowID, RowName = country.RowName, RowDesc = country.RowDesc, IsActive = country.IsActive });
             }
-            PropertyInfo property = typeof(WarehouseModel).GetProperty(field);
+            PropertyInfo property = typeof(CostCenter).GetProperty(field);
             if (field != "ShowAll")
             {
                 if (field != "AllRows")

@@ -1,4 +1,3 @@
-using Melrefen.Classes;
 using System;
 using System.Windows.Forms;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using BLL;
 using Models;
-using static Models.ImageSetting;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using DevComponents.DotNetBar.Validator;

@@ -1,11 +1,10 @@
 /*
- * Collects a person's or company's details across two tabs, checks the required fields and writes
- * the record through PersonManeger. The category and discount-group dialogs fill two shared
- * DataTables and the labels that show the picks. The location dialogs write "id-name" into each
- * label's Text and the bare id into its Tag, and saving reads both. Both save buttons run the same
- * checks and field mapping. Save-and-new then resets every input through BtnClearSignature, while
- * save-and-exit shows a success message and leaves through ExitForm. The photo box's Tag records
- * whether the picture is a user file or the default avatar.
+ * Collects a person's or company's details across two tabs. This piece holds the form's designer,
+ * its load and the pickers: the category and discount-group dialogs fill two shared DataTables and
+ * the labels that show the picks, and set CategoryID and DiscountGroupID. The location dialogs
+ * write "id-name" into each label's Text and the bare id into its Tag, which FrmAddPerson.cs reads
+ * as ProvinceID, CountyID and CityID. The save buttons are FrmAddPerson.cs's; the older version's
+ * own copies of the handlers that stood twice are in FrmAddPerson.OldVersion.cs, out of the build.
  */
 using System;
 using System.Collections.Generic;
@@ -18,13 +17,11 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Models;
-using Models.Customers;
 
 namespace Melrefen
 {
     public partial class FrmAddPerson : XtraForm
     {
-        private Person personInfo = new Person();
         /// <summary>
         /// Category picks shared with FrmCategory. The constructor gives it the columns IDCategory
         /// and CategoryName. The same table object is handed to the dialog every time, and saving
@@ -36,18 +33,6 @@ namespace Melrefen
         /// DiscountGroupName. Saving passes it to DeleteRelation and then to InsertRelation.
         /// </summary>
         private DataTable _dtselectedDiscountGroup = new DataTable();
-        /// <summary>
-        /// تعامل رابطه کاربر ما با استان ما
-        /// </summary>
-        private UserCountyRelationManager _UserProvinceRelationManager = new UserCountyRelationManager();
-        /// <summary>
-        /// تعامل رابطه کاربر با شهرستان
-        /// </summary>
-        private UserCityRelationManager _UserCountyRelationManager = new UserCityRelationManager();
-        /// <summary>
-        /// تعامل رابطه کاربر با شهر
-        /// </summary>
-        private UserProvinceRelationManger _UserCityRelationManager = new UserProvinceRelationManger();
 
         #region نوع همکاری
         /// <summary>
@@ -87,7 +72,7 @@ namespace Melrefen
             _AccCodeManager.MakeCode(txtAccountCode);
             txtFullName.Focus();
         }
-        private void FormAddPerson_KeyDown(object sender, KeyEventArgs e)
+        private void FormAddPerson_TabKeyDown(object sender, KeyEventArgs e)
         {
 
             // This works because KeyPreview is set on the form, so it sees the keystroke before
@@ -109,19 +94,6 @@ namespace Melrefen
                 }
             }
         }
-        /// <summary>
-        /// Leaving this button runs the same exit path as the Exit button. BtnSaveAndExit_Click
-        /// also calls this handler directly to close after a save.
-        /// </summary>
-        private void BtnSaveAndExit_Leave(object sender, EventArgs e)
-        {
-            ExitForm();
-        }
-
-        private void BtnSaveAndNew_Leave(object sender, EventArgs e)
-        {
-            ExitForm();
-        }
 
         private void BtnExit_Click(object sender, EventArgs e)
         {
@@ -129,15 +101,19 @@ namespace Melrefen
         }
 
         /// <summary>
-        /// Needs a form named FrmMainPerson in Application.OpenForms; if there is none, the indexer
-        /// gives null and Activate throws before Close runs. The "FrmAddPerson" entry is removed
-        /// from MyGlobal._hash first. TopMost on the main form is cleared after it is activated.
+        /// Brings the persons list (frmAccountSide) forward when it is open and closes. The
+        /// "FrmAddPerson" entry is removed from MyGlobal._hash first. TopMost on the list is
+        /// cleared after it is activated.
         /// </summary>
         private void ExitForm()
         {
             MyGlobal._hash.Remove("FrmAddPerson");
-            System.Windows.Forms.Application.OpenForms["FrmMainPerson"].Activate();
-            System.Windows.Forms.Application.OpenForms["FrmMainPerson"].TopMost = false;
+            Form frmList = System.Windows.Forms.Application.OpenForms["frmAccountSide"];
+            if (frmList != null)
+            {
+                frmList.Activate();
+                frmList.TopMost = false;
+            }
             Close();
         }
         #endregion
@@ -145,19 +121,6 @@ namespace Melrefen
         #region اطلاعات اصلی شخص
 
         #region نوع همکاری
-        /// <summary>
-        /// Picks the avatar file from the selected gender text: "مرد" or "نامشخص" give
-        /// avatar_male.jpg, and any other text gives avatar.png. The full path under
-        /// MyGlobal.AssemblyDirectory\Images goes to ExpireDate.image_profile; the photo box itself
-        /// is not changed.
-        /// </summary>
-        private void CbGenter_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            string gender = cboGenter.SelectedItem.ToString();
-            ExpireDate.image_profile = MyGlobal.AssemblyDirectory + "\\Images\\" + ((gender == "مرد" || gender == "نامشخص")
-                ? "avatar_male.jpg"
-                : "avatar.png");
-        }
 
         /// <summary>
         /// Either kind applies the same regex mask, MyGlobal._NationalCodeMask, and empties the
@@ -187,47 +150,6 @@ namespace Melrefen
 
         #region بخش آپلود عکس
 
-        /// <summary>
-        /// A chosen file is loaded through _PerCon.LoadImage and Tag is set to true. That flag
-        /// makes the save path store the picture through SaveImagePerson instead of writing a
-        /// default avatar path. Cancelling the dialog changes nothing. Any exception is only logged
-        /// through UpdateTaskException, and the previous picture and Tag stay in place.
-        /// </summary>
-        private void BtnAddPhotoFile_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                using (var openFileDialog = new OpenFileDialog())
-                {
-                    openFileDialog.Filter = @"تصاویر پشتیبانی شده|*.jpg;*.jpeg;*.png";
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
-                    {
-                        var fileimage = openFileDialog.FileName;
-                        personPictureEdit.Image = _PerCon.LoadImage(fileimage);
-                        personPictureEdit.Tag = true;
-
-                    }
-
-                }
-            }
-            catch (Exception ex)
-            {
-                UpdateTaskException obj = new UpdateTaskException();
-                obj.WriteMassage = ex.Message;
-                obj.WriteLog(ex);
-            }
-        }
-
-        /// <summary>
-        /// Reloads the default avatar from disk using the same gender rule as
-        /// CbGenter_SelectedIndexChanged, then sets Tag to false so saving writes the relative
-        /// default path. cboGenter must have a selected item, or SelectedItem.ToString throws.
-        /// </summary>
-        private void BtnDeletePhoto_Click(object sender, EventArgs e)
-        {
-            personPictureEdit.Image = Image.FromFile(MyGlobal.AssemblyDirectory + "\\Images\\" + ((cboGenter.SelectedItem.ToString() == "مرد" || cboGenter.SelectedItem.ToString() == "نامشخص") ? "avatar_male.jpg" : "avatar.png"));
-            personPictureEdit.Tag = false;
-        }
         #endregion
 
         #region دسته بندی
@@ -251,6 +173,7 @@ namespace Melrefen
 
                     // جدا کردن با کاما و ابتدای هر کدام اضافه کردن '-'
                     labelCategory.Text = string.Join(", ", selectedCategories.Select(name => "-" + name));
+                    CategoryID = frm.dtselectedCategory.AsEnumerable().Where(n => n.Field<bool>("IsSelected")).Select(n => (int?)Convert.ToInt32(n["IDCategory"])).FirstOrDefault();
 
                 }
             }
@@ -262,6 +185,7 @@ namespace Melrefen
         private void BtnClearCategory_Click(object sender, EventArgs e)
         {
             labelCategory.Text = "";
+            CategoryID = null;
         }
         #endregion
 
@@ -285,6 +209,7 @@ namespace Melrefen
 
                     // جدا کردن با کاما و ابتدای هر کدام اضافه کردن '-'
                     labelDiscountGroup.Text = string.Join(", ", selectedCategories.Select(name => "-" + name));
+                    DiscountGroupID = frm.dtselectedDiscountGroup.AsEnumerable().Where(n => n.Field<bool>("IsSelected")).Select(n => (int?)Convert.ToInt32(n["DiscountGroupId"])).FirstOrDefault();
 
                 }
             }
@@ -292,6 +217,7 @@ namespace Melrefen
         private void BtnClearDiscountGroup_Click(object sender, EventArgs e)
         {
             labelDiscountGroup.Text = "";
+            DiscountGroupID = null;
         }
 
         #endregion
@@ -301,32 +227,6 @@ namespace Melrefen
         #region سایر موارد
 
         #region بدهی بزرگتر بود
-        /// <summary>
-        /// Index 1 points ExpireDate.image_profile at noneperson.jpg. Every other index, including
-        /// the 0 set by the reset, takes the avatar_male.jpg branch, because the local value always
-        /// matches the second test.
-        /// </summary>
-        private void CbIfDebtBigerValidity_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (cboIfDebtBigerValidity.SelectedIndex == 1)
-            {
-
-                ExpireDate.image_profile = MyGlobal.AssemblyDirectory + "\\Images\\noneperson.jpg";
-
-            }
-            else
-            {
-                string gender = "تازه وارد";
-
-
-                ExpireDate.image_profile = MyGlobal.AssemblyDirectory + "\\Images\\" + ((gender == "مرد" || gender == "تازه وارد")
-                    ? "avatar_male.jpg"
-                    : "avatar.png");
-            }
-        }
-        private void TxtCreditLimit_TextChanged(object sender, EventArgs e)
-        {
-        }
         #endregion
 
         #endregion
@@ -475,395 +375,10 @@ namespace Melrefen
 
         #region دکمه های اصلی و نهایی فرم
 
-        /// <summary>
-        /// Checks run in a fixed order: full name, cooperation type, category, opening balance,
-        /// province, county, city. The first failure shows a message, focuses that field and stops.
-        /// The record is then filled from the controls, its relations are written, Save is called,
-        /// and the form is reset for another entry. Any exception is logged and a generic
-        /// invalid-data message is shown, leaving the entries in place.
-        /// </summary>
-        [Obsolete]
-        private void BtnSaveAndNew_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (txtFullName.Text == string.Empty)
-                {
-                    XtraMessageBox.Show(@"اطلاعات بخش اصلی را تکمیل کنید", @"توجه");
-                    txtFullName.Focus();
-
-                    return;
-                }
-
-                // Index 0 counts as unset along with -1, so the first item in the cooperation
-                // list, "نامشخص", cannot be saved.
-                if (cboCollaboration.SelectedIndex <= 0)
-                {
-                    XtraMessageBox.Show(@"نوع همکاری را انتخاب کنید", @"توجه");
-                    cboCollaboration.Focus();
-                    return;
-                }
-
-                if (String.IsNullOrEmpty(labelCategory.Text))
-                {
-                    XtraMessageBox.Show(@"دسته بندی را انتخاب کنید", @"توجه");
-                    labelCategory.Focus();
-                    return;
-                }
-
-                if (txtFirstPeriodRemain.Text == string.Empty)
-                {
-                    XtraMessageBox.Show(@"موجودی اول دوره را وارد نمایید", @"توجه");
-                    txtFirstPeriodRemain.Focus();
-                    return;
-                }
-
-
-                if (String.IsNullOrEmpty(labelProvince.Text))
-                {
-                    XtraMessageBox.Show(@"استان را انتخاب نمایید", @"توجه");
-                    labelProvince.Focus();
-                    return;
-                }
-                if (String.IsNullOrEmpty(labelCounty.Text))
-                {
-                    XtraMessageBox.Show(@"شهرستان را انتخاب نمایید", @"توجه");
-                    labelCounty.Focus();
-                    return;
-                }
-                if (String.IsNullOrEmpty(labelCity.Text))
-                {
-                    XtraMessageBox.Show(@"شهر/روستا/محله را انتخاب نمایید", @"توجه");
-                    labelCity.Focus();
-                    return;
-                }
-                // With no current item the record is new; the position read here is put back after
-                // the new Person is added to bindingSourcePerson. With a current item, only
-                // LastModification is stamped before the fields are overwritten.
-                var positionEditMode = this.bindingSourcePerson.Position;
-                var _person = (Person)this.bindingSourcePerson.Current;
-                var isAddMode = false;
-                if (_person != null)
-                {
-                    _person.LastModification = DateTime.Now;
-                }
-
-                if (_person == null)
-                {
-                    isAddMode = true;
-                    PersonManeger _PersonMan = new PersonManeger();
-                    _person = new Person();
-                    _PersonMan.Insert(_person);
-                    this.bindingSourcePerson.Add(_person);
-                    this.bindingSourcePerson.Position = positionEditMode;
-
-                }
-                _person.IDPerson = -1;
-                _person.Name = txtFullName.Text;
-                _person.FatherOrManager = txtFatherNameOrManagerName.Text;
-                _person.NationalCode = txtNationalCode.Text;
-                _person.EconomicalCode = txtEconomicalCode.Text;
-                _person.CertificateCode = txtCertificateCode.Text;
-                _person.Genter = cboGenter.SelectedItem.ToString();
-                _person.CollaborationType = cboCollaboration.SelectedItem.ToString();
-                // Non-numeric text gives null: "1001" becomes 1001, and an empty box gives null.
-                _person.Account = long.TryParse(txtAccountCode.Text, out var intDef) ? intDef : (long?)null;
-                _person.Type = cboPersonKind.SelectedItem.ToString();
-                // A picker value of length 0 or 1 counts as no date and stores an empty string.
-                // Otherwise the value is parsed and written in the short date pattern of
-                // ExpireDate.GregorianCultureInfo. The reset sets the value to "", which lands in
-                // the empty branch.
-                _person.BornedDate = dateTimePickerBirthday.Value.Length > 1 ? Convert.ToDateTime(dateTimePickerBirthday.Value).ToString("d", ExpireDate.GregorianCultureInfo) : "";
-
-                _person.BornedLocation = txtLocationBorn.Text;
-                _person.IntroductionDay = dateTimePickerIntroductionDay.Value.Length > 1 ? Convert.ToDateTime(dateTimePickerIntroductionDay.Value).ToString("d", ExpireDate.GregorianCultureInfo) : "";
-                // An empty subscription code is stored as "0", never as an empty string.
-                _person.SubscriptionCode = String.IsNullOrEmpty(txtSubscriptionCode.Text) ? "0" : txtSubscriptionCode.Text;
-                // Stored as the combo index: 0, 1 or 2 for its three listed items, or -1 when
-                // nothing is selected.
-                _person.FirstperiodStatus = cboFirstRemain.SelectedIndex;
-                _person.FirstPeriodRemain = txtFirstPeriodRemain.Text;
-                _person.Status = cbActivity.Checked;
-                // A Tag of true, set only by a file pick, stores the picture through
-                // SaveImagePerson with the current IDPerson. A null or false Tag stores a relative
-                // default path by the gender rule; for example "مرد" gives
-                // "Image/avatar_male.jpg".
-                _person.PhotoAdress = personPictureEdit.Tag != null && (bool)personPictureEdit.Tag ? _PerCon.SaveImagePerson(personPictureEdit.Image, _person.IDPerson) : "Image/" + ((cboGenter.SelectedItem.ToString() == "مرد" || cboGenter.SelectedItem.ToString() == "نامشخص") ? "avatar_male.jpg" : "avatar.png");
-                _person.CategoryName = labelCategory.Text;
-                _person.CatKindsOfDiscount = labelDiscountGroup.Text;
-                _person.HomeTel = txtHomePhone.Text.Trim();
-                _person.MobileNo = txtMobile.Text.Trim();
-                _person.MobileSms = txtMobileForSms.Text.Trim();
-                _person.Fax = txtFax.Text.Trim();
-                _person.Email = txtEmail.Text.Trim();
-                _person.PostalCode = txtPostalCode.Text.Trim();
-                // Province, county and city ids come from the label Tags set by the pickers, not
-                // from the "id-name" Text checked above.
-                _person.ProvinceID = labelProvince.Tag.ToInt();
-                _person.CountyID = labelCounty.Tag.ToInt();
-                _person.CityID = labelCity.Tag.ToInt();
-                _person.NormalAdderess = txtAddress.Text;
-                _person.Bank1 = cboBank1.Text;
-                _person.Bank2 = cboBank2.Text;
-                _person.Bank3 = cboBank3.Text;
-                _person.Account1 = txtAccountNumber1.Text;
-                _person.Account2 = txtAccountNumber2.Text;
-                _person.Account3 = txtAccountNumber3.Text;
-                _person.Description = txtDescription.Text;
-                _person.CreditSales = cbCreditSelling.Checked;
-                _person.IfDebtMoreThanCredit = cboIfDebtBigerValidity.SelectedIndex;
-                _person.LineOfCredit = txtCreditLimit.Text;
-                _person.SellFactor = cbSellFactor.Checked;
-                _person.ReturnFactorOfSell = cbReturnFactorOfSell.Checked;
-
-                // Category relations are inserted first, then discount-group relations are deleted
-                // and inserted again from the same table, and only then is the Person saved. All
-                // four calls use the IDPerson assigned above.
-                PersonManeger _personManeger = new PersonManeger();
-                _personManeger.InsertRelation(_person.IDPerson, _dtselectedCategory);
-                _personManeger.DeleteRelation(_person.IDPerson, _dtselectedDiscountGroup);
-                _personManeger.InsertRelation(_person.IDPerson, _dtselectedDiscountGroup);
-                _personManeger.Save(_person);
-
-                #region Dispose
-                _person = null;
-                _personManeger = null;
-                #endregion
-
-                // The reset runs in both add and edit mode. Only in add mode is the name box also
-                // emptied and focused for the next entry.
-                BtnClearSignature();
-                if (isAddMode)
-                {
-                    txtFullName.Text = "";
-                    txtFullName.Focus();
-                }
-            }
-
-            catch (Exception ex)
-            {
-                @"#کیان 19/دهم".PrintExceptionLine(ex);
-                @"اطلاعات وارد شده نا معتبر است".ShowMsg();
-            }
-
-
-        }
-
-        /// <summary>
-        /// Runs the same checks and field mapping as BtnSaveAndNew_Click and differs only at the
-        /// end. It shows a success message and then exits through BtnSaveAndExit_Leave, which calls
-        /// ExitForm. On any exception the form stays open with a generic message.
-        /// </summary>
-        [Obsolete]
-        private void BtnSaveAndExit_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (txtFullName.Text == string.Empty)
-                {
-                    XtraMessageBox.Show(@"اطلاعات بخش اصلی را تکمیل کنید", @"توجه");
-                    txtFullName.Focus();
-
-                    return;
-                }
-
-                if (cboCollaboration.SelectedIndex <= 0)
-                {
-                    XtraMessageBox.Show(@"نوع همکاری را انتخاب کنید", @"توجه");
-                    cboCollaboration.Focus();
-                    return;
-                }
-
-                if (String.IsNullOrEmpty(labelCategory.Text))
-                {
-                    XtraMessageBox.Show(@"دسته بندی را انتخاب کنید", @"توجه");
-                    labelCategory.Focus();
-                    return;
-                }
-
-                if (txtFirstPeriodRemain.Text == string.Empty)
-                {
-                    XtraMessageBox.Show(@"موجودی اول دوره را وارد نمایید", @"توجه");
-                    txtFirstPeriodRemain.Focus();
-                    return;
-                }
-
-
-                if (String.IsNullOrEmpty(labelProvince.Text))
-                {
-                    XtraMessageBox.Show(@"استان را انتخاب نمایید", @"توجه");
-                    labelProvince.Focus();
-                    return;
-                }
-                if (String.IsNullOrEmpty(labelCounty.Text))
-                {
-                    XtraMessageBox.Show(@"شهرستان را انتخاب نمایید", @"توجه");
-                    labelCounty.Focus();
-                    return;
-                }
-                if (String.IsNullOrEmpty(labelCity.Text))
-                {
-                    XtraMessageBox.Show(@"شهر/روستا/محله را انتخاب نمایید", @"توجه");
-                    labelCity.Focus();
-                    return;
-                }
-
-
-                // Same add-or-edit decision as in the save-and-new path: a null Current means a
-                // new Person.
-                var positionEditMode = this.bindingSourcePerson.Position;
-                var _person = (Person)this.bindingSourcePerson.Current;
-                var isAddMode = false;
-                if (_person != null)
-                {
-                    _person.LastModification = DateTime.Now;
-                }
-
-                if (_person == null)
-                {
-                    isAddMode = true;
-                    PersonManeger _PersonMan = new PersonManeger();
-                    _person = new Person();
-                    _PersonMan.Insert(_person);
-                    this.bindingSourcePerson.Add(_person);
-                    this.bindingSourcePerson.Position = positionEditMode;
-
-                }
-                _person.IDPerson = -1;
-                _person.Name = txtFullName.Text;
-                _person.FatherOrManager = txtFatherNameOrManagerName.Text;
-                _person.NationalCode = txtNationalCode.Text;
-                _person.EconomicalCode = txtEconomicalCode.Text;
-                _person.CertificateCode = txtCertificateCode.Text;
-                _person.Genter = cboGenter.SelectedItem.ToString();
-                _person.CollaborationType = cboCollaboration.SelectedItem.ToString();
-                _person.Account = long.TryParse(txtAccountCode.Text, out var intDef) ? intDef : (long?)null;
-                _person.Type = cboPersonKind.SelectedItem.ToString();
-                _person.BornedDate = dateTimePickerBirthday.Value.Length > 1 ? Convert.ToDateTime(dateTimePickerBirthday.Value).ToString("d", ExpireDate.GregorianCultureInfo) : "";
-
-                _person.BornedLocation = txtLocationBorn.Text;
-                _person.IntroductionDay = dateTimePickerIntroductionDay.Value.Length > 1 ? Convert.ToDateTime(dateTimePickerIntroductionDay.Value).ToString("d", ExpireDate.GregorianCultureInfo) : "";
-                _person.SubscriptionCode = String.IsNullOrEmpty(txtSubscriptionCode.Text) ? "0" : txtSubscriptionCode.Text;
-                _person.FirstperiodStatus = cboFirstRemain.SelectedIndex;
-                _person.FirstPeriodRemain = txtFirstPeriodRemain.Text;
-                _person.Status = cbActivity.Checked;
-                // Same photo rule as the save-and-new path: a Tag of true stores the picture,
-                // otherwise a relative default avatar path is written.
-                _person.PhotoAdress = personPictureEdit.Tag != null && (bool)personPictureEdit.Tag ? _PerCon.SaveImagePerson(personPictureEdit.Image, _person.IDPerson) : "Image/" + ((cboGenter.SelectedItem.ToString() == "مرد" || cboGenter.SelectedItem.ToString() == "نامشخص") ? "avatar_male.jpg" : "avatar.png");
-                _person.CategoryName = labelCategory.Text;
-                _person.CatKindsOfDiscount = labelDiscountGroup.Text;
-                _person.HomeTel = txtHomePhone.Text.Trim();
-                _person.MobileNo = txtMobile.Text.Trim();
-                _person.MobileSms = txtMobileForSms.Text.Trim();
-                _person.Fax = txtFax.Text.Trim();
-                _person.Email = txtEmail.Text.Trim();
-                _person.PostalCode = txtPostalCode.Text.Trim();
-                _person.ProvinceID = labelProvince.Tag.ToInt();
-                _person.CountyID = labelCounty.Tag.ToInt();
-                _person.CityID = labelCity.Tag.ToInt();
-                _person.NormalAdderess = txtAddress.Text;
-                _person.Bank1 = cboBank1.Text;
-                _person.Bank2 = cboBank2.Text;
-                _person.Bank3 = cboBank3.Text;
-                _person.Account1 = txtAccountNumber1.Text;
-                _person.Account2 = txtAccountNumber2.Text;
-                _person.Account3 = txtAccountNumber3.Text;
-                _person.Description = txtDescription.Text;
-                _person.CreditSales = cbCreditSelling.Checked;
-                _person.IfDebtMoreThanCredit = cboIfDebtBigerValidity.SelectedIndex;
-                _person.LineOfCredit = txtCreditLimit.Text;
-                _person.SellFactor = cbSellFactor.Checked;
-                _person.ReturnFactorOfSell = cbReturnFactorOfSell.Checked;
-
-                // Same order as the other save path: categories, then the discount-group delete
-                // and insert, then Save.
-                PersonManeger _personManeger = new PersonManeger();
-                _personManeger.InsertRelation(_person.IDPerson, _dtselectedCategory);
-                _personManeger.DeleteRelation(_person.IDPerson, _dtselectedDiscountGroup);
-                _personManeger.InsertRelation(_person.IDPerson, _dtselectedDiscountGroup);
-                _personManeger.Save(_person);
-
-                #region Dispose
-                _person = null;
-                _personManeger = null;
-                #endregion
-
-                // Shown only after Save returned without throwing; the form closes right after.
-                XtraMessageBox.Show(@"اطلاعات با موفقیت ثبت شده است", @"عملیات درست");
-
-                BtnSaveAndExit_Leave(null, null);
-
-
-
-
-            }
-
-            catch (Exception ex)
-            {
-                ex.PrintExceptionLine();
-                @"اطلاعات وارد شده نا معتبر است".ShowMsg();
-            }
-
-        }
         #endregion
 
         #region روال افزودن و جدید
 
-        /// <summary>
-        /// Returns every input to its starting state for the next entry. Setting cboPersonKind and
-        /// cboGenter to index 0 raises their SelectedIndexChanged handlers when the index changes;
-        /// those reapply the national-code mask and the avatar path. The photo always returns to
-        /// the male avatar because the local gender value is fixed, and Tag is set false so the
-        /// next save writes a default path. The chained assignment at the end empties the address,
-        /// contact and location label texts, assigning "" right to left.
-        /// </summary>
-        [Obsolete]
-        private void BtnClearSignature()
-        {
-            string gender = "مرد";
-            cboCollaboration.SelectedIndex = -1;
-            cboPersonKind.SelectedIndex = 0;
-            cboGenter.SelectedIndex = 0;
-            cboFirstRemain.SelectedIndex = 0;
-
-            cboBank1.Text = "";
-            cboBank2.Text = "";
-            cboBank3.Text = "";
-
-            txtAccountNumber1.Text = "";
-            txtAccountNumber2.Text = "";
-            txtAccountNumber3.Text = "";
-
-            cboIfDebtBigerValidity.SelectedIndex = 0;
-            txtCreditLimit.Text = "";
-            cbSellFactor.Checked = false;
-            cbReturnFactorOfSell.Checked = false;
-
-            labelCategory.Text = "";
-            labelDiscountGroup.Text = "";
-
-            txtLocationBorn.Text = "";
-            dateTimePickerBirthday.Value = "";
-            txtFatherNameOrManagerName.Text = "";
-            txtNationalCode.Text = "";
-            txtEconomicalCode.Text = "";
-            txtCertificateCode.Text = "";
-
-            txtSubscriptionCode.Text = "";
-            dateTimePickerIntroductionDay.Value = "";
-            txtFirstPeriodRemain.Text = "";
-            cbActivity.Checked = true;
-            personPictureEdit.Image = Image.FromFile(MyGlobal.AssemblyDirectory + "\\Images\\" + ((gender == "مرد" || gender == "نامشخص") ? "avatar_male.jpg" : "avatar.png")); ;
-            personPictureEdit.Tag = false;
-
-            txtAccountCode.Text = "";
-            // A fresh account code is produced after the box is emptied, so the next entry starts
-            // with a generated value.
-            _AccCodeManager.MakeCode(txtAccountCode);
-            txtAddress.Text = labelProvince.Text = labelCounty.Text = labelCity.Text = txtHomePhone.Text = txtMobile.Text = txtMobileForSms.Text = txtFax.Text = txtEmail.Text = txtPostalCode.Text = "";
-
-
-        }
         #endregion
 
         #region طراحی فرم
@@ -2770,6 +2285,7 @@ namespace Melrefen
             Text = "افزودن شخص";
             Load += new EventHandler(FormAddPerson_Load);
             KeyDown += new KeyEventHandler(FormAddPerson_KeyDown);
+            KeyDown += new KeyEventHandler(FormAddPerson_TabKeyDown);
             ((System.ComponentModel.ISupportInitialize)groupControlInfoPerson).EndInit();
             groupControlInfoPerson.ResumeLayout(false);
             groupControlInfoPerson.PerformLayout();

@@ -6,11 +6,126 @@ using BLL;
 using System.Globalization;
 using System.IO;
 using DevExpress.XtraEditors;
+using BLL.Models.Converting;
 
 namespace Melrefen
 {
     public partial class FrmAddPerson : XtraForm
     {
+        /// <summary>
+        /// The person being edited; 0 adds a new one.
+        /// </summary>
+        private int ID;
+        /// <summary>
+        /// The new person's RowID after an add, read by the invoice screens that opened this form;
+        /// 0 when nothing was added.
+        /// </summary>
+        public int PersonInFactorID;
+        private frmAccountSide frmAccountSide;
+        private int? CategoryID;
+        private int? DiscountGroupID;
+        private byte? CreditLimitID;
+        private byte? PersonSex;
+        private byte? CompanyType;
+
+        /// <summary>
+        /// The location pickers keep the picked id in their label's Tag.
+        /// </summary>
+        private long? ProvinceID
+        {
+            get { return labelProvince.Tag == null ? (long?)null : Convert.ToInt64(labelProvince.Tag); }
+            set { labelProvince.Tag = value; }
+        }
+
+        private long? CountyID
+        {
+            get { return labelCounty.Tag == null ? (long?)null : Convert.ToInt64(labelCounty.Tag); }
+            set { labelCounty.Tag = value; }
+        }
+
+        private long? CityID
+        {
+            get { return labelCity.Tag == null ? (long?)null : Convert.ToInt64(labelCity.Tag); }
+            set { labelCity.Tag = value; }
+        }
+
+        /// <summary>
+        /// Opened from the persons list (which is searched again after a save) or, with null, from
+        /// an invoice; id 0 adds a person, any other id edits that person.
+        /// </summary>
+        public FrmAddPerson(frmAccountSide frmAccountSide, int id) : this()
+        {
+            this.frmAccountSide = frmAccountSide;
+            ID = id;
+            Load += FrmAddPerson_LoadPerson;
+        }
+
+        /// <summary>
+        /// Runs after the designer's Load, which made a fresh account code; an edited person's
+        /// own values replace it.
+        /// </summary>
+        private void FrmAddPerson_LoadPerson(object sender, EventArgs e)
+        {
+            if (ID == 0)
+                return;
+            using (UnitOfWork unitOfWork = new UnitOfWork())
+            {
+                Person person = unitOfWork.PersonRepository.GetById(ID);
+
+                cboPersonKind.SelectedIndex = (person.PersonKind_ID ?? 1) - 1;
+                txtAccountCode.Text = person.RowCode;
+                txtFullName.Text = person.RowName;
+                txtNationalCode.Text = person.NationalCode;
+                txtHomePhone.Text = person.PhoneNumber;
+                txtMobile.Text = person.MobileNumber;
+                txtMobileForSms.Text = person.MobileForSMS;
+                txtFax.Text = person.FaxNumber;
+                txtEconomicalCode.Text = person.EconomicCode;
+                txtPostalCode.Text = person.Postalcode;
+                txtEmail.Text = person.Email;
+                txtAddress.Text = person.Adress;
+                txtDescription.Text = person.RowDesc;
+                txtFatherNameOrManagerName.Text = person.FatherName;
+                txtLocationBorn.Text = person.BornLocation;
+                txtCertificateCode.Text = person.RegistrationCode;
+                txtSubscriptionCode.Text = person.SubscriptionCode;
+                txtAccountNumber1.Text = person.AccountNumber1;
+                txtAccountNumber2.Text = person.AccountNumber2;
+                txtAccountNumber3.Text = person.AccountNumber3;
+                cboBank1.Text = person.BankName1;
+                cboBank2.Text = person.BankName2;
+                cboBank3.Text = person.BankName3;
+                cboCollaboration.SelectedIndex = person.Fix_PersonType_ID - 1;
+                cboFirstRemain.SelectedIndex = person.Fix_PersonRemainderType_ID - 1;
+                txtFirstPeriodRemain.Text = person.RemainderTot.ToString("0");
+                txtCreditLimit.Text = (person.CreditLimitPrice ?? 0).ToString("0");
+                cboIfDebtBigerValidity.SelectedIndex = (person.Fix_CreditLimitActionType_ID ?? 0) - 1;
+                CreditLimitID = person.Fix_CreditLimitActionType_ID;
+                PersonSex = person.Fix_Sex_ID;
+                CompanyType = person.Company_Type_ID;
+                cbActivity.Checked = person.IsActive;
+                cbSellFactor.Checked = person.AutomaticSettelAfterSale ?? false;
+                cbReturnFactorOfSell.Checked = person.AutomaticSettelAfterSaleReturn ?? false;
+                cbCreditSelling.Checked = person.CreditSelling ?? false;
+                dateTimePickerIntroductionDay.Value = person.MDate;
+                if (person.BornYear != null)
+                    dateTimePickerBirthday.Value = new PersianCalendar().ToDateTime(person.BornYear.Value, person.BornMonth.Value, person.BornDay.Value, 0, 0, 0, 0);
+                if (person.IMG_1 != null)
+                    personPictureEdit.Image = Image.FromStream(new MemoryStream(person.IMG_1));
+
+                CategoryID = person.PersonCategory_ID;
+                labelCategory.Text = person.PersonCategory != null ? "-" + person.PersonCategory.RowName : "";
+                DiscountGroupID = person.DiscountGroupPerson_ID;
+                labelDiscountGroup.Text = person.DiscountGroupPerson != null ? "-" + person.DiscountGroupPerson.RowName : "";
+                ProvinceID = person.Province_ID;
+                labelProvince.Text = person.Province != null ? person.Province_ID + "-" + person.Province.RowName : "";
+                CountyID = person.County_ID;
+                labelCounty.Text = person.County != null ? person.County_ID + "-" + person.County.RowName : "";
+                CityID = person.City_ID;
+                labelCity.Text = person.City1 != null ? person.City_ID + "-" + person.City1.RowName : "";
+            }
+        }
+
         public void InsertAndUpdate(object button)
         {
             using (UnitOfWork unitOfWork = new UnitOfWork())
@@ -180,25 +295,25 @@ namespace Melrefen
                     // duplicate name only warns and lets the user continue.
                     switch (response)
                     {
-                        case DBChangesEnum.CodeIsDubplicated:
+                        case DBChangesEnum.RepeatCode:
                             lantanex.Show("کد تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.MobileNumberIsDubplicated:
+                        case DBChangesEnum.RepeatMobileNumber:
                             lantanex.Show("شماره همراه تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.SubsctiptionIsDubplicated:
+                        case DBChangesEnum.RepeatSubscriptionCode:
                             lantanex.Show("شماره اشتراک تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.NameIsDubplicated:
+                        case DBChangesEnum.RepeatName:
                             DialogResult result = lantanex.Show("نام تکراری می‌باشد، آیا با این وجود ادامه می‌دهید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question);
                             if (result == DialogResult.Yes)
                             {
-                                // Choosing Yes jumps into the NoError case, so the save runs
+                                // Choosing Yes jumps into the Success case, so the save runs
                                 // exactly as if no duplicate had been found.
-                                goto case DBChangesEnum.NoError;
+                                goto case DBChangesEnum.Success;
                             }
                             return;
-                        case DBChangesEnum.NoError:
+                        case DBChangesEnum.Success:
                             personBLL.UpdatePerson(updatePerson, Variable.FinancialYearID);
                             break;
                     }
@@ -277,24 +392,24 @@ namespace Melrefen
 
                     switch (response)
                     {
-                        case DBChangesEnum.CodeIsDubplicated:
+                        case DBChangesEnum.RepeatCode:
                             lantanex.Show("کد تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.MobileNumberIsDubplicated:
+                        case DBChangesEnum.RepeatMobileNumber:
                             lantanex.Show("شماره همراه تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.SubsctiptionIsDubplicated:
+                        case DBChangesEnum.RepeatSubscriptionCode:
                             lantanex.Show("شماره اشتراک تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                             return;
-                        case DBChangesEnum.NameIsDubplicated:
+                        case DBChangesEnum.RepeatName:
                             DialogResult result = lantanex.Show("نام تکراری می‌باشد، آیا با این وجود ادامه می‌دهید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question);
                             if (result == DialogResult.Yes)
                             {
                                 // Choosing Yes continues into the insert, as on the edit path.
-                                goto case DBChangesEnum.NoError;
+                                goto case DBChangesEnum.Success;
                             }
                             return;
-                        case DBChangesEnum.NoError:
+                        case DBChangesEnum.Success:
                             personBLL.InsertPerson(person, Variable.FinancialYearID);
                             // RowID is read after InsertPerson so the new person's ID can be
                             // passed back through PersonInFactorID.

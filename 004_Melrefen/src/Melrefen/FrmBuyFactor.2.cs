@@ -1,11 +1,11 @@
 using BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Melrefen.Global;
 using CEWorld.Convert;
 using Models;
 using Stimulsoft.Report;
 using System;
+using BLL.Models.Converting;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

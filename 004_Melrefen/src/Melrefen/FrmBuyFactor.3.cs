@@ -1,4 +1,5 @@
 using System;
+using BLL.Models.Converting;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

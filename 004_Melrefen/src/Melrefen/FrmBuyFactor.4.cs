@@ -2,6 +2,7 @@ using BLL;
 using DBAL;
 using DevComponents.DotNetBar;
 using System;
+using Converting = BLL.Models.Converting.Converting;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -13,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
-using Melrefen.Forms.Documents.Factors.New_Factory;
 
 namespace Melrefen
 {
@@ -141,15 +141,15 @@ namespace Melrefen
 
                     var result = buyDocHBll.UpdateWhDocH(updateBuyDoc, goodForGrids, whDocHInvoiceIncreaseForGrids,
                                 whDocHInvoiceDecreaseForGrids, 1);
-                    // Conflict is reported as a duplicate number. Any other result besides
-                    // Corroption falls through and is treated as success.
-                    if (result == DBChangesEnum.Conflict)
+                    // RepeatCode is reported as a duplicate number. Any other result besides
+                    // Error falls through and is treated as success.
+                    if (result == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok,
                             MessageBoxIconOk.Information);
                         return;
                     }
-                    else if (result == DBChangesEnum.Corroption)
+                    else if (result == DBChangesEnum.Error)
                     {
                         lantanex.Show("خطا در ثبت فاکتور لطفا مقادیر را چک کنید و مجددا تلاش کنید", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -207,16 +207,16 @@ namespace Melrefen
                         Good_ID = (int)Variable.UserId
                     };
 
-                    // Only Successful continues. Conflict and every other result stop with a
+                    // Only Success continues. RepeatCode and every other result stop with a
                     // message, and nothing below runs.
                     var result = whDocHBLL.InsertWhDocH(whDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids, 1);
-                    if (result == DBChangesEnum.Conflict)
+                    if (result == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok,
                             MessageBoxIconOk.Information);
                         return;
                     }
-                    if (result != DBChangesEnum.Successful)
+                    if (result != DBChangesEnum.Success)
                     {
                         lantanex.Show("خطا در ثبت فاکتور", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar.Validator;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Melrefen.ViewModel;
 using Models;
 using System;
 using System.Linq;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using Melrefen.Classes;
 using Models;
 using Newtonsoft.Json;
 using Stimulsoft.Report;
@@ -18,8 +17,6 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Media;
 using System.Windows.Forms;
-using Melrefen.Factors.Helper;
-using Melrefen.Factors.Model;
 
 namespace Melrefen
 {

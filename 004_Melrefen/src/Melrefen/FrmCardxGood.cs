@@ -94,7 +94,7 @@ namespace Melrefen
         /// Id of the good whose card is shown.
         /// </summary>
         long gid;
-        List<CardexModel> cardexforgrids = new List<CardexModel>();
+        List<WhDocDModel> cardexforgrids = new List<WhDocDModel>();
         GoodReport goodreport = new GoodReport();
         /// <summary>
         /// 0 means all warehouses; otherwise the selected warehouse's RowID.
@@ -120,6 +120,9 @@ namespace Melrefen
             // Setting index 0 runs comboBoxEditSearch1_SelectedIndexChanged, which puts the panel
             // into the show-all layout.
             comboBoxEditSearch1.SelectedIndex = 0;
+            LoadWarehouse();
+            userControlTopMenu1.barButtonReport.ItemClick += BarButtonReport_ItemClick;
+            userControlTopMenu1.BarButtonClose.ItemClick += BarButtonClose_ItemClick;
         }
 
         /// <summary>
@@ -242,10 +245,10 @@ namespace Melrefen
             {
                 if (type == 0)
                 {
-                    var goodbll = new GoodBLL(db);
                     // WarehouseID is 0 while "all warehouses" is ticked; the dates are nullable
-                    // picker values, so an empty picker throws here.
-                    cardexforgrids = goodbll.CardexForGrids(gid, WarehouseID, dateTimePickerOfDate.Value.Value, dateTimePickerToDate.Value.Value, (int)Variable.FinancialYearID);
+                    // picker values, so an empty picker throws here. The rows carry the running stock.
+                    cardexforgrids = new WhDocDBLL(db).GetGoodCardex(StringOrNumeric.String, "ShowAll", 0, "", "", "", (int)gid, dateTimePickerOfDate.Value.Value, dateTimePickerToDate.Value.Value, WarehouseID, (int)Variable.FinancialYearID);
+                    gridControlCardex.DataSource = cardexforgrids;
                     var goo = db.GoodRepository.GetById(gid);
                     goodreport = new GoodReport
                     {
@@ -334,6 +337,18 @@ namespace Melrefen
             this.comboBoxEditSearch1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.dateTimePickerOfDate = new Atf.UI.DateTimeSelector();
             this.dateTimePickerToDate = new Atf.UI.DateTimeSelector();
+            this.userControlTopMenu1 = new Melrefen.UserControlTopMenu();
+            this.gridControlCardex = new DevExpress.XtraGrid.GridControl();
+            this.dgvCardex = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colFDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDocNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colWhDocHType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colInput = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOutput = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAccountBalance = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colMeasureUnit = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlCardex)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCardex)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit2Search2.Properties)).BeginInit();
             this.panel1.SuspendLayout();
             this.panelSearch.SuspendLayout();
@@ -358,7 +373,9 @@ namespace Melrefen
             // 
             // panel1
             // 
+            this.panel1.Controls.Add(this.gridControlCardex);
             this.panel1.Controls.Add(this.panelSearch);
+            this.panel1.Controls.Add(this.userControlTopMenu1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -659,6 +676,95 @@ namespace Melrefen
             this.dateTimePickerToDate.TabIndex = 114;
             this.dateTimePickerToDate.UsePersianFormat = true;
             // 
+            // userControlTopMenu1
+            // 
+            this.userControlTopMenu1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.userControlTopMenu1.Location = new System.Drawing.Point(0, 0);
+            this.userControlTopMenu1.Name = "userControlTopMenu1";
+            this.userControlTopMenu1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.userControlTopMenu1.Size = new System.Drawing.Size(840, 33);
+            this.userControlTopMenu1.TabIndex = 7;
+            // 
+            // gridControlCardex
+            // 
+            this.gridControlCardex.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlCardex.MainView = this.dgvCardex;
+            this.gridControlCardex.Name = "gridControlCardex";
+            this.gridControlCardex.TabIndex = 8;
+            this.gridControlCardex.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.dgvCardex});
+            // 
+            // dgvCardex
+            // 
+            this.dgvCardex.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colFDate,
+            this.colDocNo,
+            this.colWhDocHType,
+            this.colInput,
+            this.colOutput,
+            this.colAccountBalance,
+            this.colMeasureUnit});
+            this.dgvCardex.GridControl = this.gridControlCardex;
+            this.dgvCardex.Name = "dgvCardex";
+            this.dgvCardex.OptionsBehavior.Editable = false;
+            this.dgvCardex.OptionsView.ShowGroupPanel = false;
+            // 
+            // colFDate
+            // 
+            this.colFDate.Caption = "تاریخ";
+            this.colFDate.FieldName = "FDate";
+            this.colFDate.Name = "colFDate";
+            this.colFDate.Visible = true;
+            this.colFDate.VisibleIndex = 0;
+            // 
+            // colDocNo
+            // 
+            this.colDocNo.Caption = "شماره";
+            this.colDocNo.FieldName = "DocNo";
+            this.colDocNo.Name = "colDocNo";
+            this.colDocNo.Visible = true;
+            this.colDocNo.VisibleIndex = 1;
+            // 
+            // colWhDocHType
+            // 
+            this.colWhDocHType.Caption = "نوع سند";
+            this.colWhDocHType.FieldName = "WhDocHType";
+            this.colWhDocHType.Name = "colWhDocHType";
+            this.colWhDocHType.Visible = true;
+            this.colWhDocHType.VisibleIndex = 2;
+            // 
+            // colInput
+            // 
+            this.colInput.Caption = "وارده";
+            this.colInput.FieldName = "Input";
+            this.colInput.Name = "colInput";
+            this.colInput.Visible = true;
+            this.colInput.VisibleIndex = 3;
+            // 
+            // colOutput
+            // 
+            this.colOutput.Caption = "صادره";
+            this.colOutput.FieldName = "Output";
+            this.colOutput.Name = "colOutput";
+            this.colOutput.Visible = true;
+            this.colOutput.VisibleIndex = 4;
+            // 
+            // colAccountBalance
+            // 
+            this.colAccountBalance.Caption = "مانده";
+            this.colAccountBalance.FieldName = "AccountBalance";
+            this.colAccountBalance.Name = "colAccountBalance";
+            this.colAccountBalance.Visible = true;
+            this.colAccountBalance.VisibleIndex = 5;
+            // 
+            // colMeasureUnit
+            // 
+            this.colMeasureUnit.Caption = "واحد اندازه\u200Cگیری";
+            this.colMeasureUnit.FieldName = "MeasureUnit";
+            this.colMeasureUnit.Name = "colMeasureUnit";
+            this.colMeasureUnit.Visible = true;
+            this.colMeasureUnit.VisibleIndex = 6;
+            // 
             // FrmCardxGood
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -677,6 +783,8 @@ namespace Melrefen
             this.panelSearch.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkBoxShowAllStore.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditSearch1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlCardex)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCardex)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -698,5 +806,15 @@ namespace Melrefen
         private System.Windows.Forms.ComboBox cboFirstStockStore;
         private Atf.UI.DateTimeSelector dateTimePickerToDate;
         private Atf.UI.DateTimeSelector dateTimePickerOfDate;
+        private UserControlTopMenu userControlTopMenu1;
+        private DevExpress.XtraGrid.GridControl gridControlCardex;
+        private DevExpress.XtraGrid.Views.Grid.GridView dgvCardex;
+        private DevExpress.XtraGrid.Columns.GridColumn colFDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colDocNo;
+        private DevExpress.XtraGrid.Columns.GridColumn colWhDocHType;
+        private DevExpress.XtraGrid.Columns.GridColumn colInput;
+        private DevExpress.XtraGrid.Columns.GridColumn colOutput;
+        private DevExpress.XtraGrid.Columns.GridColumn colAccountBalance;
+        private DevExpress.XtraGrid.Columns.GridColumn colMeasureUnit;
     }
 }

@@ -1,3 +1,4 @@
+using BLL;
 using DBAL;
 using DevComponents.DotNetBar;
 using System;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Models;
@@ -132,6 +133,27 @@ namespace Melrefen
             // loaded.
             userControlTopMenu1.BarButtonAdd.ItemClick += BarButtonItem30_ItemClick;
             userControlTopMenu1.BarButtonClose.ItemClick += barButtonClose_ItemClick;
+            LoadData();
+        }
+
+        /// <summary>
+        /// Lists the numbers of the mobile-number database; FrmAddNumberMobiles calls it after a save.
+        /// </summary>
+        public void LoadData()
+        {
+            using (DBAL.UnitOfWork unitOfWork = new DBAL.UnitOfWork())
+            {
+                dataGridViewX1.DataSource = unitOfWork.MobileDatabaseRepository.Get().ToList();
+            }
+            string[] shown = { "RowID", "MobileForSMS", "FDateLastSMS", "IsActive", "RowDesc" };
+            string[] captions = { "کد سیستمی", "شماره موبایل", "تاریخ ارسال آخرین پیامک", "فعال", "توضیحات" };
+            foreach (DataGridViewColumn column in dataGridViewX1.Columns)
+            {
+                int index = Array.IndexOf(shown, column.DataPropertyName);
+                column.Visible = index >= 0;
+                if (index >= 0)
+                    column.HeaderText = captions[index];
+            }
         }
 
         private void BarButtonItem30_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

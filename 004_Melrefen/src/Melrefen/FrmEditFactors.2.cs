@@ -450,10 +450,10 @@ namespace Melrefen
                             int id = Convert.ToInt32(dgvEditFactors.GetRowCellValue(rowindex, "ID"));
                             BLL.WhDocHBLL whDocHBLL = new BLL.WhDocHBLL(unitOfWork);
                             var resul = whDocHBLL.DeleteFactor(id, DocHTypeId, Variable.UserId);
-                            // An invoice reported as Used is left in place and the loop moves on
+                            // An invoice that could not be deleted (Error) is left in place and the loop moves on
                             // to the other rows. One message at the end covers all the rows that
                             // could not be deleted.
-                            if (resul == BLL.DBChangesEnum.Used)
+                            if (resul == BLL.DBChangesEnum.Error)
                             {
                                 btn = true;
                                 continue;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using BLL;
 using DBAL;
 using Stimulsoft.Report;
-using BLL.FarsiLibrary;
 using Models;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Melrefen.Reports;
 using Models;
 
 namespace Melrefen

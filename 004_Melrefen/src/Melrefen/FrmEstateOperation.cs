@@ -1,5 +1,6 @@
 using DBAL;
 using BLL;
+using BLL.Models.Converting;
 using System;
 using Models;
 using System.Linq;
@@ -20,6 +21,103 @@ namespace Melrefen
 {
     public partial class FrmEstateOperation : DevExpress.XtraEditors.XtraForm
     {
+        #region Ctor
+
+        private int ID;
+        private int PersonID;
+        private byte EhDocTypeID;
+        private short EstateLocationId;
+        private System.Collections.Generic.List<EhDocDModel> EhDocDList = new System.Collections.Generic.List<EhDocDModel>();
+        private System.Collections.Generic.List<AllEstateLocationView> EstateForSearch = new System.Collections.Generic.List<AllEstateLocationView>();
+        private decimal FactorDiscountPrice, FactorTaxPrice, InvoiceIncreasePrice, InvoiceDecreasePrice;
+        private UnitOfWork UnitOfWork = new UnitOfWork();
+        private FrmEditEstateOperation FrmEditEstateOperation;
+
+        /// <summary>
+        /// An estate purchase (ehDocTypeId 1) or sale (2); id 0 starts a new document, any other id
+        /// edits that one and refreshes the list screen that opened it.
+        /// </summary>
+        public FrmEstateOperation(int id, FrmEditEstateOperation frmEditEstateOperation, byte ehDocTypeId)
+        {
+            InitializeComponent();
+            ID = id;
+            FrmEditEstateOperation = frmEditEstateOperation;
+            EhDocTypeID = ehDocTypeId;
+        }
+
+        private void FrmEstateOperation_Load(object sender, EventArgs e)
+        {
+            lookUpPrintSize.Properties.DataSource = UnitOfWork.FixReportsRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
+            lookUpPrintSize.ItemIndex = 0;
+            dtInsertFactor.Value = DateTime.Now;
+            timeEdit1.Time = DateTime.Now;
+            txtDocNo.Text = UnitOfWork.EhDocHRepository.GenerateDocNo(EhDocTypeID, Variable.FinancialYearID).ToString();
+            if (ID != 0)
+            {
+                EhDocHModel ehDocH = new EhDocHBLL(UnitOfWork).GetEhDocHForEdit(ID);
+                txtDocNo.Text = ehDocH.DocNo.ToString();
+                dtInsertFactor.Value = ehDocH.MDate;
+                timeEdit1.Time = ehDocH.MDate.Date + ehDocH.Times;
+                PersonID = ehDocH.PersonID;
+                txtPersonCode.Text = ehDocH.PersonCode;
+                labelPersonName.Text = ehDocH.PersonName;
+                txtDescription.Text = ehDocH.RowDesc;
+                txtDiscountPercent.Text = ehDocH.DiscountPercent.ToString();
+                txtDiscountPrice.Text = ehDocH.DiscountPrice.ToString("N0");
+                txtTaxPercent.Text = ehDocH.TaxPercent.ToString();
+                FactorDiscountPrice = ehDocH.DiscountPrice;
+                FactorTaxPrice = ehDocH.TaxPrice;
+                txtTaxPrice.Text = FactorTaxPrice.ToString("N0");
+                cbIsSettled.Checked = ehDocH.IsSettled == true;
+                EhDocDList = ehDocH.EhDocDList;
+                lookUpEstateLocation.Properties.DataSource = UnitOfWork.EstateLocationRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
+                lookUpEstateLocation.EditValue = ehDocH.EstateLocationID;
+            }
+            else
+            {
+                lookUpEstateLocation.Properties.DataSource = UnitOfWork.EstateLocationRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
+                lookUpEstateLocation.ItemIndex = 0;
+            }
+            EstateGridBinding();
+            GridCalculating();
+            PayablePrice();
+        }
+
+        /// <summary>
+        /// The person's remainder in this financial year, with its side (debtor or creditor).
+        /// </summary>
+        private void ShowPersonRemainder()
+        {
+            if (PersonID == 0)
+                return;
+            var remainder = new PersonBLL(UnitOfWork).GetPersonRemainder(PersonID, Variable.FinancialYearID);
+            labelReamainMoney.Text = remainder.Item1.ToString("N0") + " " + remainder.Item2;
+        }
+
+        private void TxtPersonCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return || txtPersonCode.Text == "")
+                return;
+            Person person = UnitOfWork.PersonRepository.Get(x => x.RowCode == txtPersonCode.Text).FirstOrDefault();
+            if (person == null)
+            {
+                lantanex.Show("طرف حسابی با این کد پیدا نشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
+            PersonID = person.RowID;
+            labelPersonName.Text = person.RowName;
+            if (cbShowRemainder.Checked)
+                ShowPersonRemainder();
+            txtEstateCode.Focus();
+        }
+
+        private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            gridControlSearch.DataSource = EstateForSearch;
+        }
+
+        #endregion
+
         #region Search
 
         private void DgvSearchEstate_RowStyle(object sender, RowStyleEventArgs e)
@@ -612,7 +710,7 @@ namespace Melrefen
                     DBChangesEnum dbChangesEnum = ehDocHBLL.UpdateEhDocH(ehDocHModel);
                     // A duplicate document number stops the save before the payment dialog or any
                     // reset.
-                    if (dbChangesEnum == DBChangesEnum.ExistsEhDocH)
+                    if (dbChangesEnum == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                         return;
@@ -653,7 +751,7 @@ namespace Melrefen
                     };
 
                     DBChangesEnum dbChangesEnum = ehDocHBLL.InsertEhDocH(ehDocH, EhDocDList);
-                    if (dbChangesEnum == DBChangesEnum.ExistsEhDocH)
+                    if (dbChangesEnum == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                         return;

@@ -18,7 +18,7 @@ namespace Melrefen
         /// The four objects are kept as dynamic and handed unchanged to the designer and to the
         /// printer, so their shape is up to the caller.
         /// </summary>
-        public FrmOtherReport(string formName, object list,object list2,object list3, object list4)
+        public FrmOtherReport(string formName, object list, object list2 = null, object list3 = null, object list4 = null)
         {
             InitializeComponent();
             userControlUsers1.barButtonAdd.ItemClick += BarButtonAdd_ItemClick;

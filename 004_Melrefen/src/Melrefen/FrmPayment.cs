@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
@@ -291,7 +292,7 @@ namespace Melrefen
                         // result.
                         if(AppSettings.Insertmethod == 2)
                         {
-                            var WhDocHBLL = new WhDocHBLL(unitOfWork, 1);
+                            var WhDocHBLL = new WhDocHBLL(unitOfWork);
                             var resultt = WhDocHBLL.InsertStoreSaleFactorStored(whDocH, goodForGrids, WhDocHBankAccounts, dt);
                             if (resultt <= 0)
                             {
@@ -328,7 +329,7 @@ namespace Melrefen
                             whDocH.DocNo = unitOfWork.WhDocHRepository.GenerateDocNo(21);
                             var WhDocHBLL = new WhDocHBLL(unitOfWork);
                             var result = WhDocHBLL.InsertStoreSaleFactor(whDocH, goodForGrids);
-                            if (result == DBChangesEnum.true_)
+                            if (result == DBChangesEnum.Success)
                             {
                                 if (sender == btnReceiptPrint)
                                 {

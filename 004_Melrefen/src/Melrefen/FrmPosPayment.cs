@@ -7,6 +7,7 @@
  * null, then rebinds that form's grid.
  */
 using DBAL;
+using BLL.Models.Converting;
 using DevComponents.DotNetBar.Validator;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,4 +1,5 @@
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 using Models;
 using System;

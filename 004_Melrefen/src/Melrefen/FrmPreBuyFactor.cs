@@ -19,6 +19,7 @@ using DevComponents.DotNetBar.Validator;
 using Models;
 using DBAL;
 using BLL;
+using BLL.Models.Converting;
 using Atf.UI;
 
 namespace Melrefen
@@ -446,7 +447,7 @@ namespace Melrefen
                 // typed. Existing documents keep the number in the text box.
                 if (AppSettings != null && ID == 0)
                 {
-                    txtDocNo.Text = (dbTransaction.ProformaHRepository.GenerateDocNo((byte)Enums.WhDocType.پیش_فاکتور_فروش)).ToString();
+                    txtDocNo.Text = (dbTransaction.ProformaHRepository.GenerateDocNo((byte)Enums.WhDocType.پیش_فاکتور_خرید)).ToString();
                 }
                 // The length is checked before Convert.ToInt64. This limit of 10 digits keeps the
                 // value well inside the long range.
@@ -489,7 +490,7 @@ namespace Melrefen
                     proformaH.RowUpdateVersion = (short?)(proformaH.RowUpdateVersion + 1);
                     proformaH.RowDesc = txtDescription.Text;
                     var result = proformaHBLL.UpdateProformaH(proformaH, goodForGrids,proformaHInvoiceIncreaseForGrids,proformaHInvoiceDecreaseForGrids);
-                    if (result == DBChangesEnum.UniqueNo)
+                    if (result == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -505,7 +506,7 @@ namespace Melrefen
                         Person_ID = PersonID,
                         FinancialYear_ID = Variable.FinancialYearID,
                         Fix_RecordStatusType_ID = (byte)Enums.RecordStatusType.ذخیره_موقت,
-                        Fix_WhDocType2_ID = (byte)Enums.WhDocType.پیش_فاکتور_فروش,
+                        Fix_WhDocType2_ID = (byte)Enums.WhDocType.پیش_فاکتور_خرید,
                         Fix_DiscountType_ID = (txtDiscountPercent.Text == "0" || txtDiscountPercent.Text == "") ? (byte)Enums.DiscountType.مبلغ : (byte)Enums.DiscountType.درصد,
                         DocNo = Convert.ToInt64(txtDocNo.Text),
                         FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "",
@@ -532,7 +533,7 @@ namespace Melrefen
                         UniqueIdentifierValue = Guid.NewGuid()
                     };
                     var result = proformaHBLL.InsertProformaH(proformaH, goodForGrids,proformaHInvoiceIncreaseForGrids,proformaHInvoiceDecreaseForGrids);
-                    if (result == DBChangesEnum.UniqueNo)
+                    if (result == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -556,7 +557,7 @@ namespace Melrefen
                 // stored.
                 if (button == btnSaveAndNew || button == btnSaveAndPrint)
                 {
-                    txtDocNo.Text = (dbTransaction.ProformaHRepository.GenerateDocNo((byte)Enums.WhDocType.پیش_فاکتور_فروش)).ToString();
+                    txtDocNo.Text = (dbTransaction.ProformaHRepository.GenerateDocNo((byte)Enums.WhDocType.پیش_فاکتور_خرید)).ToString();
                     txtReference.ResetText();
                     txtPersonCode.ResetText();
                     labelPersonName.ResetText();

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 using Models;
 using DevExpress.XtraGrid;
@@ -180,7 +181,7 @@ namespace Melrefen
                     var error = bll.UpdateProformaH(dbal, goodForGrids, proformaHInvoiceIncreaseForGrids, proformaHInvoiceDecreaseForGrids);
                     // On a duplicate number the method returns before printing, closing or
                     // resetting the form, so the user can change the number and save again.
-                    if (error == DBChangesEnum.duplicate)
+                    if (error == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
 
@@ -276,7 +277,7 @@ namespace Melrefen
 
 
                     var error = bll.InsertProformaH(dbal, goodForGrids, proformaHInvoiceIncreaseForGrids, proformaHInvoiceDecreaseForGrids);
-                    if (error == DBChangesEnum.duplicate)
+                    if (error == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
 

@@ -16,29 +16,6 @@ namespace Melrefen
 {
     public partial class FrmPreSalesFactor : XtraForm
     {
-        private short WareHouseId;
-        private TextEdit txtInvoiceDecreaseFactor;
-        private TextEdit txtInvoiceIncreaseFactor;
-        private TextEdit txtTotalAmount;
-        private Highlighter highlighter1;
-        private GridControl gridControlGoods;
-        private GridView dgvGoods;
-        private GridColumn Quantity;
-        private GridView dgvSearchGood;
-        private LabelControl labelPersonName;
-        private TextEdit txtPersonCode;
-
-        #region دریافت و ارسال مقادیر محاسباتی فاکتور
-
-        private decimal InvoiceIncreasePrice;
-        private decimal InvoiceDecreasePrice;
-
-        public List<GoodModel> goodForGrids;
-        public List<ProformaHInvoiceIncreaseModel> proformaHInvoiceIncreaseForGrids;
-        public List<ProformaHInvoiceDecreaseModel> proformaHInvoiceDecreaseForGrids;
-
-        #endregion
-
         private void TaxAmountEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Editing the tax amount clears the focused line's percent, so the entered amount is
@@ -57,20 +34,6 @@ namespace Melrefen
                 e.Handled = true;
             }
         }
-
-        #region برداشت کالا از انبار
-
-        private UnitOfWork UnitOfWork;
-
-        #endregion
-
-        #region مشاهده موجودی انبار
-
-        private List<GoodSearchModel> GoodSearchView;
-
-        #endregion
-
-        private System.ComponentModel.IContainer components;
 
         private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {

@@ -449,7 +449,7 @@ namespace Melrefen
                     // In edit mode Save-and-New is hidden from the row, so the print button, the
                     // layout picker and the scale label each move up one slot, 114 pixels apart.
                     // View mode places them in its own block below.
-                    if (Name != nameof(FrmSeeingPreSalesFactor))
+                    if (Name != "FrmSeeingPreSalesFactor")
                     {
                         // Each control is placed 114 pixels to the right of the one before it, on
                         // the Exit button's row. The label sits 4 pixels lower so it lines up with
@@ -480,7 +480,7 @@ namespace Melrefen
           
             // View mode is chosen by the form's Name, not by a flag. Everything that can change
             // the quote is locked, and only Print and Exit stay usable.
-            if (Name == nameof(FrmSeeingPreSalesFactor))
+            if (Name == "FrmSeeingPreSalesFactor")
             {
                 btnSaveAndExit.Visible = false;
                 btnSaveAndNew.Visible = false;

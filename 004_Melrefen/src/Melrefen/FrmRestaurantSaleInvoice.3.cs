@@ -560,7 +560,7 @@ namespace Melrefen
                     {
                         CloseCofferBLL closeCofferBLL = new CloseCofferBLL(unitOfWork);
                         var result = closeCofferBLL.CloseCoffer(Variable.UserId, Variable.BranchID, Variable.FinancialYearID);
-                        if (result == DBChangesEnum.Saved)
+                        if (result == DBChangesEnum.Success)
                         {
 
                             LantaNexForTouch.Show("عملیات با موفقیت انجام شد", "انجام عملیات", MessageBoxButtonOk.Ok, MessageBoxIconOk.Success);

@@ -1,4 +1,5 @@
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -7,8 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using ExcelDataReader;
-using Melrefen.Tools;
-using Melrefen.Tools.Print;
 using Models;
 using Newtonsoft.Json;
 using Stimulsoft.Report;

@@ -24,7 +24,7 @@ namespace Melrefen
         bool CofferSaleAlways ;
 
         private int MaxGoodReversion;
-        private int TableID;
+        public int TableID;
         private string TableName;
         private UserInfo UserInfo;
         AppUserSettings AppUserSetting;
@@ -159,6 +159,13 @@ namespace Melrefen
         int FocusedRowHandle = -1;
         private int FontSize = 8;
         public List<WhDocHBankAccount> WhDocHBankAccounts = new List<WhDocHBankAccount>();
+        public List<WhDocHInvoiceIncreaseModel> whDocHInvoiceIncreaseForGrids = new List<WhDocHInvoiceIncreaseModel>();
+        public List<WhDocHInvoiceDecreaseModel> whDocHInvoiceDecreaseForGrids = new List<WhDocHInvoiceDecreaseModel>();
+        /// <summary>
+        /// The additions and deductions button that FrmAddictDeaddictSelrct colours; the till's
+        /// layout does not show it.
+        /// </summary>
+        public SimpleButton btnadddeadd = new SimpleButton();
         public decimal DiscountPrice = 0;
 
         private string User = "";
@@ -168,7 +175,7 @@ namespace Melrefen
 
         bool CloseCoffer = false;
         List<InvoiceMemory> InvoiceMemories = new List<InvoiceMemory>();
-        short DeliveryTypeID = 1;
+        public short DeliveryTypeID = 1;
         UnitOfWork UnitOfWork = new UnitOfWork();
 
         private Timer SearchGridTimer = new Timer();
@@ -178,6 +185,16 @@ namespace Melrefen
         {
             InitializeComponent();
 
+        }
+
+        /// <summary>
+        /// Frees the table once its invoice is paid (FrmRestaurantPayment).
+        /// </summary>
+        public void CloseTable()
+        {
+            TableID = 0;
+            TableName = "";
+            txtTable.Text = "";
         }
         /// <summary>
         /// Rebuilds the grids from a saved invoice and its related accounting header, then puts the

@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -374,7 +375,7 @@ namespace Melrefen
                         // Everything below needs newWhDocH.RowID, so the header insert must come
                         // first. If it does not return success, nothing else is written, but the
                         // grid and the total are still cleared.
-                        if (result == DBChangesEnum.success)
+                        if (result == DBChangesEnum.Success)
                         {
                             BLL.DocHBLL docHBLL = new BLL.DocHBLL(unitOfWorkWhdocd);
                             DBAL.DocH newDocH = new DBAL.DocH()

@@ -1,3 +1,4 @@
+using BLL;
 using DBAL;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

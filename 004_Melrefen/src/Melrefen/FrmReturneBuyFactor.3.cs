@@ -1,12 +1,12 @@
 #region Using Directives
 
 using System;
+using BLL.Models.Converting;
 using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DBAL;
-using DBAL.Entity_Framework;
 using System.Data.SqlClient;
 using BLL;
 using Models;
@@ -15,15 +15,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using System.ComponentModel.DataAnnotations;
-using Microsoft.SqlServer.Server;
-using Melrefen.screen.AddItem.Role;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Xml.Serialization;
 using System.Globalization;
-using Melrefen.screen.AddItem.Role.WhDocH;
-using Melrefen.Screen.Wh;
-using Melrefen.Screen.WhDocH;
 using CEWorld.Convert;
 using DevComponents.DotNetBar.Validator;
 using Melrefen.Properties;
@@ -167,7 +162,7 @@ namespace Melrefen
                     // The header and all detail lists are handed over in one call. A duplicate
                     // number leaves the form open so the user can change it.
                     var Save = whDocHBLL.UpdateWhDocH(oldWareHouseDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids, (byte)DBChangesIdEnum.WhDocH);
-                    if (Save == DBChangesEnum.AddDuplicated)
+                    if (Save == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -218,7 +213,7 @@ namespace Melrefen
 
                     var whDocHBLL = new WhDocHBLL(_UnitOfWork);
                     var Save = whDocHBLL.InsertWhDocH(whdoch_M, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids, (byte)DBChangesIdEnum.WhDocH);
-                    if (Save == DBChangesEnum.AddDuplicated)
+                    if (Save == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;

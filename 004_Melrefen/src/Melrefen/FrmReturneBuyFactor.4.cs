@@ -7,6 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using Models;
 using System;
+using BLL.Models.Converting;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Models;
-using Models.DTO;
 using PcPosClassLibrary;
 using System;
 using System.Collections.Generic;
@@ -17,9 +16,6 @@ using Stimulsoft.Report;
 using Atf.UI;
 using ExcelDataReader;
 using Newtonsoft.Json;
-using Melrefen.Screens.NewOpenFormFactor;
-using Melrefen.Classes;
-using Models.HelpClasses;
 
 namespace Melrefen
 {

@@ -1,8 +1,6 @@
 using DBAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Melrefen.Converter;
-using Melrefen.Reports;
 using Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -7,6 +7,7 @@ using DBAL;
 using Atf.UI;
 using Models;
 using BLL;
+using BLL.Models.Converting;
 
 using DevComponents.DotNetBar.Controls;
 using DevExpress.LookAndFeel;
@@ -152,7 +153,7 @@ namespace Melrefen
                     var dbchange = whdh.UpdateWhDocH(whDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids,(byte)OpenFormLocationEnum.ReturneSaleFactor);
                     // On a duplicate number the method stops before the payment dialog and the
                     // reset, so the user can correct the number and save again.
-                    if (dbchange == DBChangesEnum.Duplicated)
+                    if (dbchange == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -205,7 +206,7 @@ namespace Melrefen
                     };
                     var whdh = new WhDocHBLL(context);
                     var dbchange = whdh.InsertWhDocH(whDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids, (byte)OpenFormLocationEnum.ReturneSaleFactor);
-                    if (dbchange == DBChangesEnum.Duplicated)
+                    if (dbchange == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;

@@ -5,6 +5,7 @@ using Models;
 using DBAL;
 using DevExpress.XtraEditors;
 using BLL;
+using BLL.Models.Converting;
 using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Drawing.Printing;

@@ -6,8 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using ExcelDataReader;
-using Melrefen.Forms;
-using Melrefen.MyControls;
 using Microsoft.Win32;
 using Models;
 using Newtonsoft.Json;

@@ -10,25 +10,6 @@ namespace Melrefen
 {
     public partial class FrmSellFactor : DevExpress.XtraEditors.XtraForm
     {
-        private decimal DiscountAmount, TaxAmount;
-        private short WareHouseId;
-        public List<Models.GoodModel> goodForGrids;
-        DevExpress.XtraEditors.TextEdit txtTotalPayableAmount;
-        DevExpress.XtraEditors.TextEdit txtTotalAmount;
-        DevExpress.XtraGrid.Views.Grid.GridView dgvGoods;
-        DevExpress.XtraGrid.Columns.GridColumn MeasureUnit;
-        DevExpress.XtraGrid.Columns.GridColumn UnitPrice;
-        DevExpress.XtraGrid.Columns.GridColumn Discount1Percent;
-        DevExpress.XtraGrid.Columns.GridColumn Discount1Price;
-        DevExpress.XtraGrid.Columns.GridColumn Discount2Percent;
-        DevExpress.XtraGrid.Columns.GridColumn Discount2Price;
-        DevExpress.XtraEditors.LookUpEdit lookUpWarehouse;
-        DevExpress.XtraEditors.LabelControl labelControlUnit;
-        DevExpress.XtraEditors.LabelControl labelGoodStock;
-        private int ID;
-        private decimal InvoiceIncreasePrice, InvoiceDecreasePrice;
-        private DBAL.UnitOfWork UnitOfWork;
-
         private void DgvGoodsEditing()
         {
             decimal Discount = default, TaxPrice;

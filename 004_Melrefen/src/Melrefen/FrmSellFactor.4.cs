@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DBAL;
 using Models;
 using BLL;
+using BLL.Models.Converting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevComponents.DotNetBar.Validator;
@@ -87,7 +88,7 @@ namespace Melrefen
                             var measureUnit = unitOfWork.GoodRepository.GetById(goodID);
                             // Service goods carry no stock, so they are skipped before the stock
                             // lookup.
-                            if (measureUnit.Fix_GoodType_ID == (byte)BLL.enums.GoodType.Service)
+                            if (measureUnit.Fix_GoodType_ID == (byte)BLL.GoodType.Service)
                             {
                                 continue;
                             }
@@ -136,7 +137,7 @@ namespace Melrefen
                     // edited invoice keeps its number.
                     if (appSetting.PreferDocNoBySystem == true && ID==0)
                     {
-                        txtDocNo.Text = unitOfWork.WhDocHRepository.GenerateDocNo((byte)((byte)Fix_WhDocType2.ShoppingFactor)).ToString();
+                        txtDocNo.Text = unitOfWork.WhDocHRepository.GenerateDocNo((byte)FixWhDocType2.SaleDocument).ToString();
                     }
                 }
 
@@ -305,10 +306,10 @@ namespace Melrefen
                     whDocH.OfficialBill = chOfficialBill.Checked;
                     WhDocHBLL whDocHBLL = new WhDocHBLL(unitOfWork);
                     DBChangesEnum insertResult = whDocHBLL.UpdateWhDocH(whDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids,
-                                                    (byte)Fix_WhDocType1.Sell);
+                                                    (byte)DocHType.Sale);
                     // A duplicate document number comes back as UniqueKeyError rather than an
                     // exception. Returning here skips the commission, proforma and payment steps.
-                    if (insertResult == DBChangesEnum.UniqueKeyError)
+                    if (insertResult == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show(@"شماره تکراری می‌باشد", @"خطا",
                             MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
@@ -394,9 +395,9 @@ namespace Melrefen
                     {
                         Branch_ID = Variable.BranchID,
                         FinancialYear_ID = Variable.FinancialYearID,
-                        Fix_RecordStatusType_ID = (byte)Fix_RecordStatusType.Main,
-                        Fix_WhDocType1_ID = (byte)BLL.enums.Fix_DocumentType.Sell,
-                        Fix_WhDocType2_ID = (byte)Fix_WhDocType2.ShoppingFactor,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusType.Active,
+                        Fix_WhDocType1_ID = (byte)BLL.WhDocTypeEnum_1.WarehouseOut,
+                        Fix_WhDocType2_ID = (byte)FixWhDocType2.SaleDocument,
                         Fix_DiscountType_ID = (txtDiscountPercent.Text == "0" || txtDiscountPercent.Text == "")
                         ? (byte)2
                         : (byte)1,
@@ -438,9 +439,9 @@ namespace Melrefen
                     };
 
                     DBChangesEnum insertResult = whDocHBLL.InsertWhDocH(whDocH, goodForGrids, whDocHInvoiceIncreaseForGrids, whDocHInvoiceDecreaseForGrids,
-                                                        (byte)Fix_WhDocType1.Sell);
+                                                        (byte)DocHType.Sale);
 
-                    if (insertResult == DBChangesEnum.UniqueKeyError)
+                    if (insertResult == DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show(@"شماره تکراری می‌باشد", @"خطا",
                             MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
@@ -526,7 +527,7 @@ namespace Melrefen
                 {
                     // A fresh document number is generated for the next invoice whether or not
                     // PreferDocNoBySystem is set.
-                    txtDocNo.Text = unitOfWork.WhDocHRepository.GenerateDocNo((byte)((byte)Fix_WhDocType2.ShoppingFactor)).ToString();
+                    txtDocNo.Text = unitOfWork.WhDocHRepository.GenerateDocNo((byte)FixWhDocType2.SaleDocument).ToString();
                     txtReference.ResetText();
                     txtDescription.ResetText();
                     txtDiscountPercent.Text = "0";

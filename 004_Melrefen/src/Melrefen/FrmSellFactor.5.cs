@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using Models;
 using DevExpress.Utils;
 using System.Drawing;
-using static BLL.TinyFunction;
 using System.Security;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using static Melrefen.Variable;
-using static Melrefen.FrmOptions;
-using static Melrefen.Tools;
 using BLL;
 using Models;
 using DBAL;

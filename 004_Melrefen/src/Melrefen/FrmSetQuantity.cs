@@ -11,7 +11,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using CEWorld.Convert;
 using DevExpress.XtraEditors;
-using Melrefen.Utility;
 using DevExpress.Utils;
 
 namespace Melrefen

@@ -6,6 +6,15 @@ using System.Windows.Forms;
 
 namespace Melrefen
 {
+    /// <summary>
+    /// Whether FrmShowReports shows the report or sends it to the printer.
+    /// </summary>
+    public enum ReportPreview
+    {
+        WithPreview,
+        WithoutPreview
+    }
+
     public partial class FrmShowReports : DevExpress.XtraEditors.XtraForm
     {
         public StiViewerControl stiViewerControl1;

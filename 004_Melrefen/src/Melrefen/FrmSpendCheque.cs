@@ -1,3 +1,4 @@
+using BLL.Models.Converting;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

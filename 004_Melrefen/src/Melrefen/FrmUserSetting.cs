@@ -12,15 +12,11 @@ namespace Melrefen
     using System.Windows.Forms;
 
     using BLL;
-    using BLL.Security;
-    using BLL.Service;
 
     using DBAL;
     using DevComponents.DotNetBar;
 
     using DevExpress.XtraEditors;
-
-    using Melrefen.AssistantClass.AssistantClassUI;
 
 
     public partial class FrmUserSetting : XtraForm

@@ -17,5 +17,16 @@ namespace Melrefen
         {
             return lantanex.Show(caption, title, btn, icon);
         }
+
+        /// <summary>
+        /// The restaurant till also passes the Windows Forms choices: Yes/No asks the question, OK
+        /// shows the error or the information.
+        /// </summary>
+        public static DialogResult Show(string caption, string title, MessageBoxButtons btn, MessageBoxIcon icon)
+        {
+            if (btn == MessageBoxButtons.YesNo)
+                return lantanex.Show(caption, title, MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question);
+            return lantanex.Show(caption, title, MessageBoxButtonOk.Ok, icon == MessageBoxIcon.Error ? MessageBoxIconOk.Error : MessageBoxIconOk.Information);
+        }
     }
 }

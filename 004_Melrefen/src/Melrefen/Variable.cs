@@ -46,10 +46,12 @@ namespace Melrefen
         public static List<WhDocHBankAccount> whDocHBankAccounts { get; set; } = new List<WhDocHBankAccount>();
 
         /// <summary>
-        /// The warehouses and branches the session may use; empty until code fills them.
+        /// The session user's warehouses (UserWarehouse), the warehouses the session's branch may
+        /// request goods from (BranchWarehouseRequestGood) and the user's branches (BranchUser);
+        /// Program.OpenSession fills them.
         /// </summary>
         public static List<Warehouse> userwarehouse { get; set; } = new List<Warehouse>();
-        public static List<Warehouse> branchwarehouserequest { get; set; } = new List<Warehouse>();
+        public static List<WarehouseRequest> branchwarehouserequest { get; set; } = new List<WarehouseRequest>();
         public static List<Branch> branchuser { get; set; } = new List<Branch>();
 
         /// <summary>
@@ -78,5 +80,14 @@ namespace Melrefen
         {
             Grid = 2
         }
+    }
+
+    /// <summary>
+    /// A warehouse the branch may request goods from, and whether the requester sees its stock.
+    /// </summary>
+    public class WarehouseRequest
+    {
+        public short RowID { get; set; }
+        public bool quantity { get; set; }
     }
 }

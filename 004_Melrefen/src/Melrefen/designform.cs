@@ -5,6 +5,16 @@ using Stimulsoft.Report.Design;
 
 namespace Melrefen
 {
+    /// <summary>
+    /// Which stored template designform edits: a Fix_Reports row, an OtherReport row or a cheque print pattern.
+    /// </summary>
+    public enum EditReports
+    {
+        FixReports,
+        OtherReports,
+        ChequePrint
+    }
+
     public partial class designform : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>

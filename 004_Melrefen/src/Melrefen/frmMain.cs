@@ -6,6 +6,7 @@
  * ViewChildForm; an item whose screen is not in the build has an empty handler (see the README).
  */
 using DBAL;
+using Melrefen.Forms.Defintion;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using System;
@@ -173,46 +174,68 @@ namespace Melrefen
 
         private void BarButtonItem53_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmProvince frmProvince = new FrmProvince() { Name = "FrmProvince", Text = "استان‌ها" };
+            ViewChildForm(frmProvince);
         }
 
         private void BarButtonItem54_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCounty frmCounty = new FrmCounty() { Name = "FrmCounty", Text = "شهرستان‌ها" };
+            ViewChildForm(frmCounty);
         }
 
         private void BarButtonItem55_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCity frmCity = new FrmCity() { Name = "FrmCity", Text = "شهرها" };
+            ViewChildForm(frmCity);
         }
 
         private void BarButtonItem67_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            frmGood frmGood = new frmGood() { Name = "frmGood", Text = "کالاها" };
+            ViewChildForm(frmGood);
         }
 
         private void BarButtonItem68_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCategoryGoods frmCategoryGoods = new FrmCategoryGoods() { Name = "FrmCategoryGoods", Text = "طبقه‌بندی کالاها" };
+            ViewChildForm(frmCategoryGoods);
         }
 
         private void BarButtonItem70_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmService frmService = new FrmService() { Name = "FrmService", Text = "خدمات" };
+            ViewChildForm(frmService);
         }
 
         private void BarButtonItem69_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTreeCategoryGood frmTreeCategoryGood = new FrmTreeCategoryGood(1) { Name = "FrmTreeCategoryGood", Text = "درختواره طبقه بندی کالا" };
+            ViewChildForm(frmTreeCategoryGood);
         }
 
         private void BarButtonItem71_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmUnitOfMeasurement frmUnitOfMeasurement = new FrmUnitOfMeasurement() { Name = "FrmUnitOfMeasurement", Text = "واحد اندازه گیری" };
+            ViewChildForm(frmUnitOfMeasurement);
         }
 
         private void BarButtonItem72_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCodingSystems frmCodingSystems = new FrmCodingSystems() { Name = "FrmCodingSystems", Text = "سیستم های کدینگ کالا" };
+            ViewChildForm(frmCodingSystems);
         }
 
         private void BarButtonItem73_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDiscountGroupGood frmDiscountGroupGood = new FrmDiscountGroupGood() { Name = "FrmDiscountGroupGood", Text = "گروه تخفیف کالاها" };
+            ViewChildForm(frmDiscountGroupGood);
         }
 
         private void BarButtonItem74_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTaxGroupGoods frmTaxGroupGoods = new FrmTaxGroupGoods() { Name = "FrmTaxGroupGoods", Text = "گروه مالیات کالاها" };
+            ViewChildForm(frmTaxGroupGoods);
         }
 
         private void BarButtonItem75_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -221,74 +244,110 @@ namespace Melrefen
 
         private void BarButtonItem76_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmProducers frmProducers = new FrmProducers() { Name = "FrmProducers", Text = "تولید کننده‌ها" };
+            ViewChildForm(frmProducers);
         }
 
         private void BarButtonItem89_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmStores frmStores = new FrmStores() { Name = "FrmStores", Text = "انبارها" };
+            ViewChildForm(frmStores);
         }
 
         private void BarButtonItem90_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmProducts_ProductionFormulation frmProducts_ProductionFormulation = new FrmProducts_ProductionFormulation() { Name = "FrmProducts_ProductionFormulation", Text = "محصولات - فرمولاسیون تولید" };
+            ViewChildForm(frmProducts_ProductionFormulation);
         }
 
         private void BarButtonItemRestaurantLocations_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRestaurantLocations frmRestaurantLocations = new FrmRestaurantLocations() { Name = "FrmRestaurantLocations", Text = "مکان‌ها" };
+            ViewChildForm(frmRestaurantLocations);
         }
 
         private void BarButtonItemRestaurantTables_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRestaurantTables frmRestaurantTables = new FrmRestaurantTables() { Name = "FrmRestaurantTables", Text = "میزها" };
+            ViewChildForm(frmRestaurantTables);
         }
 
         private void BarButtonItem83_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmAccountBank frmAccountBank = new FrmAccountBank() { Name = "FrmAccountBank", Text = "حساب‌های بانکی" };
+            ViewChildForm(frmAccountBank);
         }
 
         private void BarButtonItem84_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDemandNotePack frmDemandNotePack = new FrmDemandNotePack() { Name = "FrmDemandNotePack", Text = "دسته چک‌ها" };
+            ViewChildForm(frmDemandNotePack);
         }
 
         private void BarButtonItem85_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPatternPrintDemandNote frmPatternPrintDemandNote = new FrmPatternPrintDemandNote() { Name = "FrmPatternPrintDemandNote", Text = "الگوی چاپ چک" };
+            ViewChildForm(frmPatternPrintDemandNote);
         }
 
         private void BarButtonPOS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPOS frmPOS = new FrmPOS() { Name = "FrmPOS", Text = "کارتخوان‌ها" };
+            ViewChildForm(frmPOS);
         }
 
         private void BarButtonItem86_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCashDesk frmCashDesk = new FrmCashDesk() { Name = "FrmCashDesk", Text = "صندوق‌ها" };
+            ViewChildForm(frmCashDesk);
         }
 
         private void BarButtonItem87_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTypeOfCosts frmTypeOfCosts = new FrmTypeOfCosts() { Name = "FrmTypeOfCosts", Text = "انواع هزینه‌ها" };
+            ViewChildForm(frmTypeOfCosts);
         }
 
         private void BarButtonItem88_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmOtherTypeOfExpenses frmOtherTypeOfExpenses = new FrmOtherTypeOfExpenses() { Name = "FrmOtherTypeOfExpenses", Text = "انواع سایر درآمدها" };
+            ViewChildForm(frmOtherTypeOfExpenses);
         }
 
         private void BarButtonItemTreasury_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTreasury frmTreasury = new FrmTreasury() { Name = "FrmTreasury", Text = "خزانه" };
+            ViewChildForm(frmTreasury);
         }
 
         private void BarButtonItemGeneralAccounts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGeneralAccounts frmGeneralAccounts = new FrmGeneralAccounts() { Name = "FrmGeneralAccounts", Text = "حساب‌های کل" };
+            ViewChildForm(frmGeneralAccounts);
         }
 
         private void BarButtonItemSubsidiaryAccount_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSubsidiaryAccount frmSubsidiaryAccount = new FrmSubsidiaryAccount() { Name = "FrmSubsidiaryAccount", Text = "حساب‌های معین" };
+            ViewChildForm(frmSubsidiaryAccount);
         }
 
         private void BarButtonItemDetailedAccount_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDetailedAccount frmDetailedAccount = new FrmDetailedAccount() { Name = "FrmDetailedAccount", Text = "حساب‌های تفصیلی" };
+            ViewChildForm(frmDetailedAccount);
         }
 
         private void BarButtonItem80_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmInvoiceIncrease frmInvoiceIncrease = new FrmInvoiceIncrease() { Name = "FrmInvoiceIncrease", Text = "انواع اضافات فاکتور" };
+            ViewChildForm(frmInvoiceIncrease);
         }
 
         private void BarButtonItem81_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmInvoiceDecrease frmInvoiceDecrease = new FrmInvoiceDecrease() { Name = "FrmInvoiceDecrease", Text = "انواع کسورات فاکتور" };
+            ViewChildForm(frmInvoiceDecrease);
         }
 
         private void BarButtonItem82_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -301,10 +360,14 @@ namespace Melrefen
 
         private void BarButtonEstate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstate frmEstate = new FrmEstate() { Name = "FrmEstate", Text = "اموال" };
+            ViewChildForm(frmEstate);
         }
 
         private void BarButtonItemEstateLocation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstateLocation frmEstateLocation = new FrmEstateLocation() { Name = "FrmEstateLocation", Text = "محل نگهداری اموال" };
+            ViewChildForm(frmEstateLocation);
         }
 
         private void BarButtonItem101_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -317,6 +380,8 @@ namespace Melrefen
 
         private void BarButtonItemStoreSalesInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmStoreSalesInvoice frmStoreSalesInvoice = new FrmStoreSalesInvoice() { Name = "FrmStoreSalesInvoice", Text = "فاکتور فروش فروشگاهی" };
+            ViewChildForm(frmStoreSalesInvoice);
         }
 
         private void BarButtonItem105_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -357,10 +422,14 @@ namespace Melrefen
 
         private void BarButtonItemBuyEstate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstateOperation frmEstateOperation = new FrmEstateOperation(0, null, 1) { Name = "FrmBuyEstate", Text = "ثبت خرید اموال" };
+            ViewChildForm(frmEstateOperation);
         }
 
         private void BarButtonItemSellEstate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstateOperation frmEstateOperation = new FrmEstateOperation(0, null, 2) { Name = "FrmSellEstate", Text = "ثبت فروش اموال" };
+            ViewChildForm(frmEstateOperation);
         }
 
         private void BarButtonItemEditEstateOperation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -409,6 +478,8 @@ namespace Melrefen
 
         private void BarButtonItemOpeningDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmAddOpeningDocument frmAddOpeningDocument = new FrmAddOpeningDocument() { Name = "FrmAddOpeningDocument", Text = "سند افتتاحیه" };
+            ViewChildForm(frmAddOpeningDocument);
         }
 
         private void BarButtonCofferSettlement_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -449,6 +520,8 @@ namespace Melrefen
 
         private void BarButtonItem135_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRegisterDocument frmRegisterDocument = new FrmRegisterDocument() { Name = "FrmRegisterDocument", Text = "قطعی کردن اسناد" };
+            ViewChildForm(frmRegisterDocument);
         }
 
         private void BarButtonItem142_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -525,6 +598,8 @@ namespace Melrefen
 
         private void BarButtonItem193_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmWhatsUpToday frmWhatsUpToday = new FrmWhatsUpToday() { Name = "FrmWhatsUpToday", Text = "امروز چه خبر؟" };
+            ViewChildForm(frmWhatsUpToday);
         }
 
         private void BarButtonItem180_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -609,6 +684,12 @@ namespace Melrefen
 
         private void BarButtonItem168_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSearch frmSearch = new FrmSearch(SearchEnums.good, 0, this);
+            if (frmSearch.ShowDialog() == DialogResult.Yes)
+            {
+                FrmCardxGood frmCardxGood = new FrmCardxGood(frmSearch.ID) { Name = "FrmCardxGood", Text = "کاردکس کالا" };
+                ViewChildForm(frmCardxGood);
+            }
         }
 
         private void BarButtonItem163_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -625,26 +706,38 @@ namespace Melrefen
 
         private void BarButtonFrmBranchesManagment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmBranchesManagment frmBranchesManagment = new FrmBranchesManagment() { Name = "FrmBranchesManagment", Text = "مدیریت شعب" };
+            ViewChildForm(frmBranchesManagment);
         }
 
         private void BarButtonSystems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSystems frmSystems = new FrmSystems() { Name = "FrmSystems", Text = "سیستم‌ها" };
+            ViewChildForm(frmSystems);
         }
 
         private void BarButtonFinancialYear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFinancialYear frmFinancialYear = new FrmFinancialYear() { Name = "FrmFinancialYear", Text = "سال مالی" };
+            ViewChildForm(frmFinancialYear);
         }
 
         private void BarButtonUserInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmUserInfo frmUserInfo = new FrmUserInfo() { Name = "FrmUserInfo", Text = "کاربر" };
+            ViewChildForm(frmUserInfo);
         }
 
         private void BarButtonFrmRoles_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRoles frmRoles = new FrmRoles() { Name = "FrmRoles", Text = "نقش" };
+            ViewChildForm(frmRoles);
         }
 
         private void BarButtonFrmPublicSetting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPublicSetting frmPublicSetting = new FrmPublicSetting() { Name = "FrmPublicSetting", Text = "تنظیمات عمومی" };
+            ViewChildForm(frmPublicSetting);
         }
 
         private void BarButtonFrmUserSetting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -657,10 +750,14 @@ namespace Melrefen
 
         private void BarButtonFrmEditFormatReporting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEditFormatReporting frmEditFormatReporting = new FrmEditFormatReporting() { Name = "FrmEditFormatReporting", Text = "تنظیمات قالب گزارشات" };
+            ViewChildForm(frmEditFormatReporting);
         }
 
         private void BarButtonItem225_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDatabaseNumberMobiles frmDatabaseNumberMobiles = new FrmDatabaseNumberMobiles() { Name = "FrmDatabaseNumberMobiles", Text = "بانک اطلاعاتی شماره موبایل ها" };
+            ViewChildForm(frmDatabaseNumberMobiles);
         }
 
         private void BarButtonItem222_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -669,6 +766,8 @@ namespace Melrefen
 
         private void BarButtonItemGetBackup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            frms.Options.FrmBackup frmBackup = new frms.Options.FrmBackup() { Name = "FrmBackup", Text = "تهیه نسخه پشتیبانی Backup" };
+            ViewChildForm(frmBackup);
         }
 
         private void BarButtonItemRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -677,18 +776,26 @@ namespace Melrefen
 
         private void BarButtonItemChangePassword_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmChangePassword frmChangePassword = new FrmChangePassword() { Name = "FrmChangePassword", Text = "تغییر رمز عبور" };
+            ViewChildForm(frmChangePassword);
         }
 
         private void BarButtonItemRestaurantSaleInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRestaurantSaleInvoice frmRestaurantSaleInvoice = new FrmRestaurantSaleInvoice() { Name = "FrmRestaurantSaleInvoice", Text = "صندوق فروش رستورانی" };
+            ViewChildForm(frmRestaurantSaleInvoice);
         }
 
         private void BarButtonNotifications_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmNotifications frmNotifications = new FrmNotifications() { Name = "FrmNotifications", Text = "اعلانات" };
+            ViewChildForm(frmNotifications);
         }
 
         private void BarButtonDiscountGroupBranch_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDiscountGroupBranch frmDiscountGroupBranch = new FrmDiscountGroupBranch() { Name = "FrmDiscountGroupBranch", Text = "گروه تخفیف شعب" };
+            ViewChildForm(frmDiscountGroupBranch);
         }
 
         private void BarButtonEstateFile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -721,10 +828,14 @@ namespace Melrefen
 
         private void BarButtonItem81_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmServicesProvider frmServicesProvider = new FrmServicesProvider() { Name = "FrmServicesProvider", Text = "انجام دهندگان خدمت" };
+            ViewChildForm(frmServicesProvider);
         }
 
         private void ServicesProvider_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmServicesProvider frmServicesProvider = new FrmServicesProvider() { Name = "FrmServicesProvider", Text = "انجام دهندگان خدمت" };
+            ViewChildForm(frmServicesProvider);
         }
 
         private void BarButtonItem84_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -741,10 +852,14 @@ namespace Melrefen
 
         private void barButtonItem87_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEndingDocuments frmEndingDocuments = new FrmEndingDocuments() { Name = "FrmEndingDocuments", Text = "سند اختتامیه" };
+            ViewChildForm(frmEndingDocuments);
         }
 
         private void lblfinancial_ItemDoubleClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFinancialYear frmFinancialYear = new FrmFinancialYear() { Name = "FrmFinancialYear", Text = "سال مالی" };
+            ViewChildForm(frmFinancialYear);
         }
 
         private void BarButtonItem94_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -757,22 +872,32 @@ namespace Melrefen
 
         private void BarButtonItem214_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEditFormatReporting frmEditFormatReporting = new FrmEditFormatReporting() { Name = "FrmEditFormatReporting", Text = "تنظیمات قالب گزارشات" };
+            ViewChildForm(frmEditFormatReporting);
         }
 
         private void BarButtonItem91_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmUserInfo frmUserInfo = new FrmUserInfo() { Name = "FrmUserInfo", Text = "کاربر" };
+            ViewChildForm(frmUserInfo);
         }
 
         private void BarButtonItem92_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmRoles frmRoles = new FrmRoles() { Name = "FrmRoles", Text = "نقش" };
+            ViewChildForm(frmRoles);
         }
 
         private void BarButtonItem93_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPublicSetting frmPublicSetting = new FrmPublicSetting() { Name = "FrmPublicSetting", Text = "تنظیمات عمومی" };
+            ViewChildForm(frmPublicSetting);
         }
 
         private void BarButtonItem95_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEditFormatReporting frmEditFormatReporting = new FrmEditFormatReporting() { Name = "FrmEditFormatReporting", Text = "ویرایش قالب گزارشات" };
+            ViewChildForm(frmEditFormatReporting);
         }
 
         private void BarButtonItem136_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -785,10 +910,14 @@ namespace Melrefen
 
         private void BarButtonItem139_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDatabaseNumberMobiles frmDatabaseNumberMobiles = new FrmDatabaseNumberMobiles() { Name = "FrmDatabaseNumberMobiles", Text = "بانک اطلاعاتی شماره موبایل ها" };
+            ViewChildForm(frmDatabaseNumberMobiles);
         }
 
         private void BarButtonItem201_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmNoteBook frmNoteBook = new FrmNoteBook() { Name = "FrmNoteBook", Text = "دفتریادداشت" };
+            ViewChildForm(frmNoteBook);
         }
 
         private void OperationsElement_Click(object sender, EventArgs e)
@@ -853,46 +982,68 @@ namespace Melrefen
 
         private void FrmAccountSideElement_Click(object sender, EventArgs e)
         {
+            frmAccountSide frmAccountSide = new frmAccountSide() { Name = "frmAccountSide", Text = "طرف حساب‌ها" };
+            ViewChildForm(frmAccountSide);
         }
 
         private void FrmGoodElement_Click(object sender, EventArgs e)
         {
+            frmGood frmGood = new frmGood() { Name = "frmGood", Text = "کالاها" };
+            ViewChildForm(frmGood);
         }
 
         private void FrmServiceElement_Click(object sender, EventArgs e)
         {
+            FrmService frmService = new FrmService() { Name = "FrmService", Text = "خدمات" };
+            ViewChildForm(frmService);
         }
 
         private void FrmCategoryPersonsElement_Click(object sender, EventArgs e)
         {
+            FrmCategoryPersons frmCategoryPersons = new FrmCategoryPersons() { Name = "FrmCategoryPersons", Text = "طبقه‌بندی طرف حساب‌ها" };
+            ViewChildForm(frmCategoryPersons);
         }
 
         private void FrmCategoryGoodsElement_Click(object sender, EventArgs e)
         {
+            FrmCategoryGoods frmCategoryGoods = new FrmCategoryGoods() { Name = "FrmCategoryGoods", Text = "طبقه‌بندی کالاها" };
+            ViewChildForm(frmCategoryGoods);
         }
 
         private void FrmTreeCategoryGoodElement_Click(object sender, EventArgs e)
         {
+            FrmTreeCategoryGood frmTreeCategoryGood = new FrmTreeCategoryGood(1) { Name = "FrmTreeCategoryGood", Text = "درختواره طبقه بندی کالا" };
+            ViewChildForm(frmTreeCategoryGood);
         }
 
         private void FrmAccountBankElement_Click(object sender, EventArgs e)
         {
+            FrmAccountBank frmAccountBank = new FrmAccountBank() { Name = "FrmAccountBank", Text = "حساب‌های بانکی" };
+            ViewChildForm(frmAccountBank);
         }
 
         private void FrmDemandNotePackElement_Click(object sender, EventArgs e)
         {
+            FrmDemandNotePack frmDemandNotePack = new FrmDemandNotePack() { Name = "FrmDemandNotePack", Text = "دسته چک‌ها" };
+            ViewChildForm(frmDemandNotePack);
         }
 
         private void FrmProducts_ProductionFormulationElement_Click(object sender, EventArgs e)
         {
+            FrmProducts_ProductionFormulation frmProducts_ProductionFormulation = new FrmProducts_ProductionFormulation() { Name = "FrmProducts_ProductionFormulation", Text = "محصولات - فرمولاسیون تولید" };
+            ViewChildForm(frmProducts_ProductionFormulation);
         }
 
         private void FrmCashDeskElement_Click(object sender, EventArgs e)
         {
+            FrmCashDesk frmCashDesk = new FrmCashDesk() { Name = "FrmCashDesk", Text = "صندوق‌ها" };
+            ViewChildForm(frmCashDesk);
         }
 
         private void FrmTypeOfCostsElement_Click(object sender, EventArgs e)
         {
+            FrmTypeOfCosts frmTypeOfCosts = new FrmTypeOfCosts() { Name = "FrmTypeOfCosts", Text = "انواع هزینه‌ها" };
+            ViewChildForm(frmTypeOfCosts);
         }
 
         private void FrmAccountingBookReportElement_Click(object sender, EventArgs e)
@@ -905,6 +1056,8 @@ namespace Melrefen
 
         private void FrmWhatsUpTodayElement_Click(object sender, EventArgs e)
         {
+            FrmWhatsUpToday frmWhatsUpToday = new FrmWhatsUpToday() { Name = "FrmWhatsUpToday", Text = "امروز چه خبر" };
+            ViewChildForm(frmWhatsUpToday);
         }
 
         private void FrmBankToCoffer_Click(object sender, EventArgs e)

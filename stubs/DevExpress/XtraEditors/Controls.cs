@@ -46,8 +46,8 @@ namespace DevExpress.XtraEditors
         public StyleController StyleController { get; set; }
         public bool AutoWidthInLayoutControl { get; set; }
         public DefaultBoolean ShowFocusRectangle { get; set; }
-        public bool AllowHtmlDraw { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public string ToolTip { get; set; }
 
         // A button that does not take the focus when clicked.
@@ -119,8 +119,17 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class PanelControl : Panel
+    public partial class PanelControl : Panel, ISupportInitialize
     {
+        // The designers wrap their setup in BeginInit/EndInit; nothing waits for it.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public PanelControl()
         {
             Appearance = new AppearanceObject();
@@ -146,8 +155,17 @@ namespace DevExpress.XtraEditors
     }
 
     // A panel with a caption: a WinForms GroupBox.
-    public partial class GroupControl : GroupBox
+    public partial class GroupControl : GroupBox, ISupportInitialize
     {
+        // The designers wrap their setup in BeginInit/EndInit; nothing waits for it.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public GroupControl()
         {
             Appearance = new AppearanceObject();
@@ -178,8 +196,17 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class PictureEdit : PictureBox
+    public partial class PictureEdit : PictureBox, ISupportInitialize
     {
+        // The designers wrap their setup in BeginInit/EndInit; nothing waits for it.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public PictureEdit()
         {
             Properties = new RepositoryItemPictureEdit();

@@ -444,12 +444,21 @@ namespace DevExpress.XtraEditors
     }
 
     // The panel that a PopupContainerEdit shows as its popup; it stays hidden until then.
-    public partial class PopupContainerControl : Panel
+    public partial class PopupContainerControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public PopupContainerControl()
         {
             Visible = false;
             BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        // The designers wrap their setup in BeginInit/EndInit; nothing waits for it.
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public PopupContainerEdit OwnerEdit { get; set; }

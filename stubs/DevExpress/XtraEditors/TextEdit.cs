@@ -226,6 +226,7 @@ namespace DevExpress.XtraEditors
             AutoSize = properties.AutoHeight;
             MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
             CharacterCasing = properties.CharacterCasing;
+            PasswordChar = properties.PasswordChar;
             HideSelection = properties.HideSelection;
             if (properties.Appearance.Options.UseBackColor && !properties.Appearance.BackColor.IsEmpty)
             {

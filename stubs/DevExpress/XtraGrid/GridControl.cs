@@ -108,6 +108,11 @@ namespace DevExpress.XtraGrid
         {
         }
 
+        // The view takes its rows as soon as the data source is set, so nothing is left to initialize.
+        public void ForceInitialize()
+        {
+        }
+
         // Shows the child list of an expanded master row in the template view of the first level node.
         internal void ShowDetail(string caption, object childList)
         {

@@ -130,7 +130,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public event EventHandler CollectionChanged;
 
-        public void AddRange(object[] items)
+        public void AddRange(System.Collections.ICollection items)
         {
             foreach (var item in items)
             {

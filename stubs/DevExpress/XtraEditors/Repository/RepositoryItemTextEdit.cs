@@ -38,10 +38,22 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool BeepOnError { get; set; }
-        public bool AllowNullInput { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public string NullValuePrompt { get; set; }
 
         public event SpinEventHandler Spin;
+
+        private char passwordChar;
+
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set
+            {
+                passwordChar = value;
+                OnPropertiesChanged();
+            }
+        }
 
         public int MaxLength
         {

@@ -219,6 +219,7 @@ namespace DevExpress.XtraGrid.Columns
     public partial class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
+        public DefaultBoolean ShowBlanksFilterItems { get; set; }
     }
 
     public partial class OptionsColumnEditForm

@@ -1,4 +1,5 @@
 using DBAL;
+using Models;
 using ExcelDataReader;
 using System;
 using System.Collections.Generic;

@@ -62,7 +62,7 @@ namespace Melrefen.Forms.Options
             FrmTreeCategoryGood frm = new FrmTreeCategoryGood(2);
             if (frm.ShowDialog() == DialogResult.Yes)
             {
-                GoodCategoryID = frm.CategoryId;
+                GoodCategoryID = (int)frm.CategoryId;
                 labelCategory.Text = frm.CategoryName;
                 ProcessTabKey(true);
             }

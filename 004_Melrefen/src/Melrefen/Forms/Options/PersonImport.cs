@@ -79,7 +79,7 @@ namespace Melrefen.Forms.Options
 
         private void btnAddCategory_Click(object sender, System.EventArgs e)
         {
-            FrmSearch frm = new FrmSearch(Melrefen.Forms.SearchEnums.personCategory, 0, this);
+            FrmSearch frm = new FrmSearch(SearchEnums.personCategory, 0, this);
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
             {
                 this.labelCategory.Text = frm.SearchName;

@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView : ColumnView
     {
+        public string GroupPanelText { get; set; }
         private Panel host;
         private ViewGrid grid;
         private TextBox findBox;

@@ -12,6 +12,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;

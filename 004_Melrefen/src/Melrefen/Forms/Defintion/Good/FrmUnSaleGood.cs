@@ -1,8 +1,6 @@
 
 using DBAL;
 
-using Melrefen.Utility;
-
 using Models;
 
 using System;

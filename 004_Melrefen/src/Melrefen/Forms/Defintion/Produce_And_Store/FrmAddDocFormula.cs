@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DBAL;
 using BLL;
+using BLL.Models.Converting;
 
 namespace Melrefen.Forms.Defintion.Produce_And_Store
 {

@@ -137,7 +137,7 @@ namespace Melrefen.Forms.Operation.Factors
                 var fieldText = ((FieldEnum)cboSearch.SelectedIndex).ToString();
                 var proformaH = new BLL.ProformaHBLL(uow);
                 var proformaHId = Convert.ToInt32(dgvPreFactors.GetFocusedRowCellValue(dgvPreFactors.Columns[0]));
-                var proformaHList = proformaH.GetProformaHForGrids(StringOrNumeric, fieldText, cboSearch2.SelectedIndex, WhDocType2, txtSearch.Text, txtBetween1.Text, txtBetween2.Text, (DateTime)fromdate.Value, (DateTime)todate.Value, (DateTime)dateTimePickerX3.Value, (DateTime)dateTimePickerX4.Value, Variable.FinancialYearID, 1);
+                var proformaHList = proformaH.GetProformaHForGrids(StringOrNumeric, fieldText, cboSearch2.SelectedIndex, WhDocType2, txtSearch.Text, txtBetween1.Text, txtBetween2.Text, (DateTime)fromdate.Value, (DateTime)todate.Value, (DateTime)dateTimePickerX3.Value, (DateTime)dateTimePickerX4.Value, Variable.FinancialYearID);
                 var proformaDList = uow.ProformaDRepository.Get(x => x.ProformaH_ID == proformaHId, null, "").ToList();
                 var set = UnitOfWork.AppSettingsRepository.GetAppSettings();
                 var storInfo = new List<StoreInformation>() { new StoreInformation() { Address = set.Adress, FooterTitle = set.InvoiceFooter, HeaderTitle = set.InvoiceHeader, Names = set.CompanyName, NationalCode = set.RegistrationCode, PostalCode = set.Postalcode, TaxNumber = set.EconomicCode, Tel = set.PhoneNumber } };
@@ -348,7 +348,7 @@ namespace Melrefen.Forms.Operation.Factors
             using (var uow = new DBAL.UnitOfWork())
             {
                 var fieldText = ((FieldEnum)cboSearch.SelectedIndex).ToString();
-                var proformaH = new BLL.ProformaHBLL(uow).GetProformaHForGrids(StringOrNumeric, fieldText, cboSearch2.SelectedIndex, WhDocType2, txtSearch.Text, txtBetween1.Text, txtBetween2.Text, (DateTime)fromdate.Value, (DateTime)todate.Value, (DateTime)dateTimePickerX3.Value, (DateTime)dateTimePickerX4.Value, Variable.FinancialYearID, 2);
+                var proformaH = new BLL.ProformaHBLL(uow).GetProformaHForGrids(StringOrNumeric, fieldText, cboSearch2.SelectedIndex, WhDocType2, txtSearch.Text, txtBetween1.Text, txtBetween2.Text, (DateTime)fromdate.Value, (DateTime)todate.Value, (DateTime)dateTimePickerX3.Value, (DateTime)dateTimePickerX4.Value, Variable.FinancialYearID);
                 if (allowdAccesses.Contains(8001) == false)
                 {
                     proformaH = proformaH.Where(x => x.insertedby == Variable.UserId).ToList();

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 
+using BLL;
 using DBAL;
 using Models;
 
@@ -774,7 +775,7 @@ namespace Melrefen.Forms.Operation.Financial
                 cboCoffer.DataSource = AccessibilityFixMarkModelList;
                 cboCoffer.ValueMember = "RowID";
                 cboCoffer.DisplayMember = "RowName";
-                var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
+                var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
                 if (currentUserAppSetting.Coffer_ID != null)
                 {
                     cboCoffer.SelectedValue = currentUserAppSetting.Coffer_ID;
@@ -824,7 +825,7 @@ namespace Melrefen.Forms.Operation.Financial
 
                         break;
                     case (int) EnumDocHAccountType.BankAccount:
-                        var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
+                        var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
 
 
                         lblPosOrBankAccount.Text = "حساب:";

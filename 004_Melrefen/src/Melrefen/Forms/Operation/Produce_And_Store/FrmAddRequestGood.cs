@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using System.Data.Entity;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Skins;
+using BLL.Models.Converting;
 
 namespace Melrefen.Forms.Operation.Produce_And_Store
 {
@@ -176,7 +177,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 //در حالتی که در حال اضافه کردن ستند باشیم و کاربر قبلا انبارهایی را مشخص کرده باشد به ازای انبار پیشفرض کاربر انتخاب بشود
                 if (ID == 0)
                 {
-                    var userSetting = context.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
+                    var userSetting = context.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
                     if (userSetting.Warehouse_ID != null)
                     {
                         cboSourceStore.EditValue = userSetting.Warehouse_ID;
@@ -567,7 +568,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                     remittanceH.Mdate = dateTimeSelector1.Value;
                     remittanceH.RowDesc = txtDescription.Text;
 
-                    if (remittanceBll.UpdateRemittanceDocH(remittanceH) == BLL.DBChangesEnum.DuplicateError)
+                    if (remittanceBll.UpdateRemittanceDocH(remittanceH) == BLL.DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;
@@ -593,7 +594,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                         Branch_ID = Variable.BranchID
                     };
 
-                    if (remittanceBll.InsertRemittanceDocH(remittanceH) == BLL.DBChangesEnum.DuplicateError)
+                    if (remittanceBll.InsertRemittanceDocH(remittanceH) == BLL.DBChangesEnum.RepeatCode)
                     {
                         lantanex.Show("شماره تکراری می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         return;

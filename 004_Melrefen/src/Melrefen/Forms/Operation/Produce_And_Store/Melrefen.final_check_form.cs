@@ -5,17 +5,14 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Melrefen.Report;
-using Melrefen.Report.Operation;
 using Models;
-using Models.Tools;
-using Action = Models.Proxies.Action;
 using DbModel = DBAL;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using System.Windows.Forms;
 using BLL.Goods;
+using BLL.Models.Converting;
 
 namespace Melrefen.Forms.Operation.Produce_And_Store
 {

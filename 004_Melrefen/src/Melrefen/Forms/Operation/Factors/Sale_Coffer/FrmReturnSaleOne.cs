@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using BLL.Models.Converting;
 using DBAL;
 
 namespace Melrefen.Forms.Operation.Factors.Sale_Coffer

@@ -1,0 +1,56 @@
+/*
+ * Goods: the stockable goods that GoodBLL lists, with their category, units and prices. Delete goes
+ * through GoodBLL, which keeps a good that an invoice or a warehouse document uses.
+ */
+using BLL;
+using DBAL;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Melrefen.Forms.Defintion
+{
+    public partial class frmGood : DevExpress.XtraEditors.XtraForm
+    {
+        public frmGood()
+        {
+            InitializeComponent();
+        }
+
+        private void frmGood_Load(object sender, EventArgs e)
+        {
+            Search(0);
+        }
+
+        /// <summary>
+        /// Lists every stockable good, active or not, and puts the focus on the good with the given
+        /// RowID when it is listed.
+        /// </summary>
+        public void Search(int goodId)
+        {
+            using (UnitOfWork unitOfWork = new UnitOfWork())
+            {
+                gridControlList.DataSource = new GoodBLL(unitOfWork).GetGoodByAllConditions(StringOrNumeric.String, "ShowAll", 0, false, "", "", "", DateTime.Now, DateTime.Now, null, "", null).ToList();
+            }
+            for (int i = 0; i < dgvList.RowCount; i++)
+            {
+                if (Convert.ToInt32(dgvList.GetRowCellValue(i, "ID")) == goodId)
+                    dgvList.FocusedRowHandle = i;
+            }
+        }
+
+        private void BtnDelete_Click(object sender, EventArgs e)
+        {
+            if (dgvList.RowCount == 0 || lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) != DialogResult.Yes)
+                return;
+            DBChangesEnum result;
+            using (UnitOfWork unitOfWork = new UnitOfWork())
+            {
+                result = new GoodBLL(unitOfWork).DeleteGood(Convert.ToInt32(dgvList.GetFocusedRowCellValue("ID")));
+            }
+            if (result != DBChangesEnum.Success)
+                lantanex.Show("امکان حذف این کالا وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+            Search(0);
+        }
+    }
+}

@@ -1,0 +1,252 @@
+namespace Melrefen.Forms.Defintion
+{
+    partial class FrmTreasury
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            panelControlTop = new DevExpress.XtraEditors.PanelControl();
+            labelName = new DevExpress.XtraEditors.LabelControl();
+            txtName = new DevExpress.XtraEditors.TextEdit();
+            labelCboRemainderType = new DevExpress.XtraEditors.LabelControl();
+            cboRemainderType = new DevExpress.XtraEditors.ComboBoxEdit();
+            labelRemainder = new DevExpress.XtraEditors.LabelControl();
+            txtRemainder = new DevExpress.XtraEditors.TextEdit();
+            labelDescription = new DevExpress.XtraEditors.LabelControl();
+            txtDescription = new DevExpress.XtraEditors.TextEdit();
+            checkIsActive = new DevExpress.XtraEditors.CheckEdit();
+            btnSave = new DevExpress.XtraEditors.SimpleButton();
+            btnNew = new DevExpress.XtraEditors.SimpleButton();
+            btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            gridControlList = new DevExpress.XtraGrid.GridControl();
+            dgvList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            colRowName = new DevExpress.XtraGrid.Columns.GridColumn();
+            colRowDesc = new DevExpress.XtraGrid.Columns.GridColumn();
+            colIsActive = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)panelControlTop).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gridControlList).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dgvList).BeginInit();
+            panelControlTop.SuspendLayout();
+            SuspendLayout();
+            //
+            // labelName
+            //
+            labelName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelName.Location = new System.Drawing.Point(658, 15);
+            labelName.Name = "labelName";
+            labelName.Size = new System.Drawing.Size(110, 14);
+            labelName.Text = "خزانه:";
+            //
+            // txtName
+            //
+            txtName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtName.Location = new System.Drawing.Point(442, 12);
+            txtName.Name = "txtName";
+            txtName.Size = new System.Drawing.Size(210, 22);
+            txtName.TabIndex = 0;
+            //
+            // labelCboRemainderType
+            //
+            labelCboRemainderType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelCboRemainderType.Location = new System.Drawing.Point(313, 15);
+            labelCboRemainderType.Name = "labelCboRemainderType";
+            labelCboRemainderType.Size = new System.Drawing.Size(110, 14);
+            labelCboRemainderType.Text = "نوع مانده اول دوره:";
+            //
+            // cboRemainderType
+            //
+            cboRemainderType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            cboRemainderType.Location = new System.Drawing.Point(97, 12);
+            cboRemainderType.Name = "cboRemainderType";
+            cboRemainderType.Size = new System.Drawing.Size(210, 22);
+            cboRemainderType.TabIndex = 1;
+            cboRemainderType.Properties.Items.AddRange(new object[] { "بدون مانده", "بدهکار", "بستانکار" });
+            //
+            // labelRemainder
+            //
+            labelRemainder.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelRemainder.Location = new System.Drawing.Point(658, 45);
+            labelRemainder.Name = "labelRemainder";
+            labelRemainder.Size = new System.Drawing.Size(110, 14);
+            labelRemainder.Text = "مبلغ مانده اول دوره:";
+            //
+            // txtRemainder
+            //
+            txtRemainder.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtRemainder.Location = new System.Drawing.Point(442, 42);
+            txtRemainder.Name = "txtRemainder";
+            txtRemainder.Size = new System.Drawing.Size(210, 22);
+            txtRemainder.TabIndex = 2;
+            txtRemainder.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txtRemainder.Properties.Mask.EditMask = "n0";
+            //
+            // labelDescription
+            //
+            labelDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelDescription.Location = new System.Drawing.Point(313, 45);
+            labelDescription.Name = "labelDescription";
+            labelDescription.Size = new System.Drawing.Size(110, 14);
+            labelDescription.Text = "توضیحات:";
+            //
+            // txtDescription
+            //
+            txtDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtDescription.Location = new System.Drawing.Point(97, 42);
+            txtDescription.Name = "txtDescription";
+            txtDescription.Size = new System.Drawing.Size(210, 22);
+            txtDescription.TabIndex = 3;
+            //
+            // checkIsActive
+            //
+            checkIsActive.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            checkIsActive.Location = new System.Drawing.Point(442, 72);
+            checkIsActive.Name = "checkIsActive";
+            checkIsActive.Size = new System.Drawing.Size(326, 22);
+            checkIsActive.TabIndex = 4;
+            checkIsActive.Properties.Caption = "فعال";
+            //
+            // btnSave
+            //
+            btnSave.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnSave.Location = new System.Drawing.Point(672, 106);
+            btnSave.Name = "btnSave";
+            btnSave.Size = new System.Drawing.Size(90, 26);
+            btnSave.TabIndex = 5;
+            btnSave.Text = "ذخیره";
+            btnSave.Click += BtnSave_Click;
+            //
+            // btnNew
+            //
+            btnNew.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnNew.Location = new System.Drawing.Point(576, 106);
+            btnNew.Name = "btnNew";
+            btnNew.Size = new System.Drawing.Size(90, 26);
+            btnNew.TabIndex = 6;
+            btnNew.Text = "جدید";
+            btnNew.Click += BtnNew_Click;
+            //
+            // btnDelete
+            //
+            btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnDelete.Location = new System.Drawing.Point(480, 106);
+            btnDelete.Name = "btnDelete";
+            btnDelete.Size = new System.Drawing.Size(90, 26);
+            btnDelete.TabIndex = 7;
+            btnDelete.Text = "حذف";
+            btnDelete.Click += BtnDelete_Click;
+            //
+            // panelControlTop
+            //
+            panelControlTop.Controls.Add(labelName);
+            panelControlTop.Controls.Add(txtName);
+            panelControlTop.Controls.Add(labelCboRemainderType);
+            panelControlTop.Controls.Add(cboRemainderType);
+            panelControlTop.Controls.Add(labelRemainder);
+            panelControlTop.Controls.Add(txtRemainder);
+            panelControlTop.Controls.Add(labelDescription);
+            panelControlTop.Controls.Add(txtDescription);
+            panelControlTop.Controls.Add(checkIsActive);
+            panelControlTop.Controls.Add(btnSave);
+            panelControlTop.Controls.Add(btnNew);
+            panelControlTop.Controls.Add(btnDelete);
+            panelControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            panelControlTop.Location = new System.Drawing.Point(0, 0);
+            panelControlTop.Name = "panelControlTop";
+            panelControlTop.Size = new System.Drawing.Size(780, 144);
+            panelControlTop.TabIndex = 0;
+            //
+            // gridControlList
+            //
+            gridControlList.Dock = System.Windows.Forms.DockStyle.Fill;
+            gridControlList.Location = new System.Drawing.Point(0, 144);
+            gridControlList.MainView = dgvList;
+            gridControlList.Name = "gridControlList";
+            gridControlList.Size = new System.Drawing.Size(780, 356);
+            gridControlList.TabIndex = 1;
+            gridControlList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { dgvList });
+            gridControlList.DoubleClick += GridControlList_DoubleClick;
+            //
+            // dgvList
+            //
+            dgvList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colRowName, colRowDesc, colIsActive });
+            dgvList.GridControl = gridControlList;
+            dgvList.Name = "dgvList";
+            dgvList.OptionsBehavior.Editable = false;
+            dgvList.OptionsView.ShowGroupPanel = false;
+            //
+            // colRowName
+            //
+            colRowName.Caption = "خزانه";
+            colRowName.FieldName = "RowName";
+            colRowName.Name = "colRowName";
+            colRowName.Visible = true;
+            colRowName.VisibleIndex = 0;
+            //
+            // colRowDesc
+            //
+            colRowDesc.Caption = "توضیحات";
+            colRowDesc.FieldName = "RowDesc";
+            colRowDesc.Name = "colRowDesc";
+            colRowDesc.Visible = true;
+            colRowDesc.VisibleIndex = 1;
+            //
+            // colIsActive
+            //
+            colIsActive.Caption = "فعال";
+            colIsActive.FieldName = "IsActive";
+            colIsActive.Name = "colIsActive";
+            colIsActive.Visible = true;
+            colIsActive.VisibleIndex = 2;
+            //
+            // FrmTreasury
+            //
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(780, 500);
+            Controls.Add(gridControlList);
+            Controls.Add(panelControlTop);
+            Name = "FrmTreasury";
+            RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            Text = "خزانه";
+            Load += FrmTreasury_Load;
+            ((System.ComponentModel.ISupportInitialize)panelControlTop).EndInit();
+            ((System.ComponentModel.ISupportInitialize)gridControlList).EndInit();
+            ((System.ComponentModel.ISupportInitialize)dgvList).EndInit();
+            panelControlTop.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl panelControlTop;
+        private DevExpress.XtraEditors.LabelControl labelName;
+        private DevExpress.XtraEditors.TextEdit txtName;
+        private DevExpress.XtraEditors.LabelControl labelCboRemainderType;
+        private DevExpress.XtraEditors.ComboBoxEdit cboRemainderType;
+        private DevExpress.XtraEditors.LabelControl labelRemainder;
+        private DevExpress.XtraEditors.TextEdit txtRemainder;
+        private DevExpress.XtraEditors.LabelControl labelDescription;
+        private DevExpress.XtraEditors.TextEdit txtDescription;
+        private DevExpress.XtraEditors.CheckEdit checkIsActive;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.SimpleButton btnNew;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraGrid.GridControl gridControlList;
+        private DevExpress.XtraGrid.Views.Grid.GridView dgvList;
+        private DevExpress.XtraGrid.Columns.GridColumn colRowName;
+        private DevExpress.XtraGrid.Columns.GridColumn colRowDesc;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsActive;
+    }
+}

@@ -1,0 +1,303 @@
+namespace Melrefen.Forms.Defintion
+{
+    partial class FrmUserInfo
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            panelControlTop = new DevExpress.XtraEditors.PanelControl();
+            labelName = new DevExpress.XtraEditors.LabelControl();
+            txtName = new DevExpress.XtraEditors.TextEdit();
+            labelLoginName = new DevExpress.XtraEditors.LabelControl();
+            txtLoginName = new DevExpress.XtraEditors.TextEdit();
+            labelPassword = new DevExpress.XtraEditors.LabelControl();
+            txtPassword = new DevExpress.XtraEditors.TextEdit();
+            labelDescription = new DevExpress.XtraEditors.LabelControl();
+            txtDescription = new DevExpress.XtraEditors.TextEdit();
+            checkIsAdmin = new DevExpress.XtraEditors.CheckEdit();
+            checkIsCashier = new DevExpress.XtraEditors.CheckEdit();
+            checkIsActive = new DevExpress.XtraEditors.CheckEdit();
+            btnSave = new DevExpress.XtraEditors.SimpleButton();
+            btnNew = new DevExpress.XtraEditors.SimpleButton();
+            btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            gridControlList = new DevExpress.XtraGrid.GridControl();
+            dgvList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            colRowName = new DevExpress.XtraGrid.Columns.GridColumn();
+            colUserLoginName = new DevExpress.XtraGrid.Columns.GridColumn();
+            colIsAdmin = new DevExpress.XtraGrid.Columns.GridColumn();
+            colIsCashier = new DevExpress.XtraGrid.Columns.GridColumn();
+            colRowDesc = new DevExpress.XtraGrid.Columns.GridColumn();
+            colIsActive = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)panelControlTop).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gridControlList).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dgvList).BeginInit();
+            panelControlTop.SuspendLayout();
+            SuspendLayout();
+            //
+            // labelName
+            //
+            labelName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelName.Location = new System.Drawing.Point(658, 15);
+            labelName.Name = "labelName";
+            labelName.Size = new System.Drawing.Size(110, 14);
+            labelName.Text = "نام:";
+            //
+            // txtName
+            //
+            txtName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtName.Location = new System.Drawing.Point(442, 12);
+            txtName.Name = "txtName";
+            txtName.Size = new System.Drawing.Size(210, 22);
+            txtName.TabIndex = 0;
+            //
+            // labelLoginName
+            //
+            labelLoginName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelLoginName.Location = new System.Drawing.Point(313, 15);
+            labelLoginName.Name = "labelLoginName";
+            labelLoginName.Size = new System.Drawing.Size(110, 14);
+            labelLoginName.Text = "نام کاربری:";
+            //
+            // txtLoginName
+            //
+            txtLoginName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtLoginName.Location = new System.Drawing.Point(97, 12);
+            txtLoginName.Name = "txtLoginName";
+            txtLoginName.Size = new System.Drawing.Size(210, 22);
+            txtLoginName.TabIndex = 1;
+            //
+            // labelPassword
+            //
+            labelPassword.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelPassword.Location = new System.Drawing.Point(658, 45);
+            labelPassword.Name = "labelPassword";
+            labelPassword.Size = new System.Drawing.Size(110, 14);
+            labelPassword.Text = "رمز عبور:";
+            //
+            // txtPassword
+            //
+            txtPassword.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtPassword.Location = new System.Drawing.Point(442, 42);
+            txtPassword.Name = "txtPassword";
+            txtPassword.Size = new System.Drawing.Size(210, 22);
+            txtPassword.TabIndex = 2;
+            //
+            // labelDescription
+            //
+            labelDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            labelDescription.Location = new System.Drawing.Point(313, 45);
+            labelDescription.Name = "labelDescription";
+            labelDescription.Size = new System.Drawing.Size(110, 14);
+            labelDescription.Text = "توضیحات:";
+            //
+            // txtDescription
+            //
+            txtDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            txtDescription.Location = new System.Drawing.Point(97, 42);
+            txtDescription.Name = "txtDescription";
+            txtDescription.Size = new System.Drawing.Size(210, 22);
+            txtDescription.TabIndex = 3;
+            //
+            // checkIsAdmin
+            //
+            checkIsAdmin.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            checkIsAdmin.Location = new System.Drawing.Point(442, 72);
+            checkIsAdmin.Name = "checkIsAdmin";
+            checkIsAdmin.Size = new System.Drawing.Size(326, 22);
+            checkIsAdmin.TabIndex = 4;
+            checkIsAdmin.Properties.Caption = "مدیر";
+            //
+            // checkIsCashier
+            //
+            checkIsCashier.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            checkIsCashier.Location = new System.Drawing.Point(97, 72);
+            checkIsCashier.Name = "checkIsCashier";
+            checkIsCashier.Size = new System.Drawing.Size(326, 22);
+            checkIsCashier.TabIndex = 5;
+            checkIsCashier.Properties.Caption = "صندوقدار";
+            //
+            // checkIsActive
+            //
+            checkIsActive.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            checkIsActive.Location = new System.Drawing.Point(442, 102);
+            checkIsActive.Name = "checkIsActive";
+            checkIsActive.Size = new System.Drawing.Size(326, 22);
+            checkIsActive.TabIndex = 6;
+            checkIsActive.Properties.Caption = "فعال";
+            //
+            // btnSave
+            //
+            btnSave.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnSave.Location = new System.Drawing.Point(672, 136);
+            btnSave.Name = "btnSave";
+            btnSave.Size = new System.Drawing.Size(90, 26);
+            btnSave.TabIndex = 7;
+            btnSave.Text = "ذخیره";
+            btnSave.Click += BtnSave_Click;
+            //
+            // btnNew
+            //
+            btnNew.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnNew.Location = new System.Drawing.Point(576, 136);
+            btnNew.Name = "btnNew";
+            btnNew.Size = new System.Drawing.Size(90, 26);
+            btnNew.TabIndex = 8;
+            btnNew.Text = "جدید";
+            btnNew.Click += BtnNew_Click;
+            //
+            // btnDelete
+            //
+            btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnDelete.Location = new System.Drawing.Point(480, 136);
+            btnDelete.Name = "btnDelete";
+            btnDelete.Size = new System.Drawing.Size(90, 26);
+            btnDelete.TabIndex = 9;
+            btnDelete.Text = "حذف";
+            btnDelete.Click += BtnDelete_Click;
+            //
+            // panelControlTop
+            //
+            panelControlTop.Controls.Add(labelName);
+            panelControlTop.Controls.Add(txtName);
+            panelControlTop.Controls.Add(labelLoginName);
+            panelControlTop.Controls.Add(txtLoginName);
+            panelControlTop.Controls.Add(labelPassword);
+            panelControlTop.Controls.Add(txtPassword);
+            panelControlTop.Controls.Add(labelDescription);
+            panelControlTop.Controls.Add(txtDescription);
+            panelControlTop.Controls.Add(checkIsAdmin);
+            panelControlTop.Controls.Add(checkIsCashier);
+            panelControlTop.Controls.Add(checkIsActive);
+            panelControlTop.Controls.Add(btnSave);
+            panelControlTop.Controls.Add(btnNew);
+            panelControlTop.Controls.Add(btnDelete);
+            panelControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            panelControlTop.Location = new System.Drawing.Point(0, 0);
+            panelControlTop.Name = "panelControlTop";
+            panelControlTop.Size = new System.Drawing.Size(780, 174);
+            panelControlTop.TabIndex = 0;
+            //
+            // gridControlList
+            //
+            gridControlList.Dock = System.Windows.Forms.DockStyle.Fill;
+            gridControlList.Location = new System.Drawing.Point(0, 174);
+            gridControlList.MainView = dgvList;
+            gridControlList.Name = "gridControlList";
+            gridControlList.Size = new System.Drawing.Size(780, 326);
+            gridControlList.TabIndex = 1;
+            gridControlList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { dgvList });
+            gridControlList.DoubleClick += GridControlList_DoubleClick;
+            //
+            // dgvList
+            //
+            dgvList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colRowName, colUserLoginName, colIsAdmin, colIsCashier, colRowDesc, colIsActive });
+            dgvList.GridControl = gridControlList;
+            dgvList.Name = "dgvList";
+            dgvList.OptionsBehavior.Editable = false;
+            dgvList.OptionsView.ShowGroupPanel = false;
+            //
+            // colRowName
+            //
+            colRowName.Caption = "نام";
+            colRowName.FieldName = "RowName";
+            colRowName.Name = "colRowName";
+            colRowName.Visible = true;
+            colRowName.VisibleIndex = 0;
+            //
+            // colUserLoginName
+            //
+            colUserLoginName.Caption = "نام کاربری";
+            colUserLoginName.FieldName = "UserLoginName";
+            colUserLoginName.Name = "colUserLoginName";
+            colUserLoginName.Visible = true;
+            colUserLoginName.VisibleIndex = 1;
+            //
+            // colIsAdmin
+            //
+            colIsAdmin.Caption = "مدیر";
+            colIsAdmin.FieldName = "IsAdmin";
+            colIsAdmin.Name = "colIsAdmin";
+            colIsAdmin.Visible = true;
+            colIsAdmin.VisibleIndex = 2;
+            //
+            // colIsCashier
+            //
+            colIsCashier.Caption = "صندوقدار";
+            colIsCashier.FieldName = "IsCashier";
+            colIsCashier.Name = "colIsCashier";
+            colIsCashier.Visible = true;
+            colIsCashier.VisibleIndex = 3;
+            //
+            // colRowDesc
+            //
+            colRowDesc.Caption = "توضیحات";
+            colRowDesc.FieldName = "RowDesc";
+            colRowDesc.Name = "colRowDesc";
+            colRowDesc.Visible = true;
+            colRowDesc.VisibleIndex = 4;
+            //
+            // colIsActive
+            //
+            colIsActive.Caption = "فعال";
+            colIsActive.FieldName = "IsActive";
+            colIsActive.Name = "colIsActive";
+            colIsActive.Visible = true;
+            colIsActive.VisibleIndex = 5;
+            //
+            // FrmUserInfo
+            //
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(780, 500);
+            Controls.Add(gridControlList);
+            Controls.Add(panelControlTop);
+            Name = "FrmUserInfo";
+            RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            Text = "کاربر";
+            Load += FrmUserInfo_Load;
+            ((System.ComponentModel.ISupportInitialize)panelControlTop).EndInit();
+            ((System.ComponentModel.ISupportInitialize)gridControlList).EndInit();
+            ((System.ComponentModel.ISupportInitialize)dgvList).EndInit();
+            panelControlTop.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl panelControlTop;
+        private DevExpress.XtraEditors.LabelControl labelName;
+        private DevExpress.XtraEditors.TextEdit txtName;
+        private DevExpress.XtraEditors.LabelControl labelLoginName;
+        private DevExpress.XtraEditors.TextEdit txtLoginName;
+        private DevExpress.XtraEditors.LabelControl labelPassword;
+        private DevExpress.XtraEditors.TextEdit txtPassword;
+        private DevExpress.XtraEditors.LabelControl labelDescription;
+        private DevExpress.XtraEditors.TextEdit txtDescription;
+        private DevExpress.XtraEditors.CheckEdit checkIsAdmin;
+        private DevExpress.XtraEditors.CheckEdit checkIsCashier;
+        private DevExpress.XtraEditors.CheckEdit checkIsActive;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.SimpleButton btnNew;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraGrid.GridControl gridControlList;
+        private DevExpress.XtraGrid.Views.Grid.GridView dgvList;
+        private DevExpress.XtraGrid.Columns.GridColumn colRowName;
+        private DevExpress.XtraGrid.Columns.GridColumn colUserLoginName;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsAdmin;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsCashier;
+        private DevExpress.XtraGrid.Columns.GridColumn colRowDesc;
+        private DevExpress.XtraGrid.Columns.GridColumn colIsActive;
+    }
+}

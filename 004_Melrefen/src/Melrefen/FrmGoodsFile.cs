@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using DBAL;
+
+namespace Melrefen
+{
+    /// <summary>
+    /// A good's file: its stock in each warehouse and its movements on the invoices of this
+    /// financial year.
+    /// </summary>
+    public partial class FrmGoodsFile : DevExpress.XtraEditors.XtraForm
+    {
+        private readonly int GoodID;
+
+        public FrmGoodsFile(int goodId, string goodName)
+        {
+            InitializeComponent();
+            GoodID = goodId;
+            labelGood.Text = goodName;
+        }
+
+        private void FrmGoodsFile_Load(object sender, EventArgs e)
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = unitOfWork.GoodRepository.GetById(GoodID);
+                if (labelGood.Text == "")
+                    labelGood.Text = good?.RowCode + " - " + good?.RowName;
+                gridControlStock.DataSource = unitOfWork.WarehouseRepository.Get(x => x.IsActive).ToList()
+                    .Select(x => new { Warehouse = x.RowName, Stock = unitOfWork.GoodRepository.GetGoodStock(GoodID, x.RowID, Variable.FinancialYearID) }).ToList();
+                gridControlMoves.DataSource = unitOfWork.WhDocDRepository
+                    .Get(x => x.Good_ID == GoodID && x.FinancialYear_ID == Variable.FinancialYearID).ToList()
+                    .Select(x => new { x.WhDocH.DocNo, x.WhDocH.FDate, Type = x.WhDocH.Fix_WhDocType2?.RowName, x.InputValue, x.OutputValue, x.UnitPrice }).ToList();
+            }
+        }
+
+        private void BtnExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

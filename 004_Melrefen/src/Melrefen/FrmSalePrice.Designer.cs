@@ -1,0 +1,85 @@
+namespace Melrefen
+{
+    partial class FrmSalePrice
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblGood = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtPrice = new DevExpress.XtraEditors.TextEdit();
+            this.btnConfirm = new DevExpress.XtraEditors.SimpleButton();
+            this.btnBack = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            // 
+            // lblGood
+            // 
+            this.lblGood.Location = new System.Drawing.Point(20, 5);
+            this.lblGood.Size = new System.Drawing.Size(390, 15);
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(300, 20);
+            this.label1.Size = new System.Drawing.Size(110, 28);
+            this.label1.Text = "قیمت فروش:";
+            // 
+            // txtPrice
+            // 
+            this.txtPrice.Location = new System.Drawing.Point(20, 20);
+            this.txtPrice.Name = "txtPrice";
+            this.txtPrice.Size = new System.Drawing.Size(270, 28);
+            this.txtPrice.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtPrice_KeyDown);
+            // 
+            // btnConfirm
+            // 
+            this.btnConfirm.Location = new System.Drawing.Point(220, 70);
+            this.btnConfirm.Name = "btnConfirm";
+            this.btnConfirm.Size = new System.Drawing.Size(190, 45);
+            this.btnConfirm.Text = "تایید";
+            this.btnConfirm.Click += new System.EventHandler(this.BtnConfirm_Click);
+            // 
+            // btnBack
+            // 
+            this.btnBack.Location = new System.Drawing.Point(20, 70);
+            this.btnBack.Name = "btnBack";
+            this.btnBack.Size = new System.Drawing.Size(190, 45);
+            this.btnBack.Text = "بازگشت (Esc)";
+            this.btnBack.Click += new System.EventHandler(this.BtnBack_Click);
+            // 
+            // FrmSalePrice
+            // 
+            this.ClientSize = new System.Drawing.Size(430, 135);
+            this.Controls.Add(this.lblGood);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtPrice);
+            this.Controls.Add(this.btnConfirm);
+            this.Controls.Add(this.btnBack);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "FrmSalePrice";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "قیمت فروش";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblGood;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraEditors.TextEdit txtPrice;
+        private DevExpress.XtraEditors.SimpleButton btnConfirm;
+        private DevExpress.XtraEditors.SimpleButton btnBack;
+    }
+}
