@@ -29,6 +29,18 @@ namespace BLL
         Between
     }
 
+    /// <summary>
+    /// The kind of turnover FrmUnSaleGood looks for: the Fix_WhDocType2 id of the sale, sale
+    /// return, purchase return or purchase invoices.
+    /// </summary>
+    public enum StockWarehouseTypeEnum
+    {
+        Buy = 1,
+        ReturnSales = 2,
+        Sales = 21,
+        ReturnBuy = 22,
+    }
+
     public enum StringOrNumeric
     {
         String,
@@ -243,6 +255,7 @@ namespace BLL
         PurchaseFactor = 22,
         SaleFactor = 23,
         OpeningDoc = 25,
+        MaliReturnOfSaleInvoice = 4,
     }
 
     public enum Fix_DocHTypeEnum
@@ -269,6 +282,7 @@ namespace BLL
     {
         In = 1,
         SimpleWholeSale = 1,
+        Material = 1,
     }
 
     public enum WhDocType1Enum
@@ -288,6 +302,7 @@ namespace BLL
     public enum WhDocType2
     {
         SalesReturn = 2,
+        ReturnSale = 2,
         ParticipationFirstStock = 6,
         Opening = 7,
         SalesFactors = 21,
@@ -318,6 +333,7 @@ namespace BLL
     public enum RecordStatusType
     {
         Active = 1,
+        Register = 1,
         History = 2,
     }
 
@@ -331,6 +347,24 @@ namespace BLL
     public enum RecordStatus
     {
         Initial = 1,
+    }
+
+    /// <summary>Fix_GoodType, as the coffer return screen names it.</summary>
+    public enum WhichOne
+    {
+        Product = 1,
+    }
+
+    /// <summary>Fix_Reports.sectionid: the sale invoice receipts (the tills load their templates from 2).</summary>
+    public enum FixReportsEnum
+    {
+        FactorForosh = 2,
+    }
+
+    /// <summary>The cash settlement kind of DocDBLL.InsertDocDForSettlement (the tills pass 1).</summary>
+    public enum Fix_CofferTransactionType
+    {
+        تسویه_در_هنگام_فروش = 1,
     }
 
     /// <summary>Fix_ChequePayStatus.</summary>

@@ -33,7 +33,7 @@ namespace BLL
                 list.Add(new CountyModel {
                     CountyName=item.RowName,
                     CountyID=item.RowID,
-                    ProvinceName=item.Province.RowName,
+                    ProvinceName=item.Province?.RowName ?? "",
                     Description=item.RowDesc,
                     IsActive=item.IsActive,
                     InsertedBy=item.InsertedBy

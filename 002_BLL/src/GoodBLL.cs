@@ -1105,6 +1105,24 @@ namespace BLL
             return Good;
         }
 
+        /// <summary>
+        /// The goods that GetGoodByAllConditions finds and that have no line on an invoice of the
+        /// given kind (a StockWarehouseTypeEnum value) dated between fromDate and toDate, both
+        /// whole days included.
+        /// </summary>
+        public IEnumerable<GoodView> GetunsaleGoodByAllConditions(StringOrNumeric stringOrNumeric, string field, int condition,
+            bool hasSize, string text, string between1, string between2, DateTime fromDate, DateTime toDate, DateTime time1, DateTime time2,
+            bool? isActive, string barcode, int? categoryID, int whDocType2)
+        {
+            var first = new DateTime(fromDate.Year, fromDate.Month, fromDate.Day, 0, 0, 0);
+            var end = new DateTime(toDate.Year, toDate.Month, toDate.Day, 23, 59, 59);
+            var movedGoods = _unitOfWork.WhDocDRepository
+                .Get(x => x.WhDocH.Fix_WhDocType2_ID == whDocType2 && x.WhDocH.MDate >= first && x.WhDocH.MDate <= end)
+                .Select(x => x.Good_ID).Distinct().ToList();
+            return GetGoodByAllConditions(stringOrNumeric, field, condition, hasSize, text, between1, between2, time1, time2, isActive, barcode, categoryID)
+                .Where(x => !movedGoods.Contains(x.ID));
+        }
+
         public GoodModel GetGoodForFactorsGrid(int goodID, bool isForSell, List<GoodModel> list, int branchId)
         {
             var good = _unitOfWork.GoodRepository.GetById(goodID);

@@ -81,13 +81,13 @@ namespace BLL
                 // the line.
                 double percent = good.DiscountGroupGood_ID != null && isForSell ? good.DiscountGroupGood.DiscountPercent : (double)item.DiscountPercent;
                 double taxpercent = good.TaxGroupGood_ID != null && isForSell ? good.TaxGroupGood.TaxPercent : (double)item.TaxPercent;
-                // For a sale with no discount group, the good's fixed DiscountPrice is used.
-                // Otherwise it is a percent of salePrice: 200 at 10% gives 20.
-                var discount = isForSell && good.DiscountGroupGood_ID == null ? good.DiscountPrice : salePrice * ((decimal)percent / 100);
+                // For a sale with no discount group, the good's fixed DiscountPrice (none is 0) is
+                // used. Otherwise it is a percent of salePrice: 200 at 10% gives 20.
+                var discount = isForSell && good.DiscountGroupGood_ID == null ? good.DiscountPrice ?? 0 : salePrice * ((decimal)percent / 100);
                 var temp = salePrice - discount;
                 var twx = ((decimal)taxpercent) / 100;
                 // Tax is charged after the discount: (200 - 20) at 9% gives 16.2, so SumTotalPrice
-                // is 196.2 for one unit, with quantity not applied.
+                // is 196.2 for each unit of the line's quantity.
                 var tax = temp * twx;
 
                 // Reached only when good is non-null, since earlier lines already dereference it.
@@ -118,7 +118,7 @@ namespace BLL
                         IsHasSize = good.IsHasSize,
                         IsActive = good.IsActive,
                         MDate = good.MDate,
-                        SumTotalPrice = !isForSell ? item.TotalPrice : (((salePrice - discount) + tax)),
+                        SumTotalPrice = !isForSell ? item.TotalPrice : (((salePrice - discount) + tax)) * (decimal)item.OutputValue,
                         Fix_GoodType_ID = good.Fix_GoodType_ID,
                         DiscountPercent = item.DiscountPercent,
                         DiscountAmount = item.DiscountPrice,
@@ -128,7 +128,8 @@ namespace BLL
                         Serial = "",
                         SellUnitPrice = good.Main_MeasureUnit_ID == item.MeasureUnit_ID ? good.SalePrice : measureUnitGoods.Where(x => x.MeasureUnit_ID == item.MeasureUnit_ID).Select(x => x.SalePrice).FirstOrDefault(),
                         Index = list.Any() ? list.Max(x => x.Index) + 1 : 1,
-                        UnitPrice = item.UnitPrice
+                        UnitPrice = item.UnitPrice,
+                        TransformRatio = good.Main_MeasureUnit_ID == item.MeasureUnit_ID ? 1 : measureUnitGoods.Where(x => x.MeasureUnit_ID == item.MeasureUnit_ID).Select(x => x.TransformRatio).FirstOrDefault()
                     });
                 }
             }

@@ -187,7 +187,7 @@ namespace BLL
                     _unitOfWork.DocDRepository.DeleteRange(docH.DocD);
                     _unitOfWork.DocHRepository.Delete(docH);
                 }
-                _unitOfWork.TreasuryRepository.Delete(treasuryId);
+                _unitOfWork.TreasuryRepository.Delete((int)treasuryId);
                 return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
             }
         }

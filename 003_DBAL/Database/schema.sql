@@ -844,7 +844,13 @@ CREATE TABLE `AppUserSettings`(
 	`PaymentPage` int, 
 	`DefultPage` int, 
 	`PicBackGround` longblob, 
-	`EditFactors` bool);
+	`EditFactors` bool, 
+	`ColumnRestaurantGood` int, 
+	`CofferDocumentCofferCard` bool, 
+	`CofferDocumentExpense` bool, 
+	`CofferDocumentPerson` bool, 
+	`RecivePersonDocumentCoffer` bool, 
+	`RecicvePersonDocumentPos` bool);
 ALTER TABLE `AppUserSettings` ADD PRIMARY KEY (RowID);
 CREATE TABLE `Fix_Reports`(
 	`RowID` smallint NOT NULL AUTO_INCREMENT UNIQUE, 

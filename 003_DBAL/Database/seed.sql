@@ -402,6 +402,9 @@ INSERT INTO WhDocH (RowID, FinancialYear_ID, Fix_RecordStatusType_ID, Fix_WhDocT
 INSERT INTO WhDocD (FinancialYear_ID, WhDocH_ID, Good_ID, MeasureUnit_ID, Main_MeasureUnit_ID, InputValue, CalculatedInputValue, OutputValue, CalculatedOutputValue, UnitPrice, TotalPrice, Branch_ID)
     VALUES (5, 1501, 1502, 3, 3, 100, 100, 0, 0, 40000, 4000000, 1), (5, 1501, 1503, 3, 3, 50, 50, 0, 0, 60000, 3000000, 1);
 INSERT INTO ExpenseType (RowID, Branch_ID, RowName, IsActive) VALUES (15, 1, 'دستمزد تولید', 1);
+-- The detail-account kinds FrmAddDocFormula gives a formula's cost line under accounts 8, 10 and 16.
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (4, 'هزینه', 'expense type', 1), (6, 'سایر درآمدها', 'other income type', 1),
+    (9, 'کسر و اضافه', 'cashier shortage and overage', 1);
 
 -- issue 14: goods, persons and their pickers. The kinds of person (FrmAddPerson saves its combo's
 -- index + 1); the person types named as FrmAddPerson's combo lists them in the order of their ids
@@ -423,3 +426,61 @@ INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType
     VALUES (1101, 1, 3, 1, '1101', 'پخش مواد غذایی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
 INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
     VALUES (1101, 1, 1, 1, 1, '1101', 'روغن', 80000, 100000, 1), (1102, 1, 1, 1, 1, '1102', 'برنج', 120000, 150000, 1);
+-- The objects the purchase screens ask for by id (administrators hold every object): add, edit and delete of
+-- sale price types (FrmTypesOfSellingPricesOfGoods), edit and delete of purchase pro-formas (BuyRequest), and
+-- seeing and editing other users' documents. IGNORE: another screen's block may name the same object.
+INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES
+    (5045, 5, 'FrmAddTypesOfSellingPricesOfGoods', 'FrmAddTypesOfSellingPricesOfGoods'),
+    (6045, 5, 'FrmEditTypesOfSellingPricesOfGoods', 'FrmEditTypesOfSellingPricesOfGoods'),
+    (7045, 5, 'DeleteTypesOfSellingPricesOfGoods', 'DeleteTypesOfSellingPricesOfGoods'),
+    (6095, 5, 'FrmEditPreBuyaccessFactor', 'FrmEditPreBuyaccessFactor'),
+    (7048, 5, 'DeletePreBuyFactor', 'DeletePreBuyFactor'),
+    (8001, 5, 'SeeOtherUsersDocuments', 'SeeOtherUsersDocuments'),
+    (8002, 5, 'EditOtherUsersDocuments', 'EditOtherUsersDocuments');
+
+-- issue 12: the tills. A dish category with two dishes for the restaurant till's tiles, and a dining room with
+-- two tables to open.
+INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, IsActive) VALUES (1201, 1, NULL, '12', 'غذا', 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, GoodCategory_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
+    VALUES (1201, 1, 1, 1, 1, 1201, '1201', 'چلو کباب', 300000, 500000, 1), (1202, 1, 1, 1, 1, 1201, '1202', 'دوغ', 30000, 50000, 1);
+INSERT INTO RestaurantTableLocations (RowID, RowName) VALUES (1201, 'سالن');
+INSERT INTO RestaurantTables (RowID, RowName, TableCapacity, TableLocation_ID) VALUES (1201, 'میز 1', 4, 1201), (1202, 'میز 2', 6, 1201);
+-- The objects FrmCofferDiscounts asks for by id to show its add, edit and delete buttons (administrators hold
+-- every object).
+INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES
+    (5065, 5, 'FrmAddCofferDiscounts', 'FrmAddCofferDiscounts'),
+    (6065, 5, 'FrmEditCofferDiscounts', 'FrmEditCofferDiscounts'),
+    (7065, 5, 'DeleteCofferDiscounts', 'DeleteCofferDiscounts');
+-- The simple document types of the till's document menu (FrmDocumentSelect opens FrmAddFinancialDocuments with
+-- them; SimpleDocBLL.GetDebtor/GetCreditor give their accounts). IGNORE: the documents' own block may name them.
+INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (1, 'دریافت نقدی از طرف حساب', 'cash received from a person'),
+    (2, 'پرداخت نقدی به طرف حساب', 'cash paid to a person'), (10, 'پرداخت هزینه از صندوق', 'expense paid from a coffer'),
+    (13, 'دریافت از طرف حساب با کارت', 'card payment received from a person'), (42, 'صندوق به کارتخوان', 'coffer to card reader');
+
+-- issue 10: sales. A customer and two goods with opening stock in the central warehouse to sell, return and
+-- put on a pro-forma.
+INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
+    VALUES (1001, 1, 2, 1, '1001', 'فروشگاه نمونه', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
+    VALUES (1001, 1, 1, 1, 1, '1001', 'دفتر', 30000, 50000, 1), (1002, 1, 1, 1, 1, '1002', 'خودکار', 10000, 20000, 1);
+INSERT INTO WhDocH (RowID, FinancialYear_ID, Fix_RecordStatusType_ID, Fix_WhDocType1_ID, Fix_WhDocType2_ID, Warehouse_ID, DocNo, FDate, MDate, DefinedBySystem, Branch_ID)
+    VALUES (1001, 5, 1, 1, 6, 1, 1001, '1405/01/01', '2026-03-21 00:00:00', 0, 1);
+INSERT INTO WhDocD (FinancialYear_ID, WhDocH_ID, Good_ID, MeasureUnit_ID, Main_MeasureUnit_ID, InputValue, CalculatedInputValue, OutputValue, CalculatedOutputValue, UnitPrice, TotalPrice, Branch_ID)
+    VALUES (5, 1001, 1001, 1, 1, 100, 100, 0, 0, 30000, 3000000, 1), (5, 1001, 1002, 1, 1, 100, 100, 0, 0, 10000, 1000000, 1);
+-- The sale invoice's print formats by the names the invoice list prints them under (FrmEditFactors: section 2).
+INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
+    (1001, 'A4', '', 'A4', 2, 1, 1001), (1002, 'A5', '', 'A5', 2, 1, 1002), (1003, '8cm', '', '8cm', 2, 1, 1003),
+    (1004, '6cm', '', '6cm', 2, 1, 1004), (1005, 'فاکتور رسمی', '', 'فاکتور رسمی', 2, 1, 1005);
+
+-- issue 16: reports. The grids' Excel export is shown to the roles that hold this object (Models.Enums.AccessRole;
+-- no line of the code gives its id, so an unused one was taken); administrators get every object.
+INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4010, 4, 'AcceessPanelHeyaatModire', 'AcceessPanelHeyaatModire');
+
+-- issue 17: definitions. A new sale price of a good waiting in the notifications of branch 1 (the badge of
+-- the main window's status bar and FrmNotifications). The categories above get the level, full code and full
+-- name that GoodCategoryBLL lists a level by and FrmCategoryGoods gives every category it adds.
+INSERT INTO Notifications (GoodID, NewPrice, Mdate, Fdate, BranchID) VALUES (1001, 55000, '2026-03-21 00:00:00', '1405/01/01', 1);
+UPDATE GoodCategory SET RowLevel = 1, FullRowCode = RowCode, FullRowName = RowName WHERE GoodCategory_ID IS NULL AND RowLevel IS NULL;
+UPDATE GoodCategory c JOIN GoodCategory p ON c.GoodCategory_ID = p.RowID
+    SET c.RowLevel = p.RowLevel + 1, c.FullRowCode = CONCAT(p.FullRowCode, c.RowCode), c.FullRowName = CONCAT(p.FullRowName, ' - ', c.RowName)
+    WHERE c.RowLevel IS NULL;

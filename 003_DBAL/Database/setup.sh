@@ -31,7 +31,11 @@ for i in $(seq 1 30); do
     sleep 1
 done
 
+# A statement that leaves a note (a TIME or DECIMAL value rounded to its column, as SQL Server does
+# silently) makes MySql.Data 6.9 read SHOW WARNINGS, whose utf8mb3 columns it cannot decode: notes
+# are not recorded.
 mysql -u root <<SQL
+SET GLOBAL sql_notes = 0;
 DROP DATABASE IF EXISTS $DB_NAME;
 CREATE DATABASE $DB_NAME CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
 CREATE USER IF NOT EXISTS '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASSWORD';

@@ -99,7 +99,7 @@ SELECT g.RowID AS ID, g.RowCode AS GoodCode, g.RowName AS GoodName, IFNULL(h.MDa
     CAST(SUM(d.CalculatedOutputValue) AS DOUBLE) AS CalculatedOutputValue, CAST(SUM(d.CalculatedInputValue) AS DOUBLE) AS CalculatedInputValue,
     SUM(d.TotalPrice) AS TotalPrice, g.SalePrice, h.Branch_ID AS BranchID, g.GoodCategory_ID AS CategoryID, mu.RowName AS MeasureUnit,
     h.Fix_WhDocType2_ID AS WhDocType, p.RowCode AS PersonCode, p.RowName AS PersonName, IFNULL(h.Person_ID, 0) AS PersonID,
-    h.PayablePrice AS SumFactorsPayablePrice
+    SUM(d.TotalPrice) AS SumFactorsPayablePrice
 FROM WhDocD d
 INNER JOIN WhDocH h ON h.RowID = d.WhDocH_ID
 INNER JOIN Good g ON g.RowID = d.Good_ID
@@ -168,10 +168,11 @@ LEFT JOIN UserInfo ui ON ui.RowID = h.InsertedBy
 LEFT JOIN UserInfo uu ON uu.RowID = h.UpdatedBy
 LEFT JOIN UserInfo ud ON ud.RowID = h.DeletedBy;
 
--- A person's account: the voucher lines posted to the person (Fix_Acc2Type_ID 1), per financial year.
+-- A person's account: the voucher lines posted to the person (Fix_Acc2Type_ID 1), per financial year; `int` is 1 in debit
+-- (the debtors list), 0 in credit (the creditors list) and 2 when settled.
 CREATE OR REPLACE VIEW PersonRemainderView AS
 SELECT SUM(d.BedPrice) AS BedPrice, SUM(d.BesPrice) AS BesPrice, CAST(d.Acc2RowID AS INT) AS PersonID, SUM(d.BedPrice) - SUM(d.BesPrice) AS Remainder,
-    CASE WHEN SUM(d.BedPrice) - SUM(d.BesPrice) > 0 THEN 1 ELSE 0 END AS `int`, h.FinancialYear_ID
+    CASE WHEN SUM(d.BedPrice) - SUM(d.BesPrice) > 0 THEN 1 WHEN SUM(d.BedPrice) - SUM(d.BesPrice) < 0 THEN 0 ELSE 2 END AS `int`, h.FinancialYear_ID
 FROM DocD d INNER JOIN DocH h ON h.RowID = d.DocH_ID
 WHERE d.Fix_Acc2Type_ID = 1
 GROUP BY d.Acc2RowID, h.FinancialYear_ID;
@@ -179,7 +180,7 @@ GROUP BY d.Acc2RowID, h.FinancialYear_ID;
 CREATE OR REPLACE VIEW PersonAccountView AS
 SELECT p.RowName AS Name, p.RowCode AS Code, p.MobileNumber AS Mobile, p.PhoneNumber AS Phone, p.NationalCode, p.AccountNumber1, p.AccountNumber2,
     p.AccountNumber3, p.Adress AS Address, p.MobileForSMS, p.FatherName, p.EconomicCode, IFNULL(r.Remainder, 0) AS Remainder,
-    IFNULL(r.`int`, 0) AS `int`, p.RowID AS PersonID, p.FDateLastSMS_ForDebt AS LastSmsDate, p.MDateLastSMS_ForDebt AS LastSmsDateTime,
+    IFNULL(r.`int`, 2) AS `int`, p.RowID AS PersonID, p.FDateLastSMS_ForDebt AS LastSmsDate, p.MDateLastSMS_ForDebt AS LastSmsDateTime,
     p.Fix_PersonType_ID, pt.RowName AS PersonType, pc.RowName AS PersonCategory, y.RowID AS FinancialYear_ID
 FROM Person p CROSS JOIN FinancialYear y
 LEFT JOIN PersonRemainderView r ON r.PersonID = p.RowID AND r.FinancialYear_ID = y.RowID
@@ -263,7 +264,7 @@ INNER JOIN EstateLocation l ON l.RowID = e.EstateLocation_ID
 LEFT JOIN MeasureUnit mu ON mu.RowID = e.MeasureUnit_ID;
 
 CREATE OR REPLACE VIEW EstateCardexView AS
-SELECT d.Estate_ID, h.FDate, h.MDate, h.DocNo, h.RowID AS EhDocHID, t.RowName AS EhDocHType, IFNULL(h.Fix_EhDocType_ID, 0) AS EhDocHTypeID,
+SELECT d.Estate_ID, h.FDate, h.MDate, h.DocNo, h.RowID AS EhDocHID, t.RowName AS EhDocHType, h.Fix_EhDocType_ID AS EhDocHTypeID,
     d.CalculatedInputValue, d.CalculatedOutputValue, h.FinancialYear_ID AS FinancialYearID, mu.RowName AS Unit, h.EstateLocation_ID
 FROM EhDocD d
 INNER JOIN EhDocH h ON h.RowID = d.EhDocH_ID

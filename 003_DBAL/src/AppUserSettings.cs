@@ -92,6 +92,12 @@ namespace DBAL
         /// </summary>
         public byte[] PicBackGround { get; set; }
         public Nullable<bool> EditFactors { get; set; }
+        public Nullable<int> ColumnRestaurantGood { get; set; }
+        public Nullable<bool> CofferDocumentCofferCard { get; set; }
+        public Nullable<bool> CofferDocumentExpense { get; set; }
+        public Nullable<bool> CofferDocumentPerson { get; set; }
+        public Nullable<bool> RecivePersonDocumentCoffer { get; set; }
+        public Nullable<bool> RecicvePersonDocumentPos { get; set; }
         
         public virtual Coffer Coffer { get; set; }
         /// <summary>

@@ -10,7 +10,7 @@ namespace DBAL
             this._mydb = mydb;
         }
 
-        public AppUserSettings GetAppUserSettingsByUserID(short userId)
+        public AppUserSettings GetAppUserSettingsByUserID(int userId)
         {
             return _mydb.AppUserSettings.FirstOrDefault(x => x.UserInfo_ID == userId);
         }

@@ -5,7 +5,7 @@ namespace DBAL
         /// <summary>
         /// Returns settings for a single user, and GetMaxReversion returns an int maximum.
         /// </summary>
-        AppUserSettings GetAppUserSettingsByUserID(short userId);
+        AppUserSettings GetAppUserSettingsByUserID(int userId);
         int GetMaxReversion();
     }
 }

@@ -38,7 +38,7 @@ namespace DBAL
 			}
 			else
 			{
-				var result = _mydb.Database.SqlQuery<PosResultModel>("SELECT result.RowID ID, p.RowName PosName, result.DeviceFDate PosFDate, result.DeviceTime PosTime, result.Status, result.Price, result.CardNumber, result.BankName, result.TerminalNumber, result.Serial, result.TrxnRRN TrxnPRN, u.RowName InsertedBY, result.MDate, result.FDate SystemFDate, CAST(result.MDate AS time(0)) SystemTime, result.TrackingNumber TrackingNumber FROM POS_Result result INNER JOIN POS p ON result.POS_ID = p.RowID INNER JOIN UserInfo u ON result.InsertedBy = u.RowID WHERE result.MDate >= @p0 AND result.MDate <= @p1 AND result.Bracnch_ID = @p2", date1, date2, branchId);
+				var result = _mydb.Database.SqlQuery<PosResultModel>("SELECT result.RowID ID, p.RowName PosName, result.DeviceFDate PosFDate, result.DeviceTime PosTime, result.Status, result.Price, result.CardNumber, result.BankName, result.TerminalNumber, result.Serial, result.TrxnRRN TrxnPRN, u.RowName InsertedBY, result.MDate, result.FDate SystemFDate, CAST(result.MDate AS time(0)) SystemTime, result.TrackingNumber TrackingNumber FROM POS_Result result INNER JOIN POS p ON result.POS_ID = p.RowID INNER JOIN UserInfo u ON result.InsertedBy = u.RowID WHERE result.MDate >= @p0 AND result.MDate <= @p1 AND result.Branch_ID = @p2", date1, date2, branchId);
 				return result;
 			}
 		}

@@ -191,13 +191,29 @@ namespace Stimulsoft.Report
                         {
                             result.Columns.Add(property.Name, typeof(string));
                         }
-                        row[property.Name] = Convert.ToString(property.GetValue(item)) ?? "";
+                        row[property.Name] = CellText(property, item);
                     }
                     result.Rows.Add(row);
                 }
             }
             result.TableName = name;
             dataSources.Add(result);
+        }
+
+        /// <summary>
+        /// A property whose getter throws (a computed total over an empty value) gives an empty cell: a report reads
+        /// a column only where its template uses it.
+        /// </summary>
+        private static string CellText(PropertyDescriptor property, object item)
+        {
+            try
+            {
+                return Convert.ToString(property.GetValue(item)) ?? "";
+            }
+            catch (Exception)
+            {
+                return "";
+            }
         }
 
         /// <summary>

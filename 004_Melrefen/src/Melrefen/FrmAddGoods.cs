@@ -15,11 +15,145 @@ using System.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using DevComponents.DotNetBar.Validator;
 using Newtonsoft.Json;
+using BLL.Models.Converting;
+using Melrefen.Forms.Defintion;
 
 namespace Melrefen
 {
     public partial class FrmAddGoods : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>
+        /// The good being edited; 0 adds a new one.
+        /// </summary>
+        private long ID;
+        /// <summary>
+        /// The new good's RowID after an add, read by the invoice that opened this form; 0 when
+        /// nothing was added.
+        /// </summary>
+        public int GoodInFactorID;
+        private frmGood FrmGood;
+        private int SmallestUnitID;
+        private int DefaultUnitID;
+        private int? TaxGroupID;
+        private int? DiscountGroupID;
+        private int? GoodCategoryID;
+        private int? WarehouseID;
+        private decimal OldSalePrice;
+        private decimal OldPurchasePrice;
+        /// <summary>
+        /// One row per sale-price type, edited in FrmEditGoodSellPrices and saved with the good.
+        /// </summary>
+        private List<GoodSalePriceModel> SalePriceList = new List<GoodSalePriceModel>();
+
+        /// <summary>
+        /// A barcode that an invoice did not find; the new good starts with it.
+        /// </summary>
+        public string barcode { get; set; }
+
+        /// <summary>
+        /// Opened from the goods list (searched again after a save) or, with null, from an
+        /// invoice or another list; id 0 adds a good, any other id edits that good.
+        /// </summary>
+        public FrmAddGoods(frmGood frmGood, long id)
+        {
+            InitializeComponent();
+            FrmGood = frmGood;
+            ID = id;
+        }
+
+        private void FrmAddGoods_Load(object sender, EventArgs e)
+        {
+            using (UnitOfWork db = new UnitOfWork())
+            {
+                lookUpFirstStockWarehouse.Properties.DataSource = db.WarehouseRepository.Get(x => x.IsActive == true).ToList();
+                lookUpFirstStockWarehouse.Properties.DisplayMember = "RowName";
+                lookUpFirstStockWarehouse.Properties.ValueMember = "RowID";
+
+                Good good = ID != 0 ? db.GoodRepository.GetById(ID) : null;
+                var codes = good != null ? db.GoodCodingSystemsRepository.Get(x => x.Good_ID == good.RowID).ToList() : new List<GoodCodingSystems>();
+                var otherBarcodes = new List<GoodCodingModel>();
+                foreach (var codingsystem in db.CodingSystemsRepository.Get(x => x.IsActive == true).OrderBy(x => x.RowID))
+                {
+                    string code = codes.FirstOrDefault(x => x.CodingSystems_ID == codingsystem.RowID)?.RowCode;
+                    if (good == null && codingsystem.IsBarcodePreferedBySystem == true)
+                        code = db.GoodRepository.GenerateRowCodeByCodingSystemId(codingsystem.RowID).ToString();
+                    otherBarcodes.Add(new GoodCodingModel { DefinedBySystem = codingsystem.DefinedBySystem, RowName = codingsystem.RowName, RowID = codingsystem.RowID, GoodID = ID, Barcode = code });
+                }
+                gridControlOtherGoodBarcodes.DataSource = otherBarcodes;
+
+                var prices = good != null ? db.GoodSalePriceRepository.Get(x => x.Good_ID == good.RowID).ToList() : new List<GoodSalePrice>();
+                foreach (var type in db.SalePriceTypeRepository.Get(x => x.IsActive))
+                {
+                    var price = prices.FirstOrDefault(x => x.SalePriceType_ID == type.RowID);
+                    SalePriceList.Add(new GoodSalePriceModel { IDSalePrice = type.RowID, TypeOfSalePrice = type.RowName, SalePrice = price?.SalePrice ?? 0, ConsumerPrice = price?.ConsumerPrice ?? 0, Description = price?.RowDesc });
+                }
+
+                if (good == null)
+                {
+                    txtBuyPrice.EditValue = 0m;
+                    txtSellPrice.EditValue = 0m;
+                    txtConsumerPrice.EditValue = 0m;
+                    txtInterestRate.Text = "0";
+                    txtFirstStock.Text = "0";
+                    txtFirstStockUnitPrice.EditValue = 0m;
+                    transferrate.EditValue = 0m;
+                    checkBoxActivity.Checked = true;
+                    var settings = db.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
+                    lookUpFirstStockWarehouse.EditValue = settings?.Warehouse_ID ?? db.WarehouseRepository.Get(x => x.IsActive == true).Select(x => x.RowID).FirstOrDefault();
+                    if (!string.IsNullOrEmpty(barcode))
+                        txtProductBarcode.Text = barcode;
+                    else if (otherBarcodes.Any(x => x.DefinedBySystem && x.Barcode != null))
+                        txtProductBarcode.Text = otherBarcodes.First(x => x.DefinedBySystem && x.Barcode != null).Barcode;
+                    if (otherBarcodes.Count > 0)
+                        otherBarcodes[0].Barcode = txtProductBarcode.Text;
+                    return;
+                }
+
+                txtProductName.Text = good.RowName;
+                txtProductBarcode.Text = good.RowCode;
+                txtProductLatinName.Text = good.RowNameEN;
+                txtProductNickName.Text = good.RowNameAlias;
+                txtBuyPrice.EditValue = good.PurchasePrice;
+                txtSellPrice.EditValue = good.SalePrice;
+                txtConsumerPrice.EditValue = good.ConsumerPrice ?? 0;
+                txtInterestRate.Text = (good.InterestRate ?? 0).ToString("0.##");
+                txtCostOfGood.EditValue = good.CostOfGood ?? 0;
+                txtFirstStock.Text = good.FirstStock?.ToString() ?? "";
+                txtOrderPoint.EditValue = (decimal)(good.OrderPoint ?? 0);
+                txtDiscountPrice.EditValue = good.DiscountPrice ?? 0;
+                txtMaxCount.Text = good.MaxCount?.ToString() ?? "";
+                txtQuantityInBox.Text = good.QuantityInBox;
+                transferrate.EditValue = good.TransforRate ?? 0;
+                txtDescription.Text = good.RowDesc;
+                txtBriefDescription.Text = good.BriefDescription;
+                txtFullDescription.Text = good.FullDescription;
+                checkBoxActivity.Checked = good.IsActive;
+                checkBoxMultipleSalePrice.Checked = good.MultipleSalePrice ?? false;
+                cbIsHasSize.Checked = good.IsHasSize ?? false;
+                SpecialCategoryCheckBox.Checked = good.SpecialCategory ?? false;
+                dateTimeSelector1.Value = good.MDate;
+                pictureBoxGoods.Image = ImageClass.ByteArrayToImage(good.IMG_1);
+                OldSalePrice = good.SalePrice;
+                OldPurchasePrice = good.PurchasePrice;
+
+                SmallestUnitID = good.Main_MeasureUnit_ID ?? 0;
+                labelSmallestUnit.Text = db.MeasureUnitRepository.GetById(SmallestUnitID)?.RowName ?? "";
+                DefaultUnitID = good.Default_MeasureUnit_ID ?? 0;
+                labelDefaultUnit.Text = db.MeasureUnitRepository.GetById(DefaultUnitID)?.RowName ?? "";
+                TaxGroupID = good.TaxGroupGood_ID;
+                labelTaxGroup.Text = good.TaxGroupGood?.RowName ?? "";
+                DiscountGroupID = good.DiscountGroupGood_ID;
+                labelDiscountGroup.Text = good.DiscountGroupGood?.RowName ?? "";
+                GoodCategoryID = good.GoodCategory_ID;
+                labelProductCategory.Text = good.GoodCategory?.RowName ?? "";
+                lookUpFirstStockWarehouse.EditValue = good.Warehouse_ID;
+
+                var firstStock = db.WhDocHRepository.GetGoodFirstStockWhDocH((short)WhDocType1.In, (short)WhDocType2.ParticipationFirstStock, good.RowID);
+                var firstStockLine = firstStock != null ? db.WhDocDRepository.GetByWhDoHId((int)firstStock.RowID).FirstOrDefault() : null;
+                txtFirstStockUnitPrice.EditValue = firstStockLine?.UnitPrice ?? 0;
+            }
+        }
+
         #region InsertAndUpdate
         /// <summary>
         /// ثبت و بروزرسانی اطلاعات
@@ -308,12 +442,12 @@ namespace Melrefen
 
                 // Both duplicate results are reported as a repeated barcode and keep the form open
                 // so the user can correct it.
-                if (result == DBChangesEnum.DuplicatedParameter || result == DBChangesEnum.DuplicatedCode)
+                if (result == DBChangesEnum.Repeat || result == DBChangesEnum.RepeatCode)
                 {
                     lantanex.Show("بارکد تکراری است", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
                 }
-                else if (result == DBChangesEnum.Failed)
+                else if (result == DBChangesEnum.Error)
                 {
                     lantanex.Show("خطا در ثبت اطلاعات", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;

@@ -242,6 +242,11 @@ namespace Melrefen
                     whDocHInvoiceIncreaseForGrids = whDocHInvoiceIncreaseBLL.ConvertToWhDocHInvoiceIncrease(ProformaHID);
                     WhDocHInvoiceDecreaseBLL whDocHInvoiceDecreaseBLL = new WhDocHInvoiceDecreaseBLL(db);
                     whDocHInvoiceDecreaseForGrids = whDocHInvoiceDecreaseBLL.ConvertToWhDocHInvoiceDecrease(ProformaHID);
+                    // The amounts set above run the discount and tax handlers, which total the
+                    // still empty lines; the totals are taken again from the converted lines.
+                    InvoiceIncreasePrice = whDocHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice) ?? 0;
+                    InvoiceDecreasePrice = whDocHInvoiceDecreaseForGrids.Sum(x => x.DecreasePrice) ?? 0;
+                    PayableAmount();
                 }
 
                 // Restoring a draft replaces the goods list and rebinds the grid. Its header

@@ -121,6 +121,10 @@ namespace Melrefen
             // into the show-all layout.
             comboBoxEditSearch1.SelectedIndex = 0;
             LoadWarehouse();
+            userControlTopMenu1.BarButtonAdd.Visibility = BarItemVisibility.Never;
+            userControlTopMenu1.BarButtonEdit.Visibility = BarItemVisibility.Never;
+            userControlTopMenu1.BarButtonDelete.Visibility = BarItemVisibility.Never;
+            userControlTopMenu1.BarButtonSeeing.Visibility = BarItemVisibility.Never;
             userControlTopMenu1.barButtonReport.ItemClick += BarButtonReport_ItemClick;
             userControlTopMenu1.BarButtonClose.ItemClick += BarButtonClose_ItemClick;
         }

@@ -76,7 +76,7 @@ namespace Melrefen
             // empty selection the loop does nothing and no message appears.
             if (dgvCofferDiscounts.RowCount > 0)
             {
-                if (lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", lantanex.MessageBoxButtons.YesNo, lantanex.MessageBoxIcon.Question) == DialogResult.Yes)
+                if (lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
                 {
                     using (UnitOfWork work = new UnitOfWork())
                     {
@@ -93,7 +93,7 @@ namespace Melrefen
                         }
                         if (isError)
                         {
-                            lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", lantanex.MessageBoxButtons.Ok, lantanex.MessageBoxIcon.Information);
+                            lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         }
                     }
                     // The grid is reloaded whether or not any delete failed, so it shows what is
@@ -102,7 +102,7 @@ namespace Melrefen
                 }
             }
             else
-                lantanex.Show("ردیفی انتخاب نشده است", "", lantanex.MessageBoxButtons.Ok, lantanex.MessageBoxIcon.Information);
+                lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
         }
         private void BarButtonSeeing_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -656,7 +656,7 @@ namespace Melrefen
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1100, 640);
+            this.ClientSize = new System.Drawing.Size(1100, 560);
             this.Controls.Add(this.gridControlEstate);
             this.Controls.Add(this.panelHeader);
             this.Controls.Add(this.userControlHeaderEstate1);

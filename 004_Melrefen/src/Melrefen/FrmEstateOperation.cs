@@ -52,6 +52,9 @@ namespace Melrefen
             dtInsertFactor.Value = DateTime.Now;
             timeEdit1.Time = DateTime.Now;
             txtDocNo.Text = UnitOfWork.EhDocHRepository.GenerateDocNo(EhDocTypeID, Variable.FinancialYearID).ToString();
+            txtTotalPrice.Text = "0";
+            txtDiscountPercent.Text = "0";
+            txtTaxPercent.Text = "0";
             if (ID != 0)
             {
                 EhDocHModel ehDocH = new EhDocHBLL(UnitOfWork).GetEhDocHForEdit(ID);

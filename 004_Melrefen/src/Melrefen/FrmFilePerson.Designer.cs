@@ -4,6 +4,7 @@ namespace Melrefen
     {
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelTop;
+        private DevExpress.XtraEditors.SimpleButton btnPerson;
         private DevExpress.XtraEditors.LabelControl labelPerson;
         private System.Windows.Forms.Label label1;
         private DevExpress.XtraEditors.LabelControl labelRemainder;
@@ -29,6 +30,7 @@ namespace Melrefen
         {
             this.components = new System.ComponentModel.Container();
             this.panelTop = new DevExpress.XtraEditors.PanelControl();
+            this.btnPerson = new DevExpress.XtraEditors.SimpleButton();
             this.labelPerson = new DevExpress.XtraEditors.LabelControl();
             this.label1 = new System.Windows.Forms.Label();
             this.labelRemainder = new DevExpress.XtraEditors.LabelControl();
@@ -50,11 +52,19 @@ namespace Melrefen
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Size = new System.Drawing.Size(700, 40);
             // 
+            // btnPerson
+            this.btnPerson.Name = "btnPerson";
+            // 
+            this.btnPerson.Location = new System.Drawing.Point(650, 6);
+            this.btnPerson.Size = new System.Drawing.Size(40, 28);
+            this.btnPerson.Text = "...";
+            this.btnPerson.Click += new System.EventHandler(this.BtnPerson_Click);
+            // 
             // labelPerson
             this.labelPerson.Name = "labelPerson";
             // 
             this.labelPerson.Location = new System.Drawing.Point(380, 10);
-            this.labelPerson.Size = new System.Drawing.Size(310, 22);
+            this.labelPerson.Size = new System.Drawing.Size(260, 22);
             this.labelPerson.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             // 
             // label1
@@ -135,6 +145,7 @@ namespace Melrefen
             this.panelTop.Controls.Add(this.labelRemainder);
             this.panelTop.Controls.Add(this.label1);
             this.panelTop.Controls.Add(this.labelPerson);
+            this.panelTop.Controls.Add(this.btnPerson);
             this.dgvFactors.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colDocNo,
             this.colFDate,

@@ -7,7 +7,7 @@ namespace Melrefen
 {
     /// <summary>
     /// A person's file: the balance of the person's account this financial year and the person's
-    /// invoices.
+    /// invoices. Opened without a person (from the main window) it asks for one.
     /// </summary>
     public partial class FrmFilePerson : DevExpress.XtraEditors.XtraForm
     {
@@ -19,6 +19,22 @@ namespace Melrefen
         }
 
         private void FrmFilePerson_Load(object sender, EventArgs e)
+        {
+            if (PersonID != 0)
+                LoadFile();
+        }
+
+        private void BtnPerson_Click(object sender, EventArgs e)
+        {
+            FrmSearch frm = new FrmSearch(SearchEnums.person, 0, this);
+            if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
+            {
+                PersonID = frm.ID;
+                LoadFile();
+            }
+        }
+
+        private void LoadFile()
         {
             using (var unitOfWork = new UnitOfWork())
             {

@@ -3,6 +3,9 @@ namespace Melrefen
     partial class FrmGoodsFile
     {
         private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl panelTop;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraEditors.TextEdit txtGoodCode;
         private DevExpress.XtraEditors.LabelControl labelGood;
         private DevExpress.XtraGrid.GridControl gridControlStock;
         private DevExpress.XtraGrid.Views.Grid.GridView dgvStock;
@@ -30,6 +33,9 @@ namespace Melrefen
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.panelTop = new DevExpress.XtraEditors.PanelControl();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtGoodCode = new DevExpress.XtraEditors.TextEdit();
             this.labelGood = new DevExpress.XtraEditors.LabelControl();
             this.gridControlStock = new DevExpress.XtraGrid.GridControl();
             this.dgvStock = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -50,11 +56,31 @@ namespace Melrefen
             ((System.ComponentModel.ISupportInitialize)(this.dgvMoves)).BeginInit();
             this.SuspendLayout();
             // 
+            // panelTop
+            this.panelTop.Name = "panelTop";
+            // 
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Size = new System.Drawing.Size(700, 40);
+            // 
+            // label1
+            this.label1.Name = "label1";
+            // 
+            this.label1.Location = new System.Drawing.Point(610, 10);
+            this.label1.Size = new System.Drawing.Size(80, 22);
+            this.label1.Text = "کد کالا";
+            // 
+            // txtGoodCode
+            this.txtGoodCode.Name = "txtGoodCode";
+            // 
+            this.txtGoodCode.Location = new System.Drawing.Point(480, 7);
+            this.txtGoodCode.Size = new System.Drawing.Size(120, 26);
+            this.txtGoodCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtGoodCode_KeyDown);
+            // 
             // labelGood
             this.labelGood.Name = "labelGood";
             // 
-            this.labelGood.Dock = System.Windows.Forms.DockStyle.Top;
-            this.labelGood.Size = new System.Drawing.Size(700, 30);
+            this.labelGood.Location = new System.Drawing.Point(20, 10);
+            this.labelGood.Size = new System.Drawing.Size(450, 22);
             this.labelGood.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             // 
             // gridControlStock
@@ -157,6 +183,9 @@ namespace Melrefen
             this.colUnitPrice.VisibleIndex = 5;
             this.colUnitPrice.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colUnitPrice.DisplayFormat.FormatString = "N0";
+            this.panelTop.Controls.Add(this.labelGood);
+            this.panelTop.Controls.Add(this.txtGoodCode);
+            this.panelTop.Controls.Add(this.label1);
             this.dgvStock.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colWarehouse,
             this.colStock});
@@ -175,7 +204,7 @@ namespace Melrefen
             this.Controls.Add(this.gridControlMoves);
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.gridControlStock);
-            this.Controls.Add(this.labelGood);
+            this.Controls.Add(this.panelTop);
             this.ClientSize = new System.Drawing.Size(700, 460);
             this.Name = "FrmGoodsFile";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -6,11 +6,11 @@ namespace Melrefen
 {
     /// <summary>
     /// A good's file: its stock in each warehouse and its movements on the invoices of this
-    /// financial year.
+    /// financial year. Opened without a good (from the main window) it takes the good's code.
     /// </summary>
     public partial class FrmGoodsFile : DevExpress.XtraEditors.XtraForm
     {
-        private readonly int GoodID;
+        private int GoodID;
 
         public FrmGoodsFile(int goodId, string goodName)
         {
@@ -20,6 +20,30 @@ namespace Melrefen
         }
 
         private void FrmGoodsFile_Load(object sender, EventArgs e)
+        {
+            if (GoodID != 0)
+                LoadFile();
+        }
+
+        private void TxtGoodCode_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode != System.Windows.Forms.Keys.Return || txtGoodCode.Text == "")
+                return;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = unitOfWork.GoodRepository.Get(x => x.RowCode == txtGoodCode.Text).FirstOrDefault();
+                if (good == null)
+                {
+                    lantanex.Show("کالایی با این کد پیدا نشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                    return;
+                }
+                GoodID = good.RowID;
+            }
+            labelGood.Text = "";
+            LoadFile();
+        }
+
+        private void LoadFile()
         {
             using (var unitOfWork = new UnitOfWork())
             {

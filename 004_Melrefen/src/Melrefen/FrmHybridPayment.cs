@@ -135,7 +135,7 @@ namespace Melrefen
             using (var unitOfWork = new UnitOfWork())
             {
                 var pos = unitOfWork.PosRepository.GetById(Convert.ToInt32(lookUpPos.EditValue));
-                new FrmPosWaiting(BLL.Models.Converting.Converting.ConvertMonetaryUnitForPOS(price), pos.Company?.RowName, pos.RowIP, pos.Port, pos.RowID, WhDocHID, null, 0).ShowDialog();
+                new FrmPosWaiting(BLL.Models.Converting.Converting.ConvertMonetaryUnitForPOS(price), pos.Company?.RowName, pos.RowIP, pos.Port, pos.RowID, WhDocHID, new TAPPCPOS(), 0).ShowDialog();
             }
             RefreshAmounts();
             txtPosPrice.Text = Remainder.ToString("N0");
@@ -173,11 +173,25 @@ namespace Melrefen
                 var docH = unitOfWork.DocHRepository.GetDocHByRelateRowID(WhDocHID, docHType);
                 if (docH != null)
                 {
-                    var bankAccounts = unitOfWork.WhDocHBankAccountRepository.Get(x => x.WhDocH_ID == WhDocHID).ToList();
+                    // InsertDocDForSettlement stores the card payments it is given as it posts their
+                    // lines, and the terminal's window stored them already: they are handed over as
+                    // new rows in place of the stored ones, and their terminal results follow them.
+                    var storedCards = unitOfWork.WhDocHBankAccountRepository.Get(x => x.WhDocH_ID == WhDocHID).ToList();
+                    var bankAccounts = storedCards.Select(x => new WhDocHBankAccount { WhDocH_ID = x.WhDocH_ID, POS_ID = x.POS_ID, BankAccount_ID = x.BankAccount_ID, SettlePrice = x.SettlePrice, Branch_ID = x.Branch_ID }).ToList();
+                    unitOfWork.WhDocHBankAccountRepository.DeleteRange(storedCards);
+                    // The voucher's cash lines carry the invoice's whole cash settlement; they are
+                    // written only when a cash payment is handed over.
                     var cashPayments = new List<WhDocHCashPayment>();
-                    if (cash > 0)
+                    if (whDocH.SettlePrice > 0)
                         cashPayments.Add(new WhDocHCashPayment { WhDoch_ID = WhDocHID, Price = cash, Branch_ID = whDocH.Branch_ID });
                     new DocDBLL(unitOfWork).InsertDocDForSettlement(WhDocHID, docH.RowID, docHType, false, Variable.UserId, Variable.BranchID, 1, bankAccounts, cashPayments);
+                    for (int i = 0; i < storedCards.Count; i++)
+                    {
+                        int oldId = storedCards[i].RowID;
+                        foreach (var result in unitOfWork.PosResultRepository.Get(x => x.WhDocHBankAccount_ID == oldId).ToList())
+                            result.WhDocHBankAccount_ID = bankAccounts[i].RowID;
+                    }
+                    unitOfWork.Save();
                 }
             }
             DialogResult = DialogResult.Yes;

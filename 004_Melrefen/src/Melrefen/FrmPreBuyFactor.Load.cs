@@ -156,6 +156,10 @@ namespace Melrefen
                 panel3.Height = 152;
                 btnSaveAndPrint.Text = "چاپ F7";
             }
+            // The header's new and edit buttons open a new purchase pro-forma and the list of the
+            // purchase pro-formas (BuyRequest), as the sales pro-forma opens its own list.
+            userControlHeaderFactor1.barButtonAddNewFactor.ItemClick += (s, a) => new FrmPreBuyFactor(0, null, 1) { Name = "FrmNewPreBuyFactor", Text = "افزودن پیش فاکتور خرید" }.Show();
+            userControlHeaderFactor1.barButtonEditFactor.ItemClick += (s, a) => new BuyRequest { Name = "BuyRequest", Text = "پیش فاکتورهای خرید" }.Show();
             userControlFactor1.barButtonMoveUp.ItemClick += (s, a) => MoveFocusedGood(ChangeGoodGridItems.MoveUp, -2);
             userControlFactor1.barButtonMoveDown.ItemClick += (s, a) => MoveFocusedGood(ChangeGoodGridItems.MoveDown, 0);
             userControlFactor1.barButtonRemove.ItemClick += (s, a) => RemoveSelectedGoods();

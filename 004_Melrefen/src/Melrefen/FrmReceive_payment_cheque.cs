@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraBars;
@@ -215,6 +216,32 @@ namespace Melrefen
             using (DBAL.UnitOfWork Db = new DBAL.UnitOfWork())
             {
                 BLL.ChequeRecHBLL ccb = new BLL.ChequeRecHBLL(Db);
+                // The fields of cboSearch in its order; without the date item (an unknown title)
+                // every later index moves down by one.
+                var fields = new System.Collections.Generic.List<string> { "ShowAll", "AllRows", "FDate1", "FDate2", "ChequeNumber", "ChequePrice", "BankName", "BranchName", "BankAccountNumber", "Status", "Regard", "Description" };
+                if (cboSearch.Properties.Items.Count < fields.Count) fields.RemoveAt(2);
+                string field = fields[Math.Max(cboSearch.SelectedIndex, 0)];
+                var stringOrNumeric = field == "ChequeNumber" || field == "ChequePrice" ? BLL.StringOrNumeric.Numeric : BLL.StringOrNumeric.String;
+                int condition = Math.Max(cboSearch2.SelectedIndex, 0);
+                DateTime time1 = dateTimePickerOfDate.Value ?? DateTime.Now, time2 = dateTimePickerToDate.Value ?? DateTime.Now;
+                DateTime time3 = dateTimePickerX1.Value ?? time1, time4 = dateTimePickerX2.Value ?? time2;
+                // The id narrows the list to one person's received cheques or one bank account's
+                // paid cheques; 0 lists every received cheque not spent, or every paid cheque, of
+                // this financial year.
+                if (this.Text == "چک‌های پرداختی")
+                {
+                    BLL.ChequePayHBLL chequePayHBLL = new BLL.ChequePayHBLL(Db);
+                    dataGridViewX1.DataSource = PersonID != 0
+                        ? chequePayHBLL.GetChequePayHForPaidChequesReports(stringOrNumeric, field, condition, txtSearch.Text, txtBetween1.Text, txtBetween2.Text, time1, time2, time3, time4, PersonID)
+                        : chequePayHBLL.GetChequePayHByAllConditions(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, 0, 1, false, Variable.FinancialYearID)
+                            .Concat(chequePayHBLL.GetChequePayHByAllConditions(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, 0, 2, false, Variable.FinancialYearID)).ToList();
+                }
+                else
+                {
+                    dataGridViewX1.DataSource = PersonID != 0
+                        ? ccb.GetChequeRecHForReceivedChequesReport(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, PersonID)
+                        : ccb.GetChequePayHByAllConditions(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, 1, 2, 3, Variable.FinancialYearID);
+                }
             }
         }
 

@@ -279,6 +279,7 @@ namespace Melrefen
             this.SetColumn(this.SumTotalPrice, "SumTotalPrice", "SumTotalPrice", "مبلغ کل", 4);
             this.SetColumn(this.Remove, "Remove", "", "حذف", 5);
             this.Remove.ColumnEdit = this.repositoryItemButtonDelete;
+            this.Remove.OptionsColumn.AllowEdit = true;
             this.SetColumn(this.Index, "Index", "Index", "", -1);
             this.SetColumn(this.TransformRatio, "TransformRatio", "TransformRatio", "", -1);
             this.SetColumn(this.TaxAmount, "TaxAmount", "TaxAmount", "", -1);
@@ -294,6 +295,8 @@ namespace Melrefen
             this.repositoryItemMemoEdit2.Name = "repositoryItemMemoEdit2";
             this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
             this.repositoryItemButtonDelete.Name = "repositoryItemButtonDelete";
+            this.repositoryItemButtonDelete.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
+            this.repositoryItemButtonDelete.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.repositoryItemButtonDelete.Click += new System.EventHandler(this.RepositoryItemButtonDelete_Click);
             // 
             // tableLayoutPanel5: barcode, table, order type and the touch buttons
@@ -358,6 +361,7 @@ namespace Melrefen
             this.txtNumericPayablePrice.Name = "txtNumericPayablePrice";
             this.txtNumericPayablePrice.Properties.ReadOnly = true;
             this.SetButton(this.btnPrintAndBuy, "btnPrintAndBuy", "پرداخت (F2)", this.BtnPrintAndBuy_Click);
+            this.btnPrintAndBuy.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // timer1, backgroundWorker1
             // 

@@ -221,8 +221,12 @@ namespace Melrefen
             popupContainerSearch.ResetText();
             popupContainerSearch.ClosePopup();
             DgvGoodsBindGrid();
-            dgvGoods.MoveLast();
-            PayableAmount();
+            // Each new line gets its totals as if it had been edited.
+            for (int i = goodForGrids.Count - rows.Count; i < goodForGrids.Count; i++)
+            {
+                dgvGoods.FocusedRowHandle = i;
+                DgvGoodsEditing();
+            }
             GetGoodStock();
             txtGoodBarcode.Focus();
         }

@@ -386,6 +386,11 @@ namespace Melrefen
                     // edit block are handed to the conversion along with the proforma lines.
                     goodForGrids = ProformaDBLL.ConvertPreFactorToFactor(ProformaHID, true, goodForGrids);
                     gridControlGoods.DataSource = goodForGrids.ToList();
+                    // As for a saved invoice, the totals are worked out again from the lines now
+                    // loaded, with the pro-forma's discount and tax.
+                    DiscountAmount = ProformaHRepo.DiscountPrice ?? 0;
+                    TaxAmount = ProformaHRepo.TaxPrice ?? 0;
+                    PayableAmount();
 
                     var WhDocHInvoiceIncreaseBLL = new WhDocHInvoiceIncreaseBLL(unitOfWork);
                     whDocHInvoiceIncreaseForGrids = WhDocHInvoiceIncreaseBLL.ConvertToWhDocHInvoiceIncrease(ProformaHID);

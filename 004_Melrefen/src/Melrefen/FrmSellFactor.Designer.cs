@@ -192,7 +192,7 @@ namespace Melrefen
             this.userControlHeaderFactor1.Name = "userControlHeaderFactor1";
             // 
             this.userControlHeaderFactor1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.userControlHeaderFactor1.Size = new System.Drawing.Size(1100, 37);
+            this.userControlHeaderFactor1.Size = new System.Drawing.Size(1025, 37);
             // 
             // LblHeader
             this.LblHeader.Name = "LblHeader";
@@ -207,7 +207,7 @@ namespace Melrefen
             this.panelControl10.Name = "panelControl10";
             // 
             this.panelControl10.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelControl10.Size = new System.Drawing.Size(1100, 32);
+            this.panelControl10.Size = new System.Drawing.Size(1025, 32);
             // 
             // labelNumberFactor
             this.labelNumberFactor.Name = "labelNumberFactor";
@@ -220,180 +220,205 @@ namespace Melrefen
             this.panel3.Name = "panel3";
             // 
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel3.Size = new System.Drawing.Size(1100, 190);
+            this.panel3.Size = new System.Drawing.Size(1025, 190);
             // 
             // label2
             this.label2.Name = "label2";
             // 
-            this.label2.Location = new System.Drawing.Point(1010, 12);
+            this.label2.Location = new System.Drawing.Point(935, 12);
             this.label2.Size = new System.Drawing.Size(80, 20);
             this.label2.Text = "شماره";
+            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtDocNo
             this.txtDocNo.Name = "txtDocNo";
             // 
-            this.txtDocNo.Location = new System.Drawing.Point(890, 8);
+            this.txtDocNo.Location = new System.Drawing.Point(815, 8);
             this.txtDocNo.Size = new System.Drawing.Size(110, 26);
+            this.txtDocNo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label3
             this.label3.Name = "label3";
             // 
-            this.label3.Location = new System.Drawing.Point(810, 12);
+            this.label3.Location = new System.Drawing.Point(735, 12);
             this.label3.Size = new System.Drawing.Size(70, 20);
             this.label3.Text = "تاریخ";
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // dtInsertFactor
             this.dtInsertFactor.Name = "dtInsertFactor";
             // 
-            this.dtInsertFactor.Location = new System.Drawing.Point(670, 8);
+            this.dtInsertFactor.Location = new System.Drawing.Point(595, 8);
             this.dtInsertFactor.Size = new System.Drawing.Size(130, 26);
+            this.dtInsertFactor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label4
             this.label4.Name = "label4";
             // 
-            this.label4.Location = new System.Drawing.Point(600, 12);
+            this.label4.Location = new System.Drawing.Point(525, 12);
             this.label4.Size = new System.Drawing.Size(60, 20);
             this.label4.Text = "ساعت";
+            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // timeEdit1
             this.timeEdit1.Name = "timeEdit1";
             // 
-            this.timeEdit1.Location = new System.Drawing.Point(500, 8);
+            this.timeEdit1.Location = new System.Drawing.Point(425, 8);
             this.timeEdit1.Size = new System.Drawing.Size(90, 26);
+            this.timeEdit1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label5
             this.label5.Name = "label5";
             // 
-            this.label5.Location = new System.Drawing.Point(420, 12);
+            this.label5.Location = new System.Drawing.Point(345, 12);
             this.label5.Size = new System.Drawing.Size(70, 20);
             this.label5.Text = "انبار";
+            this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // lookUpWarehouse
             this.lookUpWarehouse.Name = "lookUpWarehouse";
             // 
-            this.lookUpWarehouse.Location = new System.Drawing.Point(250, 8);
+            this.lookUpWarehouse.Location = new System.Drawing.Point(175, 8);
             this.lookUpWarehouse.Size = new System.Drawing.Size(160, 26);
+            this.lookUpWarehouse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lookUpWarehouse.EditValueChanged += new System.EventHandler(this.lookUpWarehouse_EditValueChanged);
             // 
             // label6
             this.label6.Name = "label6";
             // 
-            this.label6.Location = new System.Drawing.Point(1010, 48);
+            this.label6.Location = new System.Drawing.Point(935, 48);
             this.label6.Size = new System.Drawing.Size(80, 20);
             this.label6.Text = "کد طرف حساب";
+            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtPersonCode
             this.txtPersonCode.Name = "txtPersonCode";
             // 
-            this.txtPersonCode.Location = new System.Drawing.Point(890, 44);
+            this.txtPersonCode.Location = new System.Drawing.Point(815, 44);
             this.txtPersonCode.Size = new System.Drawing.Size(110, 26);
+            this.txtPersonCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtPersonCode_KeyDown);
             this.txtPersonCode.Leave += new System.EventHandler(this.LeaveHighlight);
             // 
             // labelPersonName
             this.labelPersonName.Name = "labelPersonName";
             // 
-            this.labelPersonName.Location = new System.Drawing.Point(600, 48);
+            this.labelPersonName.Location = new System.Drawing.Point(525, 48);
             this.labelPersonName.Size = new System.Drawing.Size(280, 20);
+            this.labelPersonName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnAddPerson
             this.btnAddPerson.Name = "btnAddPerson";
             // 
-            this.btnAddPerson.Location = new System.Drawing.Point(550, 44);
+            this.btnAddPerson.Location = new System.Drawing.Point(475, 44);
             this.btnAddPerson.Size = new System.Drawing.Size(40, 26);
             this.btnAddPerson.Text = "...";
+            this.btnAddPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnAddPerson.Click += new System.EventHandler(this.BtnAddPerson_Click);
             // 
             // btnClearPerson
             this.btnClearPerson.Name = "btnClearPerson";
             // 
-            this.btnClearPerson.Location = new System.Drawing.Point(505, 44);
+            this.btnClearPerson.Location = new System.Drawing.Point(430, 44);
             this.btnClearPerson.Size = new System.Drawing.Size(40, 26);
             this.btnClearPerson.Text = "X";
+            this.btnClearPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnClearPerson.Click += new System.EventHandler(this.BtnClearPerson_Click);
             // 
             // cbShowRemainder
             this.cbShowRemainder.Name = "cbShowRemainder";
             // 
-            this.cbShowRemainder.Location = new System.Drawing.Point(380, 44);
+            this.cbShowRemainder.Location = new System.Drawing.Point(305, 44);
             this.cbShowRemainder.Size = new System.Drawing.Size(115, 26);
             this.cbShowRemainder.Text = "نمایش مانده حساب";
+            this.cbShowRemainder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cbShowRemainder.CheckedChanged += new System.EventHandler(this.CbShowRemainder_CheckedChanged);
             // 
             // labelReamainMoney
             this.labelReamainMoney.Name = "labelReamainMoney";
             // 
-            this.labelReamainMoney.Location = new System.Drawing.Point(200, 48);
+            this.labelReamainMoney.Location = new System.Drawing.Point(125, 48);
             this.labelReamainMoney.Size = new System.Drawing.Size(170, 20);
+            this.labelReamainMoney.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label7
             this.label7.Name = "label7";
             // 
-            this.label7.Location = new System.Drawing.Point(1010, 84);
+            this.label7.Location = new System.Drawing.Point(935, 84);
             this.label7.Size = new System.Drawing.Size(80, 20);
             this.label7.Text = "ارجاع";
+            this.label7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtReference
             this.txtReference.Name = "txtReference";
             // 
-            this.txtReference.Location = new System.Drawing.Point(890, 80);
+            this.txtReference.Location = new System.Drawing.Point(815, 80);
             this.txtReference.Size = new System.Drawing.Size(110, 26);
+            this.txtReference.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label13
             this.label13.Name = "label13";
             // 
-            this.label13.Location = new System.Drawing.Point(780, 84);
+            this.label13.Location = new System.Drawing.Point(705, 84);
             this.label13.Size = new System.Drawing.Size(100, 20);
             this.label13.Text = "مهلت تسویه";
+            this.label13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // dtSettlementDeadline
             this.dtSettlementDeadline.Name = "dtSettlementDeadline";
             // 
-            this.dtSettlementDeadline.Location = new System.Drawing.Point(640, 80);
+            this.dtSettlementDeadline.Location = new System.Drawing.Point(565, 80);
             this.dtSettlementDeadline.Size = new System.Drawing.Size(130, 26);
+            this.dtSettlementDeadline.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // chOfficialBill
             this.chOfficialBill.Name = "chOfficialBill";
             // 
-            this.chOfficialBill.Location = new System.Drawing.Point(520, 80);
+            this.chOfficialBill.Location = new System.Drawing.Point(445, 80);
             this.chOfficialBill.Size = new System.Drawing.Size(110, 26);
             this.chOfficialBill.Text = "فاکتور رسمی";
+            this.chOfficialBill.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label8
             this.label8.Name = "label8";
             // 
-            this.label8.Location = new System.Drawing.Point(1010, 120);
+            this.label8.Location = new System.Drawing.Point(935, 120);
             this.label8.Size = new System.Drawing.Size(80, 20);
             this.label8.Text = "بارکد کالا";
+            this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtGoodBarcode
             this.txtGoodBarcode.Name = "txtGoodBarcode";
             // 
-            this.txtGoodBarcode.Location = new System.Drawing.Point(890, 116);
+            this.txtGoodBarcode.Location = new System.Drawing.Point(815, 116);
             this.txtGoodBarcode.Size = new System.Drawing.Size(110, 26);
+            this.txtGoodBarcode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGoodBarcode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtGoodBarcode_KeyDown);
             // 
             // comboBoxSearchType
             this.comboBoxSearchType.Name = "comboBoxSearchType";
             // 
-            this.comboBoxSearchType.Location = new System.Drawing.Point(780, 116);
+            this.comboBoxSearchType.Location = new System.Drawing.Point(705, 116);
             this.comboBoxSearchType.Size = new System.Drawing.Size(100, 26);
             this.comboBoxSearchType.Properties.Items.AddRange(new object[] { "کالا", "خدمات" });
+            this.comboBoxSearchType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.comboBoxSearchType.SelectedIndexChanged += new System.EventHandler(this.comboBoxSearchType_SelectedIndexChanged);
             // 
             // label9
             this.label9.Name = "label9";
             // 
-            this.label9.Location = new System.Drawing.Point(700, 120);
+            this.label9.Location = new System.Drawing.Point(625, 120);
             this.label9.Size = new System.Drawing.Size(70, 20);
             this.label9.Text = "جستجوی کالا";
+            this.label9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // popupContainerSearch
             this.popupContainerSearch.Name = "popupContainerSearch";
             // 
-            this.popupContainerSearch.Location = new System.Drawing.Point(390, 116);
+            this.popupContainerSearch.Location = new System.Drawing.Point(315, 116);
             this.popupContainerSearch.Size = new System.Drawing.Size(300, 26);
             this.popupContainerSearch.Properties.PopupControl = this.popupContainerControl1;
+            this.popupContainerSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.popupContainerSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.popupContainerSearch_KeyDown);
             this.popupContainerSearch.TextChanged += new System.EventHandler(this.popupContainerSearch_TextChanged);
             this.popupContainerSearch.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.popupContainerSearch_PreviewKeyDown);
@@ -401,27 +426,30 @@ namespace Melrefen
             // label15
             this.label15.Name = "label15";
             // 
-            this.label15.Location = new System.Drawing.Point(310, 120);
+            this.label15.Location = new System.Drawing.Point(235, 120);
             this.label15.Size = new System.Drawing.Size(70, 20);
             this.label15.Text = "موجودی";
+            this.label15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // labelGoodStock
             this.labelGoodStock.Name = "labelGoodStock";
             // 
-            this.labelGoodStock.Location = new System.Drawing.Point(240, 120);
+            this.labelGoodStock.Location = new System.Drawing.Point(165, 120);
             this.labelGoodStock.Size = new System.Drawing.Size(60, 20);
+            this.labelGoodStock.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // labelControlUnit
             this.labelControlUnit.Name = "labelControlUnit";
             // 
-            this.labelControlUnit.Location = new System.Drawing.Point(170, 120);
+            this.labelControlUnit.Location = new System.Drawing.Point(95, 120);
             this.labelControlUnit.Size = new System.Drawing.Size(60, 20);
+            this.labelControlUnit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // panelControl13
             this.panelControl13.Name = "panelControl13";
             // 
             this.panelControl13.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl13.Size = new System.Drawing.Size(1100, 32);
+            this.panelControl13.Size = new System.Drawing.Size(1025, 32);
             // 
             // userControlFactor1
             this.userControlFactor1.Name = "userControlFactor1";
@@ -770,211 +798,238 @@ namespace Melrefen
             this.panel2.Name = "panel2";
             // 
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel2.Size = new System.Drawing.Size(1100, 150);
+            this.panel2.Size = new System.Drawing.Size(1025, 150);
             // 
             // label16
             this.label16.Name = "label16";
             // 
-            this.label16.Location = new System.Drawing.Point(1000, 10);
+            this.label16.Location = new System.Drawing.Point(925, 10);
             this.label16.Size = new System.Drawing.Size(90, 20);
             this.label16.Text = "جمع کل";
+            this.label16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtTotalAmount
             this.txtTotalAmount.Name = "txtTotalAmount";
             // 
-            this.txtTotalAmount.Location = new System.Drawing.Point(860, 6);
+            this.txtTotalAmount.Location = new System.Drawing.Point(785, 6);
             this.txtTotalAmount.Size = new System.Drawing.Size(130, 26);
             this.txtTotalAmount.ReadOnly = true;
+            this.txtTotalAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotalAmount.EditValueChanged += new System.EventHandler(this.txtTotalAmount_EditValueChanged);
             // 
             // label17
             this.label17.Name = "label17";
             // 
-            this.label17.Location = new System.Drawing.Point(1000, 44);
+            this.label17.Location = new System.Drawing.Point(925, 44);
             this.label17.Size = new System.Drawing.Size(90, 20);
             this.label17.Text = "تخفیف (درصد)";
+            this.label17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtDiscountPercent
             this.txtDiscountPercent.Name = "txtDiscountPercent";
             // 
-            this.txtDiscountPercent.Location = new System.Drawing.Point(930, 40);
+            this.txtDiscountPercent.Location = new System.Drawing.Point(855, 40);
             this.txtDiscountPercent.Size = new System.Drawing.Size(60, 26);
+            this.txtDiscountPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDiscountPercent.EditValueChanged += new System.EventHandler(this.txtDiscountPercent_EditValueChanged);
             // 
             // txtDiscountPrice
             this.txtDiscountPrice.Name = "txtDiscountPrice";
             // 
-            this.txtDiscountPrice.Location = new System.Drawing.Point(860, 40);
+            this.txtDiscountPrice.Location = new System.Drawing.Point(785, 40);
             this.txtDiscountPrice.Size = new System.Drawing.Size(65, 26);
+            this.txtDiscountPrice.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDiscountPrice.EditValueChanged += new System.EventHandler(this.txtDiscountPrice_EditValueChanged);
             // 
             // label18
             this.label18.Name = "label18";
             // 
-            this.label18.Location = new System.Drawing.Point(1000, 78);
+            this.label18.Location = new System.Drawing.Point(925, 78);
             this.label18.Size = new System.Drawing.Size(90, 20);
             this.label18.Text = "مالیات (درصد)";
+            this.label18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtTaxPercent
             this.txtTaxPercent.Name = "txtTaxPercent";
             // 
-            this.txtTaxPercent.Location = new System.Drawing.Point(930, 74);
+            this.txtTaxPercent.Location = new System.Drawing.Point(855, 74);
             this.txtTaxPercent.Size = new System.Drawing.Size(60, 26);
+            this.txtTaxPercent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaxPercent.EditValueChanged += new System.EventHandler(this.txtTaxPercent_EditValueChanged);
             // 
             // txtTaxAmount
             this.txtTaxAmount.Name = "txtTaxAmount";
             // 
-            this.txtTaxAmount.Location = new System.Drawing.Point(860, 74);
+            this.txtTaxAmount.Location = new System.Drawing.Point(785, 74);
             this.txtTaxAmount.Size = new System.Drawing.Size(65, 26);
             this.txtTaxAmount.ReadOnly = true;
+            this.txtTaxAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // label19
             this.label19.Name = "label19";
             // 
-            this.label19.Location = new System.Drawing.Point(740, 10);
+            this.label19.Location = new System.Drawing.Point(665, 10);
             this.label19.Size = new System.Drawing.Size(110, 20);
             this.label19.Text = "اضافات فاکتور";
+            this.label19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtInvoiceIncreaseFactor
             this.txtInvoiceIncreaseFactor.Name = "txtInvoiceIncreaseFactor";
             // 
-            this.txtInvoiceIncreaseFactor.Location = new System.Drawing.Point(610, 6);
+            this.txtInvoiceIncreaseFactor.Location = new System.Drawing.Point(535, 6);
             this.txtInvoiceIncreaseFactor.Size = new System.Drawing.Size(120, 26);
             this.txtInvoiceIncreaseFactor.ReadOnly = true;
+            this.txtInvoiceIncreaseFactor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnInvoiceIncreaseFactor
             this.btnInvoiceIncreaseFactor.Name = "btnInvoiceIncreaseFactor";
             // 
-            this.btnInvoiceIncreaseFactor.Location = new System.Drawing.Point(570, 6);
+            this.btnInvoiceIncreaseFactor.Location = new System.Drawing.Point(495, 6);
             this.btnInvoiceIncreaseFactor.Size = new System.Drawing.Size(35, 26);
             this.btnInvoiceIncreaseFactor.Text = "...";
+            this.btnInvoiceIncreaseFactor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInvoiceIncreaseFactor.Click += new System.EventHandler(this.BtnInvoiceIncreaseFactor_Click);
             // 
             // label20
             this.label20.Name = "label20";
             // 
-            this.label20.Location = new System.Drawing.Point(740, 44);
+            this.label20.Location = new System.Drawing.Point(665, 44);
             this.label20.Size = new System.Drawing.Size(110, 20);
             this.label20.Text = "کسورات فاکتور";
+            this.label20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtInvoiceDecreaseFactor
             this.txtInvoiceDecreaseFactor.Name = "txtInvoiceDecreaseFactor";
             // 
-            this.txtInvoiceDecreaseFactor.Location = new System.Drawing.Point(610, 40);
+            this.txtInvoiceDecreaseFactor.Location = new System.Drawing.Point(535, 40);
             this.txtInvoiceDecreaseFactor.Size = new System.Drawing.Size(120, 26);
             this.txtInvoiceDecreaseFactor.ReadOnly = true;
+            this.txtInvoiceDecreaseFactor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnInvoiceDecreaseFactor
             this.btnInvoiceDecreaseFactor.Name = "btnInvoiceDecreaseFactor";
             // 
-            this.btnInvoiceDecreaseFactor.Location = new System.Drawing.Point(570, 40);
+            this.btnInvoiceDecreaseFactor.Location = new System.Drawing.Point(495, 40);
             this.btnInvoiceDecreaseFactor.Size = new System.Drawing.Size(35, 26);
             this.btnInvoiceDecreaseFactor.Text = "...";
+            this.btnInvoiceDecreaseFactor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInvoiceDecreaseFactor.Click += new System.EventHandler(this.BtnInvoiceDecreaseFactor_Click);
             // 
             // label1
             this.label1.Name = "label1";
             // 
-            this.label1.Location = new System.Drawing.Point(740, 78);
+            this.label1.Location = new System.Drawing.Point(665, 78);
             this.label1.Size = new System.Drawing.Size(110, 20);
             this.label1.Text = "پورسانت بازاریاب";
             this.label1.Visible = false;
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtMarketerCommissions
             this.txtMarketerCommissions.Name = "txtMarketerCommissions";
             // 
-            this.txtMarketerCommissions.Location = new System.Drawing.Point(610, 74);
+            this.txtMarketerCommissions.Location = new System.Drawing.Point(535, 74);
             this.txtMarketerCommissions.Size = new System.Drawing.Size(120, 26);
             this.txtMarketerCommissions.ReadOnly = true;
             this.txtMarketerCommissions.Visible = false;
+            this.txtMarketerCommissions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnMarketerCommissions
             this.btnMarketerCommissions.Name = "btnMarketerCommissions";
             // 
-            this.btnMarketerCommissions.Location = new System.Drawing.Point(570, 74);
+            this.btnMarketerCommissions.Location = new System.Drawing.Point(495, 74);
             this.btnMarketerCommissions.Size = new System.Drawing.Size(35, 26);
             this.btnMarketerCommissions.Text = "...";
             this.btnMarketerCommissions.Visible = false;
+            this.btnMarketerCommissions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnMarketerCommissions.Click += new System.EventHandler(this.BtnMarketerCommissions_Click);
             // 
             // label21
             this.label21.Name = "label21";
             // 
-            this.label21.Location = new System.Drawing.Point(450, 10);
+            this.label21.Location = new System.Drawing.Point(375, 10);
             this.label21.Size = new System.Drawing.Size(110, 20);
             this.label21.Text = "قابل پرداخت";
+            this.label21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtTotalPayableAmount
             this.txtTotalPayableAmount.Name = "txtTotalPayableAmount";
             // 
-            this.txtTotalPayableAmount.Location = new System.Drawing.Point(290, 6);
+            this.txtTotalPayableAmount.Location = new System.Drawing.Point(215, 6);
             this.txtTotalPayableAmount.Size = new System.Drawing.Size(150, 26);
             this.txtTotalPayableAmount.ReadOnly = true;
             this.txtTotalPayableAmount.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold);
+            this.txtTotalPayableAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotalPayableAmount.TextChanged += new System.EventHandler(this.TxtTotalPayableAmount_TextChanged);
             // 
             // label22
             this.label22.Name = "label22";
             // 
-            this.label22.Location = new System.Drawing.Point(450, 44);
+            this.label22.Location = new System.Drawing.Point(375, 44);
             this.label22.Size = new System.Drawing.Size(110, 20);
             this.label22.Text = "توضیحات";
+            this.label22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // txtDescription
             this.txtDescription.Name = "txtDescription";
             // 
             this.txtDescription.Location = new System.Drawing.Point(20, 40);
-            this.txtDescription.Size = new System.Drawing.Size(420, 26);
+            this.txtDescription.Size = new System.Drawing.Size(345, 26);
+            this.txtDescription.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // cbIsSettled
             this.cbIsSettled.Name = "cbIsSettled";
             // 
-            this.cbIsSettled.Location = new System.Drawing.Point(290, 74);
+            this.cbIsSettled.Location = new System.Drawing.Point(215, 74);
             this.cbIsSettled.Size = new System.Drawing.Size(150, 26);
             this.cbIsSettled.Text = "تسویه شده";
+            this.cbIsSettled.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnSaveAndNew
             this.btnSaveAndNew.Name = "btnSaveAndNew";
             // 
-            this.btnSaveAndNew.Location = new System.Drawing.Point(976, 108);
+            this.btnSaveAndNew.Location = new System.Drawing.Point(901, 108);
             this.btnSaveAndNew.Size = new System.Drawing.Size(110, 34);
             this.btnSaveAndNew.Text = "ثبت و جدید F2";
+            this.btnSaveAndNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSaveAndNew.Click += new System.EventHandler(this.InsertAndUpdate);
             // 
             // btnSaveAndExit
             this.btnSaveAndExit.Name = "btnSaveAndExit";
             // 
-            this.btnSaveAndExit.Location = new System.Drawing.Point(862, 108);
+            this.btnSaveAndExit.Location = new System.Drawing.Point(787, 108);
             this.btnSaveAndExit.Size = new System.Drawing.Size(110, 34);
             this.btnSaveAndExit.Text = "ثبت و خروج F3";
+            this.btnSaveAndExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSaveAndExit.Click += new System.EventHandler(this.InsertAndUpdate);
             // 
             // btnSaveAndPrint
             this.btnSaveAndPrint.Name = "btnSaveAndPrint";
             // 
-            this.btnSaveAndPrint.Location = new System.Drawing.Point(748, 108);
+            this.btnSaveAndPrint.Location = new System.Drawing.Point(673, 108);
             this.btnSaveAndPrint.Size = new System.Drawing.Size(110, 34);
             this.btnSaveAndPrint.Text = "ثبت و چاپ F7";
+            this.btnSaveAndPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSaveAndPrint.Click += new System.EventHandler(this.InsertAndUpdate);
             // 
             // lookUpPrintSize
             this.lookUpPrintSize.Name = "lookUpPrintSize";
             // 
-            this.lookUpPrintSize.Location = new System.Drawing.Point(634, 112);
+            this.lookUpPrintSize.Location = new System.Drawing.Point(559, 112);
             this.lookUpPrintSize.Size = new System.Drawing.Size(110, 26);
+            this.lookUpPrintSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // labelModelDigitalScale
             this.labelModelDigitalScale.Name = "labelModelDigitalScale";
             // 
-            this.labelModelDigitalScale.Location = new System.Drawing.Point(520, 116);
+            this.labelModelDigitalScale.Location = new System.Drawing.Point(445, 116);
             this.labelModelDigitalScale.Size = new System.Drawing.Size(110, 20);
             this.labelModelDigitalScale.Text = "قالب چاپ";
+            this.labelModelDigitalScale.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             // 
             // btnExit
             this.btnExit.Name = "btnExit";
             // 
-            this.btnExit.Location = new System.Drawing.Point(20, 108);
+            this.btnExit.Location = new System.Drawing.Point(10, 108);
             this.btnExit.Size = new System.Drawing.Size(110, 34);
             this.btnExit.Text = "خروج Esc";
             this.btnExit.Click += new System.EventHandler(this.BtnExit_Click);
@@ -1081,7 +1136,7 @@ namespace Melrefen
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panelControl10);
             this.Controls.Add(this.userControlHeaderFactor1);
-            this.ClientSize = new System.Drawing.Size(1100, 680);
+            this.ClientSize = new System.Drawing.Size(1025, 680);
             this.KeyPreview = true;
             this.Name = "FrmSellFactor";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

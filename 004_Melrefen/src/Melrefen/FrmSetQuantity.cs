@@ -24,8 +24,10 @@ namespace Melrefen
         FrmStoreSalesInvoice FrmStoreSalesInvoice;
         FrmReturnGoods FrmReturnGoods;
         FrmRestaurantSaleInvoice FrmRestaurantSaleInvoice;
-        public FrmSetQuantity(FrmStoreSalesInvoice frm,FrmReturnGoods frmReturnGoods,FrmRestaurantSaleInvoice frmRestaurantSale)
+        Forms.Operation.Factors.Sale_Coffer.FrmReturnSaleOne FrmReturnSaleOne;
+        public FrmSetQuantity(FrmStoreSalesInvoice frm,FrmReturnGoods frmReturnGoods,FrmRestaurantSaleInvoice frmRestaurantSale, Forms.Operation.Factors.Sale_Coffer.FrmReturnSaleOne frmReturnSaleOne = null)
         {
+            this.FrmReturnSaleOne = frmReturnSaleOne;
             InitializeComponent();
             this.FrmStoreSalesInvoice = frm;
             this.FrmReturnGoods = frmReturnGoods;
@@ -111,6 +113,9 @@ namespace Melrefen
                     if (FrmReturnGoods != null)
                         FrmReturnGoods.SetQuantity(Res);
 
+                    if (FrmReturnSaleOne != null)
+                        FrmReturnSaleOne.SetQuantity(Res);
+
                     if (FrmRestaurantSaleInvoice != null)
                         FrmRestaurantSaleInvoice.SetQuantity(Res);
 
@@ -153,6 +158,9 @@ namespace Melrefen
 
                     if (FrmReturnGoods != null)
                         FrmReturnGoods.SetQuantity(Res);
+
+                    if (FrmReturnSaleOne != null)
+                        FrmReturnSaleOne.SetQuantity(Res);
 
                     if (FrmRestaurantSaleInvoice != null)
                         FrmRestaurantSaleInvoice.SetQuantity(Res);

@@ -589,6 +589,7 @@ namespace Melrefen
                 dgvGoods.MoveLast();
             FocusedRowHandle = -1;
             SumItems();
+            PayablePrice();
         }
 
         /// <summary>

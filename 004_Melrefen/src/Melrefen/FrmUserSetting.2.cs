@@ -241,7 +241,7 @@ namespace Melrefen
                 cbReceivedCombinedAccount.Checked = quickAccess.FrmReceivedCombinedAccount ?? false;
                 cbFinancialDocument.Checked = quickAccess.FrmFinancialDocument ?? false;
                 cbSettlementCoffer.Checked = quickAccess.FrmSettlementCoffer ?? false;
-                cbManualDiscount.Checked = quickAccess.FrmManualDocument ?? false;
+                cbManualDocument.Checked = quickAccess.FrmManualDocument ?? false;
 
 
             }
@@ -252,6 +252,181 @@ namespace Melrefen
         private void BtnExit_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// Writes back what the form's load shows: the user's settings row and quick-access row. The
+        /// main window then redraws its quick-access menu, and the screens opened next read the
+        /// new values.
+        /// </summary>
+        private void BtnSaveAndExit_Click(object sender, EventArgs e)
+        {
+            var settings = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(UserID.Value);
+            settings.ShowMixedSettleFormAfterPurchase = cbShowSettlementAfterBuyInvoice.Checked;
+            settings.ShowMixedSettleFormAfterSale = cbShowSettlementAfterSaleInvoice.Checked;
+            settings.ShowMixedSettleFormAfterPurchaseReturn = cbShowSettlementAfterReturnBuyInvoice.Checked;
+            settings.ShowMixedSettleFormAfterSaleReturn = cbShowSettlementAfterReturnSaleInvoice.Checked;
+            settings.AutomaticSettelAfterSale = cbAutoCashSettleInSaleInvoice.Checked;
+            settings.AutomaticSettelAfterSaleReturn = cbAutoCashSettleInReturnSaleInvoice.Checked;
+            settings.Coffer_ID = DefaultCofferId != 0 ? DefaultCofferId : null;
+            settings.Warehouse_ID = DefaultWarehousId != 0 ? DefaultWarehousId : null;
+            settings.BankAccount_ID = DefaultBankAccountId != 0 ? DefaultBankAccountId : null;
+            settings.DefaultPerson_ID_FactorForosh = DefaultPersonId;
+            settings.PrintCount = byte.TryParse(txtPrintCount.Text, out byte printCount) ? printCount : (byte?)null;
+            settings.CofferPrintCount = byte.TryParse(txtCofferPrintCount.Text, out byte cofferPrintCount) ? cofferPrintCount : (byte?)null;
+            settings.InvoicePrintPreview = cbPreviewPrint.Checked;
+            settings.VocalAlarmIfNotFoundGood = cbVocalAlarmIfNotFoundGood.Checked;
+            settings.MsgboxAlarmIfNotFoundGood = cbMsgboxAlarmIfNotFoundGood.Checked;
+            settings.AutomaticSummurizeWhDocD = cbAutomaticSummurizeWhDocD.Checked;
+            settings.IsSaveSearchFDate = cbRememberDate.Checked;
+            settings.AddGoodsToInvoicesMode = (short)(cboTypeOfAddingGood.SelectedIndex == 1 ? 2 : 1);
+            settings.DefaultSearchType = comboBoxSearchType.SelectedIndex == 1 ? 2 : 1;
+            settings.CofferMemory = cbMemoryUsing.Checked;
+            settings.CofferSelectiveDiscount = cbSelectiveDiscount.Checked;
+            settings.ManualDiscount = cbManualDiscount.Checked;
+            settings.CofferSendAndReceiveFactor = cbSendAndReceiveFactor.Checked;
+            settings.CofferAddPerson = cbAddPerson.Checked;
+            settings.CofferMergeItems = cbMergeItems.Checked;
+            settings.EditFactors = editfactor.Checked;
+            settings.CardReaderAutoSettlement = cbCardReaderAutoSettlement.Checked;
+            settings.PaymentPage = radioButton2.Checked ? 1 : 0;
+            settings.DefultPage = radioButton2.Checked ? cbDefultPage.SelectedIndex : settings.DefultPage;
+            settings.CofferReturnSale = cbReturnSale.Checked;
+            settings.CofferSalesWithoutReceipts = cbSalesWithoutReceipts.Checked;
+            settings.CofferPosDirectSending = cbPosDirectSending.Checked;
+            settings.CofferMergeItemsWeight = cbMergeItemsWeight.Checked;
+            settings.AllowPersonSearch = cbAllowPersonSeaech.Checked;
+            settings.CofferSale = cbsale.Checked;
+            settings.CofferSaleAlways = CbSaleAlways.Checked;
+            settings.DefaultFix_Reports_ID = (short?)(lookUpPrintSize.EditValue != null ? Convert.ToInt16(lookUpPrintSize.EditValue) : (short?)null);
+            settings.CofferDefaultFix_Reports_ID = (short?)(lookUpCofferSizePrintFactor.EditValue != null ? Convert.ToInt16(lookUpCofferSizePrintFactor.EditValue) : (short?)null);
+            // The radio group lists national code, mobile number and subscription code; their
+            // ids are 2, 3 and 1.
+            settings.CustomerSearchTypeID = radioGroup1.SelectedIndex == 0 ? (byte)2 : radioGroup1.SelectedIndex == 1 ? (byte)3 : radioGroup1.SelectedIndex == 2 ? (byte)1 : settings.CustomerSearchTypeID;
+            settings.PicBackGround = PicBackGround.Image != null ? ImageToByteArray(PicBackGround.Image) : null;
+
+            QuickAccess quickAccess = UnitOfWork.QuickAccessRepository.GetQuickAccessByUserID(UserID.Value);
+            if (quickAccess != null)
+            {
+                quickAccess.ShowQuickAccessMenu = cbShowQuickAccessMenu.Checked;
+                quickAccess.FrmBuyFactor = cbFrmBuyFactor.Checked;
+                quickAccess.FrmSellFactor = cbFrmSellFactor.Checked;
+                quickAccess.FrmReturneBuyFactor = cbFrmReturneBuyFactor.Checked;
+                quickAccess.FrmReturneSellyFactor = cbFrmReturneSellyFactor.Checked;
+                quickAccess.FrmPreSalesFactor = cbFrmPreSalesFactor.Checked;
+                quickAccess.FrmAddDocumentProduce = cbFrmAddDocumentProduce.Checked;
+                quickAccess.FrmAddLosses = cbFrmAddLosses.Checked;
+                quickAccess.FrmAddDocumentTransferGoodsBetweenStore = cbFrmAddDocumentTransferGoodsBetweenStore.Checked;
+                quickAccess.FrmAddOrderCustomer = cbFrmAddOrderCustomer.Checked;
+                quickAccess.frmAccountSide = cbFrmAccountSide.Checked;
+                quickAccess.frmGood = cbFrmGood.Checked;
+                quickAccess.FrmService = cbFrmService.Checked;
+                quickAccess.FrmCategoryPersons = cbFrmCategoryPersons.Checked;
+                quickAccess.FrmCategoryGoods = cbFrmCategoryGoods.Checked;
+                quickAccess.FrmTreeCategoryGood = cbFrmTreeCategoryGood.Checked;
+                quickAccess.FrmAccountBank = cbFrmAccountBank.Checked;
+                quickAccess.FrmDemandNotePack = cbFrmDemandNotePack.Checked;
+                quickAccess.FrmProducts_ProductionFormulation = cbFrmProducts_ProductionFormulation.Checked;
+                quickAccess.FrmCashDesk = cbFrmCashDesk.Checked;
+                quickAccess.FrmTypeOfCosts = cbFrmTypeOfCosts.Checked;
+                quickAccess.FrmEditFactors = cbFrmEditFactors.Checked;
+                quickAccess.FrmUnpaidDemand = cbFrmUnpaidDemand.Checked;
+                quickAccess.FrmGotPaidDemand = cbFrmGotPaidDemand.Checked;
+                quickAccess.FrmAccountingBookReport = cbFrmAccountingBookReport.Checked;
+                quickAccess.FrmDayBook = cbFrmDayBook.Checked;
+                quickAccess.FrmWhatsUpToday = cbFrmWhatsUpToday.Checked;
+                quickAccess.FrmBankToCoffer = cbBankToCoffer.Checked;
+                quickAccess.FrmCofferToBank = cbCofferToBank.Checked;
+                quickAccess.FrmPaymentTheBank = cbPaymentTheBank.Checked;
+                quickAccess.FrmPaymentTheCoffer = cbPaymentTheCoffer.Checked;
+                quickAccess.FrmPaymentThetreasury = cbPaymentThetreasury.Checked;
+                quickAccess.FrmPaymentTheCheq = cbPaymentTheCheq.Checked;
+                quickAccess.FrmPaymentCombinedAccount = cbPaymentCombinedAccount.Checked;
+                quickAccess.FrmReceivedCombinedAccount = cbReceivedCombinedAccount.Checked;
+                quickAccess.FrmFinancialDocument = cbFinancialDocument.Checked;
+                quickAccess.FrmSettlementCoffer = cbSettlementCoffer.Checked;
+                quickAccess.FrmManualDocument = cbManualDocument.Checked;
+            }
+
+            if (!UnitOfWork.Save())
+            {
+                lantanex.Show("خطا در ثبت اطلاعات", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
+            FrmMain?.QuickAccessElements();
+            this.Close();
+        }
+
+        private void FrmUserSetting_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F3)
+                BtnSaveAndExit_Click(sender, e);
+            else if (e.KeyCode == Keys.Escape)
+                this.Close();
+        }
+
+        private void SimpleButton1_Click(object sender, EventArgs e)
+        {
+            FrmSearch frm = new FrmSearch(SearchEnums.coffer, 0, this);
+            if (frm.ShowDialog() == DialogResult.Yes)
+            {
+                DefaultCofferId = frm.ID;
+                labelCofferName.Text = frm.SearchName;
+            }
+        }
+
+        private void SimpleButton2_Click(object sender, EventArgs e)
+        {
+            DefaultCofferId = 0;
+            labelCofferName.Text = "";
+        }
+
+        private void SimpleButton5_Click(object sender, EventArgs e)
+        {
+            FrmSearch frm = new FrmSearch(SearchEnums.bankAccount, 0, this);
+            if (frm.ShowDialog() == DialogResult.Yes)
+            {
+                DefaultBankAccountId = frm.ID;
+                labelBankAccountName.Text = frm.SearchName;
+            }
+        }
+
+        private void SimpleButton6_Click(object sender, EventArgs e)
+        {
+            DefaultBankAccountId = 0;
+            labelBankAccountName.Text = "";
+        }
+
+        private void BtnAddPerson_Click(object sender, EventArgs e)
+        {
+            FrmSearch frm = new FrmSearch(SearchEnums.person, 0, this);
+            if (frm.ShowDialog() == DialogResult.Yes)
+            {
+                DefaultPersonId = frm.ID;
+                txtPersonCode.Text = frm.Code;
+                labelPersonName.Text = frm.SearchName;
+            }
+        }
+
+        private void BtnClearPerson_Click(object sender, EventArgs e)
+        {
+            DefaultPersonId = null;
+            txtPersonCode.Text = "";
+            labelPersonName.Text = "";
+        }
+
+        private void BtnPicLoad_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog openFileDialog = new OpenFileDialog { Filter = "تصاویر|*.jpg;*.jpeg;*.png;*.bmp" })
+            {
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                    PicBackGround.Image = byteArrayToImage(IO.File.ReadAllBytes(openFileDialog.FileName));
+            }
+        }
+
+        private void SimpleButton7_Click(object sender, EventArgs e)
+        {
+            PicBackGround.Image = null;
         }
 
 

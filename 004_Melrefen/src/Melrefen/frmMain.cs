@@ -7,6 +7,7 @@
  */
 using DBAL;
 using Melrefen.Forms.Defintion;
+using Melrefen.Forms.Report;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using System;
@@ -240,6 +241,8 @@ namespace Melrefen
 
         private void BarButtonItem75_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTypesOfSellingPricesOfGoods frmTypesOfSellingPricesOfGoods = new FrmTypesOfSellingPricesOfGoods() { Name = "FrmTypesOfSellingPricesOfGoods", Text = "انواع قیمت فروش" };
+            ViewChildForm(frmTypesOfSellingPricesOfGoods);
         }
 
         private void BarButtonItem76_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -356,6 +359,8 @@ namespace Melrefen
 
         private void BarButtonDiscounts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCofferDiscounts frmCofferDiscounts = new FrmCofferDiscounts() { Name = "FrmCofferDiscounts", Text = "تخفیف‌های صندوق" };
+            ViewChildForm(frmCofferDiscounts);
         }
 
         private void BarButtonEstate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -372,10 +377,14 @@ namespace Melrefen
 
         private void BarButtonItem101_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmBuyFactor frmBuyFactor = new FrmBuyFactor(0, null, 0, null) { Name = "FrmBuyFactor", Text = "افزودن فاکتور خرید" };
+            ViewChildForm(frmBuyFactor);
         }
 
         private void BarButtonItem102_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSellFactor frmSellFactor = new FrmSellFactor(Variable.UserId, DateTime.Now) { Name = "FrmSellFactor", Text = "افزودن فاکتور فروش" };
+            ViewChildForm(frmSellFactor);
         }
 
         private void BarButtonItemStoreSalesInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -386,14 +395,20 @@ namespace Melrefen
 
         private void BarButtonItem105_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEditFactors frmEditFactors = new FrmEditFactors(1) { Name = "FrmEditFactors", Text = "ویرایش فاکتورها" };
+            ViewChildForm(frmEditFactors);
         }
 
         private void BarButtonItem103_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmReturneBuyFactor frmReturneBuyFactor = new FrmReturneBuyFactor(0, null) { Name = "FrmReturneBuyFactor", Text = "افزودن فاکتور برگشت از خرید" };
+            ViewChildForm(frmReturneBuyFactor);
         }
 
         private void BarButtonItem104_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmReturneSellyFactor frmReturneSellyFactor = new FrmReturneSellyFactor(Variable.UserId, DateTime.Now) { Name = "FrmReturneSellyFactor", Text = "افزودن فاکتور برگشت از فروش" };
+            ViewChildForm(frmReturneSellyFactor);
         }
 
         private void BarButtonItem106_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -402,14 +417,20 @@ namespace Melrefen
 
         private void BarButtonItem107_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPreSalesFactor frmPreSalesFactor = new FrmPreSalesFactor(0, null) { Name = "FrmPreSalesFactor", Text = "افزودن پیش فاکتور فروش" };
+            ViewChildForm(frmPreSalesFactor);
         }
 
         private void BarButtonItem108_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPreBuyFactor frmPreBuyFactor = new FrmPreBuyFactor(0, null, 1) { Name = "FrmPreBuyFactor", Text = "افزودن پیش فاکتور خرید" };
+            ViewChildForm(frmPreBuyFactor);
         }
 
         private void BarButtonItem109_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEditPreFactor frmEditPreFactor = new FrmEditPreFactor() { Name = "FrmEditPreFactor", Text = "ویرایش پیش فاکتورها" };
+            ViewChildForm(frmEditPreFactor);
         }
 
         private void BarButtonItem129_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -492,6 +513,8 @@ namespace Melrefen
 
         private void BarButtonItem121_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Forms.Operation.Produce_And_Store.FrmAddDocumentProduce frmAddDocumentProduce = new Forms.Operation.Produce_And_Store.FrmAddDocumentProduce() { Name = "FrmAddDocumentProduce", Text = "افزودن سند تولید" };
+            ViewChildForm(frmAddDocumentProduce);
         }
 
         private void BarButtonItem122_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -500,10 +523,14 @@ namespace Melrefen
 
         private void BarButtonItem123_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Forms.Operation.Produce_And_Store.FrmAddDocumentTransferGoodsBetweenStore frmAddDocumentTransferGoodsBetweenStore = new Forms.Operation.Produce_And_Store.FrmAddDocumentTransferGoodsBetweenStore(0, null, 1) { Name = "FrmAddDocumentTransferGoodsBetweenStore", Text = "افزودن سند انتقال کالا بین انبارها" };
+            ViewChildForm(frmAddDocumentTransferGoodsBetweenStore);
         }
 
         private void BarButtonItem124_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Forms.Operation.Produce_And_Store.FrmEditDocumentTransferGoodsBetweenStore frmEditDocumentTransferGoodsBetweenStore = new Forms.Operation.Produce_And_Store.FrmEditDocumentTransferGoodsBetweenStore(1) { Name = "FrmEditDocumentTransferGoodsBetweenStore", Text = "ویرایش اسناد انتقال کالا بین انبارها" };
+            ViewChildForm(frmEditDocumentTransferGoodsBetweenStore);
         }
 
         private void BarButtonItem125_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -526,74 +553,110 @@ namespace Melrefen
 
         private void BarButtonItem142_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFilePerson frmFilePerson = new FrmFilePerson() { Name = "FrmFilePerson", Text = "پرونده شخص" };
+            ViewChildForm(frmFilePerson);
         }
 
         private void BarButtonItem143_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDebtorsList frmDebtorsList = new FrmDebtorsList() { Name = "FrmDebtorsList", Text = "لیست بدهکاران" };
+            ViewChildForm(frmDebtorsList);
         }
 
         private void BarButtonItem144_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCreditorsList frmCreditorsList = new FrmCreditorsList() { Name = "FrmCreditorsList", Text = "لیست بستانکاران" };
+            ViewChildForm(frmCreditorsList);
         }
 
         private void BarButtonItem152_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPersonFactors frmPersonFactors = new FrmPersonFactors() { Name = "FrmPersonFactors", Text = "فاکتورهای مربوط به یک شخص" };
+            ViewChildForm(frmPersonFactors);
         }
 
         private void BarButtonItem153_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPersonFactorItems frmPersonFactorItems = new FrmPersonFactorItems() { Name = "FrmPersonFactorItems", Text = "اقلام فاکتورهای مربوط به یک شخص" };
+            ViewChildForm(frmPersonFactorItems);
         }
 
         private void BarButtonItem154_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmReceiveChequeToPerson frmReceiveChequeToPerson = new FrmReceiveChequeToPerson() { Name = "FrmReceiveChequeToPerson", Text = "چک های دریافتی مربوط به یک شخص" };
+            ViewChildForm(frmReceiveChequeToPerson);
         }
 
         private void BarButtonItem155_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPayChequePerson frmPayChequePerson = new FrmPayChequePerson() { Name = "FrmPayChequePerson", Text = "چک های پرداختی مربوط به یک شخص" };
+            ViewChildForm(frmPayChequePerson);
         }
 
         private void BarButtonItem162_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFactorGeneralStatistics frmFactorGeneralStatistics = new FrmFactorGeneralStatistics() { Name = "FrmFactorGeneralStatistics", Text = "آمار کلی فاکتورها" };
+            ViewChildForm(frmFactorGeneralStatistics);
         }
 
         private void BarButtonItem161_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSalesFactorsProfit frmSalesFactorsProfit = new FrmSalesFactorsProfit() { Name = "FrmSalesFactorsProfit", Text = "گزارش سود فاکتورهای فروش" };
+            ViewChildForm(frmSalesFactorsProfit);
         }
 
         private void BarButtonItem157_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmYearlyPurchaseAndSaleChart frmYearlyPurchaseAndSaleChart = new FrmYearlyPurchaseAndSaleChart() { Name = "FrmYearlyPurchaseAndSaleChart", Text = "نمودار خرید و فروش سالانه" };
+            ViewChildForm(frmYearlyPurchaseAndSaleChart);
         }
 
         private void BarButtonItem158_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmSumDailyOrMonthlyFactorPrice frmSumDailyOrMonthlyFactorPrice = new FrmSumDailyOrMonthlyFactorPrice() { Name = "FrmSumDailyOrMonthlyFactorPrice", Text = "جمع روزانه و ماهانه مبالغ فاکتورها" };
+            ViewChildForm(frmSumDailyOrMonthlyFactorPrice);
         }
 
         private void BarButtonItem159_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFactorItemsReport frmFactorItemsReport = new FrmFactorItemsReport() { Name = "FrmFactorItemsReport", Text = "گزارش اقلام فاکتورها" };
+            ViewChildForm(frmFactorItemsReport);
         }
 
         private void BarButtonItem160_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmComparisonOfInvoiceItemsNumbers frmComparisonOfInvoiceItemsNumbers = new FrmComparisonOfInvoiceItemsNumbers() { Name = "FrmComparisonOfInvoiceItemsNumbers", Text = "مقایسه تعدادی اقلام فاکتورها" };
+            ViewChildForm(frmComparisonOfInvoiceItemsNumbers);
         }
 
         private void BarButtonItemFrmCustomerBasedSalesStatistics_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmCustomerBasedSalesStatistics frmCustomerBasedSalesStatistics = new FrmCustomerBasedSalesStatistics() { Name = "FrmCustomerBasedSalesStatistics", Text = "آمار فروش بر اساس مشتری" };
+            ViewChildForm(frmCustomerBasedSalesStatistics);
         }
 
         private void BarButtonGoodSaleReportByCategory_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGoodSaleReportByCategory frmGoodSaleReportByCategory = new FrmGoodSaleReportByCategory() { Name = "FrmGoodSaleReportByCategory", Text = "آمار فروش کالاها بر اساس دسته‌بندی" };
+            ViewChildForm(frmGoodSaleReportByCategory);
         }
 
         private void btnfactortax_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFactorTax frmFactorTax = new FrmFactorTax() { Name = "FrmFactorTax", Text = "گزارش مالیات فاکتورها" };
+            ViewChildForm(frmFactorTax);
         }
 
         private void BarButtonItem166_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmServiceSalesStatistics frmServiceSalesStatistics = new FrmServiceSalesStatistics() { Name = "FrmServiceSalesStatistics", Text = "آمار خرید و فروش خدمات" };
+            ViewChildForm(frmServiceSalesStatistics);
         }
 
         private void BarButtonItem167_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmStatisticsOfBuyersAndSellersOfServices frmStatisticsOfBuyersAndSellersOfServices = new FrmStatisticsOfBuyersAndSellersOfServices() { Name = "FrmStatisticsOfBuyersAndSellersOfServices", Text = "آمار فروشندگان و خریداران خدمات" };
+            ViewChildForm(frmStatisticsOfBuyersAndSellersOfServices);
         }
 
         private void BarButtonItem193_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -604,82 +667,122 @@ namespace Melrefen
 
         private void BarButtonItem180_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmBenefitAndLoss frmBenefitAndLoss = new FrmBenefitAndLoss() { Name = "FrmBenefitAndLoss", Text = "سود و زیان" };
+            ViewChildForm(frmBenefitAndLoss);
         }
 
         private void BarButtonItem178_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmAccountingBookReport frmAccountingBookReport = new FrmAccountingBookReport() { Name = "FrmAccountingBookReport", Text = "دفتر حساب" };
+            ViewChildForm(frmAccountingBookReport);
         }
 
         private void BarButtonItem179_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmAccountingDocuments frmAccountingDocuments = new FrmAccountingDocuments() { Name = "FrmAccountingDocuments", Text = "اسناد حسابداری" };
+            ViewChildForm(frmAccountingDocuments);
         }
 
         private void BarButtonItem181_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTotalAccountTurnover frmTotalAccountTurnover = new FrmTotalAccountTurnover() { Name = "FrmTotalAccountTurnover", Text = "گردش حساب‌های کل" };
+            ViewChildForm(frmTotalAccountTurnover);
         }
 
         private void BarButtonItem182_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTotalAccountBalances frmTotalAccountBalances = new FrmTotalAccountBalances() { Name = "FrmTotalAccountBalances", Text = "مانده حساب‌های کل" };
+            ViewChildForm(frmTotalAccountBalances);
         }
 
         private void BarButtonItem183_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTotalLedgerAccountsTurnover frmTotalLedgerAccountsTurnover = new FrmTotalLedgerAccountsTurnover() { Name = "FrmTotalLedgerAccountsTurnover", Text = "گردش حساب‌های معین" };
+            ViewChildForm(frmTotalLedgerAccountsTurnover);
         }
 
         private void BarButtonItem184_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmLedgerAccountsBalances frmLedgerAccountsBalances = new FrmLedgerAccountsBalances() { Name = "FrmLedgerAccountsBalances", Text = "مانده حساب‌های معین" };
+            ViewChildForm(frmLedgerAccountsBalances);
         }
 
         private void BarButtonItem172_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmReceive_payment_cheque frmReceivedCheques = new FrmReceive_payment_cheque(0) { Name = "FrmReceivedCheques", Text = "چک\u200Cهای دریافتی" };
+            ViewChildForm(frmReceivedCheques);
         }
 
         private void BarButtonItem173_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmReceive_payment_cheque frmPaidCheques = new FrmReceive_payment_cheque(0) { Name = "FrmPaidCheques", Text = "چک\u200Cهای پرداختی" };
+            ViewChildForm(frmPaidCheques);
         }
 
         private void BarButtonItem174_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmChequePayAlarm frmChequePayAlarm = new FrmChequePayAlarm() { Name = "FrmChequePayAlarm", Text = "هشدار چک‌های پرداختی" };
+            ViewChildForm(frmChequePayAlarm);
         }
 
         private void BarButtonItem175_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmChequeRecAlarm frmChequeRecAlarm = new FrmChequeRecAlarm() { Name = "FrmChequeRecAlarm", Text = "هشدار چک‌های دریافتی" };
+            ViewChildForm(frmChequeRecAlarm);
         }
 
         private void BarButtonItemPosReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmPosReport frmPosReport = new FrmPosReport() { Name = "FrmPosReport", Text = "پوزها" };
+            ViewChildForm(frmPosReport);
         }
 
         private void BarButtonItem176_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmFinanceDocuments frmFinanceDocuments = new FrmFinanceDocuments() { Name = "FrmFinanceDocuments", Text = "جمع روزانه و ماهانه مبالغ اسناد امور مالی" };
+            ViewChildForm(frmFinanceDocuments);
         }
 
         private void BarButtonItemFrmAllFinanceDocuments_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmAllFinanceDocuments frmAllFinanceDocuments = new FrmAllFinanceDocuments() { Name = "FrmAllFinanceDocuments", Text = "ریز اسناد امور مالی" };
+            ViewChildForm(frmAllFinanceDocuments);
         }
 
         private void BarButtonItem177_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmLiquidityStatus frmLiquidityStatus = new FrmLiquidityStatus() { Name = "FrmLiquidityStatus", Text = "وضعیت نقدینگی" };
+            ViewChildForm(frmLiquidityStatus);
         }
 
         private void BarButtonItemDayBookAccumulative_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDayBookAccumulative frmDayBookAccumulative = new FrmDayBookAccumulative() { Name = "FrmDayBookAccumulative", Text = "دفتر روزنامه تجمیعی" };
+            ViewChildForm(frmDayBookAccumulative);
         }
 
         private void BarButtonItemDayBook_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDayBook frmDayBook = new FrmDayBook() { Name = "FrmDayBook", Text = "دفتر روزنامه ریز آرتیکل" };
+            ViewChildForm(frmDayBook);
         }
 
         private void BarButtonItem169_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGoodQuantity frmGoodQuantity = new FrmGoodQuantity() { Name = "FrmGoodQuantity", Text = "موجودی کالاها" };
+            ViewChildForm(frmGoodQuantity);
         }
 
         private void BarButtonItem170_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGoodStockRialValue frmGoodStockRialValue = new FrmGoodStockRialValue() { Name = "FrmGoodStockRialValue", Text = "ارزش ریالی موجودی کالاها" };
+            ViewChildForm(frmGoodStockRialValue);
         }
 
         private void BarButtonItem171_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGoodsOrderPoint frmGoodsOrderPoint = new FrmGoodsOrderPoint() { Name = "FrmGoodsOrderPoint", Text = "لیست کالاهای به نقطه سفارش خرید رسیده" };
+            ViewChildForm(frmGoodsOrderPoint);
         }
 
         private void BarButtonItem168_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -694,14 +797,20 @@ namespace Melrefen
 
         private void BarButtonItem163_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmGoodsFile frmGoodsFile = new FrmGoodsFile(0, "") { Name = "FrmGoodsFile", Text = "پرونده کالا" };
+            ViewChildForm(frmGoodsFile);
         }
 
         private void BarButtonItem164_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmStatisticsOfPurchaseAndSaleOfGoods frmStatisticsOfPurchaseAndSaleOfGoods = new FrmStatisticsOfPurchaseAndSaleOfGoods() { Name = "FrmStatisticsOfPurchaseAndSaleOfGoods", Text = "آمار خرید و فروش یک کالا" };
+            ViewChildForm(frmStatisticsOfPurchaseAndSaleOfGoods);
         }
 
         private void BarButtonItem165_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmStatisticsOfBuyersAndSellersOfGoods frmStatisticsOfBuyersAndSellersOfGoods = new FrmStatisticsOfBuyersAndSellersOfGoods() { Name = "FrmStatisticsOfBuyersAndSellersOfGoods", Text = "آمار فروشندگان و خریدارن یک کالا" };
+            ViewChildForm(frmStatisticsOfBuyersAndSellersOfGoods);
         }
 
         private void BarButtonFrmBranchesManagment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -742,6 +851,8 @@ namespace Melrefen
 
         private void BarButtonFrmUserSetting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmUserSetting frmUserSetting = new FrmUserSetting(this, Variable.UserId) { Name = "FrmUserSetting", Text = "تنظیمات کاربر" };
+            ViewChildForm(frmUserSetting);
         }
 
         private void BarButtonFrmSettingModemGSM_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -800,10 +911,14 @@ namespace Melrefen
 
         private void BarButtonEstateFile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstateFile frmEstateFile = new FrmEstateFile() { Name = "FrmEstateFile", Text = "پرونده اموال" };
+            ViewChildForm(frmEstateFile);
         }
 
         private void BarButtonEstateQuantity_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmEstateQuantity frmEstateQuantity = new FrmEstateQuantity() { Name = "FrmEstateQuantity", Text = "موجودی اموال" };
+            ViewChildForm(frmEstateQuantity);
         }
 
         private void BarButtonManualDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -812,14 +927,20 @@ namespace Melrefen
 
         private void BarButtonChequeFile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmChequeFile frmChequeFile = new FrmChequeFile() { Name = "FrmChequeFile", Text = "پرونده چک" };
+            ViewChildForm(frmChequeFile);
         }
 
         private void BarButtonDeficitAndAddition_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmDeficitAndAddition frmDeficitAndAddition = new FrmDeficitAndAddition() { Name = "FrmDeficitAndAddition", Text = "کسر و اضافه صندوقداران" };
+            ViewChildForm(frmDeficitAndAddition);
         }
 
         private void BarButtonTrialBalance_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmTrialBalance frmTrialBalance = new FrmTrialBalance() { Name = "FrmTrialBalance", Text = "تراز آزمایشی" };
+            ViewChildForm(frmTrialBalance);
         }
 
         private void CloseCofferHistory_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -864,6 +985,8 @@ namespace Melrefen
 
         private void BarButtonItem94_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FrmUserSetting frmUserSetting = new FrmUserSetting(this, Variable.UserId) { Name = "FrmUserSetting", Text = "تنظیمات کاربر" };
+            ViewChildForm(frmUserSetting);
         }
 
         private void BarButtonItem96_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -926,26 +1049,38 @@ namespace Melrefen
 
         private void FrmBuyFactorElement_Click(object sender, EventArgs e)
         {
+            FrmBuyFactor frmBuyFactor = new FrmBuyFactor(0, null, 0, null) { Name = "FrmBuyFactor", Text = "افزودن فاکتور خرید" };
+            ViewChildForm(frmBuyFactor);
         }
 
         private void FrmSellFactorElement_Click(object sender, EventArgs e)
         {
+            FrmSellFactor frmSellFactor = new FrmSellFactor(Variable.UserId, DateTime.Now) { Name = "FrmSellFactor", Text = "افزودن فاکتور فروش" };
+            ViewChildForm(frmSellFactor);
         }
 
         private void FrmReturneBuyFactorElement_Click(object sender, EventArgs e)
         {
+            FrmReturneBuyFactor frmReturneBuyFactor = new FrmReturneBuyFactor(0, null) { Name = "FrmReturneBuyFactor", Text = "افزودن فاکتور برگشت از خرید" };
+            ViewChildForm(frmReturneBuyFactor);
         }
 
         private void FrmReturneSellyFactorElement_Click(object sender, EventArgs e)
         {
+            FrmReturneSellyFactor frmReturneSellyFactor = new FrmReturneSellyFactor(Variable.UserId, DateTime.Now) { Name = "FrmReturneSellyFactor", Text = "افزودن فاکتور برگشت از فروش" };
+            ViewChildForm(frmReturneSellyFactor);
         }
 
         private void FrmPreSalesFactorElement_Click(object sender, EventArgs e)
         {
+            FrmPreSalesFactor frmPreSalesFactor = new FrmPreSalesFactor(0, null) { Name = "FrmPreSalesFactor", Text = "افزودن پیش فاکتور فروش" };
+            ViewChildForm(frmPreSalesFactor);
         }
 
         private void FrmAddDocumentProduceElement_Click(object sender, EventArgs e)
         {
+            Forms.Operation.Produce_And_Store.FrmAddDocumentProduce frmAddDocumentProduce = new Forms.Operation.Produce_And_Store.FrmAddDocumentProduce() { Name = "FrmAddDocumentProduce", Text = "ثبت سند تولید" };
+            ViewChildForm(frmAddDocumentProduce);
         }
 
         private void FrmAddLossesElement_Click(object sender, EventArgs e)
@@ -954,6 +1089,8 @@ namespace Melrefen
 
         private void FrmAddDocumentTransferGoodsBetweenStoreElement_Click(object sender, EventArgs e)
         {
+            Forms.Operation.Produce_And_Store.FrmAddDocumentTransferGoodsBetweenStore frmAddDocumentTransferGoodsBetweenStore = new Forms.Operation.Produce_And_Store.FrmAddDocumentTransferGoodsBetweenStore(0, null, 1) { Name = "FrmAddDocumentTransferGoodsBetweenStore", Text = "ثبت سند انتقال کالا بین انبارها" };
+            ViewChildForm(frmAddDocumentTransferGoodsBetweenStore);
         }
 
         private void AccordionControlElement15_Click(object sender, EventArgs e)
@@ -966,6 +1103,8 @@ namespace Melrefen
 
         private void FrmEditFactorsElement_Click(object sender, EventArgs e)
         {
+            FrmEditFactors frmEditFactors = new FrmEditFactors(1) { Name = "FrmEditFactors", Text = "ویرایش فاکتورها" };
+            ViewChildForm(frmEditFactors);
         }
 
         private void FrmUnpaidDemandElement_Click(object sender, EventArgs e)
@@ -1048,10 +1187,14 @@ namespace Melrefen
 
         private void FrmAccountingBookReportElement_Click(object sender, EventArgs e)
         {
+            FrmAccountingBookReport frmAccountingBookReport = new FrmAccountingBookReport() { Name = "FrmAccountingBookReport", Text = "دفتر حساب" };
+            ViewChildForm(frmAccountingBookReport);
         }
 
         private void FrmDayBookElement_Click(object sender, EventArgs e)
         {
+            FrmDayBook frmDayBook = new FrmDayBook() { Name = "FrmDayBook", Text = "دفتر روزنامه" };
+            ViewChildForm(frmDayBook);
         }
 
         private void FrmWhatsUpTodayElement_Click(object sender, EventArgs e)

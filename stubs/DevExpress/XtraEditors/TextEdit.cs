@@ -100,6 +100,21 @@ namespace DevExpress.XtraEditors
             return properties.ParseEditText(text);
         }
 
+        // Setting the text (ResetText too) gives an editor that has no value yet the value of that
+        // text even when the text does not change, so a cleared editor's EditValue is "" (not null).
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                if (editValue == null && !showingValue)
+                {
+                    SetEditValue(GetValueForText(base.Text), false);
+                }
+            }
+        }
+
         protected void ShowEditValue()
         {
             string text = GetTextForValue(editValue);

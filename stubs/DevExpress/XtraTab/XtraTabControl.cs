@@ -26,8 +26,16 @@ namespace DevExpress.XtraTab
     {
     }
 
-    public partial class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }

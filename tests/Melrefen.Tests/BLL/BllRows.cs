@@ -23,12 +23,15 @@ namespace Melrefen.Tests.BLL
 
         private static readonly Random random = new Random();
 
-        /// <summary>A number no other test run has used, for document numbers and codes.</summary>
+        /// <summary>
+        /// A number no other test run has used, for document numbers and codes; at most ten digits,
+        /// the longest invoice number the invoice screens take (their next number is the largest + 1).
+        /// </summary>
         public static long NewNumber()
         {
             lock (random)
             {
-                return DateTime.Now.Ticks % 100000000000 + random.Next(1000000);
+                return DateTime.Now.Ticks % 1000000000 + random.Next(1000000);
             }
         }
 

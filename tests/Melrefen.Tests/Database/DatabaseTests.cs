@@ -168,12 +168,16 @@ namespace Melrefen.Tests.Database
             using (var unitOfWork = new UnitOfWork())
             {
                 unitOfWork.BeginTransaction();
+                // An account of its own, so that other tests' vouchers don't count.
+                var account = new BankAccount { Branch_ID = 1, RowCode = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), RowName = "test", IsActive = true, Fix_PersonRemainderType_ID = 1, RemainderTot = 0 };
+                unitOfWork.BankAccountRepository.Insert(account);
+                Assert.True(unitOfWork.Save());
                 NewVoucher(unitOfWork, "1405/09/27", DateTime.Now,
-                    new DocD { Branch_ID = 1, Fix_Acc1_ID = 5, Fix_Acc2Type_ID = 2, Acc2RowID = 1, BedPrice = 7000 });
+                    new DocD { Branch_ID = 1, Fix_Acc1_ID = 5, Fix_Acc2Type_ID = 2, Acc2RowID = account.RowID, BedPrice = 7000 });
                 Assert.True(unitOfWork.Save());
 
                 // FROM dbo.DocD D INNER JOIN dbo.BankAccount B ...
-                var remainder = unitOfWork.BankAccountRepository.GetBankAccountRemainder(1, FinancialYearId);
+                var remainder = unitOfWork.BankAccountRepository.GetBankAccountRemainder(account.RowID, FinancialYearId);
 
                 Assert.Equal(7000, remainder.Remainder);
                 Assert.Equal(1, remainder.Type);
@@ -181,12 +185,13 @@ namespace Melrefen.Tests.Database
         }
 
         [Fact]
-        public void MaxReversion_TwoArgumentIsNullGivesTheDefault()
+        public void MaxReversion_TwoArgumentIsNullGivesTheMaxOrTheDefault()
         {
             using (var unitOfWork = new UnitOfWork())
             {
-                // As the goods import sends it (no barcode rows yet).
-                Assert.Equal(1, unitOfWork.GoodCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodCodingSystems"));
+                // As the goods import sends it; a table with no Reversion yet gives the default.
+                var expected = unitOfWork.GoodCodingSystemsRepository.Get().Select(x => x.Reversion).Max() ?? 1;
+                Assert.Equal(expected, unitOfWork.GoodCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodCodingSystems"));
             }
         }
 

@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars.Navigation
         public TransitionAnimationProperties TransitionAnimationProperties { get; }
 
         public event SelectedPageChangedEventHandler SelectedPageChanged;
+        public event EventHandler SelectedPageIndexChanged;
 
         public NavigationPageBase SelectedPage
         {
@@ -40,6 +41,7 @@ namespace DevExpress.XtraBars.Navigation
         {
             base.OnSelectedIndexChanged(e);
             SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(SelectedPage));
+            SelectedPageIndexChanged?.Invoke(this, e);
         }
 
         public void BeginInit()

@@ -29,6 +29,7 @@ namespace Melrefen.Forms.Defintion
             btnSave = new DevExpress.XtraEditors.SimpleButton();
             btnNew = new DevExpress.XtraEditors.SimpleButton();
             btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            btnCosts = new DevExpress.XtraEditors.SimpleButton();
             gridControlList = new DevExpress.XtraGrid.GridControl();
             dgvList = new DevExpress.XtraGrid.Views.Grid.GridView();
             colPrimaryGoodName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -146,6 +147,16 @@ namespace Melrefen.Forms.Defintion
             btnDelete.Text = "حذف";
             btnDelete.Click += BtnDelete_Click;
             //
+            // btnCosts
+            //
+            btnCosts.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnCosts.Location = new System.Drawing.Point(384, 76);
+            btnCosts.Name = "btnCosts";
+            btnCosts.Size = new System.Drawing.Size(90, 26);
+            btnCosts.TabIndex = 7;
+            btnCosts.Text = "هزینه‌های تولید";
+            btnCosts.Click += BtnCosts_Click;
+            //
             // panelControlTop
             //
             panelControlTop.Controls.Add(labelLookUpProduct);
@@ -159,6 +170,7 @@ namespace Melrefen.Forms.Defintion
             panelControlTop.Controls.Add(btnSave);
             panelControlTop.Controls.Add(btnNew);
             panelControlTop.Controls.Add(btnDelete);
+            panelControlTop.Controls.Add(btnCosts);
             panelControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             panelControlTop.Location = new System.Drawing.Point(0, 0);
             panelControlTop.Name = "panelControlTop";
@@ -264,6 +276,7 @@ namespace Melrefen.Forms.Defintion
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnNew;
         private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnCosts;
         private DevExpress.XtraGrid.GridControl gridControlList;
         private DevExpress.XtraGrid.Views.Grid.GridView dgvList;
         private DevExpress.XtraGrid.Columns.GridColumn colPrimaryGoodName;

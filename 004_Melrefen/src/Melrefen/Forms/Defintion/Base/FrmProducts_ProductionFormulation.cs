@@ -130,5 +130,15 @@ namespace Melrefen.Forms.Defintion
         {
             Search();
         }
+
+        /// <summary>
+        /// The production costs of the chosen product's formula.
+        /// </summary>
+        private void BtnCosts_Click(object sender, EventArgs e)
+        {
+            if (ProductID == 0)
+                return;
+            new Produce_And_Store.FrmFormula_Produce_Good(ProductID) { Name = "FrmFormula_Produce_Good", Text = "هزینه‌های تولید" }.Show();
+        }
     }
 }

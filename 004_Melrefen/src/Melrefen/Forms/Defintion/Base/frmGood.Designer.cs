@@ -18,6 +18,8 @@ namespace Melrefen.Forms.Defintion
         private void InitializeComponent()
         {
             panelControlTop = new DevExpress.XtraEditors.PanelControl();
+            btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            btnEdit = new DevExpress.XtraEditors.SimpleButton();
             btnDelete = new DevExpress.XtraEditors.SimpleButton();
             gridControlList = new DevExpress.XtraGrid.GridControl();
             dgvList = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -34,18 +36,40 @@ namespace Melrefen.Forms.Defintion
             panelControlTop.SuspendLayout();
             SuspendLayout();
             //
+            // btnAdd
+            //
+            btnAdd.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnAdd.Location = new System.Drawing.Point(672, 16);
+            btnAdd.Name = "btnAdd";
+            btnAdd.Size = new System.Drawing.Size(90, 26);
+            btnAdd.TabIndex = 0;
+            btnAdd.Text = "افزودن";
+            btnAdd.Click += BtnAdd_Click;
+            //
+            // btnEdit
+            //
+            btnEdit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnEdit.Location = new System.Drawing.Point(576, 16);
+            btnEdit.Name = "btnEdit";
+            btnEdit.Size = new System.Drawing.Size(90, 26);
+            btnEdit.TabIndex = 1;
+            btnEdit.Text = "ویرایش";
+            btnEdit.Click += BtnEdit_Click;
+            //
             // btnDelete
             //
             btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            btnDelete.Location = new System.Drawing.Point(672, 16);
+            btnDelete.Location = new System.Drawing.Point(480, 16);
             btnDelete.Name = "btnDelete";
             btnDelete.Size = new System.Drawing.Size(90, 26);
-            btnDelete.TabIndex = 0;
+            btnDelete.TabIndex = 2;
             btnDelete.Text = "حذف";
             btnDelete.Click += BtnDelete_Click;
             //
             // panelControlTop
             //
+            panelControlTop.Controls.Add(btnAdd);
+            panelControlTop.Controls.Add(btnEdit);
             panelControlTop.Controls.Add(btnDelete);
             panelControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             panelControlTop.Location = new System.Drawing.Point(0, 0);
@@ -62,6 +86,7 @@ namespace Melrefen.Forms.Defintion
             gridControlList.Size = new System.Drawing.Size(780, 446);
             gridControlList.TabIndex = 1;
             gridControlList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { dgvList });
+            gridControlList.DoubleClick += GridControlList_DoubleClick;
             //
             // dgvList
             //
@@ -148,6 +173,8 @@ namespace Melrefen.Forms.Defintion
         #endregion
 
         private DevExpress.XtraEditors.PanelControl panelControlTop;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
         private DevExpress.XtraEditors.SimpleButton btnDelete;
         private DevExpress.XtraGrid.GridControl gridControlList;
         private DevExpress.XtraGrid.Views.Grid.GridView dgvList;

@@ -1,6 +1,7 @@
 /*
- * Goods: the stockable goods that GoodBLL lists, with their category, units and prices. Delete goes
- * through GoodBLL, which keeps a good that an invoice or a warehouse document uses.
+ * Goods: the stockable goods that GoodBLL lists, with their category, units and prices. Add and edit
+ * open the good's own screen (FrmAddGoods), which calls Search back with the good it saved; delete goes through
+ * GoodBLL, which keeps a good that an invoice or a warehouse document uses.
  */
 using BLL;
 using DBAL;
@@ -37,6 +38,23 @@ namespace Melrefen.Forms.Defintion
                 if (Convert.ToInt32(dgvList.GetRowCellValue(i, "ID")) == goodId)
                     dgvList.FocusedRowHandle = i;
             }
+        }
+
+        private void BtnAdd_Click(object sender, EventArgs e)
+        {
+            new FrmAddGoods(this, 0) { Name = "FrmAddGoods", Text = "افزودن کالا" }.Show();
+        }
+
+        private void BtnEdit_Click(object sender, EventArgs e)
+        {
+            if (dgvList.RowCount == 0)
+                return;
+            new FrmAddGoods(this, Convert.ToInt64(dgvList.GetFocusedRowCellValue("ID"))) { Name = "FrmEditGoods", Text = "ویرایش کالا" }.Show();
+        }
+
+        private void GridControlList_DoubleClick(object sender, EventArgs e)
+        {
+            BtnEdit_Click(sender, e);
         }
 
         private void BtnDelete_Click(object sender, EventArgs e)

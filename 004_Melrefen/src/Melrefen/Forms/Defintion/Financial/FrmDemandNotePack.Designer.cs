@@ -97,7 +97,7 @@ namespace Melrefen.Forms.Defintion
             txtFirstSerial.Size = new System.Drawing.Size(210, 22);
             txtFirstSerial.TabIndex = 2;
             txtFirstSerial.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtFirstSerial.Properties.Mask.EditMask = "d";
+            txtFirstSerial.Properties.Mask.EditMask = "f0";
             //
             // labelPagesCount
             //

@@ -318,10 +318,10 @@ namespace Melrefen.Forms.Defintion.Good
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cboTypeFactor.Properties.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.cboTypeFactor.Properties.Items.AddRange(new object[] {
-            "فاکتور خرید",
             "فاکتور فروش",
+            "فاکتور برگشت از فروش",
             "فاکتور برگشت از خرید",
-            "فاکتور برگشت از فروش"});
+            "فاکتور خرید"});
             this.cboTypeFactor.Properties.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.UltraFlat;
             this.cboTypeFactor.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cboTypeFactor.Size = new System.Drawing.Size(150, 22);

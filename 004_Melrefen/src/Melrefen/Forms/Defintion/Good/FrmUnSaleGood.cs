@@ -157,7 +157,7 @@ namespace Melrefen.Forms.Defintion.Good
 
 
                             GoodBLL goodBLL = new GoodBLL(unitOfWork);
-                            if (goodBLL.DeleteGood(Convert.ToInt32(dgvGoods.GetRowCellValue(i, dgvGoods.Columns[0]))) != DBChangesEnum.CanCommit)
+                            if (goodBLL.DeleteGood(Convert.ToInt32(dgvGoods.GetRowCellValue(i, dgvGoods.Columns[0]))) != DBChangesEnum.Success)
 
                             {
                                 x = true;

@@ -56,7 +56,7 @@ namespace Melrefen.Forms.Defintion
             txtCode.Size = new System.Drawing.Size(210, 22);
             txtCode.TabIndex = 0;
             txtCode.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            txtCode.Properties.Mask.EditMask = "d";
+            txtCode.Properties.Mask.EditMask = "f0";
             //
             // labelName
             //

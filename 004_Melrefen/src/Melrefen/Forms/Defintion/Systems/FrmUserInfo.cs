@@ -6,6 +6,7 @@ using BLL;
 using BLL.Models.Converting;
 using DBAL;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Melrefen.Forms.Defintion
@@ -113,6 +114,7 @@ namespace Melrefen.Forms.Defintion
             bool deleted;
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
+                unitOfWork.AppUserSettingsRepository.DeleteRange(unitOfWork.AppUserSettingsRepository.Get(x => x.UserInfo_ID == id));
                 unitOfWork.UserInfoRepository.Delete(id);
                 deleted = unitOfWork.Save();
             }

@@ -775,7 +775,7 @@ namespace Melrefen.Forms.Operation.Financial
                 cboCoffer.DataSource = AccessibilityFixMarkModelList;
                 cboCoffer.ValueMember = "RowID";
                 cboCoffer.DisplayMember = "RowName";
-                var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
+                var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
                 if (currentUserAppSetting.Coffer_ID != null)
                 {
                     cboCoffer.SelectedValue = currentUserAppSetting.Coffer_ID;
@@ -825,7 +825,7 @@ namespace Melrefen.Forms.Operation.Financial
 
                         break;
                     case (int) EnumDocHAccountType.BankAccount:
-                        var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
+                        var currentUserAppSetting = uw.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
 
 
                         lblPosOrBankAccount.Text = "حساب:";

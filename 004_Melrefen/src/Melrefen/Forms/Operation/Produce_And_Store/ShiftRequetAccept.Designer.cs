@@ -106,7 +106,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             this.panelHeader.Controls.Add(this.txtDescription);
             this.panelHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelHeader.Name = "panelHeader";
-            this.panelHeader.Size = new System.Drawing.Size(900, 150);
+            this.panelHeader.Size = new System.Drawing.Size(900, 186);
             // 
             // labelRequest
             // 
@@ -223,15 +223,15 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             // 
             this.labelDescription.AutoSize = true;
             this.labelDescription.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.labelDescription.Location = new System.Drawing.Point(560, 116);
+            this.labelDescription.Location = new System.Drawing.Point(820, 152);
             this.labelDescription.Name = "labelDescription";
             this.labelDescription.Text = "توضیحات:";
             // 
             // txtDescription
             // 
-            this.txtDescription.Location = new System.Drawing.Point(120, 113);
+            this.txtDescription.Location = new System.Drawing.Point(120, 149);
             this.txtDescription.Name = "txtDescription";
-            this.txtDescription.Size = new System.Drawing.Size(430, 22);
+            this.txtDescription.Size = new System.Drawing.Size(690, 22);
             // 
             // gridControlGoods
             // 

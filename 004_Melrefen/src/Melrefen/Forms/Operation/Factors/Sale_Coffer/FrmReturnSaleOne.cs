@@ -302,7 +302,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     SystemID= Variable.SystemID,
                 };
                 WhDocHBLL PlaceOfSellBLL = new WhDocHBLL(unitOfWork);
-                if (PlaceOfSellBLL.InsertWhDocH(whDocH) == BLL.DBChangesEnum.سابقه_با_موفقیت_افزوده_شد)
+                if (PlaceOfSellBLL.InsertWhDocH(whDocH) == BLL.DBChangesEnum.Success)
                 {
 
                     DocHBLL docHBLL = new DocHBLL(unitOfWork);
@@ -335,7 +335,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     var whDocHReportType = unitOfWork.FixReportsRepository.GetFixReportByRowDesc((byte)FixReportsEnum.FactorForosh, whDocHReport,Variable.BranchID);
                     short FixReportID = whDocHReportType == null ? (short)20 : whDocHReportType.RowID;
                     PrintClass printClass = new PrintClass();
-                    printClass.FactorPrint(whDocH.RowID, FixReportID, true,2);
+                    printClass.FactorPrint(whDocH.RowID, FixReportID, true);
                 }
 
                 gridControlGoods.DataSource = null;

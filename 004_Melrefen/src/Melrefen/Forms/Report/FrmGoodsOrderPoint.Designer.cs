@@ -1,0 +1,68 @@
+namespace Melrefen.Forms.Report
+{
+    partial class FrmGoodsOrderPoint
+    {
+        private DevExpress.XtraGrid.Columns.GridColumn colProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn colProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn colCategoryName;
+        private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
+        private DevExpress.XtraGrid.Columns.GridColumn colSmallestUnit;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderPoint;
+
+        private void InitializeComponent()
+        {
+            this.colProductBarcode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colProductName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCategoryName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSmallestUnit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderPoint = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SuspendLayout();
+            this.colProductBarcode.Caption = "کد کالا";
+            this.colProductBarcode.FieldName = "ProductBarcode";
+            this.colProductBarcode.Name = "colProductBarcode";
+            this.colProductBarcode.Visible = true;
+            this.colProductBarcode.VisibleIndex = 0;
+            this.colProductName.Caption = "نام کالا";
+            this.colProductName.FieldName = "ProductName";
+            this.colProductName.Name = "colProductName";
+            this.colProductName.Visible = true;
+            this.colProductName.VisibleIndex = 1;
+            this.colCategoryName.Caption = "طبقه";
+            this.colCategoryName.FieldName = "CategoryName";
+            this.colCategoryName.Name = "colCategoryName";
+            this.colCategoryName.Visible = true;
+            this.colCategoryName.VisibleIndex = 2;
+            this.colQuantity.Caption = "موجودی";
+            this.colQuantity.FieldName = "Quantity";
+            this.colQuantity.Name = "colQuantity";
+            this.colQuantity.Visible = true;
+            this.colQuantity.VisibleIndex = 3;
+            this.colSmallestUnit.Caption = "واحد";
+            this.colSmallestUnit.FieldName = "SmallestUnit";
+            this.colSmallestUnit.Name = "colSmallestUnit";
+            this.colSmallestUnit.Visible = true;
+            this.colSmallestUnit.VisibleIndex = 4;
+            this.colOrderPoint.Caption = "نقطه سفارش";
+            this.colOrderPoint.FieldName = "OrderPoint";
+            this.colOrderPoint.Name = "colOrderPoint";
+            this.colOrderPoint.Visible = true;
+            this.colOrderPoint.VisibleIndex = 5;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colProductBarcode, this.colProductName, this.colCategoryName, this.colQuantity, this.colSmallestUnit, this.colOrderPoint });
+            this.labelFrom.Visible = false;
+            this.dateFrom.Visible = false;
+            this.labelTo.Visible = false;
+            this.dateTo.Visible = false;
+            this.labelOption1.Text = "انبار:";
+            this.labelOption1.Visible = true;
+            this.lookUpOption1.Visible = true;
+            // 
+            // FrmGoodsOrderPoint
+            // 
+            this.Name = "FrmGoodsOrderPoint";
+            this.Text = "لیست کالاهای به نقطه سفارش خرید رسیده";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

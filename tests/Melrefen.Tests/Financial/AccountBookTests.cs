@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BLL;
+using DBAL;
+using Melrefen.Tests.BLL;
+using Models;
+using Xunit;
+
+namespace Melrefen.Tests.Financial
+{
+    /// <summary>
+    /// A person's account book with the goods lines of its invoices.
+    /// </summary>
+    public class AccountBookTests
+    {
+        public AccountBookTests()
+        {
+            Program.OpenSession();
+        }
+
+        [Fact]
+        public void AccountBook_OfAPerson_ShowsTheSaleAndTheReceivedChequeWithTheRemainder()
+        {
+            int personId, invoiceId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                personId = BllRows.NewPerson(unitOfWork).RowID;
+                var good = BllRows.NewGood(unitOfWork, 100, 250);
+                var invoice = BllRows.NewInvoice(21, personId, 1000, 0);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(invoice, new List<GoodModel> { BllRows.Line(good, 4, 250) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                invoiceId = invoice.RowID;
+            }
+            using (var cheque = new FrmAddGotCheque(null, 0, personId, 0))
+            {
+                cheque.Show();
+                Dialogs.Field<DevExpress.XtraEditors.TextEdit>(cheque, "txtChequeNumber").Text = BllRows.NewNumber().ToString();
+                Dialogs.Field<DevExpress.XtraEditors.TextEdit>(cheque, "txtPrice").Text = "600";
+                Dialogs.Call(cheque, "BtnSave_Click");
+            }
+
+            using (var book = new FrmAccountBookFactorDetails(personId))
+            {
+                book.Show();
+                var rows = Dialogs.Field<List<PersonModel>>(book, "personForGrids");
+                Assert.Equal(new decimal[] { 0, 1000, 0 }, rows.Select(x => x.Debt));
+                Assert.Equal(new decimal[] { 0, 0, 600 }, rows.Select(x => x.Credit));
+                Assert.Equal(400m, rows.Last().RemainderPrice);
+                var lines = Dialogs.Field<List<WhDocDModel>>(book, "WhDocDForReports").Where(x => x.WhDocHID == invoiceId).ToList();
+                Assert.Equal(4, lines.Single().Quantity);
+            }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DBAL;
+using DevExpress.XtraEditors;
+using Melrefen.Tests.BLL;
+using Models;
+using Xunit;
+
+namespace Melrefen.Tests.Financial
+{
+    /// <summary>
+    /// The opening document with its cheques, and finalising documents up to a date.
+    /// </summary>
+    public class DocumentTests
+    {
+        private readonly List<string> messages = new List<string>();
+
+        public DocumentTests()
+        {
+            Program.OpenSession();
+        }
+
+        [Fact]
+        public void OpeningDocument_WithAReceivedCheque_PostsTheChequeAgainstTheRemainders()
+        {
+            int personId;
+            using (var unitOfWork = new UnitOfWork())
+                personId = BllRows.NewPerson(unitOfWork).RowID;
+            long number = BllRows.NewNumber();
+
+            using (var document = new FrmAddOpeningDocument())
+            {
+                document.Show();
+                using (var cheques = new FrmOpeningDocumentCheque(document, null, 1) { ChequeTypes = FrmOpeningDocumentCheque.ChequeType.ChequeRec })
+                {
+                    cheques.Show();
+                    using (var cheque = new FrmAddOpeningChequeRec(cheques, 0) { ChequeRecHForGrid = cheques.ChequeRecHForGrid })
+                    {
+                        cheque.Show();
+                        Dialogs.Field<LookUpEdit>(cheque, "lookUpPerson").EditValue = personId;
+                        Dialogs.Field<TextEdit>(cheque, "txtChequeNumber").Text = number.ToString();
+                        Dialogs.Field<TextEdit>(cheque, "txtPrice").Text = "900000";
+                        Dialogs.Call(cheque, "BtnSave_Click");
+                    }
+                }
+                Assert.Equal(900000m, document.OpeningDocumentList.Single(x => x.Acc1ID == 6).TotalDebtorPrice);
+                Dialogs.Field<TextEdit>(document, "txtDocNo").Text = BllRows.NewNumber().ToString();
+                Dialogs.Answering(() => Dialogs.Call(document, "BtnSave_Click"), form => { }, messages);
+            }
+
+            Assert.Equal(new[] { "سند افتتاحیه ثبت شد" }, messages);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                ChequeRecH cheque = unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number).Single();
+                Assert.Equal(personId, cheque.Person_ID);
+                DocD line = unitOfWork.DocDRepository.Get(x => x.RelateRowID == cheque.RowID && x.Fix_Acc1_ID == 6 && x.DocH.Fix_DocHType_ID == 25).Single();
+                Assert.Equal(900000m, line.DocH.DocD.Where(x => x.Fix_Acc1_ID == 9).Sum(x => x.BedPrice));
+            }
+        }
+
+        [Fact]
+        public void RegisterDocument_FinalizesTheChequesUpToItsDateOnly()
+        {
+            int todayId, laterId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var today = new ChequeRecH { Person_ID = 1, Fix_RecordStatusType_ID = 1, Fix_ChequeRecStatus_ID = 1, MDate1 = DateTime.Now, PageSerial = BllRows.NewNumber(), ChequePrice = 1, FinancialYear_ID = BllRows.FinancialYear };
+                var later = new ChequeRecH { Person_ID = 1, Fix_RecordStatusType_ID = 1, Fix_ChequeRecStatus_ID = 1, MDate1 = DateTime.Now.AddDays(3), PageSerial = BllRows.NewNumber(), ChequePrice = 1, FinancialYear_ID = BllRows.FinancialYear };
+                unitOfWork.ChequeRecHRepository.Insert(today);
+                unitOfWork.ChequeRecHRepository.Insert(later);
+                Assert.True(unitOfWork.Save());
+                todayId = today.RowID;
+                laterId = later.RowID;
+            }
+
+            using (var frm = new FrmRegisterDocument())
+            {
+                frm.Show();
+                // Only the received cheques, so that the other tests' documents stay open.
+                foreach (var box in frm.Controls.Find("panel2", true).Single().Controls.OfType<CheckEdit>())
+                    box.Checked = box.Name == "cbReceiveCheque";
+                Dialogs.Call(frm, "BtnDetermin_Click");
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(2, unitOfWork.ChequeRecHRepository.GetById(todayId).Fix_RecordStatusType_ID);
+                Assert.Equal(1, unitOfWork.ChequeRecHRepository.GetById(laterId).Fix_RecordStatusType_ID);
+            }
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using DBAL;
+using Melrefen.Forms.Operation.Produce_And_Store;
+using Melrefen.Tests.BLL;
+using Melrefen.Tests.Reports;
+using Models;
+using Xunit;
+
+namespace Melrefen.Tests.Production
+{
+    /// <summary>
+    /// Goods moved between warehouses: a branch's request answered by a remittance and checked on
+    /// receipt, and a transfer document made directly.
+    /// </summary>
+    public class StoreTests
+    {
+        private const short BranchWarehouse = 15;
+
+        [Fact]
+        public void StoreRequest_AcceptedAndFinallyChecked_MovesTheStock()
+        {
+            int goodId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                goodId = BllRows.NewGood(unitOfWork, 40000, 50000).RowID;
+            }
+            Program.OpenSession();
+            var messages = new List<string>();
+            long requestId;
+            using (var request = new FrmAddRequestGood(null, 0))
+            {
+                request.Show();
+                var goods = Screens.Field<List<GoodModel>>(request, "goodForGrids");
+                new GoodBLL(new UnitOfWork()).GetGoodForTransferBetweenStores(goodId, BllRows.Warehouse, ref goods, BllRows.FinancialYear);
+                goods.Single().TransferValue = 3;
+                request.DgvGoodsBindGrid();
+                Screens.Control<Control>(request, "txtDocNo").Text = (BllRows.NewNumber() % 1000000000).ToString();
+                Screens.Answering(() => request.InsertAndUpdate(null), f => f.Close(), messages);
+                Assert.Equal(new[] { "انبار مبدأ و انبار مقصد نمی‌‌توانند یکی باشند" }, messages);
+
+                Screens.Field<DevExpress.XtraEditors.LookUpEdit>(request, "cboGoalStore").EditValue = BranchWarehouse;
+                request.InsertAndUpdate(null);
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                requestId = unitOfWork.RemittanceDRepository.Get(x => x.GoodID == goodId).Single().RHID.Value;
+            }
+
+            using (var accept = new ShiftRequetAccept((int)requestId))
+            {
+                accept.Show();
+                Screens.Control<Button>(accept, "btnSave").PerformClick();
+            }
+            int shiftId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var transfer = unitOfWork.ShiftDocHRepository.Get(x => x.RequestID == requestId).Single();
+                Assert.Equal(3, transfer.ShiftDocD.Single().Quantity);
+                Assert.Equal(3, unitOfWork.RemittanceDRepository.Get(x => x.RHID == requestId).Single().Recive);
+                shiftId = transfer.RowID;
+            }
+
+            using (var final = new RequestGoodFinal(1, 1, 0))
+            using (var check = new FinalCheckForm(shiftId, final))
+            {
+                final.Show();
+                check.Show();
+                AnsweringYes(() => Screens.Field<Button>(check, "simpleButton1").PerformClick());
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal((byte?)4, unitOfWork.ShiftDocHRepository.GetById(shiftId).Steps);
+                Assert.Equal(-3, unitOfWork.GoodRepository.GetGoodStock(goodId, BllRows.Warehouse, BllRows.FinancialYear));
+                Assert.Equal(3, unitOfWork.GoodRepository.GetGoodStock(goodId, BranchWarehouse, BllRows.FinancialYear));
+            }
+        }
+
+        [Fact]
+        public void TransferDocument_MovesTheStockAtOnce()
+        {
+            int goodId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                goodId = BllRows.NewGood(unitOfWork, 40000, 50000).RowID;
+            }
+            Program.OpenSession();
+            using (var transfer = new FrmAddDocumentTransferGoodsBetweenStore(0, null, 1))
+            {
+                transfer.Show();
+                Screens.Field<DevExpress.XtraEditors.LookUpEdit>(transfer, "cboSourceStore").EditValue = BllRows.Warehouse;
+                Screens.Field<DevExpress.XtraEditors.LookUpEdit>(transfer, "cboGoalStore").EditValue = BranchWarehouse;
+                Screens.Field<DevExpress.XtraEditors.LookUpEdit>(transfer, "cboGood").EditValue = goodId;
+                Screens.Field<List<GoodModel>>(transfer, "goodForGrids").Single().TransferValue = 2;
+                var messages = new List<string>();
+                bool saved = false;
+                Screens.Answering(() => saved = transfer.InsertAndUpdate(), f => f.Close(), messages);
+                Assert.Empty(messages);
+                Assert.True(saved);
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(-2, unitOfWork.GoodRepository.GetGoodStock(goodId, BllRows.Warehouse, BllRows.FinancialYear));
+                Assert.Equal(2, unitOfWork.GoodRepository.GetGoodStock(goodId, BranchWarehouse, BllRows.FinancialYear));
+            }
+        }
+
+        /// <summary>Runs the action answering Yes to every question box it asks.</summary>
+        private static void AnsweringYes(Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.OfType<MelvarelMessageBox>().Where(x => x.Visible).ToList())
+                    Screens.Field<Button>(box, "ButtonYes").PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DBAL;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Melrefen.Tests.BLL;
+using PcPosTerminal;
+using Xunit;
+using static Melrefen.Tests.Reports.Screens;
+
+namespace Melrefen.Tests.Sales
+{
+    /// <summary>
+    /// Sale invoices, pro-formas and sale returns entered in their screens on the session Program
+    /// opens (user 2, branch 1, financial year 5), then found in the invoice list, settled and
+    /// printed.
+    /// </summary>
+    public class SalesTests
+    {
+        public SalesTests()
+        {
+            Program.OpenSession();
+        }
+
+        private class Stock
+        {
+            public Person Person;
+            public Good First, Second;
+        }
+
+        /// <summary>
+        /// A customer and two goods (50,000 and 20,000) with 10 of each in the central warehouse.
+        /// </summary>
+        private static Stock NewStock()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var stock = new Stock { Person = BllRows.NewPerson(unitOfWork), First = BllRows.NewGood(unitOfWork, 30000, 50000), Second = BllRows.NewGood(unitOfWork, 10000, 20000) };
+                var opening = new WhDocH
+                {
+                    Branch_ID = BllRows.Branch, FinancialYear_ID = BllRows.FinancialYear, Fix_RecordStatusType_ID = 1, Fix_WhDocType1_ID = 1,
+                    Fix_WhDocType2_ID = 6, Warehouse_ID = BllRows.Warehouse, DocNo = BllRows.NewNumber(), FDate = "1405/01/01", MDate = DateTime.Now
+                };
+                foreach (var good in new[] { stock.First, stock.Second })
+                    opening.WhDocD.Add(new WhDocD { Branch_ID = BllRows.Branch, FinancialYear_ID = BllRows.FinancialYear, Good_ID = good.RowID, MeasureUnit_ID = 1, Main_MeasureUnit_ID = 1, InputValue = 10, CalculatedInputValue = 10, UnitPrice = good.PurchasePrice, TotalPrice = good.PurchasePrice * 10 });
+                unitOfWork.WhDocHRepository.Insert(opening);
+                Assert.True(unitOfWork.Save());
+                return stock;
+            }
+        }
+
+        private static void Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 300 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static void Key(Form form, string handler, Keys key)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(form, new object[] { null, new KeyEventArgs(key) });
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Fills an invoice screen as the user does: the customer's code, goods (not services),
+        /// the first good by its barcode and the others through the search popup.
+        /// </summary>
+        private static void Fill(Form form, Person person, Good byBarcode, params Good[] bySearch)
+        {
+            // The screen loads its goods list on a worker that shares its unit of work.
+            var workers = form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(System.ComponentModel.BackgroundWorker)).Select(f => (System.ComponentModel.BackgroundWorker)f.GetValue(form)).ToList();
+            Wait(() => workers.All(w => !w.IsBusy));
+            Field<TextEdit>(form, "txtPersonCode").Text = person.RowCode;
+            Key(form, "TxtPersonCode_KeyDown", Keys.Return);
+            Field<ComboBoxEdit>(form, "comboBoxSearchType").SelectedIndex = 0;
+            Field<TextEdit>(form, "txtGoodBarcode").Text = byBarcode.RowCode;
+            Key(form, "TxtGoodBarcode_KeyDown", Keys.Return);
+            foreach (var good in bySearch)
+            {
+                var search = Field<PopupContainerEdit>(form, "popupContainerSearch");
+                var list = Field<GridView>(form, "dgvSearchGood");
+                search.Text = good.RowCode;
+                Wait(() => list.RowCount == 1);
+                Key(form, "popupContainerSearch_KeyDown", Keys.Return);
+            }
+        }
+
+        private static void Save(Form form, string button = "btnSaveAndExit")
+        {
+            var messages = new List<string>();
+            Answering(() => form.GetType().GetMethod("InsertAndUpdate").Invoke(form, new object[] { Field<SimpleButton>(form, button), EventArgs.Empty }), f => { }, messages);
+            Assert.Empty(messages);
+        }
+
+        /// <summary>A sale invoice of one of each good, 10% discount and 9% tax, saved in its screen.</summary>
+        private static WhDocH NewSale(Stock stock)
+        {
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First, stock.Second);
+            Field<TextEdit>(frm, "txtDiscountPercent").Text = "10";
+            Field<TextEdit>(frm, "txtTaxPercent").Text = "9";
+            Save(frm);
+            using (var unitOfWork = new UnitOfWork())
+                return unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 21, null, "WhDocD").Single();
+        }
+
+        [Fact]
+        public void SaleInvoice_OfTwoGoodsWithDiscountAndTax_IsSavedWithItsLinesAndVoucher()
+        {
+            Stock stock = NewStock();
+
+            WhDocH invoice = NewSale(stock);
+
+            Assert.Equal(70000m, invoice.TotalPrice);
+            Assert.Equal(7000m, invoice.DiscountPrice);
+            Assert.Equal(6300m, invoice.TaxPrice);
+            Assert.Equal(69300m, invoice.PayablePrice);
+            Assert.Equal(new[] { 50000m, 20000m }, invoice.WhDocD.OrderBy(x => x.RowID).Select(x => x.TotalPrice));
+            Assert.All(invoice.WhDocD, x => Assert.Equal(1, x.OutputValue));
+            using (var unitOfWork = new UnitOfWork())
+            {
+                DocH voucher = unitOfWork.DocHRepository.GetDocHByRelateRowID(invoice.RowID, 2);
+                Assert.Equal(69300m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 3).BedPrice);
+                Assert.Equal(9d, unitOfWork.GoodRepository.GetGoodStock(stock.First.RowID, BllRows.Warehouse, BllRows.FinancialYear));
+            }
+        }
+
+        [Fact]
+        public void SaleInvoice_ReopenedFromTheInvoiceList_IsEditedAndSavedAgain()
+        {
+            WhDocH invoice = NewSale(NewStock());
+            var list = new FrmEditFactors(1);
+            list.Show();
+            Click(list, "BtnGo_Click");
+            var rows = Field<GridView>(list, "dgvEditFactors");
+            Wait(() => Enumerable.Range(0, rows.RowCount).Any(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID));
+
+            list.LoadForEdit(invoice.RowID);
+            var frm = Application.OpenForms.OfType<FrmSellFactor>().Single(x => x.Name == "FrmEditSellFactor");
+            var goods = Field<GridView>(frm, "dgvGoods");
+            goods.FocusedRowHandle = 1;
+            goods.SetFocusedRowCellValue("Amount", 3);
+            Click(frm, "DgvGoods_HiddenEditor");
+            Save(frm);
+            list.Close();
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocH edited = unitOfWork.WhDocHRepository.GetById(invoice.RowID);
+                Assert.Equal(110000m, edited.TotalPrice);
+                Assert.Equal((short)2, edited.RowUpdateVersion);
+                Assert.Equal(3, edited.WhDocD.Single(x => x.Good_ID == invoice.WhDocD.OrderBy(d => d.RowID).Last().Good_ID).OutputValue);
+            }
+        }
+
+        [Fact]
+        public void SaleInvoice_SettledPartlyByCardThroughTheTerminal_AndTheRestInCash()
+        {
+            WhDocH invoice = NewSale(NewStock());
+            var terminal = new Terminal(0, true);
+            terminal.Start();
+            int posId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var pos = new POS { RowName = "کارتخوان آزمون", SystemID = Variable.SystemID, BankAccountID = BllRows.BankAccount, RowIP = "127.0.0.1", Port = terminal.Port.ToString(), Terminal = "10000001", Serial = "1", AcceptorCode = "100000000000001", CompanyID = 1, IsActive = true, Protocol = "پروتکل یک" };
+                unitOfWork.PosRepository.Insert(pos);
+                Assert.True(unitOfWork.Save());
+                posId = pos.RowID;
+            }
+            try
+            {
+                var frm = new FrmHybridPayment(invoice.RowID);
+                frm.Show();
+                Field<LookUpEdit>(frm, "lookUpPos").EditValue = posId;
+                Field<TextEdit>(frm, "txtPosPrice").Text = "40000";
+                Answering(() => Click(frm, "BtnPos_Click"), f => { }, new List<string>());
+                Assert.Equal("29,300", Field<TextEdit>(frm, "txtCash").Text);
+                Click(frm, "BtnSave_Click");
+            }
+            finally
+            {
+                terminal.Stop();
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocH paid = unitOfWork.WhDocHRepository.GetById(invoice.RowID);
+                Assert.True(paid.IsSettled);
+                Assert.Equal(29300m, paid.SettlePrice);
+                Assert.Equal(40000m, unitOfWork.WhDocHBankAccountRepository.Get(x => x.WhDocH_ID == invoice.RowID).Single().SettlePrice);
+                List<DocD> lines = unitOfWork.DocHRepository.GetDocHByRelateRowID(invoice.RowID, 2).DocD.ToList();
+                Assert.Equal(29300m, lines.Single(x => x.Fix_Acc1_ID == 7).BedPrice);
+                Assert.Equal(40000m, lines.Single(x => x.Fix_Acc1_ID == 5).BedPrice);
+            }
+        }
+
+        [Fact]
+        public void SalesProForma_IsSaved_ThenTurnedIntoAnInvoiceThatReplacesIt()
+        {
+            Stock stock = NewStock();
+            var pre = new FrmPreSalesFactor(0, null);
+            pre.Show();
+            Fill(pre, stock.Person, stock.First, stock.Second);
+            Save(pre);
+            int proformaId;
+            using (var unitOfWork = new UnitOfWork())
+                proformaId = unitOfWork.ProformaHRepository.Get(x => x.Person_ID == stock.Person.RowID).Single().RowID;
+
+            var frm = new FrmSellFactor(0, null, proformaId, null);
+            frm.Show();
+            Save(frm);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocH invoice = unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 21).Single();
+                Assert.Equal(70000m, invoice.TotalPrice);
+                Assert.Equal(new[] { 50000m, 20000m }, invoice.WhDocD.OrderBy(x => x.RowID).Select(x => x.TotalPrice));
+                Assert.Null(unitOfWork.ProformaHRepository.GetById(proformaId));
+            }
+        }
+
+        [Fact]
+        public void SaleReturn_OfOneLineOfASavedInvoice_TakesTheGoodBackIntoStock()
+        {
+            Stock stock = NewStock();
+            NewSale(stock);
+            var frm = new FrmReturneSellyFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First);
+            Save(frm);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocH back = unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 2).Single();
+                Assert.Equal(50000m, back.PayablePrice);
+                Assert.Equal(1, back.WhDocD.Single().InputValue);
+                Assert.NotNull(unitOfWork.DocHRepository.GetDocHByRelateRowID(back.RowID, 4));
+                Assert.Equal(10d, unitOfWork.GoodRepository.GetGoodStock(stock.First.RowID, BllRows.Warehouse, BllRows.FinancialYear));
+            }
+        }
+
+        [Fact]
+        public void SavedInvoice_PrintedWithoutPreview_WritesItsHeaderLinesAndTotals()
+        {
+            Stock stock = NewStock();
+            WhDocH invoice = NewSale(stock);
+            var settings = new FrmSettingPrintForEditFactor();
+            settings.Show();
+            Field<CheckEdit>(settings, "cbPreview").Checked = false;
+            Click(settings, "BtnSave_Click");
+            string folder = Path.Combine(Path.GetTempPath(), "melrefen-sales-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", folder);
+            try
+            {
+                new PrintClass().FactorPrint(invoice.RowID, 1, false);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", null);
+            }
+
+            string text = File.ReadAllText(Directory.GetFiles(folder).Single());
+            Assert.Contains("[InvoiceHeader]", text);
+            Assert.Contains("[SubInvoice]", text);
+            Assert.Contains(stock.Person.RowName, text);
+            Assert.Contains(stock.First.RowCode, text);
+            Assert.Contains("69300", text);
+        }
+
+        [Fact]
+        public void SaleInvoice_WithoutGoods_IsRefusedWithItsMessage()
+        {
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            var messages = new List<string>();
+            Answering(() => frm.InsertAndUpdate(Field<SimpleButton>(frm, "btnSaveAndExit"), EventArgs.Empty), f => { }, messages);
+            frm.Close();
+
+            Assert.Equal("هیچ اقلامی ثبت نشده است، ادامه عملیات ممکن نیست", messages.Single());
+        }
+
+        [Fact]
+        public void SaleInvoice_ForMoreThanTheStock_IsRefusedAndNothingIsSaved()
+        {
+            Stock stock = NewStock();
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First);
+            var goods = Field<GridView>(frm, "dgvGoods");
+            goods.SetFocusedRowCellValue("Amount", 11);
+            Click(frm, "DgvGoods_HiddenEditor");
+            var messages = new List<string>();
+            Answering(() => frm.InsertAndUpdate(Field<SimpleButton>(frm, "btnSaveAndExit"), EventArgs.Empty), f => { }, messages);
+            frm.Close();
+
+            Assert.Equal("موجودی کالای انتخاب شده کافی نمی‌باشد", messages.Single());
+            using (var unitOfWork = new UnitOfWork())
+                Assert.False(unitOfWork.WhDocHRepository.Exist(x => x.Person_ID == stock.Person.RowID));
+        }
+    }
+}

@@ -1,0 +1,381 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DBAL;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Melrefen.Tests.BLL;
+using Melrefen.Tests.Financial;
+using PcPosTerminal;
+using Xunit;
+
+namespace Melrefen.Tests.Tills
+{
+    /// <summary>
+    /// The store and restaurant tills as the main window opens them, driven through their own
+    /// handlers; their dialogs are answered as they come (Financial.Dialogs).
+    /// </summary>
+    public class TillTests
+    {
+        static void Invoke(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, args.Select(x => x.GetType()).ToArray(), null).Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Answers a dialog from its own message loop rather than from the timer that found it, so
+        /// that a dialog the answer opens is found and answered too.
+        /// </summary>
+        static Action<Form> Later(Action<Form> answer)
+        {
+            return f => f.BeginInvoke((Action)(() => answer(f)));
+        }
+
+        static void Type(Form form, string textBox, string text)
+        {
+            Dialogs.Field<TextEdit>(form, textBox).Text = text;
+        }
+
+        /// <summary>The sale invoices that hold the good (each test sells goods of its own).</summary>
+        static List<WhDocH> SalesOf(Good good)
+        {
+            using (var db = new UnitOfWork())
+                return db.WhDocDRepository.Get(x => x.Good_ID == good.RowID && x.WhDocH.Fix_WhDocType2_ID == 21).Select(x => x.WhDocH).Distinct().ToList();
+        }
+
+        /// <summary>A card reader of company PEPCO on this machine, at the port given.</summary>
+        internal static POS NewPos(int port)
+        {
+            using (var db = new UnitOfWork())
+            {
+                var pos = new POS
+                {
+                    RowName = "کارتخوان آزمون",
+                    SystemID = Variable.SystemID,
+                    BankAccountID = BllRows.BankAccount,
+                    RowIP = "127.0.0.1",
+                    Port = port.ToString(),
+                    Terminal = "10000001",
+                    AcceptorCode = "100000000000001",
+                    Serial = "1",
+                    CompanyID = db.CompanyRepository.Get(x => x.RowName == "PEPCO").First().RowID,
+                    Protocol = "پروتکل یک",
+                    IsActive = true
+                };
+                db.PosRepository.Insert(pos);
+                Assert.True(db.Save());
+                return pos;
+            }
+        }
+
+        [Fact]
+        public void StoreTill_SellsThreeGoodsByCode_ChangesAQuantityAndADiscount_TakesCashAndCard_SavesAndPrints()
+        {
+            Program.OpenSession();
+            string printDir = Path.Combine(Path.GetTempPath(), "melrefen-till-" + BllRows.NewNumber());
+            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", printDir);
+            var goods = new List<Good>();
+            using (var db = new UnitOfWork())
+                for (int i = 1; i <= 3; i++)
+                    goods.Add(BllRows.NewGood(db, 50000, 100000 * i));
+            var terminal = new Terminal(0, true);
+            terminal.Start();
+            POS pos = NewPos(terminal.Port);
+            var messages = new List<string>();
+            try
+            {
+                using (var till = new FrmStoreSalesInvoice())
+                {
+                    till.Show();
+                    foreach (Good good in goods)
+                        Invoke(till, "EnterBarcode", good.RowCode);
+                    Dialogs.Field<GridView>(till, "dgvGoods").FocusedRowHandle = 0;
+                    till.SetQuantity(2);
+                    till.SetDiscount(50000);
+                    // 2 x 100,000 + 200,000 + 300,000 - 50,000
+                    Assert.Equal("650,000", Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
+
+                    var payment = new FrmPayment(650000, till, "")
+                    {
+                        WhDocHBankAccounts = till.WhDocHBankAccounts,
+                        PersonID = 1,
+                        goodForGrids = till.GoodForGrids.Where(x => x.ID != 0).ToList(),
+                        SettlementForGrids = till.SettlementForGrids
+                    };
+                    payment.Show();
+                    payment.GridBinding();
+                    Dialogs.Answering(() => Dialogs.Call(payment, "BtnCashPayment_Click"), Later(f =>
+                    {
+                        Type(f, "txtPrice", "250000");
+                        Dialogs.Call(f, "BtnConfirm_Click");
+                    }), messages);
+                    Dialogs.Answering(() => Dialogs.Call(payment, "BtnPosPayment_Click"), Later(f =>
+                    {
+                        if (f is FrmPosPayment)
+                        {
+                            Dialogs.Field<LookUpEdit>(f, "lookUpPos").EditValue = pos.RowID;
+                            Dialogs.Call(f, "BtnSendToCardReader_Click");
+                        }
+                    }), messages);
+                    Assert.Equal(0, payment.RemainderPrice);
+                    Dialogs.Answering(() => Dialogs.Call(payment, "BtnReceiptPrint_Click"), f => { }, messages);
+                    Assert.Empty(messages);
+                    Assert.Empty(till.GoodForGrids);
+                }
+            }
+            finally
+            {
+                terminal.Stop();
+            }
+
+            WhDocH sale = Assert.Single(SalesOf(goods[0]));
+            Assert.Equal(650000, sale.PayablePrice);
+            Assert.Equal(50000, sale.DiscountPrice);
+            Assert.Equal(250000, sale.SettlePrice);
+            using (var db = new UnitOfWork())
+            {
+                Assert.Equal(new[] { 2.0, 1, 1 }, db.WhDocDRepository.Get(x => x.WhDocH_ID == sale.RowID).OrderBy(x => x.Good_ID).Select(x => x.OutputValue));
+                WhDocHBankAccount card = Assert.Single(db.WhDocHBankAccountRepository.Get(x => x.WhDocH_ID == sale.RowID));
+                Assert.Equal(400000, card.SettlePrice);
+                Assert.Equal(pos.RowID, card.POS_ID);
+                Assert.Equal(400000, Assert.Single(db.PosResultRepository.Get(x => x.POS_ID == pos.RowID)).Price);
+            }
+            Assert.NotEmpty(Directory.GetFiles(printDir));
+        }
+
+        [Fact]
+        public void RestaurantTill_OpensATable_AddsDishes_MovesToPaymentAndClosesTheTable()
+        {
+            Program.OpenSession();
+            Good dish;
+            int tableId;
+            using (var db = new UnitOfWork())
+            {
+                dish = BllRows.NewGood(db, 100000, 300000);
+                var table = new RestaurantTables { RowName = "میز آزمون", TableCapacity = 2 };
+                db.RestaurantTablesRepository.Insert(table);
+                Assert.True(db.Save());
+                tableId = table.RowID;
+            }
+            var messages = new List<string>();
+            using (var till = new FrmRestaurantSaleInvoice())
+            {
+                till.Show();
+                Dialogs.Answering(() => Dialogs.Call(till, "BtnSelectTable_Click"), Later(f =>
+                {
+                    var view = Dialogs.Field<GridView>(f, "dgvTable");
+                    for (int i = 0; i < view.RowCount; i++)
+                        if (Convert.ToInt32(view.GetRowCellValue(i, "RowID")) == tableId)
+                            view.FocusedRowHandle = i;
+                    Dialogs.Call(f, "BtnSelect_Click");
+                }), messages);
+                Assert.Equal(tableId, till.TableID);
+                Invoke(till, "EnterBarcode", dish.RowCode);
+                Invoke(till, "EnterBarcode", dish.RowCode);
+                Assert.Equal("600,000", Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
+                Dialogs.Answering(() => Dialogs.Call(till, "BtnPrintAndBuy_Click"), Later(f =>
+                {
+                    if (f is FrmRestaurantPayment)
+                    {
+                        Dialogs.Call(f, "BtnCashPayment_Click");
+                        Dialogs.Call(f, "BtnSellWithoutReceipt_Click");
+                    }
+                    else if (f is FrmCashPayment2)
+                    {
+                        Dialogs.Call(f, "BtnConfirm_Click");
+                    }
+                }), messages);
+                Assert.Empty(messages);
+                Assert.Equal(0, till.TableID);
+                Assert.Empty(till.goodForGrids);
+            }
+            WhDocH sale = Assert.Single(SalesOf(dish));
+            Assert.Equal(tableId, sale.Table_ID);
+            Assert.Equal((byte)1, sale.DeliveryType_ID);
+            Assert.Equal(600000, sale.PayablePrice);
+            Assert.Equal(600000, sale.SettlePrice);
+        }
+
+        [Fact]
+        public void ReturnGoods_ReturnsPartOfASoldInvoice()
+        {
+            Program.OpenSession();
+            Good good;
+            WhDocH sale;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            using (var db = new UnitOfWork())
+            {
+                bool weighted = false;
+                var line = new global::BLL.GoodBLL(db).GetGoodByBarcode(good.RowCode, 1, true, new List<Models.GoodModel>(), Variable.BranchID, ref weighted);
+                line.Amount = 3;
+                line.SumTotalPrice = 300000;
+                sale = new WhDocH
+                {
+                    Branch_ID = Variable.BranchID, FinancialYear_ID = Variable.FinancialYearID, Fix_RecordStatusType_ID = 1, Fix_WhDocType1_ID = 2,
+                    Fix_WhDocType2_ID = 21, Warehouse_ID = BllRows.Warehouse, Person_ID = 1, DocNo = db.WhDocHRepository.GenerateDocNo(21),
+                    FDate = "1405/09/01", MDate = DateTime.Now, TotalPrice = 300000, PayablePrice = 300000, SettlePrice = 300000, IsSettled = true,
+                    Coffer_ID = BllRows.Coffer, InsertedBy = BllRows.Admin
+                };
+                Assert.Equal(global::BLL.DBChangesEnum.Success, new global::BLL.WhDocHBLL(db).InsertStoreSaleFactor(sale, new List<Models.GoodModel> { line }));
+            }
+            var messages = new List<string>();
+            using (var form = new FrmReturnGoods())
+            {
+                form.Show();
+                Type(form, "txtDocNo", sale.DocNo.ToString());
+                Dialogs.Enter(form, "TxtDocNo_KeyDown");
+                var view = Dialogs.Field<GridView>(form, "dgvGoods");
+                view.FocusedRowHandle = 0;
+                view.SelectRow(0);
+                form.SetQuantity(2);
+                Dialogs.Answering(() => Dialogs.Call(form, "BtnInsertReturnGood_Click"), f => { }, messages);
+            }
+            using (var db = new UnitOfWork())
+            {
+                var link = Assert.Single(db.TableRGFactorRepository.Get(x => x.whdochid == sale.RowID));
+                long returnNo = Convert.ToInt64(link.docnoretfactor);
+                WhDocH returned = db.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == 2 && x.DocNo == returnNo).Single();
+                Assert.Equal(200000, returned.PayablePrice);
+                Assert.Equal(2, Assert.Single(db.WhDocDRepository.Get(x => x.WhDocH_ID == returned.RowID)).InputValue);
+            }
+        }
+
+        [Fact]
+        public void CofferDiscount_DefinedInItsList_IsAppliedOnTheTill()
+        {
+            Program.OpenSession();
+            decimal price = 1000 + BllRows.NewNumber() % 9000;
+            using (var list = new FrmCofferDiscounts())
+            using (var add = new FrmAddCofferDiscounts(list, 0))
+            {
+                list.Show();
+                add.Show();
+                Type(add, "txtPrice", price.ToString());
+                Dialogs.Call(add, "BtnSave_Click");
+            }
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            using (var till = new FrmStoreSalesInvoice())
+            {
+                till.Show();
+                Invoke(till, "EnterBarcode", good.RowCode);
+                var messages = new List<string>();
+                Dialogs.Answering(() => Dialogs.Call(till, "BtnSelectiveDiscount_Click"), Later(f =>
+                {
+                    var view = Dialogs.Field<GridView>(f, "dgvDiscounts");
+                    for (int i = 0; i < view.RowCount; i++)
+                        if (Convert.ToDecimal(view.GetRowCellValue(i, "Price")) == price)
+                            view.FocusedRowHandle = i;
+                    Dialogs.Call(f, "BtnSelect_Click");
+                }), messages);
+                Assert.Equal(price, till.DiscountPrice);
+                Assert.Equal((100000 - price).ToString("N0"), Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
+            }
+        }
+
+        [Fact]
+        public void DocumentMenu_PaysAnExpenseFromTheCoffer_WithItsVoucher()
+        {
+            Program.OpenSession();
+            int expenseType;
+            using (var db = new UnitOfWork())
+            {
+                var expense = new ExpenseType { Branch_ID = BllRows.Branch, RowName = "هزینه آزمون " + BllRows.NewNumber(), IsActive = true };
+                db.ExpenseTypeRepository.Insert(expense);
+                Assert.True(db.Save());
+                expenseType = expense.RowID;
+            }
+            decimal price = 1000 + BllRows.NewNumber() % 9000;
+            var messages = new List<string>();
+            using (var menu = new Forms.Operation.Factors.Sale_Coffer.FrmDocumentSelect(null, new AppUserSettings { CofferDocumentExpense = true }))
+            {
+                menu.Show();
+                Dialogs.Answering(() => Dialogs.Call(menu, "simpleButton2_Click"), Later(f =>
+                {
+                    Dialogs.Field<LookUpEdit>(f, "lookUpDebtor").EditValue = expenseType;
+                    Dialogs.Field<LookUpEdit>(f, "lookUpCreditor").EditValue = BllRows.Coffer;
+                    Type(f, "txtPrice", price.ToString());
+                    Dialogs.Call(f, "BtnSave_Click");
+                }), messages);
+            }
+            Assert.Empty(messages);
+            using (var db = new UnitOfWork())
+            {
+                SimpleDoc doc = db.SimpleDocRepository.Get(x => x.Fix_SimpleDocType_ID == 10 && x.AccID_Debtor == expenseType).Single();
+                Assert.Equal(price, doc.DocPrice);
+                Assert.Equal(BllRows.Coffer, doc.AccID_Creditor);
+                var lines = db.DocHRepository.GetDocHByRelateRowID(doc.RowID, 14).DocD.OrderBy(x => x.BesPrice).ToList();
+                Assert.Equal(new[] { 8, 7 }, lines.Select(x => (int)x.Fix_Acc1_ID));
+                Assert.Equal(new[] { price, 0 }, lines.Select(x => x.BedPrice));
+                Assert.Equal(new[] { 0, price }, lines.Select(x => x.BesPrice));
+            }
+        }
+
+        [Fact]
+        public void LockScreen_StaysLockedOnAWrongPassword_AndUnlocksWithTheUsersPassword()
+        {
+            Program.OpenSession();
+            string password;
+            using (var db = new UnitOfWork())
+                password = db.UserInfoRepository.GetById(Variable.UserId).UserLoginPassword;
+            var messages = new List<string>();
+            bool tillHidden = false, lockedAfterWrongPassword = false;
+            using (var till = new FrmStoreSalesInvoice())
+            {
+                till.Show();
+                Dialogs.Answering(() => Dialogs.Call(till, "BtnLockScreen_Click"), Later(f =>
+                {
+                    if (f is FrmLockScreen)
+                    {
+                        tillHidden = !till.Visible;
+                        Type(f, "txtPassword", password + "x");
+                        Dialogs.Call(f, "BtnUnlock_Click");
+                        lockedAfterWrongPassword = f.Visible;
+                        Type(f, "txtPassword", password);
+                        Dialogs.Call(f, "BtnUnlock_Click");
+                    }
+                }), messages);
+                Assert.True(tillHidden);
+                Assert.True(lockedAfterWrongPassword);
+                Assert.Equal(new[] { "رمز عبور اشتباه است" }, messages);
+                Assert.True(till.Visible);
+            }
+        }
+
+        [Fact]
+        public void Till_RefusesAnUnknownCode_AndAPaymentLessThanDue()
+        {
+            Program.OpenSession();
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            var messages = new List<string>();
+            using (var till = new FrmStoreSalesInvoice())
+            {
+                till.Show();
+                Dialogs.Answering(() => Invoke(till, "EnterBarcode", "unknown-" + BllRows.NewNumber()), f => { }, messages);
+                Assert.Equal(new[] { "بارکد وارد شده یافت نشد" }, messages);
+                Assert.Empty(till.GoodForGrids);
+
+                Invoke(till, "EnterBarcode", good.RowCode);
+                var payment = new FrmPayment(100000, till, "") { PersonID = 1, goodForGrids = till.GoodForGrids.ToList() };
+                payment.Show();
+                payment.GridBinding();
+                Dialogs.Answering(() => Dialogs.Call(payment, "BtnCashPayment_Click"), Later(f =>
+                {
+                    Type(f, "txtPrice", "40000");
+                    Dialogs.Call(f, "BtnConfirm_Click");
+                }), messages);
+                Dialogs.Answering(() => Dialogs.Call(payment, "BtnSellWithoutReceipt_Click"), f => { }, messages);
+                Assert.Equal("مبلغ 60,000 ریال از فاکتور تسویه نشده است.", messages.Last());
+                Assert.Single(till.GoodForGrids);
+            }
+            Assert.Empty(SalesOf(good));
+        }
+    }
+}
