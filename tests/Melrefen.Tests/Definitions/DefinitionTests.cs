@@ -260,5 +260,25 @@ namespace Melrefen.Tests.Definitions
             Assert.Equal("مشتری آزمون", Field<DevExpress.XtraEditors.LabelControl>(next, "labelPersonName").Text);
             next.Close();
         }
+
+        [Fact]
+        public void OfflineSettings_Saved_AreShownWhenTheDialogOpensAgain()
+        {
+            var form = Shown(new Melrefen.Forms.Defintion.Settings.FormSettingOffline());
+            bool offline = Field<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit1").Checked;
+            string url = Field<DevExpress.XtraEditors.TextEdit>(form, "txturl").Text;
+            Field<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit1").Checked = !offline;
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txturl").Text = "http://localhost:8014/";
+            Call(form, "btnSaveAndExit_Click");
+            Assert.False(form.Visible);
+
+            var again = Shown(new Melrefen.Forms.Defintion.Settings.FormSettingOffline());
+            Assert.Equal(!offline, Field<DevExpress.XtraEditors.CheckEdit>(again, "checkEdit1").Checked);
+            Assert.Equal("http://localhost:8014/", Field<DevExpress.XtraEditors.TextEdit>(again, "txturl").Text);
+            // The machine's own settings go back as they were.
+            Field<DevExpress.XtraEditors.CheckEdit>(again, "checkEdit1").Checked = offline;
+            Field<DevExpress.XtraEditors.TextEdit>(again, "txturl").Text = url;
+            Call(again, "btnSaveAndExit_Click");
+        }
     }
 }

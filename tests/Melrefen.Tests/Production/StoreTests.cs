@@ -69,7 +69,7 @@ namespace Melrefen.Tests.Production
             {
                 final.Show();
                 check.Show();
-                AnsweringYes(() => Screens.Field<Button>(check, "simpleButton1").PerformClick());
+                Screens.Answering(() => Screens.Field<Button>(check, "simpleButton1").PerformClick(), f => f.Close(), messages);
             }
             using (var unitOfWork = new UnitOfWork())
             {
@@ -105,27 +105,6 @@ namespace Melrefen.Tests.Production
             {
                 Assert.Equal(-2, unitOfWork.GoodRepository.GetGoodStock(goodId, BllRows.Warehouse, BllRows.FinancialYear));
                 Assert.Equal(2, unitOfWork.GoodRepository.GetGoodStock(goodId, BranchWarehouse, BllRows.FinancialYear));
-            }
-        }
-
-        /// <summary>Runs the action answering Yes to every question box it asks.</summary>
-        private static void AnsweringYes(Action action)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var box in Application.OpenForms.OfType<MelvarelMessageBox>().Where(x => x.Visible).ToList())
-                    Screens.Field<Button>(box, "ButtonYes").PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
             }
         }
     }
