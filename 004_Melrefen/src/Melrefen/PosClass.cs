@@ -452,6 +452,14 @@ namespace Melrefen
         }
         private void PosDataReceived(object sender, PcPosClassLibrary.DataRecievedArgs e)
         {
+            // PCPOS raises the answer on its network thread; the waiting window and its message
+            // boxes are handled on the window's own thread.
+            Form waiting = (Form)FrmPosWaiting ?? FrmPosWaitingForTouch;
+            if (waiting != null && waiting.InvokeRequired)
+            {
+                waiting.Invoke((Action)(() => PosDataReceived(sender, e)));
+                return;
+            }
 
             lock (syncLock)
             {

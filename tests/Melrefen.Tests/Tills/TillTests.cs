@@ -320,26 +320,39 @@ namespace Melrefen.Tests.Tills
         public void LockScreen_StaysLockedOnAWrongPassword_AndUnlocksWithTheUsersPassword()
         {
             Program.OpenSession();
-            string password;
+            short signedIn = Variable.UserId;
+            UserInfo cashier;
             using (var db = new UnitOfWork())
-                password = db.UserInfoRepository.GetById(Variable.UserId).UserLoginPassword;
+                cashier = BllRows.NewUser(db);
             var messages = new List<string>();
             bool tillHidden = false, lockedAfterWrongPassword = false;
             using (var till = new FrmStoreSalesInvoice())
             {
                 till.Show();
-                Dialogs.Answering(() => Dialogs.Call(till, "BtnLockScreen_Click"), Later(f =>
+                // A cashier of this test's own, whose password no other test changes.
+                Variable.UserId = cashier.RowID;
+                try
                 {
-                    if (f is FrmLockScreen)
+                    Dialogs.Answering(() => Dialogs.Call(till, "BtnLockScreen_Click"), Later(f =>
                     {
-                        tillHidden = !till.Visible;
-                        Type(f, "txtPassword", password + "x");
-                        Dialogs.Call(f, "BtnUnlock_Click");
-                        lockedAfterWrongPassword = f.Visible;
-                        Type(f, "txtPassword", password);
-                        Dialogs.Call(f, "BtnUnlock_Click");
-                    }
-                }), messages);
+                        if (f is FrmLockScreen)
+                        {
+                            tillHidden = !till.Visible;
+                            Type(f, "txtPassword", cashier.UserLoginPassword + "x");
+                            Dialogs.Call(f, "BtnUnlock_Click");
+                            lockedAfterWrongPassword = f.Visible;
+                            Type(f, "txtPassword", cashier.UserLoginPassword);
+                            Dialogs.Call(f, "BtnUnlock_Click");
+                            // A lock screen that stays locked fails the test rather than hang it.
+                            if (f.Visible)
+                                f.Close();
+                        }
+                    }), messages);
+                }
+                finally
+                {
+                    Variable.UserId = signedIn;
+                }
                 Assert.True(tillHidden);
                 Assert.True(lockedAfterWrongPassword);
                 Assert.Equal(new[] { "رمز عبور اشتباه است" }, messages);
