@@ -51,7 +51,7 @@ namespace Melrefen.Tests.Financial
                 var location = new EstateLocation { RowName = "انبار اموال " + BllRows.NewNumber() };
                 unitOfWork.EstateLocationRepository.Insert(location);
                 Assert.True(unitOfWork.Save());
-                estate = new Estate { RowName = "لپ تاپ", RowCode = BllRows.NewNumber().ToString(), EstateLocation_ID = location.RowID, FirstStock = 0, FirstStockValue = 3000000, MeasureUnit_ID = 1 };
+                estate = new Estate { RowName = "لپ تاپ", RowCode = (BllRows.NewNumber() % 1000000000).ToString(), EstateLocation_ID = location.RowID, FirstStock = 0, FirstStockValue = 3000000, MeasureUnit_ID = 1 };
                 unitOfWork.EstateRepository.Insert(estate);
                 Assert.True(unitOfWork.Save());
             }

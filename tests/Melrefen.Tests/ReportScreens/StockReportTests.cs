@@ -50,7 +50,7 @@ namespace Melrefen.Tests.ReportScreens
                 var location = new EstateLocation { RowName = "محل " + BllRows.NewNumber() };
                 unitOfWork.EstateLocationRepository.Insert(location);
                 Assert.True(unitOfWork.Save());
-                estate = new Estate { RowName = "صندلی", RowCode = BllRows.NewNumber().ToString(), EstateLocation_ID = location.RowID, FirstStock = 0, FirstStockValue = 900000, MeasureUnit_ID = 1 };
+                estate = new Estate { RowName = "صندلی", RowCode = (BllRows.NewNumber() % 1000000000).ToString(), EstateLocation_ID = location.RowID, FirstStock = 0, FirstStockValue = 900000, MeasureUnit_ID = 1 };
                 unitOfWork.EstateRepository.Insert(estate);
                 Assert.True(unitOfWork.Save());
             }
