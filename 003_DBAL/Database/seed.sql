@@ -308,12 +308,12 @@ INSERT INTO AppSystemSettings (RowID, System_ID, DefaultPos_ID, Printer1, Printe
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1, 1, 2, 1, '1', 'مشتری عمومی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
 INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
-    (1, 'فاکتور فروش', '', 'فاکتور فروش', 1, 1, 1),
+    (1, 'فاکتور خرید', '', 'فاکتور خرید', 1, 1, 1),
     (2, 'فاکتور فروشگاهی', '', 'فاکتور فروشگاهی', 2, 1, 2),
-    (3, 'فاکتور خرید', '', 'فاکتور خرید', 3, 1, 3),
+    (3, 'فاکتور برگشت از خرید', '', 'فاکتور برگشت از خرید', 3, 1, 3),
     (4, 'برگشت از فروش', '', 'برگشت از فروش', 4, 1, 4),
     (5, 'برگشت از خرید', '', 'برگشت از خرید', 5, 1, 5),
-    (6, 'پیش فاکتور', '', 'پیش فاکتور', 6, 1, 6),
+    (6, 'سایر بارکدها', '', 'سایر بارکدها', 6, 1, 6),
     (7, 'رسید دریافت', '', 'رسید دریافت', 7, 1, 7),
     (8, 'رسید پرداخت', '', 'رسید پرداخت', 8, 1, 8),
     (9, 'قبض آشپزخانه', '', 'قبض آشپزخانه', 9, 1, 9),
@@ -484,3 +484,9 @@ UPDATE GoodCategory SET RowLevel = 1, FullRowCode = RowCode, FullRowName = RowNa
 UPDATE GoodCategory c JOIN GoodCategory p ON c.GoodCategory_ID = p.RowID
     SET c.RowLevel = p.RowLevel + 1, c.FullRowCode = CONCAT(p.FullRowCode, c.RowCode), c.FullRowName = CONCAT(p.FullRowName, ' - ', c.RowName)
     WHERE c.RowLevel IS NULL;
+
+-- issue 18: documents. The simple-document types the main window's quick-access financial items open
+-- (SimpleDocBLL.GetDebtor/GetCreditor name their sides).
+INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (5, 'صندوق به بانک', 'coffer to bank account'),
+    (6, 'بانک به صندوق', 'bank account to coffer'), (11, 'پرداخت هزینه از بانک', 'expense paid from a bank account'),
+    (29, 'پرداخت هزینه از خزانه', 'expense paid from a treasury');

@@ -18,7 +18,7 @@ namespace Melrefen
 {
     public partial class FrmAddFinancialDocuments : XtraForm
     {
-        enum Account { Coffer, Person, BankAccount, Expense, Pos }
+        enum Account { Coffer, Person, BankAccount, Expense, Pos, Treasury }
 
         /// <summary>
         /// Per document type: its title, its debtor and its creditor account.
@@ -27,8 +27,12 @@ namespace Melrefen
         {
             { 1, Tuple.Create("دریافت از طرف حساب نقد", Account.Coffer, Account.Person) },
             { 2, Tuple.Create("پرداخت به شخص", Account.Person, Account.Coffer) },
+            { 5, Tuple.Create("صندوق به بانک", Account.BankAccount, Account.Coffer) },
+            { 6, Tuple.Create("بانک به صندوق", Account.Coffer, Account.BankAccount) },
             { 10, Tuple.Create("پرداخت هزینه", Account.Expense, Account.Coffer) },
+            { 11, Tuple.Create("پرداخت هزینه از بانک", Account.Expense, Account.BankAccount) },
             { 13, Tuple.Create("دریافت از طرف حساب کارت", Account.BankAccount, Account.Person) },
+            { 29, Tuple.Create("پرداخت هزینه از خزانه", Account.Expense, Account.Treasury) },
             { 42, Tuple.Create("صندوق به کارتخوان", Account.Pos, Account.Coffer) }
         };
 
@@ -81,6 +85,9 @@ namespace Melrefen
                 case Account.Pos:
                     lookUp.Properties.DataSource = UnitOfWork.PosRepository.Get(x => x.SystemID == Variable.SystemID).Select(x => new { x.RowID, x.RowName }).ToList();
                     break;
+                case Account.Treasury:
+                    lookUp.Properties.DataSource = UnitOfWork.TreasuryRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
+                    break;
             }
             lookUp.Properties.DisplayMember = "RowName";
             lookUp.Properties.ValueMember = "RowID";
@@ -101,6 +108,7 @@ namespace Melrefen
                 case Account.BankAccount: acc1 = 5; acc2Type = 2; break;
                 case Account.Expense: acc1 = 8; acc2Type = 4; break;
                 case Account.Pos: acc1 = 5; acc2Type = 8; break;
+                case Account.Treasury: acc1 = 7; acc2Type = 5; break;
             }
             return new DocD { Branch_ID = Variable.BranchID, Fix_Acc1_ID = acc1, Fix_Acc2Type_ID = acc2Type, Acc2RowID = id, BedPrice = bed, BesPrice = bes, RowDesc = rowDesc, UniqueIdentifierValue = Guid.NewGuid() };
         }

@@ -455,34 +455,42 @@ namespace Melrefen
 
         private void BarButtonItemEditEstateOperation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new FrmEditEstateOperation() { Name = "FrmEditEstateOperation", Text = "ویرایش عملیات اموال" });
         }
 
         private void BarButtonItem110_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequePayList(1) { Name = "FrmUnpaidDemand", Text = "چک‌های پرداختی پاس نشده" });
         }
 
         private void BarButtonItem111_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(1) { Name = "FrmGotPaidDemand", Text = "چک‌های دریافتی وصول نشده" });
         }
 
         private void BarButtonItem113_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequePayList(2) { Name = "FrmPaidDemand", Text = "چک‌های پرداختی پاس شده" });
         }
 
         private void BarButtonItem114_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(5) { Name = "FrmChequeGetIntoAccount", Text = "چک‌های دریافتی به حساب خوابانده شده" });
         }
 
         private void BarButtonItem115_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(4) { Name = "FrmReciveChequeSpend", Text = "چک‌های دریافتی خرج شده" });
         }
 
         private void BarButtonItem116_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(3) { Name = "FrmReciveReturnCheque", Text = "چک‌های دریافتی برگشتی" });
         }
 
         private void BarButtonItem117_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(2) { Name = "FrmRecivePassCheque", Text = "چک‌های دریافتی وصول شده" });
         }
 
         private void BarButtonItem118_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1109,10 +1117,12 @@ namespace Melrefen
 
         private void FrmUnpaidDemandElement_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequePayList(1) { Name = "FrmUnpaidDemand", Text = "چک‌های پرداختی پاس نشده" });
         }
 
         private void FrmGotPaidDemandElement_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmChequeRecList(1) { Name = "FrmGotPaidDemand", Text = "چک‌های دریافتی وصول نشده" });
         }
 
         private void DefinitionsElement_Click(object sender, EventArgs e)
@@ -1205,22 +1215,27 @@ namespace Melrefen
 
         private void FrmBankToCoffer_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(6, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments6" });
         }
 
         private void FrmCofferToBank_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(5, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments5" });
         }
 
         private void FrmPaymentTheBank_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(11, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments11" });
         }
 
         private void FrmPaymentTheCoffer_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(10, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments10" });
         }
 
         private void FrmPaymentThetreasury_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(29, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments29" });
         }
 
         private void FrmPaymentTheCheq_Click(object sender, EventArgs e)
