@@ -16,8 +16,11 @@ namespace Melrefen
 
         private void BackgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
-            GoodSearchView = UnitOfWork.GoodRepository.GetGoodStocks(WareHouseId, Variable.FinancialYearID).ToList();
-            GoodSearchBindGrid();
+            using (UnitOfWork db = new UnitOfWork())
+            {
+                GoodSearchView = db.GoodRepository.GetGoodStocks(WareHouseId, Variable.FinancialYearID).ToList();
+                GoodSearchBindGrid();
+            }
         }
 
         private void LeaveHighlight(object sender, EventArgs e)

@@ -73,16 +73,21 @@ namespace Melrefen.Tests.Sales
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>The screen loads its goods list on a worker.</summary>
+        private static void Loaded(Form form)
+        {
+            var workers = form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(System.ComponentModel.BackgroundWorker)).Select(f => (System.ComponentModel.BackgroundWorker)f.GetValue(form)).ToList();
+            Wait(() => workers.All(w => !w.IsBusy));
+        }
+
         /// <summary>
         /// Fills an invoice screen as the user does: the customer's code, goods (not services),
         /// the first good by its barcode and the others through the search popup.
         /// </summary>
         private static void Fill(Form form, Person person, Good byBarcode, params Good[] bySearch)
         {
-            // The screen loads its goods list on a worker that shares its unit of work.
-            var workers = form.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Where(f => f.FieldType == typeof(System.ComponentModel.BackgroundWorker)).Select(f => (System.ComponentModel.BackgroundWorker)f.GetValue(form)).ToList();
-            Wait(() => workers.All(w => !w.IsBusy));
+            Loaded(form);
             Field<TextEdit>(form, "txtPersonCode").Text = person.RowCode;
             Key(form, "TxtPersonCode_KeyDown", Keys.Return);
             Field<ComboBoxEdit>(form, "comboBoxSearchType").SelectedIndex = 0;
@@ -151,6 +156,7 @@ namespace Melrefen.Tests.Sales
 
             list.LoadForEdit(invoice.RowID);
             var frm = Application.OpenForms.OfType<FrmSellFactor>().Single(x => x.Name == "FrmEditSellFactor");
+            Loaded(frm);
             var goods = Field<GridView>(frm, "dgvGoods");
             goods.FocusedRowHandle = 1;
             goods.SetFocusedRowCellValue("Amount", 3);
@@ -222,6 +228,7 @@ namespace Melrefen.Tests.Sales
 
             var frm = new FrmSellFactor(0, null, proformaId, null);
             frm.Show();
+            Loaded(frm);
             Save(frm);
 
             using (var unitOfWork = new UnitOfWork())
