@@ -137,7 +137,8 @@ SELECT h.RowID AS ID, t.RowName, p.RowName AS PersonName, p.RowCode AS PersonCod
     uu.RowName AS UpdateBy, h.InsertedBy AS InsertByID, IFNULL(pos.sumpos, 0) AS CardReaderSettlement, IFNULL(bank.SumBank, 0) AS BankAccountSettlement,
     w.RowName AS Warehouse, IFNULL(h.IsSettled, 0) AS IsSettled, IFNULL(m.MarketerCommission, 0) AS MarketerCommission,
     IFNULL(cr.ChequeRec, 0) + IFNULL(cp.SumChequePay, 0) AS ChequeSettlement, y.RowName AS FinancialName, h.FinancialYear_ID, h.Fix_WhDocType2_ID,
-    h.FDateInsert AS InsertDate, h.PayablePrice - IFNULL(h.SettlePrice, 0) AS NotSettledRemainder, h.RowUpdateVersion, h.OfficialBill, h.Color
+    h.FDateInsert AS InsertDate, h.PayablePrice - (IFNULL((SELECT SUM(c.Price) FROM WhDocHCashPayment c WHERE c.WhDoch_ID = h.RowID), 0) + IFNULL(cr.ChequeRec, 0) + IFNULL(cp.SumChequePay, 0)
+        + IFNULL(bank.SumBank, 0) + IFNULL(pos.sumpos, 0)) AS NotSettledRemainder, h.RowUpdateVersion, h.OfficialBill, h.Color
 FROM WhDocH h
 INNER JOIN Fix_WhDocType2 t ON t.RowID = h.Fix_WhDocType2_ID
 INNER JOIN FinancialYear y ON y.RowID = h.FinancialYear_ID

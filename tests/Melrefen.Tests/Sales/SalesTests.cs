@@ -211,6 +211,7 @@ namespace Melrefen.Tests.Sales
                 List<DocD> lines = unitOfWork.DocHRepository.GetDocHByRelateRowID(invoice.RowID, 2).DocD.ToList();
                 Assert.Equal(29300m, lines.Single(x => x.Fix_Acc1_ID == 7).BedPrice);
                 Assert.Equal(40000m, lines.Single(x => x.Fix_Acc1_ID == 5).BedPrice);
+                Assert.Equal(0m, unitOfWork.WhDocHRepository.GetWhDocHView(x => x.ID == invoice.RowID).Single().NotSettledRemainder);
             }
         }
 
