@@ -94,7 +94,7 @@ INSERT INTO Fix_Sex (RowID, RowName) VALUES (1, 'مرد'), (2, 'زن');
 INSERT INTO Fix_CreditLimitActionType (RowID, RowName) VALUES (1, 'هشدار'), (2, 'جلوگیری');
 INSERT INTO Fix_TrueFalse (RowID, RowName, Caption_1, Caption_2) VALUES (0, 'خیر', 'خیر', 'غیرفعال'), (1, 'بله', 'بله', 'فعال');
 INSERT INTO Fix_WhDocHTempType (RowID, RowName) VALUES (1, 'فاکتور موقت');
-INSERT INTO Fix_ChequeRecStatus (RowID, RowName) VALUES (2, 'وصول شده'), (3, 'برگشت خورده'), (5, 'عودت داده شده');
+INSERT INTO Fix_ChequeRecStatus (RowID, RowName) VALUES (2, 'وصول شده'), (3, 'برگشت خورده'), (5, 'به حساب خوابانده شده');
 INSERT INTO Fix_Month (RowID, RowName) VALUES (1, 'فروردین'), (2, 'اردیبهشت'), (3, 'خرداد'), (4, 'تیر'), (5, 'مرداد'), (6, 'شهریور'),
     (7, 'مهر'), (8, 'آبان'), (9, 'آذر'), (10, 'دی'), (11, 'بهمن'), (12, 'اسفند');
 INSERT INTO Fix_MonetaryUnits (RowID, RowName) VALUES (1, 'ریال'), (2, 'تومان');
@@ -489,4 +489,25 @@ UPDATE GoodCategory c JOIN GoodCategory p ON c.GoodCategory_ID = p.RowID
 -- (SimpleDocBLL.GetDebtor/GetCreditor name their sides).
 INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (5, 'صندوق به بانک', 'coffer to bank account'),
     (6, 'بانک به صندوق', 'bank account to coffer'), (11, 'پرداخت هزینه از بانک', 'expense paid from a bank account'),
-    (29, 'پرداخت هزینه از خزانه', 'expense paid from a treasury');
+    (29, 'پرداخت هزینه از خزانه', 'expense paid from a treasury'), (15, 'پرداخت هزینه با چک', 'expense paid by cheque');
+
+-- issue 18: invoices. The invoice list's delete rights (FrmEditFactors, InvoiceEnums AccessEnum 7014-7017); an
+-- administrator gets every object, so can delete the invoices whose copies the deleted-invoices list shows.
+INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (7014, 5, 'EditorDeleteSaleFactors', 'EditorDeleteSaleFactors'),
+    (7015, 5, 'EditorAndDeleteCreditFactors', 'EditorAndDeleteCreditFactors'), (7016, 5, 'EditorDeleteReturnOfSalesBill', 'EditorDeleteReturnOfSalesBill'),
+    (7017, 5, 'EditorDeleteReturnOfPurchases', 'EditorDeleteReturnOfPurchases');
+
+-- issue 7: printing. Where the user's default format is not of their section, the invoice screens print with the
+-- format of this id: a purchase return 15, a sale return 20 (also the tills' returns), a sales pro-forma 33.
+UPDATE Fix_Reports SET RowID = 15, MainRowID = 15 WHERE RowID = 3;
+UPDATE Fix_Reports SET RowID = 20, MainRowID = 20 WHERE RowID = 4;
+INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
+    (33, 'پیش فاکتور فروش', '', 'پیش فاکتور فروش', 14, 1, 33);
+-- The invoice list prints each kind of invoice (sections 1 to 4) by these names; the sale's are above (issue 10).
+INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
+    (1011, 'A4', '', 'A4', 1, 1, 1011), (1012, 'A5', '', 'A5', 1, 1, 1012), (1013, '8cm', '', '8cm', 1, 1, 1013),
+    (1014, '6cm', '', '6cm', 1, 1, 1014), (1015, 'فاکتور رسمی', '', 'فاکتور رسمی', 1, 1, 1015),
+    (1031, 'A4', '', 'A4', 3, 1, 1031), (1032, 'A5', '', 'A5', 3, 1, 1032), (1033, '8cm', '', '8cm', 3, 1, 1033),
+    (1034, '6cm', '', '6cm', 3, 1, 1034), (1035, 'فاکتور رسمی', '', 'فاکتور رسمی', 3, 1, 1035),
+    (1041, 'A4', '', 'A4', 4, 1, 1041), (1042, 'A5', '', 'A5', 4, 1, 1042), (1043, '8cm', '', '8cm', 4, 1, 1043),
+    (1044, '6cm', '', '6cm', 4, 1, 1044), (1045, 'فاکتور رسمی', '', 'فاکتور رسمی', 4, 1, 1045);

@@ -13,7 +13,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Viewer;
 
 namespace Stimulsoft.Report
 {
@@ -118,7 +117,6 @@ namespace Stimulsoft.Report
         public StiPrinterSettings PrinterSettings { get; } = new StiPrinterSettings();
         public StiDictionary Dictionary { get; } = new StiDictionary();
         public IStiDesigner Designer { get; set; }
-        public bool IsRendered { get; private set; }
         public IList<DataTable> DataSources => dataSources;
 
         /// <summary>
@@ -232,19 +230,7 @@ namespace Stimulsoft.Report
 
         public void Render(bool showProgress)
         {
-            IsRendered = true;
             Rendered?.Invoke(this, EventArgs.Empty);
-        }
-
-        /// <summary>
-        /// Opens a window that shows the registered data and variables.
-        /// </summary>
-        public void Show()
-        {
-            var form = new Form { Text = ReportName, Size = new Size(900, 600) };
-            form.Controls.Add(new StiViewerControl { Dock = DockStyle.Fill, Report = this });
-            Render(false);
-            form.Show();
         }
 
         public void Print(bool showPrintDialog)

@@ -87,9 +87,10 @@ namespace Stimulsoft.Report.Viewer
                 {
                     Dock = DockStyle.Top,
                     ReadOnly = true,
-                    AllowUserToAddRows = false,
-                    Height = Math.Min(300, 26 + 23 * Math.Max(1, table.Rows.Count))
+                    AllowUserToAddRows = false
                 };
+                // The column headers, each row and a horizontal scroll bar, so a short source shows all its rows.
+                grid.Height = Math.Min(300, grid.ColumnHeadersHeight + grid.RowTemplate.Height * Math.Max(1, table.Rows.Count) + SystemInformation.HorizontalScrollBarHeight + 4);
                 grid.DataBindingComplete += (s, e) => grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                 grid.DataSource = table;
                 var caption = new Label { Dock = DockStyle.Top, Text = table.TableName, Height = 22 };

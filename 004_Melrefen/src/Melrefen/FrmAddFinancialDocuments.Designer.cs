@@ -23,6 +23,7 @@ namespace Melrefen
             this.txtPrice = new DevExpress.XtraEditors.TextEdit();
             this.txtDate = new DevExpress.XtraEditors.TextEdit();
             this.txtDescription = new DevExpress.XtraEditors.TextEdit();
+            this.dtDue = new Atf.UI.DateTimeSelector();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnBack = new DevExpress.XtraEditors.SimpleButton();
             this.tableLayoutPanel1.SuspendLayout();
@@ -35,9 +36,9 @@ namespace Melrefen
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 6;
-            string[] captions = { "بدهکار:", "بستانکار:", "مبلغ:", "تاریخ:", "شرح:" };
-            System.Windows.Forms.Control[] boxes = { this.lookUpDebtor, this.lookUpCreditor, this.txtPrice, this.txtDate, this.txtDescription };
+            this.tableLayoutPanel1.RowCount = 7;
+            string[] captions = { "بدهکار:", "بستانکار:", "مبلغ:", "تاریخ:", "شرح:", "سررسید چک:" };
+            System.Windows.Forms.Control[] boxes = { this.lookUpDebtor, this.lookUpCreditor, this.txtPrice, this.txtDate, this.txtDescription, this.dtDue };
             for (int i = 0; i < boxes.Length; i++)
             {
                 this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
@@ -51,9 +52,10 @@ namespace Melrefen
             this.txtDate.Name = "txtDate";
             this.txtDate.Properties.ReadOnly = true;
             this.txtDescription.Name = "txtDescription";
+            this.dtDue.Name = "dtDue";
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.btnBack, 0, 5);
-            this.tableLayoutPanel1.Controls.Add(this.btnSave, 1, 5);
+            this.tableLayoutPanel1.Controls.Add(this.btnBack, 0, 6);
+            this.tableLayoutPanel1.Controls.Add(this.btnSave, 1, 6);
             // 
             // btnSave
             // 
@@ -71,7 +73,7 @@ namespace Melrefen
             // 
             // FrmAddFinancialDocuments
             // 
-            this.ClientSize = new System.Drawing.Size(520, 260);
+            this.ClientSize = new System.Drawing.Size(520, 300);
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "FrmAddFinancialDocuments";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -89,6 +91,7 @@ namespace Melrefen
         private DevExpress.XtraEditors.TextEdit txtPrice;
         private DevExpress.XtraEditors.TextEdit txtDate;
         private DevExpress.XtraEditors.TextEdit txtDescription;
+        private Atf.UI.DateTimeSelector dtDue;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnBack;
     }

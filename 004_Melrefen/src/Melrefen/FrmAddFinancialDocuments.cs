@@ -3,7 +3,10 @@
  * (FrmDocumentSelect) opens it: its debtor and creditor accounts are picked from the lists the type
  * names (SimpleDocBLL.GetDebtor/GetCreditor), and saving writes the document with its journal
  * voucher (DocH type 14 related to the document): the debtor's account debited, the creditor's
- * credited, by the amount. A simpleDocId other than 0 edits that document.
+ * credited, by the amount. A simpleDocId other than 0 edits that document. An expense paid by cheque
+ * (type 15) credits the cheques payable: a new document also saves the cheque of the chosen cheque-book
+ * page, due on the date chosen (ChequePayHBLL.InsertChequePayH for financial documents), and links it to
+ * the document.
  */
 using BLL;
 using BLL.Models.Converting;
@@ -18,7 +21,7 @@ namespace Melrefen
 {
     public partial class FrmAddFinancialDocuments : XtraForm
     {
-        enum Account { Coffer, Person, BankAccount, Expense, Pos, Treasury }
+        enum Account { Coffer, Person, BankAccount, Expense, Pos, Treasury, Cheque }
 
         /// <summary>
         /// Per document type: its title, its debtor and its creditor account.
@@ -32,6 +35,7 @@ namespace Melrefen
             { 10, Tuple.Create("پرداخت هزینه", Account.Expense, Account.Coffer) },
             { 11, Tuple.Create("پرداخت هزینه از بانک", Account.Expense, Account.BankAccount) },
             { 13, Tuple.Create("دریافت از طرف حساب کارت", Account.BankAccount, Account.Person) },
+            { 15, Tuple.Create("پرداخت هزینه با چک", Account.Expense, Account.Cheque) },
             { 29, Tuple.Create("پرداخت هزینه از خزانه", Account.Expense, Account.Treasury) },
             { 42, Tuple.Create("صندوق به کارتخوان", Account.Pos, Account.Coffer) }
         };
@@ -55,6 +59,8 @@ namespace Melrefen
             Fill(lookUpDebtor, Types[simpleDocTypeId].Item2);
             Fill(lookUpCreditor, Types[simpleDocTypeId].Item3);
             txtDate.Text = Converting.ToShamsi(date);
+            dtDue.Value = date;
+            dtDue.Visible = tableLayoutPanel1.GetControlFromPosition(0, 5).Visible = Types[simpleDocTypeId].Item3 == Account.Cheque && SimpleDocID == 0;
             if (SimpleDocID != 0)
             {
                 SimpleDoc simpleDoc = UnitOfWork.SimpleDocRepository.GetById(SimpleDocID);
@@ -88,6 +94,11 @@ namespace Melrefen
                 case Account.Treasury:
                     lookUp.Properties.DataSource = UnitOfWork.TreasuryRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
                     break;
+                case Account.Cheque:
+                    List<int> used = UnitOfWork.ChequePayHRepository.Get().Select(x => x.ChequeBookPage_ID).ToList();
+                    lookUp.Properties.DataSource = UnitOfWork.ChequeBookPageRepository.Get(x => !x.IsVoid && x.ChequeBook.IsActive && !used.Contains(x.RowID))
+                        .Select(x => new { x.RowID, RowName = x.ChequeBook.RowName + " - " + x.PageSerial }).ToList();
+                    break;
             }
             lookUp.Properties.DisplayMember = "RowName";
             lookUp.Properties.ValueMember = "RowID";
@@ -109,8 +120,9 @@ namespace Melrefen
                 case Account.Expense: acc1 = 8; acc2Type = 4; break;
                 case Account.Pos: acc1 = 5; acc2Type = 8; break;
                 case Account.Treasury: acc1 = 7; acc2Type = 5; break;
+                case Account.Cheque: acc1 = 4; acc2Type = 0; break;
             }
-            return new DocD { Branch_ID = Variable.BranchID, Fix_Acc1_ID = acc1, Fix_Acc2Type_ID = acc2Type, Acc2RowID = id, BedPrice = bed, BesPrice = bes, RowDesc = rowDesc, UniqueIdentifierValue = Guid.NewGuid() };
+            return new DocD { Branch_ID = Variable.BranchID, Fix_Acc1_ID = acc1, Fix_Acc2Type_ID = acc2Type, Acc2RowID = account == Account.Cheque ? (long?)null : id, BedPrice = bed, BesPrice = bes, RowDesc = rowDesc, UniqueIdentifierValue = Guid.NewGuid() };
         }
 
         private void BtnSave_Click(object sender, EventArgs e)
@@ -160,6 +172,33 @@ namespace Melrefen
             {
                 LantaNexForTouch.Show("خطا در ثبت اطلاعات", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                 return;
+            }
+            if (SimpleDocID == 0 && Types[SimpleDocTypeID].Item3 == Account.Cheque)
+            {
+                ChequePayH chequePayH = new ChequePayH
+                {
+                    Branch_ID = Variable.BranchID,
+                    ChequeBookPage_ID = Convert.ToInt32(lookUpCreditor.EditValue),
+                    Fix_RecordStatusType_ID = RecordStatusTypeID,
+                    Fix_ChequePayStatus_ID = 1,
+                    FDate1 = simpleDoc.FDate,
+                    FDate2 = Converting.ToShamsi(dtDue.Value ?? Date),
+                    MDate1 = simpleDoc.MDate,
+                    MDate2 = dtDue.Value ?? Date,
+                    ChequePrice = price,
+                    RowDesc = txtDescription.Text,
+                    InsertedBy = UserID,
+                    FDateInsert = Converting.ToShamsi(DateTime.Now),
+                    FTimeInsert = DateTime.Now.ToString("HH:mm"),
+                    RowUpdateVersion = 1,
+                    FinancialYear_ID = Variable.FinancialYearID
+                };
+                if (new ChequePayHBLL(UnitOfWork).InsertChequePayH(chequePayH, true, false) != DBChangesEnum.Success
+                    || new SimpleDocChequePayHBLL(UnitOfWork).InsertSimpleDocChequePayH(new SimpleDocChequePayH { Branch_ID = Variable.BranchID, SimpleDoc_ID = simpleDoc.RowID, ChequePayH_ID = chequePayH.RowID }) != DBChangesEnum.Success)
+                {
+                    LantaNexForTouch.Show("خطا در ثبت اطلاعات", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                    return;
+                }
             }
             string rowDesc = string.Format("{0} - شماره {1}", Text, simpleDoc.DocNo);
             docH.FDate = simpleDoc.FDate;

@@ -413,6 +413,7 @@ namespace Melrefen
 
         private void BarButtonItem106_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmUnregisteredFactors() { Name = "FrmUnregisteredFactors", Text = "فاکتورهای ثبت نشده" });
         }
 
         private void BarButtonItem107_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -513,10 +514,12 @@ namespace Melrefen
 
         private void BarButtonCofferSettlement_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmSettlementCoffer() { Name = "FrmSettlementCoffer" });
         }
 
         private void BarButtonItem127_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Operation.Produce_And_Store.FrmWarehouseHandling(0, null) { Name = "FrmWarehouseHandling", Text = "افزودن سند انبارگردانی" });
         }
 
         private void BarButtonItem121_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -527,6 +530,7 @@ namespace Melrefen
 
         private void BarButtonItem122_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Operation.Produce_And_Store.FrmEditDocumentProduce() { Name = "FrmEditDocumentProduce", Text = "ویرایش اسناد تولید" });
         }
 
         private void BarButtonItem123_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -551,6 +555,7 @@ namespace Melrefen
 
         private void BarButtonItem128_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Operation.Produce_And_Store.FrmEditWarehouseHandling() { Name = "FrmEditWarehouseHandling", Text = "ویرایش سند انبارگردانی" });
         }
 
         private void BarButtonItem135_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -977,6 +982,7 @@ namespace Melrefen
 
         private void BarButtonItem86_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmDeletedFactors() { Name = "FrmDeletedFactors", Text = "فاکتورهای حذف شده" });
         }
 
         private void barButtonItem87_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1103,6 +1109,7 @@ namespace Melrefen
 
         private void AccordionControlElement15_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Operation.Produce_And_Store.FrmWarehouseHandling(0, null) { Name = "FrmWarehouseHandling", Text = "ثبت سند انبارگردانی" });
         }
 
         private void FrmAddOrderCustomerElement_Click(object sender, EventArgs e)
@@ -1240,14 +1247,17 @@ namespace Melrefen
 
         private void FrmPaymentTheCheq_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new FrmAddFinancialDocuments(15, 0, DateTime.Now, 1, Variable.UserId) { Name = "FrmAddFinancialDocuments15" });
         }
 
         private void FrmPaymentCombinedAccount_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmCombinedAccount(true) { Name = "FrmPaymentCombinedAccount" });
         }
 
         private void FrmReceivedCombinedAccount_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmCombinedAccount(false) { Name = "FrmReceivedCombinedAccount" });
         }
 
         private void AccordionControlElement1_Click_1(object sender, EventArgs e)
@@ -1256,6 +1266,7 @@ namespace Melrefen
 
         private void FrmSettlementCoffer_Click(object sender, EventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmSettlementCoffer() { Name = "FrmSettlementCoffer" });
         }
 
         private void FrmManualDocument_Click(object sender, EventArgs e)

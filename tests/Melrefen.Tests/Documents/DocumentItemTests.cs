@@ -71,5 +71,35 @@ namespace Melrefen.Tests.Documents
                 Assert.Equal(730000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 5 && x.Fix_Acc2Type_ID == 2 && x.Acc2RowID == doc.AccID_Creditor).BesPrice);
             }
         }
+
+        [Fact]
+        public void ExpenseByCheque_SavesTheChequeOfThePage_AndCreditsTheChequesPayable()
+        {
+            var book = new ChequeBook { Branch_ID = BllRows.Branch, BankAccount_ID = BllRows.BankAccount, RowName = "دسته چک " + BllRows.NewNumber(), FrirsPageSerial = BllRows.NewNumber(), PagesCount = 1, IsActive = true };
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(global::BLL.DBChangesEnum.Success, new global::BLL.ChequeBookBLL(unitOfWork).InsertChequeBook(book));
+            int pageId;
+            using (var unitOfWork = new UnitOfWork())
+                pageId = unitOfWork.ChequeBookPageRepository.Get(x => x.ChequeBook_ID == book.RowID).Single().RowID;
+            using (var frm = new FrmAddFinancialDocuments(15, 0, DateTime.Now, 1, Variable.UserId))
+            {
+                frm.Show();
+                Dialogs.Field<LookUpEdit>(frm, "lookUpCreditor").EditValue = pageId;
+                Dialogs.Field<TextEdit>(frm, "txtPrice").Text = "350000";
+                Dialogs.Field<Atf.UI.DateTimeSelector>(frm, "dtDue").Value = DateTime.Today.AddDays(30);
+                Dialogs.Call(frm, "BtnSave_Click");
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                ChequePayH cheque = unitOfWork.ChequePayHRepository.Get(x => x.ChequeBookPage_ID == pageId).Single();
+                Assert.Equal(350000m, cheque.ChequePrice);
+                Assert.Equal(DateTime.Today.AddDays(30), cheque.MDate2.Value.Date);
+                SimpleDoc doc = unitOfWork.SimpleDocChequePayHRepository.Get(x => x.ChequePayH_ID == cheque.RowID).Single().SimpleDoc;
+                Assert.Equal(15, doc.Fix_SimpleDocType_ID);
+                DocH voucher = unitOfWork.DocHRepository.GetDocHByRelateRowID(doc.RowID, 14);
+                Assert.Equal(350000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 8 && x.Acc2RowID == doc.AccID_Debtor).BedPrice);
+                Assert.Equal(350000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 4 && x.Acc2RowID == null).BesPrice);
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BLL;
 using DBAL;
 using DevExpress.XtraEditors;
 using Melrefen.Tests.BLL;
@@ -87,6 +88,9 @@ namespace Melrefen.Tests.Financial
             {
                 Assert.Equal(2, unitOfWork.ChequeRecHRepository.GetById(todayId).Fix_RecordStatusType_ID);
                 Assert.Equal(1, unitOfWork.ChequeRecHRepository.GetById(laterId).Fix_RecordStatusType_ID);
+                // The two bare cheques are the test's own: none is left for the cheque lists.
+                new ChequeRecHBLL(unitOfWork).DeleteChequeRecH(todayId);
+                new ChequeRecHBLL(unitOfWork).DeleteChequeRecH(laterId);
             }
         }
     }

@@ -16,10 +16,19 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
     public partial class FrmAddDocumentProduce : DevExpress.XtraEditors.XtraForm
     {
         private List<GoodModel> goodForGrids = new List<GoodModel>();
+        private int ID;
+        private FrmEditDocumentProduce frmEditDocumentProduce;
 
         public FrmAddDocumentProduce()
         {
             InitializeComponent();
+        }
+
+        /// <summary>Edits the saved document id (the edit list's edit item), then refreshes the list.</summary>
+        public FrmAddDocumentProduce(int id, FrmEditDocumentProduce frmEditDocumentProduce) : this()
+        {
+            ID = id;
+            this.frmEditDocumentProduce = frmEditDocumentProduce;
         }
 
         private void FrmAddDocumentProduce_Load(object sender, EventArgs e)
@@ -36,6 +45,16 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 cboProduct.Properties.DisplayMember = "ProductName";
                 cboProduct.Properties.ValueMember = "ID";
                 txtDocNo.Text = unitOfWork.ManufactureDocHRepository.GenerateDocNo().ToString();
+                if (ID != 0)
+                {
+                    var manufactureDocH = unitOfWork.ManufactureDocHRepository.GetById(ID);
+                    cboWarehouse.EditValue = manufactureDocH.Warehouse_ID;
+                    txtDocNo.Text = manufactureDocH.DocNo.ToString();
+                    dateTimeSelector1.Value = manufactureDocH.MDate;
+                    txtDescription.Text = manufactureDocH.RowDesc;
+                    goodForGrids = new ManufactureDocDBLL(unitOfWork).GetGoodsForEdit(ID);
+                    gridControlGoods.DataSource = goodForGrids.ToList();
+                }
             }
         }
 
@@ -81,22 +100,39 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             DBChangesEnum result;
             using (var unitOfWork = new UnitOfWork())
             {
-                var manufactureDocH = new ManufactureDocH
+                if (ID != 0)
                 {
-                    Branch_ID = Variable.BranchID,
-                    FinancialYear_ID = Variable.FinancialYearID,
-                    Fix_RecordStatusType_ID = 1,
-                    Warehouse_ID = Convert.ToInt16(cboWarehouse.EditValue),
-                    DocNo = docNo,
-                    FDate = Converting.ToShamsi(dateTimeSelector1.Value.Value),
-                    MDate = dateTimeSelector1.Value,
-                    RowDesc = txtDescription.Text,
-                    InsertedBy = Variable.UserId,
-                    FDateInsert = Converting.ToShamsi(DateTime.Now),
-                    FTimeInsert = DateTime.Now.ToString("HH:mm"),
-                    RowUpdateVersion = 1,
-                };
-                result = new ManufactureDocHBLL(unitOfWork).InsertManufactureDocH(manufactureDocH, goodForGrids);
+                    var manufactureDocH = unitOfWork.ManufactureDocHRepository.GetById(ID);
+                    manufactureDocH.Warehouse_ID = Convert.ToInt16(cboWarehouse.EditValue);
+                    manufactureDocH.DocNo = docNo;
+                    manufactureDocH.FDate = Converting.ToShamsi(dateTimeSelector1.Value.Value);
+                    manufactureDocH.MDate = dateTimeSelector1.Value;
+                    manufactureDocH.RowDesc = txtDescription.Text;
+                    manufactureDocH.UpdatedBy = Variable.UserId;
+                    manufactureDocH.FDateUpdate = Converting.ToShamsi(DateTime.Now);
+                    manufactureDocH.FTimeUpdate = DateTime.Now.ToString("HH:mm");
+                    manufactureDocH.RowUpdateVersion++;
+                    result = new ManufactureDocHBLL(unitOfWork).UpdateManufactureDocH(manufactureDocH, goodForGrids);
+                }
+                else
+                {
+                    var manufactureDocH = new ManufactureDocH
+                    {
+                        Branch_ID = Variable.BranchID,
+                        FinancialYear_ID = Variable.FinancialYearID,
+                        Fix_RecordStatusType_ID = 1,
+                        Warehouse_ID = Convert.ToInt16(cboWarehouse.EditValue),
+                        DocNo = docNo,
+                        FDate = Converting.ToShamsi(dateTimeSelector1.Value.Value),
+                        MDate = dateTimeSelector1.Value,
+                        RowDesc = txtDescription.Text,
+                        InsertedBy = Variable.UserId,
+                        FDateInsert = Converting.ToShamsi(DateTime.Now),
+                        FTimeInsert = DateTime.Now.ToString("HH:mm"),
+                        RowUpdateVersion = 1,
+                    };
+                    result = new ManufactureDocHBLL(unitOfWork).InsertManufactureDocH(manufactureDocH, goodForGrids);
+                }
             }
             if (result == DBChangesEnum.RepeatCode)
             {
@@ -108,6 +144,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 lantanex.Show("ثبت سند انجام نشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                 return;
             }
+            frmEditDocumentProduce?.Search();
             Close();
         }
     }
