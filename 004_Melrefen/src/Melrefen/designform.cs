@@ -196,7 +196,7 @@ namespace Melrefen
                 {
                     var fr = UnitOfWork.ChequePrintPatternRepository.GetById(ids);
                     stiDesignerControl1.Report = new Stimulsoft.Report.StiReport();
-                    stiDesignerControl1.Report.RegData("data", List1);
+                    stiDesignerControl1.Report.RegData("list", List1);
                     stiDesignerControl1.Report.Dictionary.Synchronize();
                     if (fr.PrintFile != null) stiDesignerControl1.Report.Load(fr.PrintFile);
                     stiDesignerControl1.Report.Designer.Refresh();

@@ -496,6 +496,7 @@ namespace Melrefen
 
         private void BarButtonItem118_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            ViewChildForm(new Forms.Document.FrmPrintDemand() { Name = "FrmPrintDemand" });
         }
 
         private void BarButtonItem119_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

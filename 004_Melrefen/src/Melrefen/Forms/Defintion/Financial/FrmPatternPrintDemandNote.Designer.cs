@@ -33,6 +33,7 @@ namespace Melrefen.Forms.Defintion
             btnSave = new DevExpress.XtraEditors.SimpleButton();
             btnNew = new DevExpress.XtraEditors.SimpleButton();
             btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            btnDesign = new DevExpress.XtraEditors.SimpleButton();
             gridControlList = new DevExpress.XtraGrid.GridControl();
             dgvList = new DevExpress.XtraGrid.Views.Grid.GridView();
             colRowName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -179,6 +180,16 @@ namespace Melrefen.Forms.Defintion
             btnDelete.Text = "حذف";
             btnDelete.Click += BtnDelete_Click;
             //
+            // btnDesign
+            //
+            btnDesign.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btnDesign.Location = new System.Drawing.Point(384, 136);
+            btnDesign.Name = "btnDesign";
+            btnDesign.Size = new System.Drawing.Size(90, 26);
+            btnDesign.TabIndex = 10;
+            btnDesign.Text = "طراحی";
+            btnDesign.Click += BtnDesign_Click;
+            //
             // panelControlTop
             //
             panelControlTop.Controls.Add(labelName);
@@ -196,6 +207,7 @@ namespace Melrefen.Forms.Defintion
             panelControlTop.Controls.Add(btnSave);
             panelControlTop.Controls.Add(btnNew);
             panelControlTop.Controls.Add(btnDelete);
+            panelControlTop.Controls.Add(btnDesign);
             panelControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             panelControlTop.Location = new System.Drawing.Point(0, 0);
             panelControlTop.Name = "panelControlTop";
@@ -305,6 +317,7 @@ namespace Melrefen.Forms.Defintion
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.SimpleButton btnNew;
         private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnDesign;
         private DevExpress.XtraGrid.GridControl gridControlList;
         private DevExpress.XtraGrid.Views.Grid.GridView dgvList;
         private DevExpress.XtraGrid.Columns.GridColumn colRowName;

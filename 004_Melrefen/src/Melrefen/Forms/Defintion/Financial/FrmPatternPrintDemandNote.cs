@@ -7,6 +7,7 @@ using BLL;
 using BLL.Models.Converting;
 using DBAL;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Melrefen.Forms.Defintion
@@ -123,6 +124,19 @@ namespace Melrefen.Forms.Defintion
             if (!deleted)
                 lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
             Search();
+        }
+
+        /// <summary>
+        /// Opens the focused pattern's page in the report designer; its save stores the design in
+        /// the pattern's PrintFile, which the cheque print fills.
+        /// </summary>
+        private void BtnDesign_Click(object sender, EventArgs e)
+        {
+            if (dgvList.RowCount == 0)
+                return;
+            long id = Convert.ToInt64(dgvList.GetFocusedRowCellValue("RowID"));
+            using (designform designform = new designform(EditReports.ChequePrint, id, 2, new List<ChequePrint>(), null, null, null, null, null, null, null, null, null))
+                designform.ShowDialog();
         }
     }
 }
