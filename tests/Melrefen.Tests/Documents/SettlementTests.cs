@@ -31,6 +31,7 @@ namespace Melrefen.Tests.Documents
             using (var unitOfWork = new UnitOfWork())
             {
                 cashier = BllRows.NewUser(unitOfWork);
+                treasury.Reversion = unitOfWork.TreasuryRepository.GetMaxReversion() + 1;
                 unitOfWork.TreasuryRepository.Insert(treasury);
                 unitOfWork.Save();
             }
