@@ -125,6 +125,15 @@ namespace Melrefen.Tests.BLL
             return user;
         }
 
+        /// <summary>A treasury of its own, with the next reversion as TreasuryBLL gives it (a shared id would block another test's delete).</summary>
+        public static Treasury NewTreasury(UnitOfWork unitOfWork)
+        {
+            var treasury = new Treasury { Branch_ID = Branch, RowName = "خزانه " + NewNumber(), IsActive = true, Reversion = unitOfWork.TreasuryRepository.GetMaxReversion() + 1 };
+            unitOfWork.TreasuryRepository.Insert(treasury);
+            Assert.True(unitOfWork.Save());
+            return treasury;
+        }
+
         public static List<WhDocHInvoiceIncreaseModel> NoIncreases => new List<WhDocHInvoiceIncreaseModel>();
 
         public static List<WhDocHInvoiceDecreaseModel> NoDecreases => new List<WhDocHInvoiceDecreaseModel>();

@@ -27,13 +27,11 @@ namespace Melrefen.Tests.Documents
         public void SettlementCoffer_PostsTheCashToTheTreasury_AndTheShortageToTheCashier()
         {
             UserInfo cashier;
-            var treasury = new Treasury { Branch_ID = BllRows.Branch, RowName = "خزانه " + BllRows.NewNumber(), IsActive = true };
+            Treasury treasury;
             using (var unitOfWork = new UnitOfWork())
             {
                 cashier = BllRows.NewUser(unitOfWork);
-                treasury.Reversion = unitOfWork.TreasuryRepository.GetMaxReversion() + 1;
-                unitOfWork.TreasuryRepository.Insert(treasury);
-                unitOfWork.Save();
+                treasury = BllRows.NewTreasury(unitOfWork);
             }
             new AccessBLL().AccessUserForm(cashier.RowID, BllRows.Branch, BllRows.FinancialYear);
             using (var unitOfWork = new UnitOfWork())

@@ -135,8 +135,12 @@ namespace Melrefen.Tests.ReportScreens
         public void DeficitAndAddition_ShowsACashiersShortageAtTheSettlement_AndItsLines()
         {
             UserInfo cashier;
+            Treasury treasury;
             using (var unitOfWork = new UnitOfWork())
+            {
                 cashier = BllRows.NewUser(unitOfWork);
+                treasury = BllRows.NewTreasury(unitOfWork);
+            }
             new AccessBLL().AccessUserForm(cashier.RowID, BllRows.Branch, BllRows.FinancialYear);
             using (var unitOfWork = new UnitOfWork())
             {
@@ -148,7 +152,7 @@ namespace Melrefen.Tests.ReportScreens
             {
                 var closings = new CofferSettlementBLL(unitOfWork).GetCofferSettlements(DateTime.Now).Where(x => x.UserID == cashier.RowID).ToList();
                 closings.ForEach(x => { x.CashReceived = 650; x.DocumentPrice = 0; x.DiscountPrice = 0; x.CofferSettlementPos = new List<CofferSettlementPosModel>(); });
-                var settlement = new CofferSettlementHModel { DocNo = BllRows.NewNumber(), BranchID = BllRows.Branch, FinancialYearID = BllRows.FinancialYear, TreasuryID = 1, InsertedBy = BllRows.Admin,
+                var settlement = new CofferSettlementHModel { DocNo = BllRows.NewNumber(), BranchID = BllRows.Branch, FinancialYearID = BllRows.FinancialYear, TreasuryID = treasury.RowID, InsertedBy = BllRows.Admin,
                     DocFDate = Tools.ToShamsi(DateTime.Now), DocMDate = DateTime.Now, MDateInsert = DateTime.Now, CofferSettlementD = closings };
                 Assert.Equal(DBChangesEnum.Success, new CofferSettlementBLL(unitOfWork).InsertCofferSettlement(settlement, BllRows.Admin));
             }
