@@ -95,7 +95,7 @@ namespace Melrefen
                     lookUp.Properties.DataSource = UnitOfWork.TreasuryRepository.Get().Select(x => new { x.RowID, x.RowName }).ToList();
                     break;
                 case Account.Cheque:
-                    List<int> used = UnitOfWork.ChequePayHRepository.Get().Select(x => x.ChequeBookPage_ID).ToList();
+                    List<int> used = UnitOfWork.ChequePayHRepository.GetChequeBookPages().ToList();
                     lookUp.Properties.DataSource = UnitOfWork.ChequeBookPageRepository.Get(x => !x.IsVoid && x.ChequeBook.IsActive && !used.Contains(x.RowID))
                         .Select(x => new { x.RowID, RowName = x.ChequeBook.RowName + " - " + x.PageSerial }).ToList();
                     break;

@@ -1,10 +1,6 @@
 using BLL;
 using DBAL;
-using DevExpress.XtraBars;
-using Melrefen.Forms.Report;
 using Models;
-using System;
-using System.Windows.Forms;
 
 namespace Melrefen.Forms.Operation.Produce_And_Store
 {
@@ -13,12 +9,11 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
     /// ManufactureDocHBLL.GetManufactureDocHForGrid): add one, edit one in FrmAddDocumentProduce
     /// (ManufactureDocHBLL.UpdateManufactureDocH), or delete one with its warehouse documents.
     /// </summary>
-    public partial class FrmEditDocumentProduce : FrmReportBase
+    public partial class FrmEditDocumentProduce : FrmEditDocumentList<ManufactureDocHModel>
     {
         public FrmEditDocumentProduce()
         {
             InitializeComponent();
-            Load += FrmEditDocumentProduce_Load;
         }
 
         protected override object Search(UnitOfWork unitOfWork)
@@ -26,50 +21,23 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             return new ManufactureDocHBLL(unitOfWork).GetManufactureDocHForGrid(StringOrNumeric.String, "ShowAll", 0, "", "", "", Date1, Date2, Date1, Date2);
         }
 
-        public void Search()
+        protected override int DocumentID(ManufactureDocHModel document)
         {
-            ShowRows();
+            return document.ID;
         }
 
-        private void FrmEditDocumentProduce_Load(object sender, EventArgs e)
+        protected override void OpenDocument(int id)
         {
-            userControlTopMenu1.BarButtonAdd.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonEdit.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonDelete.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonAdd.ItemClick += (s, a) =>
+            if (id == 0)
                 new FrmAddDocumentProduce(0, this) { Name = "FrmAddDocumentProduce", Text = "افزودن سند تولید" }.Show();
-            userControlTopMenu1.BarButtonEdit.ItemClick += BarButtonEdit_ItemClick;
-            userControlTopMenu1.BarButtonDelete.ItemClick += BarButtonDelete_ItemClick;
-            gridView1.DoubleClick += BarButtonEdit_ItemClick;
+            else
+                new FrmAddDocumentProduce(id, this) { Name = "FrmEditProduceDocument", Text = "ویرایش سند تولید" }.Show();
         }
 
-        private ManufactureDocHModel FocusedDocument()
+        protected override bool DeleteDocument(UnitOfWork unitOfWork, int id)
         {
-            if (gridView1.GetRow(gridView1.FocusedRowHandle) is ManufactureDocHModel document)
-                return document;
-            lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
-            return null;
-        }
-
-        private void BarButtonEdit_ItemClick(object sender, EventArgs e)
-        {
-            ManufactureDocHModel document = FocusedDocument();
-            if (document != null)
-                new FrmAddDocumentProduce(document.ID, this) { Name = "FrmEditProduceDocument", Text = "ویرایش سند تولید" }.Show();
-        }
-
-        private void BarButtonDelete_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            ManufactureDocHModel document = FocusedDocument();
-            if (document == null || lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) != DialogResult.Yes)
-                return;
-            using (var unitOfWork = new UnitOfWork())
-            {
-                unitOfWork.ManufactureDocHRepository.Delete(document.ID);
-                if (!unitOfWork.Save())
-                    lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
-            }
-            ShowRows();
+            unitOfWork.ManufactureDocHRepository.Delete(id);
+            return unitOfWork.Save();
         }
     }
 }

@@ -1,10 +1,6 @@
 using BLL;
 using DBAL;
-using DevExpress.XtraBars;
-using Melrefen.Forms.Report;
 using Models;
-using System;
-using System.Windows.Forms;
 
 namespace Melrefen.Forms.Operation.Produce_And_Store
 {
@@ -13,12 +9,11 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
     /// WarehouseComputationDocHBLL.GetWarehouseComputationDocHForGrid): add one, edit one in
     /// FrmWarehouseHandling, or delete one with the warehouse documents of its differences.
     /// </summary>
-    public partial class FrmEditWarehouseHandling : FrmReportBase
+    public partial class FrmEditWarehouseHandling : FrmEditDocumentList<WarehouseComputationDocHModel>
     {
         public FrmEditWarehouseHandling()
         {
             InitializeComponent();
-            Load += FrmEditWarehouseHandling_Load;
         }
 
         protected override object Search(UnitOfWork unitOfWork)
@@ -26,49 +21,22 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             return new WarehouseComputationDocHBLL(unitOfWork).GetWarehouseComputationDocHForGrid(StringOrNumeric.String, "ShowAll", 0, "", "", "", Date1, Date2, Date1, Date2);
         }
 
-        public void Search()
+        protected override int DocumentID(WarehouseComputationDocHModel document)
         {
-            ShowRows();
+            return document.ID;
         }
 
-        private void FrmEditWarehouseHandling_Load(object sender, EventArgs e)
+        protected override void OpenDocument(int id)
         {
-            userControlTopMenu1.BarButtonAdd.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonEdit.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonDelete.Visibility = BarItemVisibility.Always;
-            userControlTopMenu1.BarButtonAdd.ItemClick += (s, a) =>
+            if (id == 0)
                 new FrmWarehouseHandling(0, this) { Name = "FrmWarehouseHandling", Text = "افزودن سند انبارگردانی" }.Show();
-            userControlTopMenu1.BarButtonEdit.ItemClick += BarButtonEdit_ItemClick;
-            userControlTopMenu1.BarButtonDelete.ItemClick += BarButtonDelete_ItemClick;
-            gridView1.DoubleClick += BarButtonEdit_ItemClick;
+            else
+                new FrmWarehouseHandling(id, this) { Name = "FrmEditWarehouseHandlingDocument", Text = "ویرایش سند انبارگردانی" }.Show();
         }
 
-        private WarehouseComputationDocHModel FocusedDocument()
+        protected override bool DeleteDocument(UnitOfWork unitOfWork, int id)
         {
-            if (gridView1.GetRow(gridView1.FocusedRowHandle) is WarehouseComputationDocHModel document)
-                return document;
-            lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
-            return null;
-        }
-
-        private void BarButtonEdit_ItemClick(object sender, EventArgs e)
-        {
-            WarehouseComputationDocHModel document = FocusedDocument();
-            if (document != null)
-                new FrmWarehouseHandling(document.ID, this) { Name = "FrmEditWarehouseHandlingDocument", Text = "ویرایش سند انبارگردانی" }.Show();
-        }
-
-        private void BarButtonDelete_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            WarehouseComputationDocHModel document = FocusedDocument();
-            if (document == null || lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) != DialogResult.Yes)
-                return;
-            using (var unitOfWork = new UnitOfWork())
-            {
-                if (new WarehouseComputationDocHBLL(unitOfWork).DeleteWarehouseComputationDocH(document.ID) != DBChangesEnum.Success)
-                    lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
-            }
-            ShowRows();
+            return new WarehouseComputationDocHBLL(unitOfWork).DeleteWarehouseComputationDocH(id) == DBChangesEnum.Success;
         }
     }
 }
