@@ -41,7 +41,7 @@ namespace Melrefen.Tests.ReportScreens
         {
             Trade trade = Trade.New();
             var invoices = ReportScreen.Rows<WhDocHForGrid>(new FrmPersonFactors(), s => ReportScreen.Pick(s, trade.Customer.RowID));
-            Assert.Equal(new[] { trade.Sale1.DocNo, trade.Sale2.DocNo }, invoices.Select(x => x.DocNo).OrderBy(x => x));
+            Assert.Equal(new[] { trade.Sale1.DocNo, trade.Sale2.DocNo }.OrderBy(x => x), invoices.Select(x => x.DocNo).OrderBy(x => x));
             var lines = ReportScreen.Rows<WhDocDReportModel>(new FrmPersonFactorItems(), s => ReportScreen.Pick(s, trade.Customer.RowID));
             Assert.Equal(3, lines.Count);
             Assert.Equal(trade.Sales, lines.Sum(x => x.TotalPrice));
