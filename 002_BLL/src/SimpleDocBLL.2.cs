@@ -46,7 +46,7 @@ namespace BLL
                 {
                     Branch_ID = simpleDoc.Branch_ID,
                     Fix_Acc1_ID = (byte)DocAccountGLKhos.Cash,
-                    Fix_Acc2Type_ID = cashPayment.Type == 1 ? (byte)DocDAccountTypeEnum.Cash : (byte)DocDAccountTypeEnum.BankAccount,
+                    Fix_Acc2Type_ID = cashPayment.Type == 1 ? (byte)DocDAccountTypeEnum.Cash : (byte)AccTypeEnum.تنخواه,
                     Acc2RowID = cashPayment.RowID,
                     BedPrice = cashPayment.Price,
                     BesPrice = 0,
@@ -280,7 +280,7 @@ namespace BLL
                 {
                     Branch_ID = simpleDoc.Branch_ID,
                     Fix_Acc1_ID = (byte)DocAccountGLKhos.Cash,
-                    Fix_Acc2Type_ID = cashPayment.Type == 1 ? (byte)DocDAccountTypeEnum.Cash : (byte)DocDAccountTypeEnum.BankAccount,
+                    Fix_Acc2Type_ID = cashPayment.Type == 1 ? (byte)DocDAccountTypeEnum.Cash : (byte)AccTypeEnum.تنخواه,
                     Acc2RowID = cashPayment.RowID,
                     BedPrice = cashPayment.Price,
                     BesPrice = 0,

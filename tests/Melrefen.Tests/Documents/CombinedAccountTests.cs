@@ -23,10 +23,10 @@ namespace Melrefen.Tests.Documents
         }
 
         /// <summary>
-        /// Fills the screen for the person: an amount on the coffer's row, a received cheque where a
-        /// number is given, and a discount, and saves.
+        /// Fills the screen for the person: an amount on the coffer's row (and on a treasury's where
+        /// one is given), a received cheque where a number is given, and a discount, and saves.
         /// </summary>
-        static DocH Save(bool payment, int personId, decimal price, decimal discount, List<string> messages, long chequeNumber = 0, decimal chequePrice = 0)
+        internal static DocH Save(bool payment, int personId, decimal price, decimal discount, List<string> messages, long chequeNumber = 0, decimal chequePrice = 0, int treasuryId = 0, decimal treasuryPrice = 0)
         {
             long docNo;
             using (var frm = new FrmCombinedAccount(payment))
@@ -36,6 +36,8 @@ namespace Melrefen.Tests.Documents
                 var cashes = Dialogs.Field<GridView>(frm, "gridViewCash");
                 int row = Enumerable.Range(0, cashes.RowCount).First(i => ((CashPaymentModel)cashes.GetRow(i)).Type == 1);
                 cashes.SetRowCellValue(row, "Price", price);
+                if (treasuryId != 0)
+                    cashes.SetRowCellValue(Enumerable.Range(0, cashes.RowCount).First(i => ((CashPaymentModel)cashes.GetRow(i)).Type == 2 && ((CashPaymentModel)cashes.GetRow(i)).RowID == treasuryId), "Price", treasuryPrice);
                 Dialogs.Field<TextEdit>(frm, "txtDiscount").Text = discount.ToString();
                 if (chequeNumber != 0)
                 {
@@ -49,7 +51,7 @@ namespace Melrefen.Tests.Documents
             using (var unitOfWork = new UnitOfWork())
             {
                 SimpleDoc doc = unitOfWork.SimpleDocRepository.Get(x => x.Fix_SimpleDocType_ID == 38 && x.DocNo == docNo).Single();
-                Assert.Equal(price + chequePrice + discount, doc.DocPrice);
+                Assert.Equal(price + treasuryPrice + chequePrice + discount, doc.DocPrice);
                 DocH voucher = unitOfWork.DocHRepository.GetDocHByRelateRowID(doc.RowID, 14);
                 voucher.DocD.ToList();
                 return voucher;
@@ -57,17 +59,21 @@ namespace Melrefen.Tests.Documents
         }
 
         [Fact]
-        public void ReceivedCombinedAccount_CreditsThePersonWithTheCashTheChequeAndTheDiscount()
+        public void ReceivedCombinedAccount_CreditsThePersonWithTheCashTheTreasuryTheChequeAndTheDiscount()
         {
-            int personId;
+            int personId, treasuryId;
             using (var unitOfWork = new UnitOfWork())
+            {
                 personId = BllRows.NewPerson(unitOfWork).RowID;
+                treasuryId = BllRows.NewTreasury(unitOfWork).RowID;
+            }
             var messages = new List<string>();
             long number = BllRows.NewNumber();
-            DocH voucher = Save(false, personId, 500000, 20000, messages, number, 1500000);
+            DocH voucher = Save(false, personId, 500000, 20000, messages, number, 1500000, treasuryId, 100000);
             Assert.Equal(new[] { "سند با موفقیت ثبت شد" }, messages);
-            Assert.Equal(2020000m, voucher.DocD.Where(x => x.Fix_Acc1_ID == 3 && x.Acc2RowID == personId).Sum(x => x.BesPrice));
+            Assert.Equal(2120000m, voucher.DocD.Where(x => x.Fix_Acc1_ID == 3 && x.Acc2RowID == personId).Sum(x => x.BesPrice));
             Assert.Equal(500000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 3).BedPrice);
+            Assert.Equal(100000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 5 && x.Acc2RowID == treasuryId).BedPrice);
             Assert.Equal(1500000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 6).BedPrice);
             using (var unitOfWork = new UnitOfWork())
                 Assert.Equal(1, unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number && x.Person_ID == personId).Single().Fix_ChequeRecStatus_ID);
