@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL;
 using DBAL;
+using DevExpress.XtraGrid.Views.Grid;
 using Melrefen.Tests.BLL;
+using Melrefen.Tests.Documents;
 using Models;
 using Xunit;
 
@@ -48,6 +50,44 @@ namespace Melrefen.Tests.Financial
                 Assert.Equal(400m, rows.Last().RemainderPrice);
                 var lines = Dialogs.Field<List<WhDocDModel>>(book, "WhDocDForReports").Where(x => x.WhDocHID == invoiceId).ToList();
                 Assert.Equal(4, lines.Single().Quantity);
+            }
+        }
+
+        /// <summary>
+        /// The book's edit of a combined-account document (case 14, DocumentsForEdit.SimpleDocEdit):
+        /// it opens in the combined-account screen with its amounts, and a changed coffer amount
+        /// rebuilds the voucher, the treasury's line and the discount kept.
+        /// </summary>
+        [Fact]
+        public void AccountBook_EditsACombinedPaymentAndReceipt_AndTheVoucherFollows()
+        {
+            foreach (bool payment in new[] { true, false })
+            {
+                int personId, treasuryId;
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    personId = BllRows.NewPerson(unitOfWork).RowID;
+                    treasuryId = BllRows.NewTreasury(unitOfWork).RowID;
+                }
+                var messages = new List<string>();
+                int docId = (int)CombinedAccountTests.Save(payment, personId, 500000, 20000, messages, treasuryId: treasuryId, treasuryPrice: 100000).RelateRowID;
+                Dialogs.Answering(() => new DocumentsForEdit().SimpleDocEdit(docId, 38, null), f => f.BeginInvoke((Action)(() =>
+                {
+                    var cashes = Dialogs.Field<GridView>(f, "gridViewCash");
+                    cashes.SetRowCellValue(Enumerable.Range(0, cashes.RowCount).First(i => ((CashPaymentModel)cashes.GetRow(i)).Type == 1), "Price", 700000m);
+                    Dialogs.Call(f, "BtnSave_Click");
+                })), messages);
+                Assert.Equal(new[] { "سند با موفقیت ثبت شد", "سند با موفقیت ثبت شد" }, messages);
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    Assert.Equal(820000m, unitOfWork.SimpleDocRepository.GetById(docId).DocPrice);
+                    List<DocD> lines = unitOfWork.DocHRepository.GetDocHByRelateRowID(docId, 14).DocD.ToList();
+                    Assert.Equal(820000m, lines.Where(x => x.Fix_Acc1_ID == 3 && x.Acc2RowID == personId).Sum(x => x.BedPrice + x.BesPrice));
+                    Assert.Equal(700000m, lines.Where(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 3).Sum(x => x.BedPrice + x.BesPrice));
+                    DocD treasury = lines.Single(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 5 && x.Acc2RowID == treasuryId);
+                    Assert.Equal(100000m, treasury.BedPrice + treasury.BesPrice);
+                    Assert.Equal(lines.Sum(x => x.BedPrice), lines.Sum(x => x.BesPrice));
+                }
             }
         }
     }

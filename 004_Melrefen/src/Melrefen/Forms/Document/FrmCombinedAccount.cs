@@ -13,20 +13,23 @@ namespace Melrefen.Forms.Document
     /// A payment to, or a receipt from, a person in several ways at once (a combined-method
     /// document, SimpleDoc type 38): an amount per coffer or treasury, per bank account and per card
     /// reader, cheques (paid from a cheque book's page, or received), and a discount, saved by SimpleDocBLL.InsertCombinedPaymentSimpleDoc or
-    /// InsertCombinedReceivedSimpleDoc with its journal voucher.
+    /// InsertCombinedReceivedSimpleDoc with its journal voucher. A simpleDocId other than 0 edits that
+    /// document (UpdateCombinedPaymentSimpleDoc or UpdateCombinedReceivedSimpleDoc).
     /// </summary>
     public partial class FrmCombinedAccount : XtraForm
     {
         readonly bool Payment;
+        readonly int SimpleDocID;
         List<CashPaymentModel> Cashes;
         List<SimpleDocBankAccountModel> BankAccounts;
         List<ChequePayHModel> ChequePays = new List<ChequePayHModel>();
         List<ChequeRecHModel> ChequeRecs = new List<ChequeRecHModel>();
 
-        public FrmCombinedAccount(bool payment)
+        public FrmCombinedAccount(bool payment, int simpleDocId = 0)
         {
             InitializeComponent();
             Payment = payment;
+            SimpleDocID = simpleDocId;
             Text = payment ? "پرداخت به طرف حساب ترکیبی" : "دریافت از طرف حساب ترکیبی";
             lookUpChequeBook.Visible = lookUpChequeBookPage.Visible = payment;
             txtChequeNumber.Visible = txtBankName.Visible = !payment;
@@ -49,10 +52,38 @@ namespace Melrefen.Forms.Document
                 lookUpChequeBook.Properties.DataSource = unitOfWork.ChequeBookRepository.Get(x => x.IsActive).Select(x => new { x.RowID, RowName = x.RowName + " - " + x.BankAccount.RowName }).ToList();
                 lookUpChequeBook.Properties.DisplayMember = "RowName";
                 lookUpChequeBook.Properties.ValueMember = "RowID";
+                if (SimpleDocID != 0)
+                    LoadDocument(unitOfWork);
             }
             dtDue.Value = DateTime.Now;
             gridControlCash.DataSource = Cashes;
             gridControlBank.DataSource = BankAccounts;
+            gridControlCheque.DataSource = Payment ? (object)ChequePays : ChequeRecs;
+        }
+
+        /// <summary>
+        /// The document being edited: each coffer's and treasury's amount from its voucher lines, each
+        /// bank account's and card reader's from its links, its cheques, and the rest of its price as
+        /// the discount.
+        /// </summary>
+        void LoadDocument(UnitOfWork unitOfWork)
+        {
+            SimpleDoc simpleDoc = unitOfWork.SimpleDocRepository.GetById(SimpleDocID);
+            List<DocD> lines = unitOfWork.DocHRepository.GetDocHByRelateRowID(SimpleDocID, 14).DocD.ToList();
+            Cashes.ForEach(x => x.Price = lines.Where(d => d.Acc2RowID == x.RowID && d.Fix_Acc2Type_ID == (x.Type == 1 ? 3 : 5)).Sum(d => d.BedPrice + d.BesPrice));
+            List<SimpleDocBankAccount> links = unitOfWork.SimpleDocBankAccountRepository.Get(x => x.SimpleDoc_ID == SimpleDocID).ToList();
+            BankAccounts.ForEach(x => x.Price = links.Where(l => l.BankAccount_ID == x.BankAccountID && l.POS_ID == x.PosID).Sum(l => l.Price));
+            ChequePays = unitOfWork.SimpleDocChequePayHRepository.Get(x => x.SimpleDoc_ID == SimpleDocID).Select(x => x.ChequePayH).ToList()
+                .Select(x => new ChequePayHModel { ChequePayHID = x.RowID, ChequeBookID = x.ChequeBookPage.ChequeBook_ID, ChequeBookPageID = x.ChequeBookPage_ID, ChequeNumber = x.ChequeBookPage.PageSerial,
+                    FDate1 = x.FDate1, MDate1 = x.MDate1, FDate2 = x.FDate2, MDate2 = x.MDate2, ChequePrice = x.ChequePrice, Regard = x.Regard, Description = x.RowDesc }).ToList();
+            ChequeRecs = unitOfWork.SimpleDocChequeRecHRepository.Get(x => x.SimpleDoc_ID == SimpleDocID).Select(x => x.ChequeRecH).ToList()
+                .Select(x => new ChequeRecHModel { ChequeRecHID = x.RowID, PageSerial = x.PageSerial, ChequeNumber = x.PageSerial, BankName = x.BankName, BranchName = x.BranchName, AccountNumber = x.AccountNumber,
+                    FDate1 = x.FDate1, MDate1 = x.MDate1, FDate2 = x.FDate2, MDate2 = x.MDate2, ChequePrice = x.ChequePrice, Regard = x.Regard, Description = x.RowDesc }).ToList();
+            lookUpPerson.EditValue = Convert.ToInt32(Payment ? simpleDoc.AccID_Debtor : simpleDoc.AccID_Creditor);
+            txtDocNo.Text = simpleDoc.DocNo.ToString();
+            dtDate.Value = simpleDoc.MDate;
+            txtDescription.Text = simpleDoc.RowDesc;
+            txtDiscount.Text = (simpleDoc.DocPrice - Cashes.Sum(x => x.Price) - BankAccounts.Sum(x => x.Price) - ChequePays.Sum(x => x.ChequePrice) - ChequeRecs.Sum(x => x.ChequePrice)).ToString("0");
         }
 
         /// <summary>The book's pages not yet used by a saved cheque or one of this document's.</summary>
@@ -130,35 +161,44 @@ namespace Melrefen.Forms.Document
                 return;
             }
             DateTime date = dtDate.Value ?? DateTime.Now;
-            SimpleDoc simpleDoc = new SimpleDoc
-            {
-                Branch_ID = Variable.BranchID,
-                Fix_SimpleDocType_ID = 38,
-                FinancialYear_ID = Variable.FinancialYearID,
-                Fix_RecordStatusType_ID = 1,
-                DocNo = docNo,
-                DocPrice = price,
-                FDate = Converting.ToShamsi(date),
-                MDate = date,
-                RowDesc = txtDescription.Text,
-                InsertedBy = Variable.UserId,
-                FDateInsert = Converting.ToShamsi(DateTime.Now),
-                FTimeInsert = DateTime.Now.ToString("HH:mm"),
-                RowUpdateVersion = 1,
-                UniqueIdentifierValue = Guid.NewGuid()
-            };
             ChequePays.ForEach(x => x.PersonID = Convert.ToInt32(lookUpPerson.EditValue));
             ChequeRecs.ForEach(x => x.PersonID = Convert.ToInt32(lookUpPerson.EditValue));
-            if (Payment)
-                simpleDoc.AccID_Debtor = Convert.ToInt64(lookUpPerson.EditValue);
-            else
-                simpleDoc.AccID_Creditor = Convert.ToInt64(lookUpPerson.EditValue);
             DBChangesEnum result;
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
+                SimpleDoc simpleDoc = SimpleDocID != 0 ? unitOfWork.SimpleDocRepository.GetById(SimpleDocID) : new SimpleDoc
+                {
+                    Branch_ID = Variable.BranchID,
+                    Fix_SimpleDocType_ID = 38,
+                    FinancialYear_ID = Variable.FinancialYearID,
+                    Fix_RecordStatusType_ID = 1,
+                    InsertedBy = Variable.UserId,
+                    FDateInsert = Converting.ToShamsi(DateTime.Now),
+                    FTimeInsert = DateTime.Now.ToString("HH:mm"),
+                    RowUpdateVersion = 1,
+                    UniqueIdentifierValue = Guid.NewGuid()
+                };
+                simpleDoc.DocNo = docNo;
+                simpleDoc.DocPrice = price;
+                simpleDoc.FDate = Converting.ToShamsi(date);
+                simpleDoc.MDate = date;
+                simpleDoc.RowDesc = txtDescription.Text;
+                if (Payment)
+                    simpleDoc.AccID_Debtor = Convert.ToInt64(lookUpPerson.EditValue);
+                else
+                    simpleDoc.AccID_Creditor = Convert.ToInt64(lookUpPerson.EditValue);
                 SimpleDocBLL simpleDocBLL = new SimpleDocBLL(unitOfWork);
-                result = Payment ? simpleDocBLL.InsertCombinedPaymentSimpleDoc(simpleDoc, cashes, bankAccounts, ChequePays, discount)
-                    : simpleDocBLL.InsertCombinedReceivedSimpleDoc(simpleDoc, cashes, bankAccounts, ChequeRecs, discount);
+                if (SimpleDocID != 0)
+                {
+                    simpleDoc.UpdatedBy = Variable.UserId;
+                    simpleDoc.FDateUpdate = Converting.ToShamsi(DateTime.Now);
+                    simpleDoc.FTimeUpdate = DateTime.Now.ToString("HH:mm");
+                    result = Payment ? simpleDocBLL.UpdateCombinedPaymentSimpleDoc(simpleDoc, cashes, bankAccounts, ChequePays, discount)
+                        : simpleDocBLL.UpdateCombinedReceivedSimpleDoc(simpleDoc, cashes, bankAccounts, ChequeRecs, discount);
+                }
+                else
+                    result = Payment ? simpleDocBLL.InsertCombinedPaymentSimpleDoc(simpleDoc, cashes, bankAccounts, ChequePays, discount)
+                        : simpleDocBLL.InsertCombinedReceivedSimpleDoc(simpleDoc, cashes, bankAccounts, ChequeRecs, discount);
             }
             if (result == DBChangesEnum.Success)
             {
