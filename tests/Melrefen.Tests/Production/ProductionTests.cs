@@ -84,12 +84,29 @@ namespace Melrefen.Tests.Production
                 form.InsertAndUpdate(null);
             }
 
+            int docId;
             using (var unitOfWork = new UnitOfWork())
             {
                 var doc = unitOfWork.ProductionFormulaDocRepository.Get(x => x.Product_Good_ID == productId).Single();
                 Assert.Equal(250000, doc.ConsumeValue);
                 Assert.Equal("دستمزد تولید", doc.ExpenseType.RowName);
                 Assert.Equal(8, doc.Doc_Acc1);
+                docId = doc.RowID;
+            }
+
+            // Editing only the amount keeps all three accounts.
+            using (var formula = new FrmFormula_Produce_Good(productId))
+            using (var form = new FrmAddDocFormula(productId, docId, formula))
+            {
+                form.Show();
+                Screens.Control<Control>(form, "txtConsumingValue").Text = "300000";
+                form.InsertAndUpdate(null);
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var doc = unitOfWork.ProductionFormulaDocRepository.GetById(docId);
+                Assert.Equal(300000, doc.ConsumeValue);
+                Assert.Equal(new long?[] { 8, 4, 15 }, new long?[] { doc.Doc_Acc1, doc.Doc_Acc2, doc.Doc_Account });
             }
         }
 

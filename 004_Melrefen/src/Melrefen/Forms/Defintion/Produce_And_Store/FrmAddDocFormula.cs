@@ -491,7 +491,7 @@ namespace Melrefen.Forms.Defintion.Produce_And_Store
 
                         if (FormulaDoc.Doc_Acc2 != null)
                         {
-                            Acc2Type = Convert.ToByte(FormulaDoc.Doc_Acc2);
+                            FixAcc2 = Acc2Type = Convert.ToByte(FormulaDoc.Doc_Acc2);
                             labelAcc2.Text = _unitOfWork.FixAcc2Repository.Get(x => x.RowID == Acc2Type).FirstOrDefault().RowName;
                         }
 
