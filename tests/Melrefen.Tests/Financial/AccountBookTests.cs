@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLL;
 using DBAL;
 using Melrefen.Tests.BLL;
@@ -48,6 +50,17 @@ namespace Melrefen.Tests.Financial
                 Assert.Equal(400m, rows.Last().RemainderPrice);
                 var lines = Dialogs.Field<List<WhDocDModel>>(book, "WhDocDForReports").Where(x => x.WhDocHID == invoiceId).ToList();
                 Assert.Equal(4, lines.Single().Quantity);
+
+                // The grid shows the rows (sorted by date) and its edit button opens the focused invoice.
+                var grid = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(book, "dgvAccountBook");
+                Assert.Equal(rows.Count, grid.RowCount);
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToInt32(grid.GetRowCellValue(i, "DocID")) == invoiceId);
+                var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                book.GetType().GetMethod("BarButtonEdit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(book, new object[] { null, null });
+                using (var invoice = (FrmSellFactor)Application.OpenForms.Cast<Form>().Single(x => x.Name == "FrmEditSellFactor" && !before.Contains(x)))
+                {
+                    Assert.Equal(invoiceId, Dialogs.Field<int>(invoice, "ID"));
+                }
             }
         }
     }

@@ -119,7 +119,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 boundList.ListChanged -= OnListChanged;
             }
-            list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            object source = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember);
+            list = source as IList ?? ToList(source as IEnumerable);
             properties = list == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(list);
             boundList = list as IBindingList;
             if (boundList != null)
@@ -142,6 +143,21 @@ namespace DevExpress.XtraGrid.Views.Base
             OnLayoutChanged();
             OnDataChanged();
             RaiseFocusedRowChanged(previous);
+        }
+
+        // A source that is only enumerable (a LINQ result) is read once into a list of its item type.
+        private static IList ToList(IEnumerable source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+            Type enumerable = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+            if (enumerable == null)
+            {
+                return new ArrayList(source.Cast<object>().ToList());
+            }
+            return (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(enumerable.GetGenericArguments()), source);
         }
 
         internal void PopulateColumns()
