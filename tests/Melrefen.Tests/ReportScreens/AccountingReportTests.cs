@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using BLL;
 using DBAL;
 using Melrefen.Forms.Report;
 using Melrefen.Tests.BLL;
+using Melrefen.Tests.Financial;
 using Models;
 using Xunit;
 
@@ -33,6 +36,31 @@ namespace Melrefen.Tests.ReportScreens
             var rows = ReportScreen.Rows<DocDModel>(new FrmDayBook());
             Assert.Contains(rows, x => x.TotalAccount == "خرید" && x.BedPrice == trade.Purchase.PayablePrice);
             Assert.Contains(rows, x => x.TotalAccount == "اشخاص" && x.BesPrice == trade.Purchase.PayablePrice);
+        }
+
+        [Fact]
+        public void DayBook_ToolbarPrintWithNoPrinter_WritesTheGridsRowsToThePrintFolder()
+        {
+            Trade trade = Trade.New();
+            string folder = Path.Combine(Path.GetTempPath(), "melrefen-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", folder);
+            try
+            {
+                using (var screen = new FrmDayBook() { Name = "FrmDayBook", Text = "دفتر روزنامه ریز آرتیکل" })
+                {
+                    var rows = ReportScreen.Go<DocDModel>(screen);
+                    var menu = Dialogs.Field<UserControlTopMenu>(screen, "userControlTopMenu1");
+                    menu.GetType().GetMethod("BarButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { null, null });
+                    string[] lines = File.ReadAllLines(Directory.GetFiles(folder).Single());
+                    Assert.Equal(rows.Count + 1, lines.Length);
+                    Assert.Contains(lines, x => x.Contains("\tخرید\t") && x.Contains("\t" + trade.Purchase.PayablePrice.Value.ToString("N0") + "\t"));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", null);
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

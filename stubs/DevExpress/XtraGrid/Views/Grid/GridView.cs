@@ -963,6 +963,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         // Writes the shown rows as a tab-separated table that a spreadsheet opens.
         public void ExportToXls(string filePath)
         {
+            File.WriteAllText(filePath, ToText(), Encoding.Unicode);
+        }
+
+        // The column captions, then a line a shown row, tab-separated.
+        private string ToText()
+        {
             var columns = VisibleColumns;
             var text = new StringBuilder();
             text.AppendLine(string.Join("\t", columns.Select(c => c.GetCaption())));
@@ -971,16 +977,30 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int row = i;
                 text.AppendLine(string.Join("\t", columns.Select(c => GetRowCellDisplayText(row, c).Replace('\t', ' ').Replace("\r", " ").Replace("\n", " "))));
             }
-            File.WriteAllText(filePath, text.ToString(), Encoding.Unicode);
+            return text.ToString();
         }
 
-        // Prints the shown rows as a table on the default printer.
+        // Prints the shown rows as a table on the default printer. Where no printer can be had, the
+        // table goes to a file in the folder named by MELREFEN_PRINT_DIR (by default melrefen-print
+        // under the temp folder), as the report stand-in's print does.
         public void Print()
         {
             var columns = VisibleColumns;
             int next = 0;
             using (var document = new System.Drawing.Printing.PrintDocument())
             {
+                if (!document.PrinterSettings.IsValid || System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+                {
+                    string folder = Environment.GetEnvironmentVariable("MELREFEN_PRINT_DIR");
+                    if (string.IsNullOrEmpty(folder))
+                    {
+                        folder = Path.Combine(Path.GetTempPath(), "melrefen-print");
+                    }
+                    Directory.CreateDirectory(folder);
+                    string file = Path.Combine(folder, (Name ?? "grid") + "-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".txt");
+                    File.WriteAllText(file, ToText(), new UTF8Encoding(true));
+                    return;
+                }
                 document.PrintPage += (s, e) =>
                 {
                     var font = grid != null ? grid.Font : Control.DefaultFont;
