@@ -109,10 +109,10 @@ namespace PcPosClassLibrary
             try
             {
                 string basePath = AppDomain.CurrentDomain.BaseDirectory;
-                if (File.Exists(basePath + @"\print_config.txt"))
+                if (File.Exists(Path.Combine(basePath, "print_config.txt")))
                 {
                     // This reader is not closed if an exception occurs before sr.Close.
-                    StreamReader sr = new StreamReader(basePath + @"\print_config.txt");
+                    StreamReader sr = new StreamReader(Path.Combine(basePath, "print_config.txt"));
 
                     merchantName = sr.ReadLine();
                     telephone = sr.ReadLine();
@@ -1600,7 +1600,7 @@ namespace PcPosClassLibrary
         private void printerErrorLog(string log)
         {
             string basePath = AppDomain.CurrentDomain.BaseDirectory;
-            StreamWriter sw = new StreamWriter(basePath + @"\print_error.log",true);
+            StreamWriter sw = new StreamWriter(Path.Combine(basePath, "print_error.log"),true);
             sw.WriteLine( log);
             sw.Close();
         }

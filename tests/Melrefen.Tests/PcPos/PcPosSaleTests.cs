@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -55,6 +58,32 @@ namespace Melrefen.Tests.PcPos
             Assert.Equal(0, data.ErrorCode);
             Assert.Equal("150000", data.Amount);
             Assert.NotEqual("", data.ReferenceNumber);
+        }
+
+        [Fact]
+        public void ApprovedSale_PrintsItsReceipt_WhenPrintConfigBesideTheProgramTurnsPrintingOn()
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print_config.txt");
+            string printDir = Path.Combine(Path.GetTempPath(), "melrefen-receipt-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", printDir);
+            File.WriteAllLines(config, new[] { "فروشگاه آزمون", "02100000000", "1", "" });
+            RecievedData data;
+            try
+            {
+                data = SaleAgainstTerminal(true, 150000);
+            }
+            finally
+            {
+                File.Delete(config);
+            }
+            // The receipt prints after the answer is handed on, on the terminal's thread.
+            for (int i = 0; i < 100 && !(Directory.Exists(printDir) && Directory.GetFiles(printDir).Any()); i++)
+                Thread.Sleep(100);
+            string receipt = File.ReadAllText(Assert.Single(Directory.GetFiles(printDir)));
+            Assert.Contains("فروشگاه آزمون", receipt);
+            Assert.Contains(data.CardNumber, receipt);
+            Assert.Contains(data.ReferenceNumber, receipt);
+            Assert.Contains("150000", receipt);
         }
 
         [Fact]
