@@ -21,7 +21,7 @@ INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (13, 'س�
 INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (14, 'اموال', 'fixed assets (estate)', 1);
 INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (16, 'کسر و اضافه صندوق', 'cashier shortage and overage', 1);
 INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (18, 'موجودی اول دوره', 'opening stock', 1);
-INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (0, 'no detail account (main / fixed code; cashier users on account 16)', 'no detail account (main / fixed code; cashier users on account 16)', 1);
+INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (0, 'بدون حساب معین', 'no detail account (main / fixed code; cashier users on account 16)', 1);
 INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (1, 'اشخاص', 'person', 1);
 INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (2, 'حساب بانکی', 'bank account', 1);
 INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (3, 'صندوق', 'coffer', 1);
