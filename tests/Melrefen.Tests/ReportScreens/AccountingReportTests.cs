@@ -31,7 +31,7 @@ namespace Melrefen.Tests.ReportScreens
         {
             Trade trade = Trade.New();
             var rows = ReportScreen.Rows<DocDModel>(new FrmDayBook());
-            Assert.Contains(rows, x => x.TotalAccount == "خرید" && x.BedPrice == trade.Purchase.PayablePrice);
+            Assert.Contains(rows, x => x.TotalAccount == "خرید" && x.AccountLedgerType == "بدون حساب معین" && x.BedPrice == trade.Purchase.PayablePrice);
             Assert.Contains(rows, x => x.TotalAccount == "اشخاص" && x.BesPrice == trade.Purchase.PayablePrice);
         }
 
