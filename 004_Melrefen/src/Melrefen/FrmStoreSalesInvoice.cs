@@ -1115,7 +1115,9 @@ namespace Melrefen
         public void InvoicePrint(WhDocH whDocH, List<GoodModel> goodList, decimal extra, int printMethod, sbyte printCount, string printer)
         {
             PrintClass print = new PrintClass();
-            string printer2 = UnitOfWork.AppSystemSettingsRepository.GetAppSystemSettings(Variable.SystemID)?.Printer2;
+            string printer2;
+            using (UnitOfWork unitOfWork = new UnitOfWork())
+                printer2 = unitOfWork.AppSystemSettingsRepository.GetAppSystemSettings(Variable.SystemID)?.Printer2;
             if (printMethod == 2)
                 print.FactorPrint2(null, this, whDocH, ReportFile, true, goodList, txtPersonName.Text, extra, printer, printer2, WhDocHBankAccounts);
             else
