@@ -304,7 +304,7 @@ INSERT INTO BankAccount (RowID, Branch_ID, RowCode, RowName, HasCardReader, IsAc
 INSERT INTO Company (RowID, RowName) VALUES (1, 'PEPCO'), (2, 'TAP'), (3, 'SamanKish'), (4, 'IranKish'), (5, 'BehPardakht');
 INSERT INTO POS (RowID, RowName, SystemID, BankAccountID, RowIP, Terminal, Serial, AcceptorCode, CompanyID, Port, IsActive, Protocol)
     VALUES (1, 'کارتخوان', 0, 1, '127.0.0.1', '10000001', '1', '100000000000001', 1, '7000', 1, 'پروتکل یک');
-INSERT INTO AppSystemSettings (RowID, System_ID, DefaultPos_ID, Printer1, Printer2, Design1, Design2, Printtype) VALUES (1, 0, 1, '', '', 1, 1, 1);
+INSERT INTO AppSystemSettings (RowID, System_ID, DefaultPos_ID, Printer1, Printer2, Design1, Design2, Printtype) VALUES (1, 0, 1, '', NULL, 1, 1, 1);
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1, 1, 2, 1, '1', 'مشتری عمومی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
 INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES

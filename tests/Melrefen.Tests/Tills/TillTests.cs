@@ -146,15 +146,6 @@ namespace Melrefen.Tests.Tills
             Assert.NotEmpty(Directory.GetFiles(printDir));
         }
 
-        static void SetSecondPrinter(string printer)
-        {
-            using (var db = new UnitOfWork())
-            {
-                db.AppSystemSettingsRepository.GetAppSystemSettings(Variable.SystemID).Printer2 = printer;
-                Assert.True(db.Save());
-            }
-        }
-
         [Fact]
         public void StoreTill_WithNoSecondPrinterSet_PrintsTheInvoiceOnce()
         {
@@ -165,27 +156,19 @@ namespace Melrefen.Tests.Tills
             using (var db = new UnitOfWork())
                 good = BllRows.NewGood(db, 50000, 100000);
             var messages = new List<string>();
-            SetSecondPrinter(null);
-            try
+            using (var till = new FrmStoreSalesInvoice())
             {
-                using (var till = new FrmStoreSalesInvoice())
+                till.Show();
+                Invoke(till, "EnterBarcode", good.RowCode);
+                var payment = new FrmPayment(100000, till, "") { PersonID = 1, goodForGrids = till.GoodForGrids.ToList() };
+                payment.Show();
+                payment.GridBinding();
+                Dialogs.Answering(() => Dialogs.Call(payment, "BtnCashPayment_Click"), Later(f =>
                 {
-                    till.Show();
-                    Invoke(till, "EnterBarcode", good.RowCode);
-                    var payment = new FrmPayment(100000, till, "") { PersonID = 1, goodForGrids = till.GoodForGrids.ToList() };
-                    payment.Show();
-                    payment.GridBinding();
-                    Dialogs.Answering(() => Dialogs.Call(payment, "BtnCashPayment_Click"), Later(f =>
-                    {
-                        Type(f, "txtPrice", "100000");
-                        Dialogs.Call(f, "BtnConfirm_Click");
-                    }), messages);
-                    Dialogs.Answering(() => Dialogs.Call(payment, "BtnReceiptPrint_Click"), f => { }, messages);
-                }
-            }
-            finally
-            {
-                SetSecondPrinter("");
+                    Type(f, "txtPrice", "100000");
+                    Dialogs.Call(f, "BtnConfirm_Click");
+                }), messages);
+                Dialogs.Answering(() => Dialogs.Call(payment, "BtnReceiptPrint_Click"), f => { }, messages);
             }
             Assert.Empty(messages);
             Assert.Single(SalesOf(good));
