@@ -50,6 +50,12 @@ namespace DevExpress.XtraGrid
                     mainView.ViewControl.Dock = DockStyle.Fill;
                     Controls.Add(mainView.ViewControl);
                     mainView.ViewControl.BringToFront();
+                    // A click focuses the view's control, also when it is already its form's active control: Mono's
+                    // mouse down then leaves the focus where it was (nowhere, once a dialog opened from the grid closed).
+                    foreach (Control control in mainView.ViewControl.Controls)
+                    {
+                        control.MouseDown += (s, e) => ((Control)s).Focus();
+                    }
                     mainView.SetDataSource(dataSource, "");
                 }
             }

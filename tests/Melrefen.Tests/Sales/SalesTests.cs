@@ -173,6 +173,55 @@ namespace Melrefen.Tests.Sales
             }
         }
 
+        /// <summary>A window message handled as the message loop hands it on (a key first to the preprocessing).</summary>
+        private static void Send(Control control, int msg, int wParam, int lParam)
+        {
+            var message = Message.Create(control.Handle, msg, (IntPtr)wParam, (IntPtr)lParam);
+            if (msg != 0x100 || !control.PreProcessMessage(ref message))
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { message });
+        }
+
+        private static Control Focused(Control control)
+        {
+            return control.Focused ? control : control.Controls.Cast<Control>().Select(Focused).FirstOrDefault(x => x != null);
+        }
+
+        /// <summary>
+        /// The invoice list opened from the main window's item (an MDI child): a row clicked takes the keys, also once
+        /// the edit screen that F3 opened from the list is closed, so F3 opens that invoice again.
+        /// </summary>
+        [Fact]
+        public void InvoiceList_InTheMainWindow_RowClickedAndF3_OpensThatInvoiceForEditing()
+        {
+            WhDocH invoice = NewSale(NewStock());
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Field<DevExpress.XtraBars.BarItem>(main, "barButtonItemEditFactor").PerformClick();
+                var list = (FrmEditFactors)main.MdiChildren.Single(x => x.Name == "FrmEditFactors");
+                Click(list, "BtnGo_Click");
+                var rows = Field<GridView>(list, "dgvEditFactors");
+                Wait(() => Enumerable.Range(0, rows.RowCount).Any(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID));
+                int row = Enumerable.Range(0, rows.RowCount).Single(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID);
+                var grid = Field<Control>(list, "gridControlEditFactors").Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<DataGridView>().Single();
+                for (int i = 0; i < 2; i++)
+                {
+                    grid.FirstDisplayedScrollingRowIndex = row;
+                    var cell = grid.GetCellDisplayRectangle(1, row, false);
+                    int point = (cell.Y + cell.Height / 2) << 16 | (cell.X + cell.Width / 2);
+                    Send(grid, 0x201, 1, point);
+                    Send(grid, 0x202, 0, point);
+                    Control focused = Application.OpenForms.Cast<Form>().Select(Focused).FirstOrDefault(x => x != null);
+                    Assert.Same(grid, focused);
+                    Send(focused, 0x100, (int)Keys.F3, 0);
+                    var edit = Application.OpenForms.OfType<FrmSellFactor>().Single(x => x.Name == "FrmEditSellFactor");
+                    Assert.Equal(invoice.RowID, Field<int>(edit, "ID"));
+                    Loaded(edit);
+                    edit.Close();
+                }
+            }
+        }
+
         [Fact]
         public void SaleInvoice_SettledPartlyByCardThroughTheTerminal_AndTheRestInCash()
         {
