@@ -1,5 +1,6 @@
 // Stand-in for Stimulsoft.Report.Viewer.StiViewerControl (Stimulsoft Reports.Net viewer, not served here).
-// It shows the report's registered data sources, a grid each, and its variables, with a print and an export button.
+// It shows the report's registered data sources, a grid each, and its variables, with a print, an export and a close
+// button (Esc closes too: the window the viewer sits in).
 using System;
 using System.Data;
 using System.Linq;
@@ -22,6 +23,7 @@ namespace Stimulsoft.Report.Viewer
             var tools = new ToolStrip { Dock = DockStyle.Top };
             tools.Items.Add("Print", null, (s, e) => report?.Print(false));
             tools.Items.Add("Export", null, (s, e) => Export());
+            tools.Items.Add("Close", null, (s, e) => FindForm()?.Close());
             Controls.Add(pages);
             Controls.Add(tools);
         }
@@ -42,6 +44,16 @@ namespace Stimulsoft.Report.Viewer
                 }
                 ShowReport(pages, report);
             }
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape && FindForm() != null)
+            {
+                FindForm().Close();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         public void SetZoomOnePage()

@@ -13,7 +13,7 @@ namespace Melrefen.Tests.Reporter
 {
     /// <summary>
     /// A saved sale invoice printed by a user whose print settings ask for a preview: the preview window
-    /// shows the invoice's header and lines through the format row the invoice list prints with.
+    /// shows the invoice's header and lines through the format row the invoice list prints with, and closes from its toolbar.
     /// </summary>
     public class InvoicePreviewTests
     {
@@ -38,13 +38,17 @@ namespace Melrefen.Tests.Reporter
                 Assert.True(unitOfWork.Save());
             }
             IList<DataTable> shown = null;
+            ToolStripItem close = null;
             try
             {
                 // Fix_Reports row 1001 is the sale invoice's A4 format of the seed.
                 Screens.Answering(() => new PrintClass().FactorPrint(whDocHId, 1001, false), form =>
                 {
-                    shown = ((FrmShowReports)form).stiViewerControl1.Report.DataSources;
-                    form.Close();
+                    var viewer = ((FrmShowReports)form).stiViewerControl1;
+                    shown = viewer.Report.DataSources;
+                    // The preview is closed from its own window, by the close button of the viewer's toolbar.
+                    close = viewer.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().SingleOrDefault(x => x.Text == "Close");
+                    (close == null ? (System.Action)form.Close : close.PerformClick)();
                 }, new List<string>());
             }
             finally
@@ -56,6 +60,7 @@ namespace Melrefen.Tests.Reporter
                 }
             }
 
+            Assert.NotNull(close);
             Assert.Equal("500.0000", shown.Single(x => x.TableName == "InvoiceHeader").Rows[0]["PayablePrice"]);
             var line = shown.Single(x => x.TableName == "SubInvoice").Rows.Cast<DataRow>().Single();
             Assert.Equal(goodName, line["Good"]);
