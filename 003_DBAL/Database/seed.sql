@@ -394,9 +394,9 @@ INSERT INTO Warehouse (RowID, Branch_ID, RowName, IsActive) VALUES (15, 15, 'ا�
 INSERT INTO UserWarehouse (userid, Wid) VALUES (2, 1), (2, 15);
 INSERT INTO BranchUser (UserID, Branchid) VALUES (2, 1), (2, 15);
 INSERT INTO BranchWarehouseRequestGood (Bid, Wid, QuantityShow) VALUES (1, 1, 1);
-INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
-    VALUES (1501, 1, 1, 1, 1, '1501', 'کیک', 0, 150000, 1), (1502, 1, 3, 3, 1, '1502', 'آرد', 40000, 50000, 1),
-    (1503, 1, 3, 3, 1, '1503', 'شکر', 60000, 70000, 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
+    VALUES (1501, 1, 1, 1, 1, '1501', 'کیک', 0, 150000, 0, 1), (1502, 1, 3, 3, 1, '1502', 'آرد', 40000, 50000, 0, 1),
+    (1503, 1, 3, 3, 1, '1503', 'شکر', 60000, 70000, 0, 1);
 INSERT INTO WhDocH (RowID, FinancialYear_ID, Fix_RecordStatusType_ID, Fix_WhDocType1_ID, Fix_WhDocType2_ID, Warehouse_ID, DocNo, FDate, MDate, DefinedBySystem, Branch_ID)
     VALUES (1501, 5, 1, 1, 6, 1, 1501, '1405/01/01', '2026-03-21 00:00:00', 0, 1);
 INSERT INTO WhDocD (FinancialYear_ID, WhDocH_ID, Good_ID, MeasureUnit_ID, Main_MeasureUnit_ID, InputValue, CalculatedInputValue, OutputValue, CalculatedOutputValue, UnitPrice, TotalPrice, Branch_ID)
@@ -424,8 +424,8 @@ INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, I
 -- issue 11: purchases. A supplier (person type 3, seller) and two goods to buy from it.
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1101, 1, 3, 1, '1101', 'پخش مواد غذایی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
-INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
-    VALUES (1101, 1, 1, 1, 1, '1101', 'روغن', 80000, 100000, 1), (1102, 1, 1, 1, 1, '1102', 'برنج', 120000, 150000, 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
+    VALUES (1101, 1, 1, 1, 1, '1101', 'روغن', 80000, 100000, 0, 1), (1102, 1, 1, 1, 1, '1102', 'برنج', 120000, 150000, 0, 1);
 -- The objects the purchase screens ask for by id (administrators hold every object): add, edit and delete of
 -- sale price types (FrmTypesOfSellingPricesOfGoods), edit and delete of purchase pro-formas (BuyRequest), and
 -- seeing and editing other users' documents. IGNORE: another screen's block may name the same object.
@@ -441,8 +441,8 @@ INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc)
 -- issue 12: the tills. A dish category with two dishes for the restaurant till's tiles, and a dining room with
 -- two tables to open.
 INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, IsActive) VALUES (1201, 1, NULL, '12', 'غذا', 1);
-INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, GoodCategory_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
-    VALUES (1201, 1, 1, 1, 1, 1201, '1201', 'چلو کباب', 300000, 500000, 1), (1202, 1, 1, 1, 1, 1201, '1202', 'دوغ', 30000, 50000, 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, GoodCategory_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
+    VALUES (1201, 1, 1, 1, 1, 1201, '1201', 'چلو کباب', 300000, 500000, 0, 1), (1202, 1, 1, 1, 1, 1201, '1202', 'دوغ', 30000, 50000, 0, 1);
 INSERT INTO RestaurantTableLocations (RowID, RowName) VALUES (1201, 'سالن');
 INSERT INTO RestaurantTables (RowID, RowName, TableCapacity, TableLocation_ID) VALUES (1201, 'میز 1', 4, 1201), (1202, 'میز 2', 6, 1201);
 -- The objects FrmCofferDiscounts asks for by id to show its add, edit and delete buttons (administrators hold
@@ -461,8 +461,8 @@ INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (1, 'در�
 -- put on a pro-forma.
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1001, 1, 2, 1, '1001', 'فروشگاه نمونه', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
-INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, IsActive)
-    VALUES (1001, 1, 1, 1, 1, '1001', 'دفتر', 30000, 50000, 1), (1002, 1, 1, 1, 1, '1002', 'خودکار', 10000, 20000, 1);
+INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
+    VALUES (1001, 1, 1, 1, 1, '1001', 'دفتر', 30000, 50000, 0, 1), (1002, 1, 1, 1, 1, '1002', 'خودکار', 10000, 20000, 0, 1);
 INSERT INTO WhDocH (RowID, FinancialYear_ID, Fix_RecordStatusType_ID, Fix_WhDocType1_ID, Fix_WhDocType2_ID, Warehouse_ID, DocNo, FDate, MDate, DefinedBySystem, Branch_ID)
     VALUES (1001, 5, 1, 1, 6, 1, 1001, '1405/01/01', '2026-03-21 00:00:00', 0, 1);
 INSERT INTO WhDocD (FinancialYear_ID, WhDocH_ID, Good_ID, MeasureUnit_ID, Main_MeasureUnit_ID, InputValue, CalculatedInputValue, OutputValue, CalculatedOutputValue, UnitPrice, TotalPrice, Branch_ID)

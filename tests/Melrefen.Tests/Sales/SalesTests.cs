@@ -222,6 +222,28 @@ namespace Melrefen.Tests.Sales
             }
         }
 
+        /// <summary>A seed good double-clicked in the goods search is priced, and its price is in the invoice's total.</summary>
+        [Fact]
+        public void SeedGood_AddedByDoubleClickInTheGoodsSearch_IsPricedAndInTheTotal()
+        {
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Loaded(frm);
+            Field<ComboBoxEdit>(frm, "comboBoxSearchType").SelectedIndex = 0;
+            var list = Field<GridView>(frm, "dgvSearchGood");
+            Field<PopupContainerEdit>(frm, "popupContainerSearch").Text = "دفتر";
+            Wait(() => list.RowCount > 0);
+            // The seed's good 1001, sold at 50,000.
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt32(list.GetRowCellValue(i, "ID")) == 1001);
+            Click(frm, "GridControlSearch_DoubleClick");
+            string total = Field<TextEdit>(frm, "txtTotalPayableAmount").Text;
+            object line = Field<GridView>(frm, "dgvGoods").GetRowCellValue(0, "SumTotalPrice");
+            frm.Close();
+
+            Assert.Equal(50000m, line);
+            Assert.Equal("50,000", total);
+        }
+
         [Fact]
         public void SaleInvoice_SettledPartlyByCardThroughTheTerminal_AndTheRestInCash()
         {
