@@ -67,7 +67,7 @@ namespace Melrefen.Tests.Financial
         }
 
         /// <summary>
-        /// The book's edit of a combined-account document (case 14, DocumentsForEdit.SimpleDocEdit):
+        /// The book's edit button on a combined-account document (case 14, DocumentsForEdit.SimpleDocEdit):
         /// it opens in the combined-account screen with its amounts, and a changed coffer amount
         /// rebuilds the voucher, the treasury's line and the discount kept.
         /// </summary>
@@ -84,12 +84,18 @@ namespace Melrefen.Tests.Financial
                 }
                 var messages = new List<string>();
                 int docId = (int)CombinedAccountTests.Save(payment, personId, 500000, 20000, messages, treasuryId: treasuryId, treasuryPrice: 100000).RelateRowID;
-                Dialogs.Answering(() => new DocumentsForEdit().SimpleDocEdit(docId, 38, null), f => f.BeginInvoke((Action)(() =>
+                using (var book = new FrmAccountBookFactorDetails(personId))
                 {
-                    var cashes = Dialogs.Field<GridView>(f, "gridViewCash");
-                    cashes.SetRowCellValue(Enumerable.Range(0, cashes.RowCount).First(i => ((CashPaymentModel)cashes.GetRow(i)).Type == 1), "Price", 700000m);
-                    Dialogs.Call(f, "BtnSave_Click");
-                })), messages);
+                    book.Show();
+                    var grid = Dialogs.Field<GridView>(book, "dgvAccountBook");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetRowCellValue(i, "DocHTypeID")) == 14 && Convert.ToInt32(grid.GetRowCellValue(i, "DocID")) == docId);
+                    Dialogs.Answering(() => book.GetType().GetMethod("BarButtonEdit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(book, new object[] { null, null }), f => f.BeginInvoke((Action)(() =>
+                    {
+                        var cashes = Dialogs.Field<GridView>(f, "gridViewCash");
+                        cashes.SetRowCellValue(Enumerable.Range(0, cashes.RowCount).First(i => ((CashPaymentModel)cashes.GetRow(i)).Type == 1), "Price", 700000m);
+                        Dialogs.Call(f, "BtnSave_Click");
+                    })), messages);
+                }
                 Assert.Equal(new[] { "سند با موفقیت ثبت شد", "سند با موفقیت ثبت شد" }, messages);
                 using (var unitOfWork = new UnitOfWork())
                 {
