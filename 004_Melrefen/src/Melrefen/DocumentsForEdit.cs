@@ -43,24 +43,28 @@ namespace Melrefen
         }
 
         /// <summary>
-        /// A simple financial document opens in the document screen of its type (for editing, a
-        /// combined-account one, type 38, in the combined-account screen, as a payment when it has a
-        /// debtor); after an edit the account book that asked for it (if any) searches again.
+        /// A simple financial document opens in the document screen of its type (a combined-account
+        /// one, type 38, in the combined-account screen, as a payment when it has a debtor); after an
+        /// edit the account book that asked for it (if any) searches again.
         /// </summary>
         public void SimpleDocSeeing(int id, byte simpleDocTypeId)
         {
-            new FrmAddFinancialDocuments(simpleDocTypeId, id, System.DateTime.Now, 1, Variable.UserId) { Name = "FrmSeeingFinancialDocument" }.Show();
+            if (simpleDocTypeId == 38)
+                CombinedAccount(id, "FrmSeeingCombinedAccount").Show();
+            else
+                new FrmAddFinancialDocuments(simpleDocTypeId, id, System.DateTime.Now, 1, Variable.UserId) { Name = "FrmSeeingFinancialDocument" }.Show();
+        }
+
+        private Forms.Document.FrmCombinedAccount CombinedAccount(int id, string name)
+        {
+            using (var unitOfWork = new DBAL.UnitOfWork())
+                return new Forms.Document.FrmCombinedAccount(unitOfWork.SimpleDocRepository.GetById(id).AccID_Debtor != null, id) { Name = name };
         }
 
         public void SimpleDocEdit(int id, byte simpleDocTypeId, FrmAccountBookFactorDetails frmAccountBook)
         {
             if (simpleDocTypeId == 38)
-            {
-                bool payment;
-                using (var unitOfWork = new DBAL.UnitOfWork())
-                    payment = unitOfWork.SimpleDocRepository.GetById(id).AccID_Debtor != null;
-                new Forms.Document.FrmCombinedAccount(payment, id) { Name = "FrmEditCombinedAccount" }.ShowDialog();
-            }
+                CombinedAccount(id, "FrmEditCombinedAccount").ShowDialog();
             else
                 new FrmAddFinancialDocuments(simpleDocTypeId, id, System.DateTime.Now, 1, Variable.UserId) { Name = "FrmEditFinancialDocument" }.ShowDialog();
             frmAccountBook?.Search();

@@ -67,12 +67,12 @@ namespace Melrefen.Tests.Financial
         }
 
         /// <summary>
-        /// The book's edit button on a combined-account document (case 14, DocumentsForEdit.SimpleDocEdit):
+        /// The book's view and edit buttons on a combined-account document (case 14, DocumentsForEdit):
         /// it opens in the combined-account screen with its amounts, and a changed coffer amount
         /// rebuilds the voucher, the treasury's line and the discount kept.
         /// </summary>
         [Fact]
-        public void AccountBook_EditsACombinedPaymentAndReceipt_AndTheVoucherFollows()
+        public void AccountBook_ViewsAndEditsACombinedPaymentAndReceipt_AndTheVoucherFollows()
         {
             foreach (bool payment in new[] { true, false })
             {
@@ -89,6 +89,11 @@ namespace Melrefen.Tests.Financial
                     book.Show();
                     var grid = Dialogs.Field<GridView>(book, "dgvAccountBook");
                     grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt32(grid.GetRowCellValue(i, "DocHTypeID")) == 14 && Convert.ToInt32(grid.GetRowCellValue(i, "DocID")) == docId);
+                    book.GetType().GetMethod("BarButtonSeeing_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(book, new object[] { null, null });
+                    using (var seeing = Application.OpenForms.Cast<Form>().Single(x => x.Name == "FrmSeeingCombinedAccount"))
+                    {
+                        Assert.Equal(600000m, Dialogs.Field<List<CashPaymentModel>>(seeing, "Cashes").Sum(x => x.Price));
+                    }
                     Dialogs.Answering(() => book.GetType().GetMethod("BarButtonEdit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(book, new object[] { null, null }), f => f.BeginInvoke((Action)(() =>
                     {
                         var cashes = Dialogs.Field<GridView>(f, "gridViewCash");
