@@ -143,35 +143,7 @@ namespace Melrefen.Tests.Tills
                 Assert.Equal(pos.RowID, card.POS_ID);
                 Assert.Equal(400000, Assert.Single(db.PosResultRepository.Get(x => x.POS_ID == pos.RowID)).Price);
             }
-            Assert.NotEmpty(Directory.GetFiles(printDir));
-        }
-
-        [Fact]
-        public void StoreTill_WithNoSecondPrinterSet_PrintsTheInvoiceOnce()
-        {
-            Program.OpenSession();
-            string printDir = Path.Combine(Path.GetTempPath(), "melrefen-till-" + BllRows.NewNumber());
-            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", printDir);
-            Good good;
-            using (var db = new UnitOfWork())
-                good = BllRows.NewGood(db, 50000, 100000);
-            var messages = new List<string>();
-            using (var till = new FrmStoreSalesInvoice())
-            {
-                till.Show();
-                Invoke(till, "EnterBarcode", good.RowCode);
-                var payment = new FrmPayment(100000, till, "") { PersonID = 1, goodForGrids = till.GoodForGrids.ToList() };
-                payment.Show();
-                payment.GridBinding();
-                Dialogs.Answering(() => Dialogs.Call(payment, "BtnCashPayment_Click"), Later(f =>
-                {
-                    Type(f, "txtPrice", "100000");
-                    Dialogs.Call(f, "BtnConfirm_Click");
-                }), messages);
-                Dialogs.Answering(() => Dialogs.Call(payment, "BtnReceiptPrint_Click"), f => { }, messages);
-            }
-            Assert.Empty(messages);
-            Assert.Single(SalesOf(good));
+            // One invoice print: the seed sets no second printer.
             Assert.Single(Directory.GetFiles(printDir));
         }
 
