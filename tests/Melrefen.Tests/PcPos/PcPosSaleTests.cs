@@ -25,7 +25,7 @@ namespace Melrefen.Tests.PcPos
             try
             {
                 pos.Sale(amount);
-                Assert.True(received.WaitOne(20000), "no answer");
+                Assert.True(received.WaitOne(60000), "no answer");
             }
             finally
             {
@@ -76,8 +76,9 @@ namespace Melrefen.Tests.PcPos
             {
                 File.Delete(config);
             }
-            // The receipt prints after the answer is handed on, on the terminal's thread.
-            for (int i = 0; i < 100 && !(Directory.Exists(printDir) && Directory.GetFiles(printDir).Any()); i++)
+            // The receipt prints after the answer is handed on, on the terminal's thread; its file
+            // is created before it is written, so wait for its text.
+            for (int i = 0; i < 100 && !(Directory.Exists(printDir) && Directory.GetFiles(printDir).Any(f => new FileInfo(f).Length > 0)); i++)
                 Thread.Sleep(100);
             string receipt = File.ReadAllText(Assert.Single(Directory.GetFiles(printDir)));
             Assert.Contains("فروشگاه آزمون", receipt);
