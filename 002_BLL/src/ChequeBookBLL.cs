@@ -60,14 +60,17 @@ namespace BLL
             chequeBook.UniqueIdentifierValue = Guid.NewGuid();
             chequeBook.UpdateServerDateTime = _unitOfWork.ChequeBookRepository.GetServerDateTime();//تاریخ سرور
 
-            // All pages are replaced, so serials always match the edited first serial and count,
-            // and page rows get new identities.
-            var existedChequeBookPages = _unitOfWork.ChequeBookPageRepository.Get(x => x.ChequeBook_ID == chequeBook.RowID);
-            _unitOfWork.ChequeBookPageRepository.DeleteRange(existedChequeBookPages);
+            // Pages outside the edited serial range are removed and missing serials are added,
+            // so serials always match the edited first serial and count; pages still in range are kept.
+            var existedChequeBookPages = _unitOfWork.ChequeBookPageRepository.Get(x => x.ChequeBook_ID == chequeBook.RowID).ToList();
+            long endSerial = chequeBook.FrirsPageSerial + chequeBook.PagesCount;
+            _unitOfWork.ChequeBookPageRepository.DeleteRange(existedChequeBookPages.Where(x => x.PageSerial < chequeBook.FrirsPageSerial || x.PageSerial >= endSerial).ToList());
 
             List<ChequeBookPage> chequeBookPages = new List<ChequeBookPage>();
             for (long index = chequeBook.FrirsPageSerial; index < chequeBook.FrirsPageSerial + chequeBook.PagesCount; index++)
             {
+                if (existedChequeBookPages.Any(x => x.PageSerial == index))
+                    continue;
                 chequeBookPages.Add(new ChequeBookPage
                 {
                     ChequeBook_ID = chequeBook.RowID,
@@ -135,7 +138,7 @@ namespace BLL
 
                 case "AllRows":
 
-                    chequeBooks = chequeBooks.Where(x => x.ChequeBookDescription.Contains(text) || x.Description.Contains(text) ||
+                    chequeBooks = chequeBooks.Where(x => x.ChequeBookDescription.Contains(text) || (x.Description != null && x.Description.Contains(text)) ||
                     x.PagesCount == integerText || x.FirstPageSerial == integerText ||
                     x.BankAccountNumber.Contains(text) || x.BankAccountName.Contains(text)).ToList();
 
