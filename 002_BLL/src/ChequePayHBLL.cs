@@ -330,6 +330,7 @@ namespace BLL
         /// </summary>
         public DBChangesEnum CancellingLastOperation(int chequePayHId, short userId)
         {
+            _unitOfWork.BeginTransaction();
             var chequePayH = _unitOfWork.ChequePayHRepository.GetById(chequePayHId);
             chequePayH.UpdateServerDateTime = _unitOfWork.ChequePayHRepository.GetServerDateTime();
 
@@ -450,7 +451,7 @@ namespace BLL
             {
                 if (field == "FDate1")
                 {
-                    prop = typeof(ChequePayHModel).GetProperty("MDate2");
+                    prop = typeof(ChequePayHModel).GetProperty("MDate1");
                 }
                 if (field == "FDateInsert")
                 {
@@ -548,7 +549,7 @@ namespace BLL
             {
                 if (field == "FDate1")
                 {
-                    prop = typeof(ChequePayHModel).GetProperty("MDate2");
+                    prop = typeof(ChequePayHModel).GetProperty("MDate1");
                 }
             }
             switch (field)
