@@ -51,9 +51,8 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Contains is case-sensitive on in-memory lists; a null RowName or RowDesc
-                    // throws here.
-                    ChequePrintPattern = ChequePrintPattern.Where(x => x.RowName.Contains(text)||x.RowDesc.Contains(text)).ToList();
+                    // Contains is case-sensitive on in-memory lists; a null RowName throws here.
+                    ChequePrintPattern = ChequePrintPattern.Where(x => x.RowName.Contains(text)||(x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     ChequePrintPattern = FilterData<TR_ChequePrintPattern>.Filter(StringOrNumeric.String, stringCondition, numericCondition, ChequePrintPattern, properties, text, "", "", null, null);
