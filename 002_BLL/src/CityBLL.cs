@@ -62,8 +62,8 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // This throws if any city has a null Description.
-                    list = list.Where(x => x.CityName.Contains(text) || x.CountyName.Contains(text) || x.ProvinceName.Contains(text) || x.Description.Contains(text)).ToList();
+                    // A city with a null Description does not match on that column.
+                    list = list.Where(x => x.CityName.Contains(text) || x.CountyName.Contains(text) || x.ProvinceName.Contains(text) || (x.Description != null && x.Description.Contains(text))).ToList();
                     break;
                 default:
                     // The field name is taken as a string property of CityModel.
