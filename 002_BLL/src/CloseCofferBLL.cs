@@ -16,15 +16,15 @@ namespace BLL
         {
             try
             {
-                // Max over no rows throws for a non-nullable date, so a user's first closing ends
-                // in the catch and returns Error.
+                // Max over no rows gives null here, so a user's first closing in the year takes
+                // the user's documents of that year.
                 var maxDate = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == userId && x.FinancialYear_ID == financialYearId).Max(x => x.MDateInsert);
                 //فروش نقدی برای پشتیبانی به صورت سند انجام می شود
                 //فروش نقدی برای خود شرکت به صورت فاکتور فروش انجام می شود
                 var whDocHs = _unitOfWork.WhDocHRepository.Get(x => (x.Fix_WhDocType2_ID == 2 || //فاکتور فروش
                                                                   x.Fix_WhDocType2_ID == 21) && //سند دریافت نقدی
                                                                   x.InsertedBy == userId && //وردوس بادوس لاگین شده
-                                                                  x.MDate > maxDate).GroupBy(x => x.InsertedBy).ToList(); // تاریخ سند بزرگتر از آخرین موجودی صندوق
+                                                                  (maxDate != null ? x.MDate > maxDate : x.FinancialYear_ID == financialYearId)).GroupBy(x => x.InsertedBy).ToList(); // تاریخ سند بزرگتر از آخرین موجودی صندوق
 
                 List<CloseCofferD> closeCofferDs = new List<CloseCofferD>();
                 // Grouping by InsertedBy over one user gives at most one group, so at most one
@@ -103,6 +103,7 @@ namespace BLL
                 // inserted before this one.
                 var lastCloseCofferH = _unitOfWork.CloseCofferHRepository.Get().OrderByDescending(x => x.MDateInsert)
                 .Where(x => x.UserID == userId && x.Branch_ID == branchId && x.FinancialYear_ID == financialYearId && x.MDateInsert < closeCofferH.MDateInsert).FirstOrDefault();
+                DateTime? lastDate = lastCloseCofferH != null ? (DateTime?)lastCloseCofferH.MDateInsert : null;
 
                 // Old terminal rows are deleted and saved first so the rows added below replace
                 // them instead of being added to them.
@@ -112,7 +113,7 @@ namespace BLL
                 var whDocHs = _unitOfWork.WhDocHRepository.Get(x => (x.Fix_WhDocType2_ID == 2 || //فاکتور فروش
                                                                              x.Fix_WhDocType2_ID == 21) && //سند دریافت نقدی
                                                                              x.InsertedBy == userId && //وردوس بادوس لاگین شده
-                                                                             x.MDate > lastCloseCofferH.MDateInsert &&  //تاریخ سند بزرگتر از آخرین موجودی صندوق
+                                                                             (lastDate != null ? x.MDate > lastDate : x.FinancialYear_ID == financialYearId) &&  //تاریخ سند بزرگتر از آخرین موجودی صندوق
                                                                              x.MDate < closeCofferH.MDateInsert). //و کوچکتر از موجودی بسته شده
                 GroupBy(x => x.InsertedBy);
 
@@ -122,9 +123,8 @@ namespace BLL
                     var docHId = _unitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 2 && //سند
                                             whDocHId.Contains((int)x.RelateRowID)).Select(x => x.RowID).ToList(); //مبالغ پذیرش
                     var docDs = _unitOfWork.DocDRepository.Get(x => docHId.Contains(x.DocH_ID)).Where(x => x.Fix_Acc1_ID == 5 && x.Fix_Acc2Type_ID == 8).ToList();//صندوق خود شرکت
-                    // Unlike CloseCoffer there is no POS != null filter here, so a bank row
-                    // without a terminal may reach item.Select(x => x.RowID).
-                    var whDocHBankAccounts = _unitOfWork.WhDocHBankAccountRepository.Get(x => whDocHId.Contains(x.WhDocH_ID)).Select(x => x.POS).GroupBy(x => x.RowID).ToList(); //مبالغ کارتخوان
+                    // As in CloseCoffer, bank rows without a terminal are skipped.
+                    var whDocHBankAccounts = _unitOfWork.WhDocHBankAccountRepository.Get(x => whDocHId.Contains(x.WhDocH_ID) && x.POS != null).Select(x => x.POS).GroupBy(x => x.RowID).ToList(); //مبالغ کارتخوان
 
                     decimal cashSale = closeCofferH2.Where(x => x.Fix_WhDocType2_ID == 21).Sum(x => x.SettlePrice) ?? 0;//دریافت نقدی  
                     decimal cashReturnSale = closeCofferH2.Where(x => x.Fix_WhDocType2_ID == 2).Sum(x => x.PayablePrice) ?? 0;//مرجوعی نقدی
@@ -164,6 +164,7 @@ namespace BLL
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -189,8 +190,8 @@ namespace BLL
                 Branch_ID = closeCofferHs.First().Branch_ID,
                 Settled = false,
                 FinancialYear_ID = closeCofferHs.First().FinancialYear_ID,
-                FDateInsert = closeCofferHs.First().FDateInsert,
-                MDateInsert = closeCofferHs.First().MDateInsert,
+                FDateInsert = closeCofferHs.OrderByDescending(x => x.MDateInsert).First().FDateInsert,
+                MDateInsert = closeCofferHs.Max(x => x.MDateInsert),
                 FTimeInsert = DateTime.Now.ToString("HH:mm"),
                 CashReturnSale = closeCofferHs.Sum(x => x.CashReturnSale),
                 TotalCashSale = closeCofferHs.Sum(x => x.TotalCashSale),
