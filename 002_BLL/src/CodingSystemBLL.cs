@@ -71,9 +71,9 @@ namespace BLL
                 case "ShowAll"://نمایش همه کدینگ ها
                     break;
                 case "AllRows":
-                    // Contains is case-sensitive, and a row with a null name or description throws
+                    // Contains is case-sensitive, and a row with a null name throws
                     // here.
-                    codingSystems = codingSystems.Where(x => x.CodingSystemName.Contains(text)|| x.Description.Contains(text)).ToList();
+                    codingSystems = codingSystems.Where(x => x.CodingSystemName.Contains(text)|| (x.Description != null && x.Description.Contains(text))).ToList();
                     
                     break;
                 case "IsBarcodePreferedBySystem":
