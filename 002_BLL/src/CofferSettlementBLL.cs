@@ -105,6 +105,7 @@ namespace BLL
             // before anything is inserted.
             if (_unitOfWork.CofferSettlementHRepository.Exist(x => x.DocNo == cofferSettlementH.DocNo))
             {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatCode;
             }
             // The stored timestamp comes from the database server, not from the client machine.
@@ -191,8 +192,8 @@ namespace BLL
                         RelateRowID = item.Coffer_ID,
                         Acc2RowID = item.UserID,
                         Description = "کسر و اضافه وجوه نقد با احتساب تخفیفات دستی ",
-                        BedPrice = (item.CashReceived + item.DocumentsPrice) < (item.TotalCashSale - item.DiscountPrice) ? item.TotalCashSale.Value - item.DiscountPrice.Value - item.CashReceived.Value : 0,
-                        BesPrice = (item.CashReceived + item.DocumentsPrice) > (item.TotalCashSale - item.DiscountPrice) ? item.CashReceived.Value + item.DiscountPrice.Value - item.TotalCashSale.Value : 0,
+                        BedPrice = (item.CashReceived + item.DocumentsPrice) < (item.TotalCashSale - item.DiscountPrice) ? item.TotalCashSale.Value - item.DiscountPrice.Value - item.CashReceived.Value - item.DocumentsPrice.Value : 0,
+                        BesPrice = (item.CashReceived + item.DocumentsPrice) > (item.TotalCashSale - item.DiscountPrice) ? item.CashReceived.Value + item.DocumentsPrice.Value + item.DiscountPrice.Value - item.TotalCashSale.Value : 0,
                         RowDesc = string.Format("{0} {1}", "تسویه صندوق شماره", cofferSettlementH.DocNo + " - کسر و اضافه صندوق") + " - " + user.RowName,
                         UniqueIdentifierValue = Guid.NewGuid()
                     });
@@ -367,6 +368,7 @@ namespace BLL
             // same number is allowed.
             if (_unitOfWork.CofferSettlementHRepository.Exist(x => x.DocNo == cofferSettlementH.DocNo && x.RowID != cofferSettlementH.RowID))
             {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatCode;
             }
             cofferSettlementH.UpdateServerDateTime = _unitOfWork.CofferSettlementHRepository.GetServerDateTime();
@@ -446,8 +448,8 @@ namespace BLL
                         RelateRowID = item.Coffer_ID,
                         Acc2RowID = item.UserID,
                         Description = "کسر و اضافه وجوه نقد با احتساب تخفیفات دستی",
-                        BedPrice = (item.CashReceived + item.DocumentsPrice) < (item.TotalCashSale - item.DiscountPrice) ? item.TotalCashSale.Value - item.DiscountPrice.Value - item.CashReceived.Value : 0,
-                        BesPrice = (item.CashReceived + item.DocumentsPrice) > (item.TotalCashSale - item.DiscountPrice) ? item.CashReceived.Value + item.DiscountPrice.Value - item.TotalCashSale.Value : 0,
+                        BedPrice = (item.CashReceived + item.DocumentsPrice) < (item.TotalCashSale - item.DiscountPrice) ? item.TotalCashSale.Value - item.DiscountPrice.Value - item.CashReceived.Value - item.DocumentsPrice.Value : 0,
+                        BesPrice = (item.CashReceived + item.DocumentsPrice) > (item.TotalCashSale - item.DiscountPrice) ? item.CashReceived.Value + item.DocumentsPrice.Value + item.DiscountPrice.Value - item.TotalCashSale.Value : 0,
                         RowDesc = string.Format("{0} {1}", "تسویه صندوق شماره", cofferSettlementH.DocNo + " - کسر و اضافه صندوق نقدی"),
                         UniqueIdentifierValue = Guid.NewGuid()
                     });
@@ -590,13 +592,15 @@ namespace BLL
                 // The cashier's previous closing is the highest RowID among that user's earlier
                 // closings. Its insert time opens the shift window, and this closing's insert time
                 // closes it.
-                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == item.UserID && x.MDateInsert < item.MDateInsert && x.RowID != item.RowID).Max(x => x.RowID);
+                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == item.UserID && x.MDateInsert < item.MDateInsert && x.RowID != item.RowID).Select(x => x.RowID).DefaultIfEmpty().Max();
                 var beforeclosecoffer = _unitOfWork.CloseCofferHRepository.Get(x => x.RowID == BeforeNumber).FirstOrDefault();
+                var hasBefore = beforeclosecoffer != null;
+                var openingDate = hasBefore ? beforeclosecoffer.MDateInsert : item.MDateInsert;
                 var usercoffer = _unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(item.UserID);
 
                 // Simple documents credited to the cashier's coffer by that cashier within the
                 // shift window are summed as the document amount.
-                var docdef = _unitOfWork.SimpleDocRepository.Get(x => x.MDate >= beforeclosecoffer.MDateInsert && x.MDate <= item.MDateInsert && x.AccID_Creditor == usercoffer.Coffer_ID && x.InsertedBy == usercoffer.UserInfo_ID);
+                var docdef = _unitOfWork.SimpleDocRepository.Get(x => (!hasBefore || x.MDate >= openingDate) && x.MDate <= item.MDateInsert && x.AccID_Creditor == usercoffer.Coffer_ID && x.InsertedBy == usercoffer.UserInfo_ID);
                 var defsum = docdef.Sum(x => x.DocPrice);
                 List<CofferSettlementPosModel> cofferPoses = new List<CofferSettlementPosModel>();
 
@@ -606,7 +610,7 @@ namespace BLL
                 {
                     var whDoch = _unitOfWork.WhDocHRepository
                     .Get(x => (x.Fix_WhDocType2_ID == 2 || x.Fix_WhDocType2_ID == 21) && x.InsertedBy == item.UserID &&
-                         x.MDate >= beforeclosecoffer.MDateInsert && x.MDate <= item.MDateInsert).GroupBy(x => x.InsertedBy).FirstOrDefault();
+                         (!hasBefore || x.MDate >= openingDate) && x.MDate <= item.MDateInsert).GroupBy(x => x.InsertedBy).FirstOrDefault();
                     if (whDoch != null)
                     {
                         var whDocHIds = whDoch.Select(x => x.RowID);
@@ -631,7 +635,7 @@ namespace BLL
                 {
                     // The system amount per POS is the sum of settle prices on that cashier's
                     // warehouse documents in the shift window.
-                    var whdoch = _unitOfWork.WhDocHBankAccountRepository.Get(x => x.POS_ID == one.POS_ID && x.WhDocH.InsertedBy == one.CloseCofferH.UserID && x.WhDocH.MDate <= item.MDateInsert && x.WhDocH.MDate >= beforeclosecoffer.MDateInsert);
+                    var whdoch = _unitOfWork.WhDocHBankAccountRepository.Get(x => x.POS_ID == one.POS_ID && x.WhDocH.InsertedBy == one.CloseCofferH.UserID && x.WhDocH.MDate <= item.MDateInsert && (!hasBefore || x.WhDocH.MDate >= openingDate));
                     cofferPoses.Add(new CofferSettlementPosModel()
                     {
                         PosID = one.POS?.RowID ?? 0,
@@ -657,8 +661,8 @@ namespace BLL
                     CofferSettlementPos = cofferPoses,
                     CofferID = item.Coffer_ID,
                     CloseCofferHID = item.RowID,
-                    OpeningCofferFDate = beforeclosecoffer.FDateInsert,
-                    OpeningCofferTime = beforeclosecoffer.FTimeInsert,
+                    OpeningCofferFDate = beforeclosecoffer?.FDateInsert,
+                    OpeningCofferTime = beforeclosecoffer?.FTimeInsert,
                     ClosingCofferFDate = item.FDateInsert,
                     ClosingCofferMDate = item.MDateInsert,
                     DeficitAndOverPlus = -(item.TotalCashSale + item.CardReaderSale).Value,
@@ -686,15 +690,17 @@ namespace BLL
             foreach (var item in cofferSettlementH.CofferSettlementD)
             {
                 var close = _unitOfWork.CloseCofferHRepository.GetById(item.CloseCofferH_ID);
-                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == close.UserID && x.MDateInsert < close.MDateInsert && x.RowID != close.RowID).Max(x => x.RowID);
+                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == close.UserID && x.MDateInsert < close.MDateInsert && x.RowID != close.RowID).Select(x => x.RowID).DefaultIfEmpty().Max();
                 var beforeclosecoffer = _unitOfWork.CloseCofferHRepository.Get(x => x.RowID == BeforeNumber).FirstOrDefault();
+                var hasBefore = beforeclosecoffer != null;
+                var openingDate = hasBefore ? beforeclosecoffer.MDateInsert : close.MDateInsert;
                 var cofferuser = _unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(item.UserID);
-                var defsum = _unitOfWork.SimpleDocRepository.Get(x => x.MDate >= beforeclosecoffer.MDateInsert && x.MDate <= close.MDateInsert && x.AccID_Creditor == cofferuser.Coffer_ID && x.InsertedBy == cofferuser.UserInfo_ID).Sum(x => x.DocPrice);
+                var defsum = _unitOfWork.SimpleDocRepository.Get(x => (!hasBefore || x.MDate >= openingDate) && x.MDate <= close.MDateInsert && x.AccID_Creditor == cofferuser.Coffer_ID && x.InsertedBy == cofferuser.UserInfo_ID).Sum(x => x.DocPrice);
                 var cofferPoses = new List<CofferSettlementPosModel>();
                 foreach (var one in item.CofferSettlementPos)
                 {
 
-                    var whdoch = _unitOfWork.WhDocHBankAccountRepository.Get(x => x.POS_ID == one.POS_ID && x.WhDocH.InsertedBy == close.UserID && x.WhDocH.MDate <= close.MDateInsert && x.WhDocH.MDate >= beforeclosecoffer.MDateInsert);
+                    var whdoch = _unitOfWork.WhDocHBankAccountRepository.Get(x => x.POS_ID == one.POS_ID && x.WhDocH.InsertedBy == close.UserID && x.WhDocH.MDate <= close.MDateInsert && (!hasBefore || x.WhDocH.MDate >= openingDate));
 
                     cofferPoses.Add(new CofferSettlementPosModel()
                     {
@@ -800,8 +806,10 @@ namespace BLL
                     TotalCashReceived = item.TotalCashReceived,
                     TotalCardReaderReceived = item.TotalCardReaderReceived,
                     FDateInsert = item.FDateInsert,
+                    MDateInsert = item.MDateInsert,
                     FTimeInsert = item.FTimeInsert,
                     FDateUpdate = item.FDateUpdate,
+                    MDateUpdate = item.MDateUpdate,
                     FTimeUpdate = item.FTimeUpdate,
                     DocNo = item.DocNo,
                     DocFDate = item.DocFDate,
@@ -811,9 +819,8 @@ namespace BLL
                     UpdatedByName = item.UpdatedBy != null ? users.FirstOrDefault(x => x.RowID == item.UpdatedBy.Value).RowName : "",
                 });
             }
-            // If the text does not parse, number stays 0, so AllRows also matches rows whose
-            // number or totals equal 0.
-            if (decimal.TryParse(Tools.CurrencyToString(text), out number)) { }
+            // If the text does not parse, AllRows matches on the document date only.
+            bool isNumber = decimal.TryParse(Tools.CurrencyToString(text), out number);
             Type tModel = typeof(CofferSettlementHModel);
             PropertyInfo property = tModel.GetProperty(field);
             // A Between search on an insert or update date runs against the matching MDate
@@ -834,7 +841,7 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    returnValue = returnValue.Where(x => x.DocNo == number || x.DocFDate.Contains(text) || x.TotalCashSale == number || x.TotalCardReaderSale == number || x.TotalCashReceived == number || x.TotalCardReaderReceived == number).ToList();
+                    returnValue = returnValue.Where(x => x.DocFDate.Contains(text) || (isNumber && (x.DocNo == number || x.TotalCashSale == number || x.TotalCardReaderSale == number || x.TotalCashReceived == number || x.TotalCardReaderReceived == number))).ToList();
                     break;
                 default:
                     // Any other field is filtered by reflection on the property with that name.
@@ -919,10 +926,12 @@ namespace BLL
             foreach (var item in items)
             {
                 var close = _unitOfWork.CloseCofferHRepository.GetById(item.CloseCofferH_ID);
-                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == close.UserID && x.MDateInsert < close.MDateInsert && x.RowID != close.RowID).Max(x => x.RowID);
+                var BeforeNumber = _unitOfWork.CloseCofferHRepository.Get(x => x.UserID == close.UserID && x.MDateInsert < close.MDateInsert && x.RowID != close.RowID).Select(x => x.RowID).DefaultIfEmpty().Max();
                 var beforeclosecoffer = _unitOfWork.CloseCofferHRepository.Get(x => x.RowID == BeforeNumber).FirstOrDefault();
+                var hasBefore = beforeclosecoffer != null;
+                var openingDate = hasBefore ? beforeclosecoffer.MDateInsert : close.MDateInsert;
                 var appseting = _unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(item.UserID);
-                var simpeDoc = _unitOfWork.SimpleDocRepository.Get(x => x.InsertedBy == appseting.UserInfo_ID && x.MDate >= beforeclosecoffer.MDateInsert && x.MDate <= close.MDateInsert && x.AccID_Creditor == appseting.Coffer_ID);
+                var simpeDoc = _unitOfWork.SimpleDocRepository.Get(x => x.InsertedBy == appseting.UserInfo_ID && (!hasBefore || x.MDate >= openingDate) && x.MDate <= close.MDateInsert && x.AccID_Creditor == appseting.Coffer_ID);
                 returnValue.Add(new CofferSettlementDModel()
                 {
                     RowID = item.RowID,
@@ -944,8 +953,8 @@ namespace BLL
                     DocumentPrice = item.DocumentsPrice
                 });
             }
-            // The projection recomputes DeficitAndOverPlus as received + documents − sales −
-            // discount. For example, 900 + 400 + 100 − 1400 − 50 gives −50.
+            // The projection recomputes DeficitAndOverPlus as received + documents − (sales −
+            // discount). For example, 900 + 400 + 100 − (1400 − 50) gives 50.
             return returnValue.Select(x => new CofferSettlementDModel()
             {
                 RowID = x.RowID,
@@ -962,7 +971,7 @@ namespace BLL
                 ClosingCofferFDate = x.ClosingCofferFDate,
                 Deficit = x.CashReceived + x.CardReaderReceived < x.TotalCashSale + x.CardReaderSale ? Math.Abs((x.CashReceived + x.CardReaderReceived).Value - (x.TotalCashSale + x.CardReaderSale).Value) : 0,
                 Addition = (x.CashReceived + x.CardReaderReceived) > (x.TotalCashSale + x.CardReaderSale) ? (x.CashReceived + x.CardReaderReceived).Value - (x.TotalCashSale + x.CardReaderSale).Value : 0,
-                DeficitAndOverPlus = ((x.CashReceived + x.CardReaderReceived) + (x.DocumentPrice ?? 0)).Value - ((x.TotalCashSale + x.CardReaderSale) + (x.DiscountPrice ?? 0)).Value,
+                DeficitAndOverPlus = ((x.CashReceived + x.CardReaderReceived) + (x.DocumentPrice ?? 0)).Value - ((x.TotalCashSale + x.CardReaderSale) - (x.DiscountPrice ?? 0)).Value,
                 DiscountPrice = x.DiscountPrice,
                 DocumentPrice = x.DocumentPrice
             }).ToList();
