@@ -73,9 +73,8 @@ namespace BLL
                     MDateEnd=item.MDate2
                 });
             }
-            // When the text does not parse, num stays 0, so "AllRows" also matches groups whose
-            // discount is exactly 0.
-            double.TryParse(Tools.CurrencyToString(text), out num);
+            // When the text does not parse, "AllRows" skips the discount-percent comparison.
+            bool isNumber = double.TryParse(Tools.CurrencyToString(text), out num);
             PropertyInfo propertyInfo = typeof(DiscountGroupGoodModel).GetProperty(field);
             // For a Between search the range is applied to the MDate properties rather than the
             // FDate ones; the FDate fields are used for every other condition.
@@ -91,7 +90,7 @@ namespace BLL
                     // A row matches on name, description or an exact discount-percent match; a
                     // null name or description throws.
                     discountGroupGoods = discountGroupGoods.Where(x => x.DiscountGroupGoodName.Contains(text) ||
-                    x.Description.Contains(text) || x.DiscountPercent == num).ToList();
+                    x.Description.Contains(text) || (isNumber && x.DiscountPercent == num)).ToList();
 
                     break;
                 case "IsScheduled":
