@@ -74,11 +74,11 @@ namespace BLL
                 });
             }
             // TryParse leaves the value at 0 when the text is empty, null or not a plain number,
-            // so a percent filter then compares against 0. Only thousands separators are allowed;
-            // a decimal point or a sign makes the parse fail.
-            double.TryParse(text, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
-            double.TryParse(txtBetween1, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out betweenNum1);
-            double.TryParse(txtBetween2, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out betweenNum2);
+            // so a percent filter then compares against 0. Thousands separators and a decimal point
+            // are allowed; a sign makes the parse fail.
+            double.TryParse(text, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out num);
+            double.TryParse(txtBetween1, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out betweenNum1);
+            double.TryParse(txtBetween2, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out betweenNum2);
             // The range starts at midnight of time1's day and ends at 23:59:59 of time2's day, so
             // both end days are included whatever time of day was passed in.
             var dateStart = new DateTime(time1.Year, time1.Month, time1.Day, 0, 0, 0);
