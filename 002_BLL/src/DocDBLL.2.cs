@@ -116,9 +116,10 @@ namespace BLL
                         BesPrice = x.Remainder < 0 ? Math.Abs(x.Remainder) : 0,
                     }).FirstOrDefault();
 
-                    // When there are no remainders, FirstOrDefault yields null and a null entry is
-                    // added; the searches below then dereference it.
-                    Docds.Add(wealth);
+                    // When there are no remainders, FirstOrDefault yields null and nothing is
+                    // added.
+                    if (wealth != null)
+                        Docds.Add(wealth);
 
 
                     break;
@@ -126,10 +127,8 @@ namespace BLL
 
             }
 
-            // If text does not parse, module stays 0, so an "AllRows" search also matches every
-            // row with a zero debit or zero credit. Because each balance has one side zero, that
-            // is every row.
-            Decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
+            // The amount is only compared in an "AllRows" search when text parses as a number.
+            var isNumber = Decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
             // GetProperty returns null for "ShowAll" and "AllRows"; the property is only used by
             // the default branch.
             PropertyInfo propertyInfo = typeof(DocDModel).GetProperty(fieldName);
@@ -141,8 +140,8 @@ namespace BLL
                     // Contains is case-sensitive here, since it runs on an in-memory list.
                     Docds = Docds.Where(x => x.AccountCode.Contains(text)
                             || x.AccountName.Contains(text)
-                            || x.BedPrice == module
-                            || x.BesPrice == module).ToList();
+                            || (isNumber && x.BedPrice == module)
+                            || (isNumber && x.BesPrice == module)).ToList();
                     break;
                 default:
                     Docds = FilterData<DocDModel>.Filter(stringOrNumeric, stringSearch, numericSearch, Docds, propertyInfo, text, between1, between2);
@@ -199,7 +198,7 @@ namespace BLL
             var financialStart = new DateTime(financialYearStart.Value.Year, financialYearStart.Value.Month, financialYearStart.Value.Day, 0, 0, 0);
             var financialEnd = new DateTime(financialYearEnd.Value.Year, financialYearEnd.Value.Month, financialYearEnd.Value.Day, 23, 59, 59);
             decimal module;
-            decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
+            var isNumber = decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
             PropertyInfo propertyInfo = typeof(DocDModel).GetProperty(field);
             var Docds = _unitOfWork.DocDRepository.GetDocDForDayBook(doc1, doc2, financialStart, financialEnd);
             switch (field)
@@ -211,8 +210,8 @@ namespace BLL
                     // not AccountCode or AccountName.
                     Docds = Docds.Where(x => x.TotalAccount.Contains(text)
                             || x.AccountLedgerType.Contains(text)
-                            || x.BedPrice == module
-                            || x.BesPrice == module);
+                            || (isNumber && x.BedPrice == module)
+                            || (isNumber && x.BesPrice == module));
                     break;
                 default:
                     Docds = FilterData<DocDModel>.Filter(stringOrNumeric, st_stringSearch, st_numericSearch, Docds, propertyInfo, text, between1, between2);
@@ -251,7 +250,7 @@ namespace BLL
                     break;
             }
             decimal module;
-            decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
+            var isNumber = decimal.TryParse(DBAL.Tools.CurrencyToString(text), out module);
             PropertyInfo propertyInfo = typeof(DocDModel).GetProperty(field);
             switch (field)
             {
@@ -260,8 +259,8 @@ namespace BLL
                 case "AllRows":
                     Docds = Docds.Where(x => x.TotalAccount.Contains(text)
                             || x.AccountLedgerType.Contains(text)
-                            || x.BedPrice == module
-                            || x.BesPrice == module);
+                            || (isNumber && x.BedPrice == module)
+                            || (isNumber && x.BesPrice == module));
                     break;
                 default:
                     Docds = FilterData<DocDModel>.Filter(stringOrNumeric, st_stringSearch, st_numericSearch, Docds, propertyInfo, text, between1, between2);
