@@ -2,6 +2,7 @@ using Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using DBAL;
@@ -33,7 +34,7 @@ namespace BLL
                 // The opening balance sums only rows dated before the first day of the range in
                 // the same fiscal year, so every row shown later continues from this figure.
                 // Without an account type it stays at zero.
-                var accSum = _unitOfWork.DocDRepository.Get_sum_DocD("SELECT {fn ifnull(SUM(bedprice),0)} as Bed,{fn ifnull(SUM(BesPrice),0)} as Bes from DocD inner join doch on docd.doch_ID=docH.rowID where(Fix_Acc2Type_ID =" + acc2Type + " and Acc2RowID = " + acc2RowId + " and doch.mdate <'" + d1.ToString() + "' and doch.FinancialYear_ID =" + financial + ")");
+                var accSum = _unitOfWork.DocDRepository.Get_sum_DocD("SELECT {fn ifnull(SUM(bedprice),0)} as Bed,{fn ifnull(SUM(BesPrice),0)} as Bes from DocD inner join doch on docd.doch_ID=docH.rowID where(Fix_Acc2Type_ID =" + acc2Type + " and Acc2RowID = " + acc2RowId + " and doch.mdate <'" + d1.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "' and doch.FinancialYear_ID =" + financial + ")");
                 bedPrice = accSum.Bed;
                 besPrice = accSum.Bes;
             }
@@ -90,7 +91,7 @@ namespace BLL
                     break;
                 case "AllRows":
                     result = (from x in result
-                              where x.DocDescription.Contains(text) || x.BedPrice == number || x.BesPrice == number ||
+                              where (x.DocDescription ?? "").Contains(text) || x.BedPrice == number || x.BesPrice == number ||
                                     x.AccountBalance == number || x.RemainingType.Contains(text)
                               select x).ToList();
                     break;
