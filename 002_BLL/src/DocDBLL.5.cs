@@ -158,10 +158,11 @@ namespace BLL
                 {
                     if (whDocH.SettlePrice != 0)
                     {
-                        // One debit/credit pair is written per cash payment entry. Each pair
-                        // carries the header SettlePrice, not an amount taken from the entry.
-                        // Example: two entries with SettlePrice 300 give two pairs of 300. An
-                        // empty list writes nothing here.
+                        // One debit/credit pair is written for the first cash payment entry
+                        // only. The pair carries the header SettlePrice, not an amount taken from
+                        // the entry. Example: two entries with SettlePrice 300 give one pair of
+                        // 300. An empty list writes nothing here.
+                        bool cashRowsPosted = false;
                         foreach (WhDocHCashPayment whDocHCashPayment in ListWhDocHCashPayments)
                         {
 
@@ -224,7 +225,8 @@ namespace BLL
                                         break;
                                     }
                             }
-                            InsertDocD(D3Cash);
+                            if (!cashRowsPosted)
+                                InsertDocD(D3Cash);
 
 
                             DocD D4Cash = new DocD
@@ -283,7 +285,11 @@ namespace BLL
                                         break;
                                     }
                             }
-                            InsertDocD(D4Cash);
+                            if (!cashRowsPosted)
+                            {
+                                InsertDocD(D4Cash);
+                                cashRowsPosted = true;
+                            }
                             // The payment is stored after both of its voucher rows, inside the
                             // same transaction.
                             InsertWhDocHCashPayment(whDocHCashPayment);
@@ -348,7 +354,7 @@ namespace BLL
                                     // The detail id follows the same choice: the POS id for a card
                                     // reader without auto-settlement, otherwise the bank account
                                     // id.
-                                    D3Cach.Acc2RowID = whDocHBankAccount.POS != null && userSettings.CardReaderAutoSettlement != true ? whDocHBankAccount.POS_ID : whDocHBankAccount.BankAccount_ID;
+                                    D3Cach.Acc2RowID = whDocHBankAccount.POS_ID != null && userSettings.CardReaderAutoSettlement == false ? whDocHBankAccount.POS_ID : whDocHBankAccount.BankAccount_ID;
                                     break;
                                 }
                             case (int)DocHType.SalesReturn:
@@ -515,9 +521,10 @@ namespace BLL
             }
             catch
             {
-                // Any exception undoes the delete and all inserts. It is not rethrown, so the
-                // caller returns normally either way.
+                // Any exception undoes the delete and all inserts, and is then rethrown to the
+                // caller.
                 _unitOfWork.TransactionRollBack();
+                throw;
             }
         }
     }
