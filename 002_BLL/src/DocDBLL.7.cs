@@ -27,7 +27,7 @@ namespace BLL
                 {
                     Models.CapitalOpeningDocument doc = new Models.CapitalOpeningDocument
                     {
-                        ID = (int)maxId + 1,
+                        ID = ++maxId,
                         FinancierID = item.Select(x => x.Acc2RowID).FirstOrDefault() ?? 0,
                         FinancierCode = persons.FirstOrDefault(x => x.RowID == item.Select(y => y.Acc2RowID).FirstOrDefault()).RowCode,
                         FinancierName = persons.FirstOrDefault(x => x.RowID == item.Select(y => y.Acc2RowID).FirstOrDefault()).RowName,
