@@ -289,8 +289,8 @@ namespace BLL
 
             decimal number;
             // The text is run through Tools.CurrencyToString before parsing. If parsing fails,
-            // number stays 0, so the AllRows search also matches rows with zero turnover.
-            decimal.TryParse(Tools.CurrencyToString(text), out number);
+            // the AllRows search matches on the account name and code only.
+            bool isNumber = decimal.TryParse(Tools.CurrencyToString(text), out number);
 
             var targetProperty = typeof(DocDModel).GetProperty(fieldName);
             switch (fieldName)
@@ -301,7 +301,7 @@ namespace BLL
                     break;
                 case "AllRows":
                     result = result.Where(x => x.AccountName.Contains(text) || x.AccountCode.Contains(text)
-                || x.BedTurnover == number || x.BesTurnover == number).ToList();
+                || (isNumber && (x.BedTurnover == number || x.BesTurnover == number))).ToList();
                     break;
                 default:
                     result = FilterData<DocDModel>.Filter(stringOrNumeric,
