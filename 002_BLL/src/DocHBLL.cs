@@ -79,10 +79,10 @@ namespace BLL
             {
                 case "ShowAll": break;
                 case "AllRows":
-                    // Contains throws if DocDate, DocType or DocDescription is null on any row.
-                    results = results.Where(x => (x.DocDate.Contains(text) ||
-                                                 x.DocType.Contains(text) ||
-                                                 x.DocDescription.Contains(text))).ToList();
+                    // A null DocDate, DocType or DocDescription on a row simply does not match.
+                    results = results.Where(x => ((x.DocDate?.Contains(text) ?? false) ||
+                                                 (x.DocType?.Contains(text) ?? false) ||
+                                                 (x.DocDescription?.Contains(text) ?? false))).ToList();
                     break;
                 default:
                     results = FilterData<DocHModel>.Filter(stringOrNumeric, stringSearch, numericSearch, results, prop, text, between1, between2, mDateMinus, mDatePlus);
