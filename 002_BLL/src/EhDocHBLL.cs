@@ -178,6 +178,12 @@ namespace BLL
         /// </summary>
         public DBChangesEnum UpdateEhDocH(EhDocHModel ehDocHModel)
         {
+            // The same per-type DocNo uniqueness as on insert applies, but the document itself is
+            // excluded so it can keep its own number. This early return happens before
+            // BeginTransaction and before the header is changed, so nothing is left open.
+            if (_unitOfWork.EhDocHRepository.Exist(x => x.RowID != ehDocHModel.RowID && x.DocNo == ehDocHModel.DocNo && x.Fix_EhDocType_ID == ehDocHModel.EhDocTypeID))
+                return DBChangesEnum.RepeatCode;
+
             _unitOfWork.BeginTransaction();
 
             // The same quantity split as on insert applies here. Rows keep the RowID sent from the
@@ -212,8 +218,9 @@ namespace BLL
 
             EhDocH ehDocH = _unitOfWork.EhDocHRepository.GetById(ehDocHModel.RowID);
 
-            // The type may change on edit. The voucher lookup below then uses the new type (22 or
-            // 23), so it only finds a voucher that was created under that type.
+            // The type may change on edit. The voucher lookup below uses the type held before this
+            // edit, and the voucher is then moved to the new type (22 or 23).
+            var oldEhDocTypeId = ehDocH.Fix_EhDocType_ID;
             ehDocH.Fix_EhDocType_ID = ehDocHModel.EhDocTypeID;
             ehDocH.Branch_ID = ehDocHModel.BranchID;
             ehDocH.FinancialYear_ID = ehDocHModel.FinancialYearID;
@@ -248,12 +255,6 @@ namespace BLL
             ehDocH.SettlePrice = ehDocHModel.SettlePrice;
             ehDocH.Coffer_ID = ehDocHModel.Coffer_ID;
 
-            // The same per-type DocNo uniqueness as on insert applies, but the document itself is
-            // excluded so it can keep its own number. This early return happens after
-            // BeginTransaction, with no rollback on this path.
-            if (_unitOfWork.EhDocHRepository.Exist(x => x.RowID != ehDocH.RowID && x.DocNo == ehDocH.DocNo && x.Fix_EhDocType_ID == ehDocH.Fix_EhDocType_ID))
-                return DBChangesEnum.RepeatCode;
-
             // Existing rows are deleted before the header's new row list is saved, so rows that
             // were removed in the editor do not survive.
             var currentEhDocDs = _unitOfWork.EhDocDRepository.Get(x => x.EhDocH_ID == ehDocH.RowID);
@@ -265,8 +266,9 @@ namespace BLL
             // from the model above.
             ehDocH.UpdateServerDateTime = _unitOfWork.EhDocHRepository.GetServerDateTime();
 
-            byte docHType = (byte)(ehDocH.Fix_EhDocType_ID == 1 ? 22 : 23);
+            byte docHType = (byte)(oldEhDocTypeId == 1 ? 22 : 23);
             DocH docH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(ehDocH.RowID, docHType);
+            docH.Fix_DocHType_ID = (byte)(ehDocH.Fix_EhDocType_ID == 1 ? 22 : 23);
             // The description is rebuilt so that a changed DocNo shows in the voucher. The new
             // lines copy this same text.
             docH.RowDesc = ehDocH.Fix_EhDocType_ID == 1 ? $"خرید اموال شماره {ehDocH.DocNo}" : $"فروش اموال شماره {ehDocH.DocNo}";
@@ -483,7 +485,7 @@ namespace BLL
                         x.RowDesc.Contains(text) ||
                         x.InsertedByName.Contains(text) || x.FTimeInsert.Contains(text) ||
                         x.FDateInsert.Contains(text) || x.UpdatedByName.Contains(text) ||
-                        x.FTimeUpdate.Contains(text) || x.FDateUpdate.Contains(text)).ToList();
+                        (x.FTimeUpdate ?? "").Contains(text) || (x.FDateUpdate ?? "").Contains(text)).ToList();
                     break;
                 default:
                     list = FilterData<EhDocHModel>.Filter(stringOrNumeric, SASsting, SASint, list, filterFeild, text, between1, between2,
