@@ -242,15 +242,14 @@ namespace BLL
         }
 
         /// <summary>
-        /// Assumes every RowCode parses as an integer; the numeric maximum plus one is suggested,
-        /// e.g. codes "7" and "12" give 13. An empty table gives 1.
+        /// The numeric maximum plus one is suggested, e.g. codes "7" and "12" give 13; a code that
+        /// does not parse as an integer counts as 0. An empty table gives 1.
         /// </summary>
         public int GenerateCode()
         {
             var codes = _unitOfWork.EstateRepository.Get().Select(x => x.RowCode);
-            // Max runs over the strings, so the highest code by text order is the one converted,
-            // not necessarily the largest number.
-            return codes.Count() > 0 ? Convert.ToInt32(codes.Max()) + 1 : 1;
+            // Every code is converted before Max runs, so the largest number is the one used.
+            return codes.Count() > 0 ? codes.ToList().Max(x => int.TryParse(x, out int code) ? code : 0) + 1 : 1;
         }
 
         /// <summary>
@@ -284,7 +283,7 @@ namespace BLL
                 case "All":
                     break;
                 case "AllRows":
-                    estates = estates.Where(x => (x.RowName.Contains(text) || x.RowCode.Contains(text) || x.RowDesc.Contains(text))).ToList();
+                    estates = estates.Where(x => (x.RowName.Contains(text) || x.RowCode.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text)))).ToList();
                     break;
                 default:
                     estates = FilterData<EstateModel>.Filter(stringOrNumeric, stringSearch, numericSearch, estates, propertyInfo, text, between1, between2, null, null);
@@ -415,7 +414,7 @@ namespace BLL
             double textValue;
             // Text that fails to parse leaves the value at 0, so an "AllRows" search with
             // non-numeric text also matches rows whose quantity is exactly 0.
-            double.TryParse(text, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out textValue);
+            double.TryParse(text, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out textValue);
             double between1Value;
             double.TryParse(between1, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out between1Value);
             double between2Value;
