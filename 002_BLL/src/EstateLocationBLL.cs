@@ -67,7 +67,7 @@ namespace BLL
                 case "All":
                     break;
                 case "AllRows":
-                    estateLocations = estateLocations.Where(x => (x.RowName.Contains(text) || x.RowDesc.Contains(text))).ToList();
+                    estateLocations = estateLocations.Where(x => (x.RowName.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text)))).ToList();
                     break;
                 default:
                     estateLocations = FilterData<Models.EstateLocationModel>.Filter(stringOrNumeric, stringSearch, numericSearch, estateLocations, propertyInfo, text, "", "", null, null);
