@@ -78,8 +78,8 @@ namespace BLL
                 case "ShowAll": break;
 
                 case "AllRows":
-                    // Contains throws if RowName or RowDesc is null on any row.
-                    results = results.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    // Contains throws if RowName is null on any row; a null RowDesc is treated as no match.
+                    results = results.Where(x => x.RowName.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
 
                 default:
