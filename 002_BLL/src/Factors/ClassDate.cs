@@ -16,11 +16,11 @@ namespace BLL.Factors
             string Month;
             string Year;
             string result = "";
-            // DateTime.Now is read three times; across midnight the parts could come from
-            // different days.
-            Year = pc.GetYear(DateTime.Now).ToString();
-            Month = pc.GetMonth(DateTime.Now).ToString("00");
-            Day = pc.GetDayOfMonth(DateTime.Now).ToString("00");
+            // DateTime.Now is read once so all parts come from the same day.
+            DateTime now = DateTime.Now;
+            Year = pc.GetYear(now).ToString();
+            Month = pc.GetMonth(now).ToString("00");
+            Day = pc.GetDayOfMonth(now).ToString("00");
             result = Year + "/" + Month + "/" + Day;
 
             return result;
