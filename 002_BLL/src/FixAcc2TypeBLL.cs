@@ -92,13 +92,12 @@ namespace BLL
         {
             int maxCode = 1;
             // This returns 1 when the parent has no children. If every child has a null code, Max
-            // returns null and int.Parse throws.
+            // throws on the empty sequence.
             if (_unitOfWork.FixAcc2Repository.Exist(x => x.Fix_Acc1_ID == acc1Id))
             {
-                // The RowCode values are strings, so Max compares them as text. For example, "9"
-                // beats "10", giving 10 rather than 11. int.Parse throws if the largest code is
-                // not numeric.
-                maxCode = int.Parse(_unitOfWork.FixAcc2Repository.Get(x => (x.RowCode != null) && (x.Fix_Acc1_ID == acc1Id)).Max(x => x.RowCode)) + 1;
+                // The RowCode values are strings, so each is parsed as a number before taking the
+                // maximum; a code that is not a number counts as 0.
+                maxCode = _unitOfWork.FixAcc2Repository.Get(x => (x.RowCode != null) && (x.Fix_Acc1_ID == acc1Id)).ToList().Max(x => int.TryParse(x.RowCode, out int code) ? code : 0) + 1;
             }
             return maxCode;
         }
