@@ -107,9 +107,9 @@ namespace BLL
             int maxCode = 1;
             if (_unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id).Count() > 0)
             {
-                // Max on a string RowCode is a text comparison. For example, codes "2" and "10"
-                // give "2", so the method returns 3. A non-numeric code makes int.Parse throw.
-                maxCode = int.Parse(_unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id).Max(x => x.RowCode)) + 1;
+                // Each RowCode is parsed before Max, so codes compare as numbers. A code that is
+                // not a number counts as 0.
+                maxCode = _unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id).AsEnumerable().Max(x => int.TryParse(x.RowCode, out int code) ? code : 0) + 1;
             }
             return maxCode;
         }
@@ -121,7 +121,7 @@ namespace BLL
             // uniqueness rule in InsertAcc3_NotRepeatCode.
             if (_unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id && x.RowLevel==level&&x.FatherID==father).Count() > 0)
             {
-                maxCode = int.Parse(_unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id && x.RowLevel == level && x.FatherID == father).Max(x => x.RowCode)) + 1;
+                maxCode = _unitOfWork.FixAcc3Repository.Get(x => x.Fix_Acc2TypeID == acc2Id && x.RowLevel == level && x.FatherID == father).AsEnumerable().Max(x => int.TryParse(x.RowCode, out int code) ? code : 0) + 1;
             }
             return maxCode;
         }
