@@ -325,7 +325,10 @@ namespace BLL
                     var codingSystemExist = _unitOfWork.GoodCodingSystemsRepository.Exist(x => x.RowCode == item.Barcode && x.Good_ID != good.RowID);
                     var goodMeasureUnitCodingExist = _unitOfWork.GoodMeasureUnitCodingSystemsRepository.Exist(x => x.RowCode == item.Barcode && x.GoodMeasureUnit.Good_ID != good.RowID);
                     if (codingSystemExist || goodMeasureUnitCodingExist)
+                    {
+                        _unitOfWork.TransactionRollBack();
                         return DBChangesEnum.RepeatCode;
+                    }
                 }
             }
 
@@ -356,7 +359,7 @@ namespace BLL
                         CodingSystems_ID = Convert.ToInt16(one.RowID),
                         Good_ID = Convert.ToInt32(one.GoodID),
                         RowCode = one.Barcode,
-                        UniqueIdentifierValue = new Guid(),
+                        UniqueIdentifierValue = Guid.NewGuid(),
                     });
                 }
             }
@@ -1074,6 +1077,7 @@ namespace BLL
             }
             decimal searchText;
             decimal.TryParse(Tools.CurrencyToString(text), out searchText);
+            int searchInt = (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, searchText));
             var e = typeof(GoodView).GetProperty(field);
             // A date "Between" search is run on the MDate property instead of the DateInsert text.
             if (field == nameof(GoodView.DateInsert) && searchInString == StringSearch.Between)
@@ -1087,10 +1091,10 @@ namespace BLL
                 case "AllRows":
                     Good = Good.Where(x => x.ProductName.Contains(text) ||
                     x.ProductBarcode.Contains(text) || x.PurchasePrice == searchText
-                    || x.SalePrice == searchText || x.Description.Contains(text) || x.InterestRate == (int)searchText
+                    || x.SalePrice == searchText || x.Description.Contains(text) || x.InterestRate == searchInt
                     || x.ConsumerPrice == searchText || x.CategoryName.Contains(text) || x.DiscountGroupGood.Contains(text)
                     || x.TaxGroupGood.Contains(text) || x.LatinProductName.Contains(text) || x.ProductNickName.Contains(text)
-                    || x.FirstStock == (int)searchText || x.DiscountPrice == searchText || x.OrderPoint == (int)searchText
+                    || x.FirstStock == searchInt || x.DiscountPrice == searchText || x.OrderPoint == searchInt
                     || x.DefaultUnit.Contains(text) || x.SmallestUnit.Contains(text) || x.DateInsert.Contains(text));
                     break;
                 case "IsHasSize":
