@@ -247,10 +247,10 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // The filtering runs in memory. A null Description, Barcode or MeasureUnit
-                    // throws on Contains.
-                    _model = _model.Where(x => x.Description.Contains(text)
-                                               || x.Barcode.Contains(text)
+                    // The filtering runs in memory. A null Description or Barcode does not match;
+                    // a null MeasureUnit throws on Contains.
+                    _model = _model.Where(x => x.Description?.Contains(text) == true
+                                               || x.Barcode?.Contains(text) == true
                                                || x.MeasureUnit.Contains(text)
                                                || x.PurchasePrice == price
                                                || x.SalePrice == price
