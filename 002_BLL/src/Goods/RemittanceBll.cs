@@ -72,7 +72,7 @@ namespace BLL.Goods
                         type = x.Type ?? 0,
                         FinalCheck = x.FinalCheck ?? false,
                         InsertByID = (short)x.InsertBy,
-                        statusb = (int)x.Type,
+                        statusb = x.Type ?? 0,
                         status = x.FinalCheck == true ? "این سند نهایی شده است" : x.Type == null ? "" : x.Type == 1 ? "درخواست اولیه" : x.Type == 2 ? "در حال بررسی" : x.Type == 4 ? "رد شده" : "نهایی شده"
 
                     });
@@ -147,11 +147,11 @@ namespace BLL.Goods
                     InsertBy = _unitOfWork.UserInfoRepository.GetById(x.InsertBy).RowName,
                     FDateInsert = x.Fdate,
                     MDateInsert = Tools.ToGregorianDateTime(x.Fdate),
-                    FTimeInsert = x.InsertDatetime.Value.TimeOfDay.Hours + ":" + x.InsertDatetime.Value.TimeOfDay.Minutes,
+                    FTimeInsert = (x.InsertDatetime ?? DateTime.Now).TimeOfDay.Hours + ":" + (x.InsertDatetime ?? DateTime.Now).TimeOfDay.Minutes,
                     FinalCheck = x.FinalCheck ?? false,
                     InsertByID = (short)x.InsertBy,
-                    type = x.Type.Value,
-                    statusb = (int)x.Type,
+                    type = x.Type ?? 0,
+                    statusb = x.Type ?? 0,
                     status = x.FinalCheck == true ? "این سند نهایی شده است" : x.Type==1?"درخواست اولیه": x.Type == 2 ? "در حال بررسی" : x.Type == 4 ? "رد شده" : "نهایی شده"
 
                 });
@@ -283,12 +283,12 @@ namespace BLL.Goods
                     DefaultUnitID = item.MeasureUnit_ID,
                     MainUnitID = item.Main_MeasureUnit_ID,
                     goodid = item.Good_ID,
-                    TransformRatio = item.MeasureUnit_ID == item.Good.Main_MeasureUnit_ID ? 1 : data.TransformRatio,
-                    TransferValue = (double)remitD.Quantity,
+                    TransformRatio = item.MeasureUnit_ID == item.Good.Main_MeasureUnit_ID ? 1 : data?.TransformRatio ?? 1,
+                    TransferValue = (double)(remitD?.Quantity ?? 0),
                     tindoc = item.Quantity,
-                    remind = (double)remitD.Quantity - (double)item.Quantity,
-                    bad = (double)remitD.Quantity - (double)item.Quantity,
-                    Recive = (double)remitD.Recive
+                    remind = (double)(remitD?.Quantity ?? 0) - (double)item.Quantity,
+                    bad = (double)(remitD?.Quantity ?? 0) - (double)item.Quantity,
+                    Recive = (double)(remitD?.Recive ?? 0)
                 });
             }
 
@@ -311,7 +311,7 @@ namespace BLL.Goods
                 req.Add(new GoodModel
                 {
                     ID = item.RowID,
-                    Category_id = remitD.RowID,
+                    Category_id = remitD?.RowID ?? 0,
                     ProductName = item.Good.RowName,
                     ProductBarcode = item.Good.RowCode,
                     Quantity = (double)item.Quantity,
@@ -319,12 +319,12 @@ namespace BLL.Goods
                     DefaultUnitID = item.MeasureUnit_ID,
                     MainUnitID = item.Main_MeasureUnit_ID,
                     goodid = item.Good_ID,
-                    TransformRatio = item.MeasureUnit_ID == item.Good.Main_MeasureUnit_ID ? 1 : data.TransformRatio,
-                    TransferValue = (double)remitD.Quantity,
+                    TransformRatio = item.MeasureUnit_ID == item.Good.Main_MeasureUnit_ID ? 1 : data?.TransformRatio ?? 1,
+                    TransferValue = (double)(remitD?.Quantity ?? 0),
                     tindoc = item.Quantity,
-                    remind = (double)remitD.Quantity - (double)item.Quantity,
-                    bad = (double)remitD.Quantity - item.Quantity,
-                    Recive = (double)remitD.Recive - (double)item.Quantity
+                    remind = (double)(remitD?.Quantity ?? 0) - (double)item.Quantity,
+                    bad = (double)(remitD?.Quantity ?? 0) - item.Quantity,
+                    Recive = (double)(remitD?.Recive ?? 0) - (double)item.Quantity
                 });
             }
 
