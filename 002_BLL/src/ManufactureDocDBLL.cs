@@ -59,7 +59,7 @@ namespace BLL
                     Index = goodModels.Any() ? goodModels.Max(x => x.Index) + 1 : 1,
                     PurchasePrice = pprice,
                     TransformRatio = transformRatio,
-                    SumTotalPrice = (decimal)item.Quantity * pprice
+                    SumTotalPrice = (decimal)(item.Quantity * transformRatio) * pprice
                 });
             }
 
@@ -91,8 +91,8 @@ namespace BLL
                         ProductBarcode = one.Good1.RowCode,
                         ProductName = one.Good1.RowName,
                         ProductionValue = (item.CalculatedQuantity * one.ConsumeValue),
-                        MainUnitID = item.Main_MeasureUnit_ID,
-                        SmallestUnit = item.MeasureUnit.RowName,
+                        MainUnitID = one.Good1.Main_MeasureUnit_ID,
+                        SmallestUnit = one.Good1.MeasureUnit.RowName,
                         Description = item.RowDesc,
                         PurchasePrice = one.Good1.PurchasePrice,
                         TransformRatio = 1,
