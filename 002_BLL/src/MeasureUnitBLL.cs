@@ -84,10 +84,10 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Matches on name or description. A null Description throws when this runs.
+                    // Matches on name or description. A null Description does not match.
                     user = user.Where(x =>
                      x.MeasureUnitName.Contains(text) ||
-                     x.Description.Contains(text))
+                     (x.Description != null && x.Description.Contains(text)))
                      .ToList();
                     break;
                 // Always a string search with no between bounds or date range; the numeric
