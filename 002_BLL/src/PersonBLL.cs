@@ -52,6 +52,7 @@ namespace BLL
             _unitOfWork.PersonRepository.Insert(person);
             // This result is not checked. If it fails, the voucher step still runs and the second
             // Save decides what is returned.
+            _unitOfWork.BeginTransaction();
             _unitOfWork.Save();
             // Type 1 writes no opening-balance voucher. The voucher is built only after the first
             // Save, so person.RowID already holds the generated key that Acc2RowID and RelateRowID
@@ -72,8 +73,10 @@ namespace BLL
 
             if (_unitOfWork.Save())
             {
+                _unitOfWork.TransactionCommit();
                 return DBChangesEnum.Success;
             }
+            _unitOfWork.TransactionRollBack();
             return DBChangesEnum.Error;
         }
 
@@ -89,8 +92,8 @@ namespace BLL
             // this person blocks the delete.
             if (_unitOfWork.DocDRepository.Exist(x=>x.Fix_Acc1_ID==3&&x.Fix_Acc2Type_ID==1&&x.DocH.Fix_DocHType_ID!=15&&x.Acc2RowID==personId))
             {
-                // This returns while the transaction begun above is still open. No commit or
-                // rollback runs on this path.
+                // The transaction begun above is rolled back before returning on this path.
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.Error;
             }
             _unitOfWork.PersonRepository.Delete(personId);
