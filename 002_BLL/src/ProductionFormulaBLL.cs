@@ -263,7 +263,7 @@ namespace BLL
             // the exact configured length; start indexes in settings count from 1.
             if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != ""
                && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1)
-               || (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
+               || (appSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                && barcode.Length == Convert.ToInt32(appSetting.ScaleBarcode_Length))
             {
                 string realBarcode = barcode.Substring(Convert.ToInt32(appSetting.ScaleBarcode_GoodBarcodeStartIndex) - 1, Convert.ToInt32(appSetting.ScaleBarcode_GoodBarcodeLength));
