@@ -127,7 +127,7 @@ namespace BLL
                         Amount = isForSell ? (item.OutputValue) : (item.InputValue),
                         Serial = "",
                         SellUnitPrice = good.Main_MeasureUnit_ID == item.MeasureUnit_ID ? good.SalePrice : measureUnitGoods.Where(x => x.MeasureUnit_ID == item.MeasureUnit_ID).Select(x => x.SalePrice).FirstOrDefault(),
-                        Index = list.Any() ? list.Max(x => x.Index) + 1 : 1,
+                        Index = (list.Any() ? list.Max(x => x.Index) : 0) + goodModels.Count + 1,
                         UnitPrice = item.UnitPrice,
                         TransformRatio = good.Main_MeasureUnit_ID == item.MeasureUnit_ID ? 1 : measureUnitGoods.Where(x => x.MeasureUnit_ID == item.MeasureUnit_ID).Select(x => x.TransformRatio).FirstOrDefault()
                     });
