@@ -143,13 +143,11 @@ namespace BLL
                 // A fresh identifier and the server's clock stamp mark every successful edit.
                 proformaH.UniqueIdentifierValue = Guid.NewGuid();
                 proformaH.UpdateServerDateTime = _unitOfWork.ProformaHRepository.GetServerDateTime();
-                // The old rows are deleted and saved before the new ones are added. This Save's
-                // result is not checked, so if the later Save fails the deletions have already
-                // been stored.
+                // The old rows are marked for deletion before the new ones are added. Both are
+                // stored by the single Save below, so a failed Save leaves the old rows in place.
                 _unitOfWork.ProformaHInvoiceIncreaseRepository.DeleteRange(_unitOfWork.ProformaHInvoiceIncreaseRepository.Get(x => x.ProformaH_ID == proformaH.RowID));
                 _unitOfWork.ProformaHInvoiceDecreaseRepository.DeleteRange(_unitOfWork.ProformaHInvoiceDecreaseRepository.Get(x => x.ProformaH_ID == proformaH.RowID));
                 _unitOfWork.ProformaDRepository.DeleteRange(_unitOfWork.ProformaDRepository.Get(x => x.ProformaH_ID == proformaH.RowID));
-                _unitOfWork.Save();
                 // The same mapping as the insert path. Keep the two in step so that edited rows
                 // are built the same way as new ones.
                 foreach (GoodModel good in goodList)
@@ -323,17 +321,16 @@ namespace BLL
                 case "ShowAll":
                     break;
 
-                // Free-text search over every shown column. A header with a null Reference or
-                // Description makes Contains throw, as does a null InsertBy when its user lookup
-                // finds nothing.
+                // Free-text search over every shown column. A null InsertBy makes Contains throw
+                // when its user lookup finds nothing.
                 case "AllRows":
                     proformaHModels = proformaHModels.Where(x => x.DocNo == intrDocNo ||
                                                        x.TotalPrice == intrDocNo ||
                                                        x.PayablePrice == intrDocNo ||
                                                        x.PersonCode.Contains(text) ||
                                                        x.PersonName.Contains(text) ||
-                                                       x.Reference.Contains(text) ||
-                                                       x.Description.Contains(text) ||
+                                                       (x.Reference ?? "").Contains(text) ||
+                                                       (x.Description ?? "").Contains(text) ||
                                                        x.InsertBy.Contains(text) ||
                                                        x.InsertDate.Contains(text) ||
                                                        x.InsertTime.Contains(text) ||
