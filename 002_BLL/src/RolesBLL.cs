@@ -76,7 +76,7 @@ namespace BLL
                 case "AllRows":
                     roles = roles.Where(x => 
                     x.RowName.Contains(text) || 
-                    x.RowDesc.Contains(text)).ToList();
+                    (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     roles = FilterData<RolesModel>.Filter(StringOrNumeric.String, stringSearch, numericSearch, roles, column, text, "", "", null, null);
@@ -104,9 +104,8 @@ namespace BLL
                 });
             }
 
-            // FirstOrDefault on an empty input list returns null and this line throws, so at least
-            // one object is required.
-            int roleID = roleFixAppObject.FirstOrDefault().Roles_ID;
+            // The role id is taken from the parameter, so an empty input list is accepted.
+            int roleID = Convert.ToInt32(roleId);
             IEnumerable<short> objectID = _unitOfWork.RoleFixAppObject.Get(x => x.Roles_ID == roleID).Select(x => x.Fix_AppObject_ID);
             // Links of the role whose object is not in the given list are removed.
             List<short> newObjectID = roleFixAppObject.Select(x => x.Fix_AppObject_ID).ToList();
