@@ -101,7 +101,7 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    listOfResult = listOfResult.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    listOfResult = listOfResult.Where(x => (x.RowName != null && x.RowName.Contains(text)) || (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     // This list is always filtered as text, so the range and date arguments are
