@@ -257,10 +257,23 @@ namespace BLL
             var simpleDocBankAccounts = _unitOfWork.SimpleDocBankAccountRepository.Get(x => x.SimpleDoc_ID == simpleDoc.RowID);
             _unitOfWork.SimpleDocBankAccountRepository.DeleteRange(simpleDocBankAccounts);
             var simpleDocChequeRecHs = _unitOfWork.SimpleDocChequeRecHRepository.Get(x => x.SimpleDoc_ID == simpleDoc.RowID);
+            var removedChequeRecHIds = new List<int?>();
+            foreach (var link in simpleDocChequeRecHs)
+            {
+                if (!ChequeRecHList.Exists(c => c.ChequeRecHID == link.ChequeRecH_ID))
+                    removedChequeRecHIds.Add(link.ChequeRecH_ID);
+            }
             _unitOfWork.SimpleDocChequeRecHRepository.DeleteRange(simpleDocChequeRecHs);
             // Deletes are saved before the rebuild starts. The new links therefore do not meet the
             // old ones for the same SimpleDoc_ID.
             _unitOfWork.Save();
+            // A cheque no longer in the incoming list is removed with its detail rows, once its
+            // link is gone.
+            foreach (var chequeRecHId in removedChequeRecHIds)
+            {
+                _unitOfWork.ChequeRecDRepository.DeleteRange(_unitOfWork.ChequeRecDRepository.Get(x => x.ChequeRecH_ID == chequeRecHId));
+                _unitOfWork.ChequeRecHRepository.Delete(_unitOfWork.ChequeRecHRepository.GetById(chequeRecHId));
+            }
             var docDList = new List<DocD>();
             foreach (var cashPayment in CashPayments)
             {
