@@ -185,7 +185,7 @@ namespace BLL
                             simpleDocModel.Debtor = account5.RowName;
                             simpleDocModel.DebtorCode = account5.RowCode;
                             simpleDocModel.Creditor = person5.RowName;
-                            simpleDocModel.CreditorCode = person5.RowName;
+                            simpleDocModel.CreditorCode = person5.RowCode;
                             break;
                         case 6:  //سند ساده: وصول چک
                             var coffer6 = _unitOfWork.CofferRepository.GetById(item.AccID_Debtor); //صندوق
@@ -495,19 +495,19 @@ namespace BLL
                 case "AllRows":
                     // Matches the text against every text column, and the parsed number against
                     // the voucher number and the price. Contains is case-sensitive here. A null
-                    // Regard, Description, date or time value throws.
+                    // Regard, Description, update date or update time counts as no match.
                     simpleDocList = simpleDocList.Where(x => x.DocNo == number ||
                             x.DocPrice== number ||
                           x.Debtor.Contains(text) ||
                           x.Creditor.Contains(text) ||
-                          x.Regard.Contains(text) ||
-                          x.Description.Contains(text) ||
+                          x.Regard?.Contains(text) == true ||
+                          x.Description?.Contains(text) == true ||
                           x.InsertBy.Contains(text) ||
                           x.UpdateBy.Contains(text) ||
                           x.InsertDate.Contains(text) ||
-                          x.UpdateDate.Contains(text) ||
+                          x.UpdateDate?.Contains(text) == true ||
                           x.InsertTime.Contains(text) ||
-                          x.UpdateTime.Contains(text)).ToList();
+                          x.UpdateTime?.Contains(text) == true).ToList();
                     break;
                 default:
                     // Every other field goes to the generic filter, which uses the chosen
