@@ -119,20 +119,20 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Contains is case-sensitive and throws if any of these strings is null; only
-                    // InsertBy and UpdateBy are forced to non-null above.
+                    // Contains is case-sensitive; a null regard, description or update date/time
+                    // simply does not match, and InsertBy and UpdateBy are forced to non-null above.
                     docs = docs.Where(x => x.DocNo == value ||
                                                    x.DocPrice == (decimal)value ||
                                                    x.Debtor.Contains(text) ||
                                                    x.Creditor.Contains(text) ||
-                                                   x.Regard.Contains(text) ||
-                                                   x.Description.Contains(text) ||
+                                                   x.Regard?.Contains(text) == true ||
+                                                   x.Description?.Contains(text) == true ||
                                                    x.InsertBy.Contains(text) ||
                                                    x.UpdateBy.Contains(text) ||
                                                    x.InsertDate.Contains(text) ||
-                                                   x.UpdateDate.Contains(text) ||
+                                                   x.UpdateDate?.Contains(text) == true ||
                                                    x.InsertTime.Contains(text) ||
-                                                   x.UpdateTime.Contains(text)).ToList();
+                                                   x.UpdateTime?.Contains(text) == true).ToList();
                     break;
                 default:
                     docs = FilterData<SimpleDocModel>.Filter(stringOrNumeric, strSearch, numSearch, docs, propertyInfo, text, between1, between2, fT1, fT2);
@@ -389,8 +389,8 @@ namespace BLL
                         TotalCreditorPrice = item.BesPrice,
                         TotalDebtorPrice = item.BedPrice,
                         Acc1ID = item.Fix_Acc1_ID,
-                        Acc2TypeID = (short)item.Fix_Acc2Type_ID,
-                        Acc3ID = (int)item.Acc2RowID
+                        Acc2TypeID = (short)(item.Fix_Acc2Type_ID ?? 0),
+                        Acc3ID = (int?)item.Acc2RowID
                     });
             }
             #endregion
