@@ -69,6 +69,7 @@ namespace BLL
 
             _unitOfWork.BeginTransaction();
 
+            simpleDoc.UniqueIdentifierValue = Guid.NewGuid();
             simpleDoc.InsertServerDateTime = _unitOfWork.SimpleDocRepository.GetServerDateTime();
             _unitOfWork.SimpleDocRepository.Insert(simpleDoc);
             // Save here, before any payment rows are built, so that simpleDoc.RowID holds the key
