@@ -70,12 +70,12 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Any null RowIP, MacAddress or Serial makes Contains throw during the AllRows
+                    // A null RowIP, MacAddress or Serial is treated as not matching during the AllRows
                     // search.
                     systems = systems.Where(x => x.RowName.Contains(text) ||
-                    x.RowIP.Contains(text) ||
-                    x.MacAddress.Contains(text) ||
-                    x.Serial.Contains(text)
+                    (x.RowIP != null && x.RowIP.Contains(text)) ||
+                    (x.MacAddress != null && x.MacAddress.Contains(text)) ||
+                    (x.Serial != null && x.Serial.Contains(text))
                     ).ToList();
                     break;
                 default:
