@@ -102,7 +102,7 @@ namespace BLL
                     // A text such as "9" matches a name or description containing it, or a tax
                     // percent of exactly 9.
                     listOfResult = listOfResult.Where(x => x.TaxGroupGoodName.Contains(text)
-                    || x.Description.Contains(text) || x.TaxPercent == forConvertNumberJustForForeach).ToList();
+                    || (x.Description != null && x.Description.Contains(text)) || x.TaxPercent == forConvertNumberJustForForeach).ToList();
                     break;
                 default:
                     listOfResult = FilterData<TaxGroupGoodModel>.Filter(stringOrNumeric
