@@ -220,8 +220,8 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Searches name and description together; a null RowDesc throws here.
-                    resultList = resultList.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    // Searches name and description together; a null RowDesc does not match.
+                    resultList = resultList.Where(x => x.RowName.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     resultList = FilterData<TreasuryModel>.Filter(stringOrNumeric, stringSearch, numericSearch, resultList, propertyInfo, text);
