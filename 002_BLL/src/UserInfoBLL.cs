@@ -26,14 +26,20 @@ namespace BLL
         /// <returns>بازگشت نتیحه عملیات در فرم انام</returns>
         public DBChangesEnum InsertUserInfo(DBAL.UserInfo userInfo)
         {
-            // A transaction is opened before the duplicate checks, but the RepeatName and
-            // RepeatUserName paths return without commit or rollback.
+            // A transaction is opened before the duplicate checks, and the RepeatName and
+            // RepeatUserName paths roll it back before returning.
             _unitOfWork.BeginTransaction();
             if (_unitOfWork.UserInfoRepository.Exist(x => x.RowName == userInfo.RowName))
+            {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatName;
+            }
             else
                 if (_unitOfWork.UserInfoRepository.Exist(x => x.UserLoginName == userInfo.UserLoginName))
+            {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatUserName;
+            }
             else
             {
                 // Each insert or update takes the highest Reversion plus one, so changes can be
@@ -78,10 +84,16 @@ namespace BLL
             // Checks run in order: display name first, then login name, each excluding the user
             // itself.
             if (_unitOfWork.UserInfoRepository.Exist(x => x.RowID != userInfo.RowID && x.RowName == userInfo.RowName))
+            {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatName;
+            }
             else
             if (_unitOfWork.UserInfoRepository.Exist(x => x.RowID != userInfo.RowID && x.UserLoginName == userInfo.UserLoginName))
+            {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatUserName;
+            }
             else
             {
                 userInfo.Reversion = _unitOfWork.UserInfoRepository.GetMaxReversion() + 1;
@@ -140,7 +152,7 @@ namespace BLL
                 case "AllRows":
                     userInfos = userInfos.Where(x =>
                      x.RowName.Contains(text) ||
-                     x.RowDesc.Contains(text)).ToList();
+                     (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     userInfos = FilterData<UserInfoModel>.Filter(StringOrNumeric.String, stringSearch, numericSearch, userInfos, column, text, "", "", null, null);
