@@ -96,7 +96,7 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    listOfResult = listOfResult.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    listOfResult = listOfResult.Where(x => x.RowName.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     // Text-only filtering, so the range and date arguments are empty.
