@@ -15,8 +15,8 @@ namespace BLL
         public DBChangesEnum InsertWarehouseComputationDocH(WarehouseComputationDocH warehouseComputationDocH,
             List<GoodModel> goodList)
         {
-            // DocNo must be unique across all count documents, not only within the fiscal year
-            // that GenerateDocNo numbers by.
+            // DocNo must be unique across all count documents of every fiscal year, matching
+            // how GenerateDocNo numbers them.
             if (_unitOfWork.WarehouseComputationDocHRepository.Exist(x => x.DocNo == warehouseComputationDocH.DocNo))
                 return DBChangesEnum.RepeatCode;
             else
@@ -257,16 +257,16 @@ namespace BLL
         }
 
         /// <summary>
-        /// Numbers run per fiscal year: the first document of a year gets 1, later ones the highest
+        /// Numbers run across all fiscal years: the first document gets 1, later ones the highest
         /// DocNo plus one, so with 3 and 7 present the next is 8 and gaps are not reused.
         /// </summary>
         public long GenerateDocNo(int financial)
         {
-            if (_unitOfWork.WarehouseComputationDocHRepository.Get(x => x.FinancialYear_ID == financial).Count() == 0)
+            if (_unitOfWork.WarehouseComputationDocHRepository.Get(x => true).Count() == 0)
                 return 1;
             // Two users asking at the same time can get the same number; the uniqueness check on
             // insert then returns RepeatCode.
-            long code = _unitOfWork.WarehouseComputationDocHRepository.Get(x => x.FinancialYear_ID == financial).Max(x => x.DocNo);
+            long code = _unitOfWork.WarehouseComputationDocHRepository.Get(x => true).Max(x => x.DocNo);
             return ++code;
         }
 
@@ -343,13 +343,13 @@ namespace BLL
                 case "AllRows":
                     list = list.Where(x => !(!x.FDate.Contains(text) && x.DocNo != number
                                                                      && !x.Warehouse.Contains(text)
-                                                                     && !x.Description.Contains(text)
+                                                                     && !(x.Description ?? "").Contains(text)
                                                                      && !x.InsertBy.Contains(text)
                                                                      && !x.InsertDate.Contains(text)
                                                                      && !x.InsertTime.Contains(text) &&
                                                                      !x.UpdateBy.Contains(text)
-                                                                     && !x.UpdateDate.Contains(text)) ||
-                                            x.UpdateTime.Contains(text)).ToList();
+                                                                     && !(x.UpdateDate ?? "").Contains(text)) ||
+                                            (x.UpdateTime ?? "").Contains(text)).ToList();
                     break;
                 default:
                     list = FilterData<WarehouseComputationDocHModel>.Filter(StringOrNumeric.String, stringSearch, numericSearch, list, pInfo, text, between1,
