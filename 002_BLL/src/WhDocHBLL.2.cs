@@ -15,9 +15,13 @@ namespace BLL
         {
             _unitOfWork.BeginTransaction();
 
-            // GetById is not checked for null; an unknown id fails on the next line and leaves the
-            // transaction begun.
+            // An unknown id rolls the transaction back and returns Error.
             var whDocH = _unitOfWork.WhDocHRepository.GetById(whDocHId);
+            if (whDocH == null)
+            {
+                _unitOfWork.TransactionRollBack();
+                return DBChangesEnum.Error;
+            }
 
             var fix_WhDocType2_ID = whDocH.Fix_WhDocType2_ID;
 
@@ -133,6 +137,9 @@ namespace BLL
                 DeletedInvoicesD = deletedInvoicesD.ToList()
             });
 
+            // Increase and decrease rows are deleted in the same save as the header they depend on.
+            _unitOfWork.WhDocHInvoiceIncreaseRepository.DeleteRange(whDocH.WhDocHInvoiceIncrease);
+            _unitOfWork.WhDocHInvoiceDecreaseRepository.DeleteRange(whDocH.WhDocHInvoiceDecrease);
             _unitOfWork.WhDocDRepository.DeleteRange(whDocH.WhDocD);
             _unitOfWork.WhDocHRepository.Delete(whDocH);
 
@@ -140,15 +147,14 @@ namespace BLL
             // whole transaction, including the payment delete already saved, is rolled back.
             if (_unitOfWork.Save())
             {
-                // Increase and decrease rows are read from whDocH after it has been deleted and
-                // saved. This relies on those collections still holding their loaded entries in
-                // memory.
-                _unitOfWork.WhDocHInvoiceIncreaseRepository.DeleteRange(whDocH.WhDocHInvoiceIncrease);
-                _unitOfWork.WhDocHInvoiceDecreaseRepository.DeleteRange(whDocH.WhDocHInvoiceDecrease);
-
                 // Expects exactly one accounting voucher per invoice and type; if none is found,
-                // docH.DocD is read from null and throws before the rollback below is reached.
+                // the transaction is rolled back and Error is returned.
                 var docH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(whDocHId, docHTypeId);
+                if (docH == null)
+                {
+                    _unitOfWork.TransactionRollBack();
+                    return DBChangesEnum.Error;
+                }
                 _unitOfWork.DocDRepository.DeleteRange(docH.DocD);
                 _unitOfWork.DocHRepository.Delete(docH);
 
