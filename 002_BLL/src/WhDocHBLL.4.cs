@@ -100,11 +100,11 @@ namespace BLL
                     // text together.
                     list = (list.Where(
                         x => x.DocNo == num ||
-                         x.TotalPrice == num || x.PayablePrice == num || x.PersonCode.Contains(text) ||
-                         x.PersonName.Contains(text) || x.Reference.Contains(text) || x.Description.Contains(text) ||
-                         x.InsertBy.Contains(text) || x.InsertDate.Contains(text) ||
-                         x.InsertTime.Contains(text) || x.UpdateBy.Contains(text) || x.UpdateDate.Contains(text) ||
-                         x.UpdateTime.Contains(text))).ToList();
+                         x.TotalPrice == num || x.PayablePrice == num || x.PersonCode?.Contains(text) == true ||
+                         x.PersonName?.Contains(text) == true || x.Reference?.Contains(text) == true || x.Description?.Contains(text) == true ||
+                         x.InsertBy?.Contains(text) == true || x.InsertDate?.Contains(text) == true ||
+                         x.InsertTime?.Contains(text) == true || x.UpdateBy?.Contains(text) == true || x.UpdateDate?.Contains(text) == true ||
+                         x.UpdateTime?.Contains(text) == true)).ToList();
                     break;
 
                 case "IsSettled":
@@ -236,11 +236,11 @@ namespace BLL
                 case "AllRows":
                     deleteWhcodhViewList = deleteWhcodhViewList.Where(
                         x => x.DocNo == num ||
-                         x.TotalPrice == num || x.PayablePrice == num || x.PersonCode.Contains(text) ||
-                         x.PersonName.Contains(text) || x.Reference.Contains(text) || x.Description.Contains(text) ||
-                         x.InsertBy.Contains(text) || x.InsertDate.Contains(text) ||
-                         x.InsertTime.Contains(text) || x.UpdateBy.Contains(text) || x.UpdateDate.Contains(text) ||
-                         x.UpdateTime.Contains(text)).ToList();
+                         x.TotalPrice == num || x.PayablePrice == num || x.PersonCode?.Contains(text) == true ||
+                         x.PersonName?.Contains(text) == true || x.Reference?.Contains(text) == true || x.Description?.Contains(text) == true ||
+                         x.InsertBy?.Contains(text) == true || x.InsertDate?.Contains(text) == true ||
+                         x.InsertTime?.Contains(text) == true || x.UpdateBy?.Contains(text) == true || x.UpdateDate?.Contains(text) == true ||
+                         x.UpdateTime?.Contains(text) == true).ToList();
                     break;
             }
             return deleteWhcodhViewList;
