@@ -142,7 +142,7 @@ namespace BLL
                 case "AllRows":
                     // Type name or description matches text; DocNo or PayablePrice matches num,
                     // where unparsable text becomes 0.
-                    whDocHForGrids = whDocHForGrids.Where(x => x.DocNo == num || x.WhDocHType.Contains(text) || x.PayablePrice == num || x.Description.Contains(text)).ToList();
+                    whDocHForGrids = whDocHForGrids.Where(x => x.DocNo == num || x.WhDocHType.Contains(text) || x.PayablePrice == num || (x.Description != null && x.Description.Contains(text))).ToList();
                     break;
                 default:
                     whDocHForGrids = FilterData<WhDocHForGrid>.Filter(stringOrNumeric, stringCondition, numericCondition, whDocHForGrids, property, text, between1, between2, dt1, dt2);
@@ -188,10 +188,9 @@ namespace BLL
                     int weakCount = endWeek - startWeek + 1;
                     for (int i = 1; i <= weakCount; i++)
                     {
-                        // Every row is matched against an empty FDate, so each week row gets only
-                        // documents whose FDate is empty; startWeek is advanced but never read, so
-                        // weeks are labelled 1..weakCount and not by calendar week.
-                        List<WhDocH> whDocHsTemp = whDocHs.Where(x => x.FDate == "").ToList();
+                        // Each week row gets the documents whose Persian week of year equals
+                        // startWeek; weeks are labelled 1..weakCount and not by calendar week.
+                        List<WhDocH> whDocHsTemp = whDocHs.Where(x => x.MDate.HasValue && pc.GetWeekOfYear(x.MDate.Value, CalendarWeekRule.FirstDay, System.DayOfWeek.Saturday) == startWeek).ToList();
                         whDocHForGrids.Add(new WhDocHForGrid
                         {
                             FDate = "هفته " + i.ToString(),
@@ -337,7 +336,7 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    whDocHForGrids = whDocHForGrids.Where(x => x.DocNo == num || x.TotalPrice == num || x.Warehouse.Contains(text) || x.Description.Contains(text) || x.InsertBy.Contains(text) || x.InsertDate.Contains(text) || x.InsertTime.Contains(text) || x.UpdateBy.Contains(text) || x.UpdateDate.Contains(text) || x.UpdateTime.Contains(text)).ToList();
+                    whDocHForGrids = whDocHForGrids.Where(x => x.DocNo == num || x.TotalPrice == num || x.Warehouse.Contains(text) || (x.Description != null && x.Description.Contains(text)) || x.InsertBy.Contains(text) || x.InsertDate.Contains(text) || x.InsertTime.Contains(text) || x.UpdateBy.Contains(text) || x.UpdateDate.Contains(text) || x.UpdateTime.Contains(text)).ToList();
                     break;
                 default:
                     whDocHForGrids = FilterData<WhDocHForGrid>.Filter(stringOrNumeric, stringCondition, numericCondition, whDocHForGrids, property, text, between1, between2, dt3, dt4);
