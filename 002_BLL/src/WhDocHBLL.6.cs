@@ -24,10 +24,9 @@ namespace BLL
             var timeEnd = new DateTime(time2.Year, time2.Month, time2.Day, 23, 59, 59);
             var salesFactors = _unitOfWork.WhDocHRepository.GetSalesFactorProfits(x => x.MDate >= timeStart && x.MDate <= timeEnd);
 
-            // The TryParse result is ignored, so unparseable text leaves numericText at 0, and
-            // AllRows then also matches rows whose numeric fields are 0. Commas are stripped first
-            // so that "1,250" parses as 1250.
-            decimal.TryParse(text.Replace(",", ""), out decimal numericText);
+            // When the text does not parse, AllRows skips the numeric comparisons. Commas are
+            // stripped first so that "1,250" parses as 1250.
+            var isNumeric = decimal.TryParse(text.Replace(",", ""), out decimal numericText);
             var property = typeof(SalesFactorProfit).GetProperty(field);
             switch (field)
             {
@@ -36,14 +35,14 @@ namespace BLL
                 case "ShowAll": break;
                 case "AllRows":
                     salesFactors = salesFactors.Where(
-                        x => x.DocNo == numericText ||
+                        x => (isNumeric && x.DocNo == numericText) ||
                         x.PersonCode.Contains(text) ||
                         x.PersonName.Contains(text) ||
-                        x.SumDiscountItems == numericText ||
-                        x.DiscountPrice == numericText ||
-                        x.IncreasePrice == numericText ||
-                        x.DecreasePrice == numericText ||
-                        x.MarketerCommission == numericText);
+                        (isNumeric && x.SumDiscountItems == numericText) ||
+                        (isNumeric && x.DiscountPrice == numericText) ||
+                        (isNumeric && x.IncreasePrice == numericText) ||
+                        (isNumeric && x.DecreasePrice == numericText) ||
+                        (isNumeric && x.MarketerCommission == numericText));
                     break;
                 default:
                     salesFactors = FilterData<SalesFactorProfit>.Filter(stringOrNumeric, stringSearch, numericSearch, salesFactors, property, text, between1, between2, timeStart, timeEnd);
@@ -265,10 +264,10 @@ namespace BLL
                 });
             }
 
-            // Any text that fails to parse as an integer turns into 0, so an AllRows search with
-            // non-numeric text still matches DocNo, PayablePrice or DaysToDueDate values that
-            // equal 0.
-            var numericText = int.TryParse(text, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out int numericText1) ? numericText1 : 0;
+            // Any text that fails to parse as an integer turns into 0, and an AllRows search then
+            // skips the DocNo, PayablePrice and DaysToDueDate comparisons.
+            var isNumericText = int.TryParse(text, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out int numericText1);
+            var numericText = isNumericText ? numericText1 : 0;
             var numericBetween1 = int.TryParse(between1, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out int numericBetween1A) ? numericBetween1A : 0;
             var numericBetween2 = int.TryParse(between2, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out int numericBetween2A) ? numericBetween2A : 0;
 
@@ -293,10 +292,10 @@ namespace BLL
                 case "AllRows":
                     whDocHList = whDocHList.Where(
                         x => x.FDate.Contains(text) ||
-                        x.SettlementDeadline.Contains(text) ||
-                        x.DocNo == numericText ||
-                        x.PayablePrice == numericText ||
-                        x.DaysToDueDate == numericText ||
+                        (x.SettlementDeadline != null && x.SettlementDeadline.Contains(text)) ||
+                        (isNumericText && x.DocNo == numericText) ||
+                        (isNumericText && x.PayablePrice == numericText) ||
+                        (isNumericText && x.DaysToDueDate == numericText) ||
                         x.PersonCode.Contains(text) ||
                         x.PersonName.Contains(text)).ToList();
                     break;
