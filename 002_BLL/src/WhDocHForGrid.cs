@@ -52,10 +52,9 @@ namespace BLL
         public decimal? ChequeSettlement { get; set; }
         public decimal? NotSettledRemainder
         {
-            // If any settlement value is null, the whole result is null because of lifted nullable
-            // arithmetic. For example, 100 - (50 + null + 0 + 0) is null, not 50. The empty setter
-            // discards assigned values.
-            get { return PayablePrice - (CashSettlement + ChequeSettlement + BankAccountSettlement + CardReaderSettlement); }
+            // A null settlement value counts as zero. For example, 100 - (50 + null + 0 + 0) is 50.
+            // The empty setter discards assigned values.
+            get { return PayablePrice - (CashSettlement.GetValueOrDefault() + ChequeSettlement.GetValueOrDefault() + BankAccountSettlement.GetValueOrDefault() + CardReaderSettlement.GetValueOrDefault()); }
             set { }
         }
 
@@ -88,10 +87,9 @@ namespace BLL
             {
                 try
                 {
-                    // If SumDiscountItems, DiscountPrice or Cost has no value, .Value throws and
-                    // the catch returns 0. For example, 1000 - (50 + 20) - 700 = 230, but a
-                    // missing Cost gives 0.
-                    return SumGoodsPrice - (SumDiscountItems.Value + DiscountPrice.Value) - Cost.Value;
+                    // A missing SumDiscountItems, DiscountPrice or Cost counts as zero.
+                    // For example, 1000 - (50 + 20) - 700 = 230.
+                    return SumGoodsPrice - (SumDiscountItems.GetValueOrDefault() + DiscountPrice.GetValueOrDefault()) - Cost.GetValueOrDefault();
                 }
                 catch
                 {
@@ -103,9 +101,8 @@ namespace BLL
 
         public decimal FactorProfitMinusMarketerPercent
         {
-            // There is no catch here, so a null MarketerCommission throws
-            // InvalidOperationException on read.
-            get { return FactorProfit - MarketerCommission.Value; }
+            // A null MarketerCommission counts as zero.
+            get { return FactorProfit - MarketerCommission.GetValueOrDefault(); }
             set { }
         }
         #endregion
