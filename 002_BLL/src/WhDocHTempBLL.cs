@@ -133,9 +133,9 @@ namespace BLL
             var whDocHsTemp = _unitOfWork.WhDocHTempRepository.Get(x => x.Fix_WhDocType2_ID == whDocHType);
             foreach (var item in whDocHsTemp)
             {
-                // Person_ID.Value throws for a draft with no person; a person that is not found
-                // gives empty code and name.
-                var per = _unitOfWork.PersonRepository.GetById(item.Person_ID.Value);
+                // A draft with no person, or a person that is not found, gives empty code and
+                // name.
+                var per = item.Person_ID == null ? null : _unitOfWork.PersonRepository.GetById(item.Person_ID.Value);
                 
                 list.Add(new Models.WhDocHTempModel()
                 {
