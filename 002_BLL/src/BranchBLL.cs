@@ -22,7 +22,8 @@ namespace BLL
                 return DBChangesEnum.RepeatName;
             if (_unitOfWork.BranchRepository.Exist(x => x.RowCode == branch.RowCode))
                 return DBChangesEnum.RepeatCode;
-            _unitOfWork.BranchRepository.Insert(branch);
+            if (!_unitOfWork.BranchRepository.Insert(branch))
+                return DBChangesEnum.Error;
             if (_unitOfWork.Save())
             {
                 return DBChangesEnum.Success;

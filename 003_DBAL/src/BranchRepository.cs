@@ -20,6 +20,7 @@ namespace DBAL
         /// </summary>
         public override bool Insert(Branch branch)
         {
+            var tran = _mydb.Database.BeginTransaction();
             try
             {
                 _mydb.Branch.Add(branch);
@@ -47,12 +48,17 @@ namespace DBAL
                         MainRowID = item.RowID
                     });
 
-
+                _mydb.SaveChanges();
+                tran.Commit();
                 return true;
             }
             catch (Exception err)
             {
                 return false;
+            }
+            finally
+            {
+                tran.Dispose();
             }
         }
 
