@@ -51,7 +51,7 @@ namespace DBAL
 		{
 			var result = _mydb.Database.SqlQuery<DocDModel>($"SELECT MAX(H.FDate) Date, MAX(a1.RowName) TotalAccount, MAX(Acc2.RowName) AccountLedgerType, SUM(D.BedPrice) BedPrice, SUM(D.BesPrice) BesPrice " +
 															$"FROM DocD D INNER JOIN DocH H ON D.DocH_ID = H.RowID " +
-															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID INNER JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
+															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID LEFT JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
 															"WHERE H.MDate >= @p0 AND H.MDate <= @p1 AND H.MDate >= @p2 AND H.MDate <= @p3 " +
 															$"GROUP BY H.FDate, a1.RowID, Acc2.RowID " +
 															$"ORDER BY Date", date1, date2, financialYearStart, financialYearEnd);
@@ -80,7 +80,7 @@ namespace DBAL
 		{
 			var result = _mydb.Database.SqlQuery<DocDModel>($"SELECT H.FDate Date, H.MDate MDate, a1.RowName TotalAccount, Acc2.RowName AccountLedgerType, D.BedPrice, D.BesPrice " +
 															$"FROM DocD D INNER JOIN DocH H ON D.DocH_ID = H.RowID " +
-															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID INNER JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
+															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID LEFT JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
 															"WHERE H.MDate >= @p0 AND H.MDate <= @p1 AND H.MDate >= @p2 AND H.MDate <= @p3 " +
 															$"ORDER BY H.MDate", date1, date2, financialYearStart, financialYearEnd);
 			return result;
@@ -150,7 +150,7 @@ namespace DBAL
 		{
 			var result = _mydb.Database.SqlQuery<DocDModel>($"SELECT SUBSTRING(MAX(H.FDate), 0, 8) Date, MAX(a1.RowName) TotalAccount, MAX(Acc2.RowName) AccountLedgerType, SUM(D.BedPrice) BedPrice, SUM(D.BesPrice) BesPrice " +
 															$"FROM DocD D INNER JOIN DocH H ON D.DocH_ID = H.RowID " +
-															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID INNER JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
+															$"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID LEFT JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
 															"WHERE H.MDate >= @p0 AND H.MDate <= @p1 AND H.MDate >= @p2 AND H.MDate <= @p3 " +
 															$"GROUP BY SUBSTRING(H.FDate, 0, 8), a1.RowID, Acc2.RowID " +
 															$"ORDER BY Date", date1, date2, financialYearStart, financialYearEnd);
@@ -182,7 +182,7 @@ namespace DBAL
 		/// <returns></returns>
 		public decimal GetPersonBedPrice(int personId)
 		{
-			var result = _mydb.DocD.Where(x => x.Fix_Acc2Type_ID == 1 && x.Acc2RowID == personId).Select(x => new { bedPrice = x.BedPrice }).Sum(x => x.bedPrice);
+			var result = _mydb.DocD.Where(x => x.Fix_Acc2Type_ID == 1 && x.Acc2RowID == personId).Select(x => new { bedPrice = x.BedPrice }).Sum(x => (decimal?)x.bedPrice) ?? 0;
 			return result;
 		}
 
@@ -193,7 +193,7 @@ namespace DBAL
 		/// <returns></returns>
 		public decimal GetPersonBesPrice(int personId)
 		{
-			var result = _mydb.DocD.Where(x => x.Fix_Acc2Type_ID == 1 && x.Acc2RowID == personId).Select(x => new { besPrice = x.BesPrice }).Sum(x => x.besPrice);
+			var result = _mydb.DocD.Where(x => x.Fix_Acc2Type_ID == 1 && x.Acc2RowID == personId).Select(x => new { besPrice = x.BesPrice }).Sum(x => (decimal?)x.besPrice) ?? 0;
 			return result;
 		}
 
@@ -242,7 +242,7 @@ namespace DBAL
 		{
 			var result = _mydb.Database.SqlQuery<DocDModel>($"SELECT SUBSTRING(MAX(H.FDate), 0, 5) Date, MAX(a1.RowName) TotalAccount, MAX(Acc2.RowName) AccountLedgerType, SUM(D.BedPrice) BedPrice, SUM(D.BesPrice) BesPrice " +
 														  $"FROM DocD D INNER JOIN DocH H ON D.DocH_ID = H.RowID " +
-														  $"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID INNER JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
+														  $"INNER JOIN Fix_Acc1 a1 ON D.Fix_Acc1_ID = a1.RowID LEFT JOIN Fix_Acc2Type Acc2 ON D.Fix_Acc2Type_ID = Acc2.RowID " +
 														  "WHERE H.MDate >= @p0 AND H.MDate <= @p1 AND H.MDate >= @p2 AND H.MDate <= @p3 " +
 														  $"GROUP BY SUBSTRING(H.FDate, 0, 5), a1.RowID, Acc2.RowID " +
 														  $"ORDER BY Date", date1, date2, financialYearStart, financialYearEnd);
