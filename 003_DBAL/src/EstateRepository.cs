@@ -61,7 +61,7 @@ namespace DBAL
             if (estateWithQuantity)
             {
                 return _mydb.AllEstateMergeStocksView.Where(x => (x.FinancialYear_ID == financialYearId || x.FinancialYear_ID == null) &&
-                (x.FinancialYear_ID ?? 0) == financialYearId || x.FinancialYear_ID == null && x.Quantity > 0);
+                ((x.FinancialYear_ID ?? 0) == financialYearId || x.FinancialYear_ID == null) && x.Quantity > 0);
             }
 
             return _mydb.AllEstateMergeStocksView.Where(x => x.FinancialYear_ID == financialYearId ||
