@@ -82,11 +82,9 @@ namespace DBAL
             try
             {
                 // If Find returns null, the inner Delete call catches the failure itself and
-                // returns false, but that result is discarded here, so this overload still reports
-                // true.
+                // returns false, and this overload reports that result.
                 TEntity entity = GetById(id);
-                Delete(entity);
-                return true;
+                return Delete(entity);
             }
             catch (Exception)
             {
