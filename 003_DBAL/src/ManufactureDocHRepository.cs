@@ -17,6 +17,8 @@ namespace DBAL
 		public override bool Delete(object id)
 		{
 			var obj = _mydb.ManufactureDocH.Include("ManufactureDocD").FirstOrDefault(x => x.RowID == (int)id);
+			if (obj == null)
+				return false;
 			_mydb.ManufactureDocD.RemoveRange(obj.ManufactureDocD);
 			var whDocH = _mydb.WhDocH.Where(x => x.ManufactureDocH_ID == (int)id);
 			_mydb.WhDocD.RemoveRange(whDocH.SelectMany(x => x.WhDocD));
