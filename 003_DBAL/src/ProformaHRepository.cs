@@ -14,23 +14,34 @@ namespace DBAL
 
         /// <summary>
         /// Decrease links, increase links and lines are removed and saved before the header, so the
-        /// header delete finds no rows still pointing at it. Any exception returns false.
+        /// header delete finds no rows still pointing at it. Both saves run in one transaction, so a
+        /// failed header delete leaves the lines and links in place. Any exception returns false.
         /// </summary>
         public override bool Delete(object id)
         {
             try
             {
-                var listProformaHInvoiceDecrease = _mydb.ProformaHInvoiceDecrease.Where(x => x.ProformaH_ID == (int) id);
-                _mydb.ProformaHInvoiceDecrease.RemoveRange(listProformaHInvoiceDecrease);
+                using (var transaction = _mydb.Database.BeginTransaction())
+                {
+                    var listProformaHInvoiceDecrease = _mydb.ProformaHInvoiceDecrease.Where(x => x.ProformaH_ID == (int) id);
+                    _mydb.ProformaHInvoiceDecrease.RemoveRange(listProformaHInvoiceDecrease);
 
-                var listProformaHInvoiceIncrease = _mydb.ProformaHInvoiceIncrease.Where(x => x.ProformaH_ID == (int)id);
-                _mydb.ProformaHInvoiceIncrease.RemoveRange(listProformaHInvoiceIncrease);
+                    var listProformaHInvoiceIncrease = _mydb.ProformaHInvoiceIncrease.Where(x => x.ProformaH_ID == (int)id);
+                    _mydb.ProformaHInvoiceIncrease.RemoveRange(listProformaHInvoiceIncrease);
 
-                var listProformaDs = _mydb.ProformaD.Where(x => x.ProformaH_ID == (int) id);
-                _mydb.ProformaD.RemoveRange(listProformaDs);
+                    var listProformaDs = _mydb.ProformaD.Where(x => x.ProformaH_ID == (int) id);
+                    _mydb.ProformaD.RemoveRange(listProformaDs);
 
-                _mydb.SaveChanges();
-                return base.Delete(id);
+                    _mydb.SaveChanges();
+                    if (!base.Delete(id))
+                    {
+                        transaction.Rollback();
+                        return false;
+                    }
+                    _mydb.SaveChanges();
+                    transaction.Commit();
+                    return true;
+                }
             }
             catch (Exception)
             {
