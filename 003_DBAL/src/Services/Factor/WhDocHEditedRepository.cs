@@ -450,12 +450,12 @@ namespace DBAL.Services.Factor
             AppSettings appSett = _mydb.AppSettings.FirstOrDefault();
             long rowgCount = 0;
             double d = appSett.MineDelay != null ? Convert.ToDouble(appSett.MineDelay) : 0;
-            // A positive MineDelay that reaches past midnight shifts the window. For example, at
-            // 23:00 with 120 minutes, dt1 becomes tomorrow's midnight, which is later than dt2.
+            // A positive MineDelay that reaches past midnight shifts the window. The window then
+            // spans from the earlier of the two dates to the end of the later one.
             if (DateTime.Now.AddMinutes(d).Date != DateTime.Now.Date)
             {
-                dt1 = new DateTime(DateTime.Now.AddMinutes(d).Year, DateTime.Now.AddMinutes(d).Month, DateTime.Now.AddMinutes(d).Day, 0, 0, 0);
-                dt2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
+                dt1 = d < 0 ? DateTime.Now.AddMinutes(d).Date : DateTime.Now.Date;
+                dt2 = (d < 0 ? DateTime.Now.Date : DateTime.Now.AddMinutes(d).Date).AddHours(23).AddMinutes(59).AddSeconds(59);
             }
             else
             {
