@@ -36,6 +36,7 @@ namespace DBAL.Services.Good
             }
             catch (Exception)
             {
+                _mydb.RemittanceD.Remove(remittanceD);
                 return false;
             }
         }
