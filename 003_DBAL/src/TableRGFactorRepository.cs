@@ -50,7 +50,10 @@ namespace DBAL
                 // WhDocH.DocNo.
                 long itemDocNo = long.Parse(item.docnoretfactor);
                 var whDocH = _mydb.WhDocH.FirstOrDefault(x => x.Fix_WhDocType2_ID == 2 && x.DocNo == itemDocNo);
-                factors.Add(whDocH);
+                if (whDocH != null)
+                {
+                    factors.Add(whDocH);
+                }
             }
             List<WhDocD> whDocDs = new List<WhDocD>();
             whDocDs.AddRange(factors.SelectMany(x => x.WhDocD));
