@@ -18,7 +18,7 @@ namespace DBAL
 		/// <returns></returns>
 		public int GetMaxReversion()
 		{
-			return _mydb.Treasury.Any() ? _mydb.Treasury.Max(x => x.Reversion).Value : 0;
+			return _mydb.Treasury.Any() ? _mydb.Treasury.Max(x => x.Reversion) ?? 0 : 0;
 		}
 
 		public override bool Delete(object id)
