@@ -20,9 +20,8 @@ namespace DBAL
         public decimal GetChequeReceive(short whDocHTypeId, DateTime time1, DateTime time2, short? userId = null, int? branchId = null, int financial = 0)
         {
             DbRawSqlQuery<decimal?> q;
-            // The default null branch id is not 0, so it takes the branch-filtered query, where
-            // NULL matches no rows. Only an explicit 0 drops the branch filter.
-            if (branchId != 0)
+            // A null or 0 branch id drops the branch filter; any other value filters by branch.
+            if (branchId.HasValue && branchId != 0)
             {
                 // With a null userId, InsertedBy = NULL matches nothing, so the default call sums
                 // 0.
