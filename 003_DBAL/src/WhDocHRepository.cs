@@ -366,14 +366,17 @@ namespace DBAL
             // time from midnight.
             var time = DateTime.Now.AddMinutes(mineDelay);
             // When the shift crosses midnight, the window is widened to span both calendar days.
-            // For example, at 23:50 with a delay of 20, the window runs from 00:00 the next day to
-            // 23:59:59 today. With a negative delay at 00:10, it runs from 00:00 yesterday to
+            // For example, at 23:50 with a delay of 20, the window runs from 00:00 today to
+            // 23:59:59 the next day. With a negative delay at 00:10, it runs from 00:00 yesterday to
             // 23:59:59 today.
             if (time.Date != DateTime.Now.Date)
             {
-                time1 = new DateTime(time.Year, time.Month, time.Day, 0, 0, 0);
-                // The end of the window is fixed at 23:59:59 of today, not of the shifted day.
-                time2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
+                var now = DateTime.Now;
+                var first = time.Date < now.Date ? time : now;
+                var last = time.Date > now.Date ? time : now;
+                time1 = new DateTime(first.Year, first.Month, first.Day, 0, 0, 0);
+                // The end of the window is 23:59:59 of the later of the two days.
+                time2 = new DateTime(last.Year, last.Month, last.Day, 23, 59, 59);
             }
             else
             {
