@@ -16,8 +16,8 @@ namespace DBAL
 
         /// <summary>
         /// Detail rows are removed and saved first, so the header delete does not run while details
-        /// still reference it. Any exception returns false. The detail delete may already be
-        /// committed by then.
+        /// still reference it. Any exception returns false. Both deletes run in one transaction, so
+        /// the detail delete is rolled back when the header delete fails.
         /// </summary>
         public override bool Delete(object id)
         {
@@ -27,11 +27,19 @@ namespace DBAL
             {
                 // The id must be a boxed int. Any other type fails the cast and is reported as
                 // false.
-                var d = _mydb.WhDocDTemp.Where(x => x.WhDocHTemp_ID == (int)id);
-                _mydb.WhDocDTemp.RemoveRange(d);
-                _mydb.SaveChanges();
+                using (var tx = _mydb.Database.BeginTransaction())
+                {
+                    var d = _mydb.WhDocDTemp.Where(x => x.WhDocHTemp_ID == (int)id);
+                    _mydb.WhDocDTemp.RemoveRange(d);
+                    _mydb.SaveChanges();
 
-                result = base.Delete(id);
+                    result = base.Delete(id);
+                    if (result)
+                    {
+                        _mydb.SaveChanges();
+                        tx.Commit();
+                    }
+                }
             }
             catch (Exception)
             {
