@@ -172,7 +172,7 @@ namespace BLL.Factors
                 while (rd != null && rd.Read())
                 {
                     int docno = int.Parse(rd[0].ToString());
-                    if (docno > 1)
+                    if (docno > 0)
                     {
                         return docno;
                     }
