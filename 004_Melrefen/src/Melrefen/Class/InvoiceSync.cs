@@ -4,6 +4,7 @@ using Melrefen.UI.ChildForm;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -83,9 +84,9 @@ namespace Melrefen.Class
 
                     }
                 }
-                catch 
+                catch (Exception ex)
                 {
-                    
+                    Trace.TraceError(ex.ToString());
                 }
               
 
@@ -225,9 +226,9 @@ namespace Melrefen.Class
                             }));
                             lis.Add(temp);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            Trace.TraceError(ex.ToString());
                            
                         }
 
@@ -255,9 +256,11 @@ namespace Melrefen.Class
 
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    Trace.TraceError(ex.ToString());
+                    units.Dispose();
+                    units = new UnitOfWork();
                 }
                
               
@@ -319,9 +322,9 @@ namespace Melrefen.Class
 
                     }
                 }
-                catch 
+                catch (Exception ex)
                 {
-                    
+                    Trace.TraceError(ex.ToString());
                 }
                 #endregion
 
@@ -351,7 +354,7 @@ namespace Melrefen.Class
                             Color = item.Color,
                             Coffer_ID = item.Coffer_ID,
                             CostCenter = item.CostCenter,
-                            ClientVersion = item.RowID,
+                            ClientVersion = item.ClientVersion,
                             DailyDocNo = item.DailyDocNo,
                             DateWhdoch = item.DateWhdoch,
                             DeliveryType_ID = item.DeliveryType_ID,
@@ -541,14 +544,15 @@ namespace Melrefen.Class
 
                     }
                 }
-                catch 
+                catch (Exception ex)
                 {
-                    
+                    Trace.TraceError(ex.ToString());
                 }
+                task.Dispose();
                 Variable.locksinvice = false;
 
             }
-            return null;
+            return Task.FromResult(0);
 
         }
     }
