@@ -31,13 +31,13 @@ namespace Melrefen.Class
                         goodcategoryreversion = units.GoodCategoryRepository.maxreversiongoodcategory().ToString(),
                         provincereversion = Convert.ToString(units.ProvinceRepository.getquery2("select isnull(max(Reversion),1) from Province")),
                         countyreversion = Convert.ToString(units.CountyRepository.getquery2("select isnull(max(Reversion),1) from County")),
-                        cityreversion = Convert.ToString(units.CityRepository.getquery2("select isnull(max(Reversion),1) from County")),
+                        cityreversion = Convert.ToString(units.CityRepository.getquery2("select isnull(max(Reversion),1) from City")),
                         discountgroupperson =
                             units.DiscountGroupPersonRepository.maxreversion().ToString(),
                         salepricereversion = Convert.ToString(units.SalePriceTypeRepository
                             .getquery6("select isnull(max(Reversion),1) from SalePriceType"))
                         , personcategoryreversion = units.PersonCategoryRepository.maxpersoncategoryreversion().ToString() ?? "1",
-                        rgfactorreversion = Convert.ToString(units.TableRGFactorRepository.getquery2("select isnull(max(Reversion),1) from Table_Discount")),
+                        rgfactorreversion = Convert.ToString(units.TableRGFactorRepository.getquery2("select isnull(max(Reversion),1) from Table_RGfactor")),
                         personreversion = units.PersonRepository.MaxReversion().ToString()
                         , discountgroupbranchreversion =
                             units.DiscountGroupBranchRepository.maxdiscountgroupbranch().ToString(),
@@ -59,20 +59,23 @@ namespace Melrefen.Class
                     {
                         var task1 = result.Content.ReadAsAsync<List<AllData>>();
                         task1.Wait();
+                        var failed = false;
                         try
                         {
                             updatewhdoch();
                             updategoodcoding();
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
                         {
 
                             Variable.lastsync = (DateTime.Now.TimeOfDay.Hours.ToString("00") + ":" +
-                                                 DateTime.Now.TimeOfDay.Minutes.ToString());
+                                                 DateTime.Now.TimeOfDay.Minutes.ToString("00"));
                             Variable.lastvaz = 1;
                         }
                         catch (Exception)
@@ -84,16 +87,20 @@ namespace Melrefen.Class
                                 updategoodcategory(task1.Result.FirstOrDefault()?.goodCategoryClasses);
 
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
                         try
                         {
                             if (task1.Result.FirstOrDefault()?.salepriceClasses != null)
                                 updatesalepricetype(task1.Result.FirstOrDefault()?.salepriceClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -101,16 +108,20 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.discountGroupBranchClasses != null)
                                 updatediscountgroupbranch(task1.Result.FirstOrDefault()?.discountGroupBranchClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
                         try
                         {
                             if (task1.Result.FirstOrDefault()?.goodmodels != null)
                                 updategood(task1.Result.FirstOrDefault()?.goodmodels);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -118,8 +129,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.goodCodingClasses != null)
                                 updategoodcoding(task1.Result.FirstOrDefault()?.goodCodingClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -127,8 +140,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.goodsalepriceClasses != null)
                                 updategoodsaleprice(task1.Result.FirstOrDefault()?.goodsalepriceClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -136,8 +151,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.goodMeasurementClasses != null)
                                 updategoodmeasurment(task1.Result.FirstOrDefault()?.goodMeasurementClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -145,8 +162,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.goodMeasurmentCodingClasses != null)
                                 updategoodmeasurmentcoding(task1.Result.FirstOrDefault()?.goodMeasurmentCodingClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -154,8 +173,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.discountGroupBranchGoodsClasses != null)
                                 updatediscountgroupbranchgood(task1.Result.FirstOrDefault()?.discountGroupBranchGoodsClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -163,8 +184,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.discountGroupPersonDetailClasses != null)
                                 updatediscountgrouppersongood(task1.Result.FirstOrDefault()?.discountGroupPersonDetailClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -172,8 +195,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.productionFormulaClasses != null)
                                 updateproductionformula(task1.Result.FirstOrDefault()?.productionFormulaClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -181,8 +206,10 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.productionFormulaDocClasses != null)
                                 updateprodutionformuladoc(task1.Result.FirstOrDefault()?.productionFormulaDocClasses);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
 
                         try
@@ -190,9 +217,14 @@ namespace Melrefen.Class
                             if (task1.Result.FirstOrDefault()?.rgfactormodel != null)
                                 updatergfactor(task1.Result.FirstOrDefault()?.rgfactormodel);
                         }
-                        catch
+                        catch (Exception e)
                         {
+                            logerror(e);
+                            failed = true;
                         }
+
+                        if (failed)
+                            Variable.lastvaz = 2;
 
                     }
                     else
@@ -205,7 +237,7 @@ namespace Melrefen.Class
                     Variable.jobsync = true;
 
 
-                    return null;
+                    return Task.FromResult(0);
                 }
                 catch (Exception e)
                 {
@@ -217,10 +249,10 @@ namespace Melrefen.Class
 
                 Variable.jobsync = true;
                 Variable.lastvaz = 2;
-                return null;
+                return Task.FromResult(0);
             }
 
-            return null;
+            return Task.FromResult(0);
         }
         private void updatewhdoch()
         {
@@ -229,6 +261,13 @@ namespace Melrefen.Class
         private void updategoodcoding()
         {
             units.WhDocHRepository.deletelostbarcode();
+        }
+        private void logerror(Exception e)
+        {
+            using (StreamWriter w = File.AppendText("AppLogs.txt"))
+            {
+                w.Write("Error," + Environment.NewLine + ", " + Converting.ToShamsi(DateTime.Now) + ", " + DateTime.Now.ToString("HH:mm:ss") + "," + e.Message + ", " + e.InnerException?.Message + "," + e.InnerException?.InnerException?.Message + "," + e.InnerException?.InnerException?.InnerException?.Message);
+            }
         }
         private void updatergfactor(List<RgfactorTable> rgfactormodel)
         {
@@ -867,7 +906,7 @@ namespace Melrefen.Class
                         RowDesc = c.RowDesc,
                         FTimeUpdate = c.FTimeUpdate,
                         InsertedBy = c.InsertedBy,
-                        InsertServerDateTime = c.UpdateServerDateTime,
+                        InsertServerDateTime = c.InsertServerDateTime,
                         IsActive = c.IsActive,
                         RowName = c.RowName,
                         RowID = c.RowID,
@@ -883,7 +922,7 @@ namespace Melrefen.Class
                     p.RowDesc = c.RowDesc;
                     p.FTimeUpdate = c.FTimeUpdate;
                     p.InsertedBy = c.InsertedBy;
-                    p.InsertServerDateTime = c.UpdateServerDateTime;
+                    p.InsertServerDateTime = c.InsertServerDateTime;
                     p.IsActive = c.IsActive;
                     p.RowName = c.RowName;
                     p.UpdatedBy = c.UpdatedBy;
