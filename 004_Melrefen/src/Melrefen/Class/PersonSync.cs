@@ -14,6 +14,7 @@ namespace Melrefen.Class
     public class PersonSync : IJob
     {
         UnitOfWork units = new UnitOfWork();
+        private static readonly HttpClient client = new HttpClient();
         public Task Execute(IJobExecutionContext context)
         {
             if (Variable.personsync)
@@ -25,7 +26,7 @@ namespace Melrefen.Class
                     reversion.discountgroupperson = units.DiscountGroupPersonRepository.maxreversion().ToString();
                     reversion.personcategoryreversion = units.PersonCategoryRepository.maxpersoncategoryreversion().ToString() ?? "1";
                     reversion.personreversion = units.PersonRepository.MaxReversion().ToString();
-                    var res = new HttpClient().PostAsJsonAsync(Melrefen.Properties.Settings.Default.OfflineUrl + "getpersons", reversion);
+                    var res = client.PostAsJsonAsync(Melrefen.Properties.Settings.Default.OfflineUrl + "getpersons", reversion);
                     res.Wait();
                     var result = res.Result;
                     if (result.IsSuccessStatusCode)
@@ -96,9 +97,9 @@ namespace Melrefen.Class
                     }
                 }
                 Variable.personsync = true;
-                return null;
+                return Task.FromResult(0);
             }
-            return null;
+            return Task.FromResult(0);
         }
 
         private void updateperson(List<PersonClass> personclasses)
@@ -276,6 +277,7 @@ namespace Melrefen.Class
                     person.RowUpdateVersion = item.RowUpdateVersion;
                     person.ServerRowID = item.RowID;
                     person.SubscriptionCode = item.SubscriptionCode;
+                    person.HyperPerson = item.HyperPerson;
                     person.ActiveCategory = item.ActiveCategory;
                     person.AddressShop = item.AddressShop;
                     person.AgentPercent = item.AgentPercent;
