@@ -52,7 +52,8 @@ namespace Melrefen.Class
                     var client = new HttpClient();
                     var content = client.PostAsJsonAsync(Settings.Default.OfflineUrl + "getsettingall", rs);
                     content.Wait();
-                    var res = content.Result;
+                    using (client)
+                    using (var res = content.Result)
                     if (res.IsSuccessStatusCode)
                     {
                         var data1 = res.Content.ReadAsAsync<List<AllData>>();
@@ -69,6 +70,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -79,6 +81,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -89,6 +92,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -99,6 +103,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -109,6 +114,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -119,6 +125,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -129,7 +136,7 @@ namespace Melrefen.Class
                         }
                         catch(Exception ex)
                         {
-
+                            logerror(ex);
                         }
                         try
                         {
@@ -140,6 +147,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -150,6 +158,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -160,6 +169,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -171,6 +181,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -182,6 +193,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -193,6 +205,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -204,6 +217,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -215,6 +229,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -226,6 +241,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -237,6 +253,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -248,6 +265,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -259,6 +277,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
+                            logerror(ex);
                         }
                         try
                         {
@@ -270,7 +289,7 @@ namespace Melrefen.Class
                         }
                         catch (Exception ex)
                         {
-
+                            logerror(ex);
                         }
                     }
                     else
@@ -279,7 +298,7 @@ namespace Melrefen.Class
                     }
 
                     Variable.settingsync = true;
-                    return null;
+                    return Task.FromResult(0);
                 }
                 catch (Exception ex)
                 {
@@ -289,12 +308,19 @@ namespace Melrefen.Class
                 Variable.settingsync = true;
                 Variable.lastvaz = 2;
 
-                return null;
+                return Task.FromResult(0);
             }
             else
             {
-                return null;
+                return Task.FromResult(0);
             }
+        }
+
+        private void logerror(Exception ex)
+        {
+            Variable.lastvaz = 2;
+            using (StreamWriter streamWriter = File.AppendText("AppLogs.txt"))
+                streamWriter.Write("Error," + Environment.NewLine + ", " + Converting.ToShamsi(DateTime.Now) + ", " + DateTime.Now.ToString("HH:mm:ss") + "," + ex.Message + ", " + ex.InnerException?.Message + "," + ex.InnerException?.InnerException?.Message + "," + ex.InnerException?.InnerException?.InnerException?.Message);
         }
 
         private void updatedeleteinfo(List<DeleteInfoClass> deleteInfoClasses)
@@ -383,10 +409,11 @@ namespace Melrefen.Class
                         {
                             if (row.TableName == "DiscountGroupBranchGoods")
                             {
-                                unit.DiscountGroupGoodRepository.Delete(row.RecordID);
+                                unit.DiscountGroupBranchGoodsRepository.Delete(row.RecordID);
                                 if (!unit.Save())
                                 {
-                                    unit.DiscountGroupGoodRepository.GetById(row.RecordID).IsActive = false;
+                                    unit.DiscountGroupBranchGoodsRepository.GetById(row.RecordID).DiscountPercent = 0;
+                                    unit.DiscountGroupBranchGoodsRepository.GetById(row.RecordID).DiscountPrice = 0;
                                     unit.Save();
                                 }
                             }
@@ -634,13 +661,13 @@ namespace Melrefen.Class
                 }
                 else
                 {
-                    row.Branch_ID = x.Branch_ID.Value;
+                    row.Branch_ID = x.Branch_ID;
                     row.IsActive = x.IsActive;
                     row.IsSend = x.IsSend;
                     row.RowDesc = x.RowDesc;
                     row.RowName = x.RowName;
                     row.UniqueIdentifierValue = x.UniqueIdentifierValue;
-                    row.Reversion = (int?)x.Reversion.Value;
+                    row.Reversion = x.Reversion;
 
                 }
             }
@@ -1475,10 +1502,10 @@ namespace Melrefen.Class
                         Reversion = int.Parse(Convert.ToString(x.Reversion)),
                         IsChangePurchasePriceWithInvoice_IsConsiderTax = x.IsChangePurchasePriceWithInvoice_IsConsiderTax,
                         WhDocH_1_Alarm = x.WhDocH_1_Alarm,
-                        IsChangeSalePriceWithInvoice = x.WhDocH_1_Alarm,
+                        IsChangeSalePriceWithInvoice = x.IsChangeSalePriceWithInvoice,
                         UniqueIdentifierValue = x.UniqueIdentifierValue,
                         WhDocH_1_AlarmDays = x.WhDocH_1_AlarmDays,
-                        WhDocH_21_Alarm = x.WhDocH_1_Alarm,
+                        WhDocH_21_Alarm = x.WhDocH_21_Alarm,
                     });
                 }
                 else
@@ -1572,10 +1599,10 @@ namespace Melrefen.Class
                     row.Reversion = int.Parse(Convert.ToString(x.Reversion));
                     row.IsChangePurchasePriceWithInvoice_IsConsiderTax = x.IsChangePurchasePriceWithInvoice_IsConsiderTax;
                     row.WhDocH_1_Alarm = x.WhDocH_1_Alarm;
-                    row.IsChangeSalePriceWithInvoice = x.WhDocH_1_Alarm;
+                    row.IsChangeSalePriceWithInvoice = x.IsChangeSalePriceWithInvoice;
                     row.UniqueIdentifierValue = x.UniqueIdentifierValue;
                     row.WhDocH_1_AlarmDays = x.WhDocH_1_AlarmDays;
-                    row.WhDocH_21_Alarm = x.WhDocH_1_Alarm;
+                    row.WhDocH_21_Alarm = x.WhDocH_21_Alarm;
                     
                 }
                 units.Save();
