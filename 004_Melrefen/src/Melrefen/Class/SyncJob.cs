@@ -16,6 +16,8 @@ namespace Melrefen.Class
 {
     public class SyncJob : Quartz.IJob
     {
+        private static readonly HttpClient sharedClient = new HttpClient();
+
         public Task Execute(Quartz.IJobExecutionContext context)
         {
             versions vvs = new versions();
@@ -33,7 +35,7 @@ namespace Melrefen.Class
                 try
                 {
                     BLL.PersonBLL pr = new BLL.PersonBLL(unit);
-                    var Responsehttp = new HttpClient().PostAsJsonAsync(Variable.loanurl + @"getversions", (versions)null);
+                    var Responsehttp = sharedClient.PostAsJsonAsync(Variable.loanurl + @"getversions", (versions)null);
                     Responsehttp.Wait();
                     var response = Responsehttp.Result;
                     if (response.IsSuccessStatusCode)
@@ -60,6 +62,7 @@ namespace Melrefen.Class
                             UserAccess = (int)Variable.UserId,
                         });
                         unit.Save();
+                        return Task.CompletedTask;
                     }
                 }
                 catch (Exception ex)
@@ -72,13 +75,14 @@ namespace Melrefen.Class
                         UserAccess = (int)Variable.UserId,
                     });
                     unit.Save();
+                    return Task.CompletedTask;
                 }
                 if (vvs.agentversion != agentver || vvs.agentlversion != agentlver)
                 {
                     try
                     {
                         BLL.PersonBLL pr = new BLL.PersonBLL(unit);
-                        var client = new HttpClient();
+                        var client = sharedClient;
                         List<agentscls> persons = new List<agentscls>();
                         foreach (var item in unit.PersonRepository.Get(x => x.Reversion > vvs.agentversion && x.UserName != null && x.Passwrod != null && (x.NationalCode != null && x.MobileNumber != null
                         && x.MobileNumber.Length == 11 && x.NationalCode.Length == 10 && x.Fix_PersonType_ID == 7)))
@@ -191,7 +195,7 @@ namespace Melrefen.Class
                     try
                     {
                         BLL.PersonBLL pr = new BLL.PersonBLL(unit);
-                        var client = new HttpClient();
+                        var client = sharedClient;
                         List<coustomers> persons = new List<coustomers>();
                         foreach (var bank in unit.PersonRepository.Get(x => (x.Reversion > vvs.personversion) && (x.NationalCode != null && x.NationalCode.Length == 10
                        && x.MobileNumber != null && x.MobileNumber.Length == 11 && x.Fix_PersonType_ID != 7)))
@@ -242,9 +246,12 @@ namespace Melrefen.Class
                                     find.IMG_1 = one.CoustomerpicByte;
                                     find.Nationalpic = one.NationalPicByte;
                                     find.Shenasnamehpic = one.ShenasnamehPicByte;
-                                    find.BornDay = Convert.ToByte(pc.GetDayOfMonth(one.BirthDate.Value));
-                                    find.BornMonth = Convert.ToByte(pc.GetMonth(one.BirthDate.Value));
-                                    find.BornYear = Convert.ToInt16(pc.GetYear(one.BirthDate.Value));
+                                    if (one.BirthDate.HasValue)
+                                    {
+                                        find.BornDay = Convert.ToByte(pc.GetDayOfMonth(one.BirthDate.Value));
+                                        find.BornMonth = Convert.ToByte(pc.GetMonth(one.BirthDate.Value));
+                                        find.BornYear = Convert.ToInt16(pc.GetYear(one.BirthDate.Value));
+                                    }
                                     find.IsActive = one.Status.Value;
                                     find.FatherName = one.Father;
                                     find.RegistrationCode = one.IdNumber;
@@ -304,7 +311,7 @@ namespace Melrefen.Class
                         try
                         {
                             GoodBLL goodBLL = new GoodBLL(unit);
-                            var client = new HttpClient();
+                            var client = sharedClient;
                             List<Goodcls> persons = new List<Goodcls>();
                             foreach (var good in unit.GoodRepository.Get(x => x.Reversion > vvs.goodversion))
                             {
@@ -386,7 +393,7 @@ namespace Melrefen.Class
                         try
                         {
                             WhDocHBLL pr = new WhDocHBLL(unit);
-                            var client = new HttpClient();
+                            var client = sharedClient;
                             List<invoiceH> persons = new List<invoiceH>();
                             foreach (var item in unit.WhDocHRepository.Get(x => x.AgentID != null && x.Reversion > vvs.invoiceversion
                            && x.Person_ID != null && x.Person.NationalCode != null && x.Person.NationalCode.Length == 10 && x.Person.MobileNumber != null && x.Person.MobileNumber.Length == 11
@@ -469,7 +476,7 @@ var code=unit.PersonRepository.GenerateRowCode();
                                         {
                                             find.PayablePrice = one.TotalPrice;
                                             find.TotalPrice = one.TotalPrice;
-                                            find.AgentID = person.RowID;
+                                            find.AgentID = person?.RowID;
                                             find.Person_ID = carbuyer.RowID;
                                             find.MDate = one.Mdate;
                                             find.MDateSettlementDeadline = one.Mdateexp;
@@ -512,7 +519,7 @@ var code=unit.PersonRepository.GenerateRowCode();
                                             {
                                                 PayablePrice = one.TotalPrice,
                                                 TotalPrice = one.TotalPrice,
-                                                AgentID = person.RowID,
+                                                AgentID = person?.RowID,
                                                 Person_ID = carbuyer.RowID,
                                                 MDate = one.Mdate,
                                                 MDateSettlementDeadline = one.Mdateexp,
