@@ -105,7 +105,8 @@ namespace Melrefen.Forms.Defintion.Produce_And_Store
 
         private void GridControlWarehouse_DoubleClick(object sender, EventArgs e)
         {
-            LoadForEdit();
+            if (dgvWarehouse.RowCount > 0)
+                LoadForEdit();
         }
 
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
