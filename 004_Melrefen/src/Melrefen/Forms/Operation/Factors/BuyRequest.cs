@@ -119,6 +119,9 @@ namespace Melrefen.Forms.Operation.Factors
             userControlEditPreFactorcs1.barButtonSelectAll.ItemClick += BarButtonSelectAll_ItemClick;
             userControlTopMenu1.barButtonReport.ItemClick += BarButtonReport_ItemClick;
             userControlEditPreFactorcs1.barButtonPrint.ItemClick += BarButtonPrint_ItemClick;
+            dgvPreFactors.CustomDrawRowIndicator += DgvPreFactors_CustomDrawRowIndicator;
+            dgvPreFactors.FocusedRowChanged += DgvPreFactors_FocusedRowChanged;
+            txtSearch.KeyDown += TxtSearch_KeyDown;
             GridInformation();
 
         }
@@ -312,7 +315,7 @@ namespace Melrefen.Forms.Operation.Factors
         }
         private void BarButtonConvertPreFactorToFactor_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (dgvPreFactors != null)
+            if (dgvPreFactors.RowCount > 0)
             {
                 int id = Convert.ToInt32(dgvPreFactors.GetFocusedRowCellValue(dgvPreFactors.Columns[0]));
                 if (WhDocType2 == 1)
@@ -382,6 +385,11 @@ namespace Melrefen.Forms.Operation.Factors
                 {
                     var id = Convert.ToInt32(dgvPreFactors.GetFocusedRowCellValue("ID"));
                     var proformaH = uow.ProformaHRepository.GetById(id);
+                    if (proformaH == null)
+                    {
+                        lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+                        return;
+                    }
                     if (proformaH.WhDocNo != null && proformaH.WhDocNo != 0)
                     {
                         lantanex.Show("امکان ویرایش این سند به دلیل تبدیل به فاکتور وجود ندارد", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
@@ -438,6 +446,11 @@ namespace Melrefen.Forms.Operation.Factors
 
         private void BarButtonSeeing_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (dgvPreFactors.RowCount == 0)
+            {
+                lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+                return;
+            }
 
             try
             {
@@ -472,9 +485,9 @@ namespace Melrefen.Forms.Operation.Factors
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+                lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
             }
         }
 
@@ -493,6 +506,11 @@ namespace Melrefen.Forms.Operation.Factors
                     using (var uow = new DBAL.UnitOfWork())
                     {
                         var proformaH = uow.ProformaHRepository.GetById(id);
+                        if (proformaH == null)
+                        {
+                            lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+                            return;
+                        }
                         if (proformaH.WhDocNo != null && proformaH.WhDocNo != 0)
                         {
                             lantanex.Show("امکان حذف این ردیف به دلیل ثبت فاکتور وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
@@ -553,6 +571,10 @@ namespace Melrefen.Forms.Operation.Factors
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                UnitOfWork.Dispose();
             }
             base.Dispose(disposing);
         }
