@@ -117,7 +117,7 @@ namespace Melrefen.Forms.Operation.Financial
                     double price_Loan = 0, price_Bank = 0;
 
                     if ((PayPrice_CashPayment + PayPrice_BankAccount) >
-                        (double)(sublist.Sum(x => x.Price) - sublist.Sum(x => x.PayMoney)).Value)
+                        (double)(sublist.Sum(x => x.Price) + sublist.Sum(x => x.Jarimeh) - sublist.Sum(x => x.PayMoney)).Value)
                     {
                         lantanex.Show("مبلغ ثبت شده از مبلغ باقی مانده وام بیشتر است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                         return;
@@ -158,7 +158,7 @@ namespace Melrefen.Forms.Operation.Financial
                                     Fdate = PayDate,
                                     Lid = Lid,
                                     Mdate =  dateTimeSelector1.Value,
-                                    Price = sub.Price + (sub.Jarimeh ?? 0),
+                                    Price = sub.Price + (sub.Jarimeh ?? 0) - (sub.PayMoney ?? 0),
                                     Slid = sub.RowID
                                 });
                                 
@@ -339,7 +339,7 @@ namespace Melrefen.Forms.Operation.Financial
                                     Fdate = PayDate,
                                     Lid = Lid,
                                     Mdate = dateTimeSelector1.Value,
-                                    Price = sub.Price + (sub.Jarimeh ?? 0),
+                                    Price = sub.Price + (sub.Jarimeh ?? 0) - (sub.PayMoney ?? 0),
                                     Slid = sub.RowID
                                 });
                                 //اگر حسا بانکی به دستگاه کارتخوان وصل باشد ثبت سند شود
@@ -668,7 +668,7 @@ namespace Melrefen.Forms.Operation.Financial
 
                         BankAccountPayments.Add(new SimpleDocBankAccountModel
                         {
-                            BankAccountID = Convert.ToInt32(cboAccountOrCardReader.SelectedValue),
+                            BankAccountID = pos.BankAccount.RowID,
                             Price = Convert.ToDecimal(txtBankAccountPrice.Text),
                             BankAccountNumber = pos.BankAccount.RowCode,
                             BankAccountName = pos.BankAccount.RowName,
