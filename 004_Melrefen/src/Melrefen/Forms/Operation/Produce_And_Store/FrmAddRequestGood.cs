@@ -49,6 +49,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 }
                 catch (Exception ex)
                 {
+                    lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
                 }
 
@@ -138,8 +139,8 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                         var remittanceH = context.RemittanceHRepository.GetById(ID);
                         txtDocNo.Text = remittanceH.DocNo.ToString();
                         txtDescription.Text = remittanceH.RowDesc;
-                        this.SourceWarehouseID = Convert.ToSByte(remittanceH.FromWarehouse);
-                        this.GoalWarehouseID = Convert.ToSByte(remittanceH.ToWarehouse);
+                        this.SourceWarehouseID = Convert.ToInt32(remittanceH.FromWarehouse);
+                        this.GoalWarehouseID = Convert.ToInt32(remittanceH.ToWarehouse);
                         cboSourceStore.Enabled = false;
 
 
@@ -157,7 +158,9 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                     }
                     catch (Exception ex)
                     {
-
+                        lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                        btnSaveAndExit.Enabled = false;
+                        btnSaveAndNew.Enabled = false;
                     }
                 }
                 if (Name == "FrmSeeingAddRequestGood")
@@ -182,7 +185,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                     {
                         cboSourceStore.EditValue = userSetting.Warehouse_ID;
                     }
-                    WarehouseID = (Int16)userSetting.Warehouse_ID;
+                    WarehouseID = (Int16)(userSetting.Warehouse_ID ?? SourceWarehouseID);
                     GetallGoodSearch();
                 }
             }
@@ -402,7 +405,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             {
                 int ID = Convert.ToInt32(dgvSearchGood.GetFocusedRowCellValue("ID"));
                 var goodBLL = new BLL.GoodBLL(UnitOfWork);
-                goodForGrids.Add(goodBLL.GetGoodForWarehouseHandling(ID, WarehouseID, goodForGrids, Variable.FinancialYearID));
+                goodForGrids.Add(goodBLL.GetGoodForWarehouseHandling(ID, SourceWarehouseID, goodForGrids, Variable.FinancialYearID));
                 panelControl15.Visible = false;
                 popupContainerSearch.ResetText();
                 txtGoodBarcode.Focus();
@@ -544,6 +547,13 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 lantanex.Show("طول شماره سند وارد شده بیشتر از حد مجاز است", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                 isValid = true;
             }
+            int docNoValue;
+            if (!isValid && !int.TryParse(txtDocNo.Text, out docNoValue))
+            {
+                highlighter1.SetHighlightColor(txtDocNo, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
+                lantanex.Show("شماره سند وارد شده معتبر نیست", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                isValid = true;
+            }
 
 
 
@@ -615,7 +625,8 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 if (button == btnSaveAndNew)
                 {
                     txtDescription.ResetText();
-                    txtDocNo.Text = context.ShiftDocHRepository.GenerateDocNo().ToString();
+                    txtDocNo.Text = context.RemittanceHRepository.GenerateDocNo().ToString();
+                    goodForGrids.Clear();
                     gridControlGoods.DataSource = null;
                 }
 
@@ -692,7 +703,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                         }
                         else
                         {
-                            dgvSearchGood.Columns["Stock"].Visible = true;
+                            dgvSearchGood.Columns["Stock"].Visible = false;
                         }
 
                     }
