@@ -184,7 +184,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             {
                 var whdocD = new global::DBAL.WhDocD()
                 {
-                    FinancialYear_ID = Variable.FinancialYearID,
+                    FinancialYear_ID = t.FinancialYear_ID,
                     WhDocH_ID = whdocH2.RowID,
                     Good_ID = t.Good_ID,
                     MeasureUnit_ID = t.MeasureUnit_ID,
@@ -215,6 +215,8 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                     {
                         var bsd = doc.ShiftDocD.Where(x => x.Good_ID == t.GoodID && x.MeasureUnit_ID == t.MeasurmentID)
                             .FirstOrDefault();
+                        if (bsd == null)
+                            continue;
 
                         t.Recive = t.Recive - bsd.Quantity;
                     }
