@@ -391,8 +391,8 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
         }
         private void Acceptrecive_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            FinalCheckForm frminsert = new FinalCheckForm(Convert.ToInt32(dgvGoodsTransfer.GetFocusedRowCellValue("ID")),this);
-            frminsert.ShowDialog ();
+            using (FinalCheckForm frminsert = new FinalCheckForm(Convert.ToInt32(dgvGoodsTransfer.GetFocusedRowCellValue("ID")),this))
+                frminsert.ShowDialog ();
         }
         private void BarButtonReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
