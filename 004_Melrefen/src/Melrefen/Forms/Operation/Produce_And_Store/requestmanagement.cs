@@ -22,14 +22,15 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             ShowAll,
             AllRows,
             DocNo,
-            Warehouse,
+            SourceWarehouse,
+            GoalWarehouse,
             Description,
             InsertBy,
-            InsertDate,
-            InsertTime,
+            FDateInsert,
+            FTimeInsert,
             UpdateBy,
-            UpdateDate,
-            UpdateTime
+            FDateUpdate,
+            FTimeUpdate
         }
         private List<ShiftDocHModel> shiftDocHForGrids = new List<ShiftDocHModel>();
         #endregion Global variable
@@ -73,7 +74,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             cboSearch2.Properties.Items.Add("برابر");
             cboSearch2.Properties.Items.Add("مخالف");
             cboSearch2.SelectedIndex = 0;
-            if (cboSearch.SelectedIndex == 8 || cboSearch.SelectedIndex == 11)
+            if (cboSearch.SelectedIndex == (int)FieldEnum.FDateInsert || cboSearch.SelectedIndex == (int)FieldEnum.FDateUpdate)
             {
                 cboSearch2.Properties.Items.Add("بین");
             }
@@ -242,6 +243,11 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             using (var db = new UnitOfWork())
             {
                 var model = db.RemittanceHRepository.GetById(RowID);
+                if (model == null)
+                {
+                    lantanex.Show("ردیفی انتخاب نشده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
+                    return;
+                }
                 if (model.FinalCheck==true)
                 {
                     lantanex.Show("این حواله نهایی شده است", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
@@ -350,6 +356,10 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             {
                 int RowID = Convert.ToInt32(dgvGoodsTransfer.GetFocusedRowCellValue("ID"));
                 var modelI = db.RemittanceHRepository.GetById(RowID);
+                if (modelI == null)
+                {
+                    return;
+                }
                 if (modelI.Type > 1)
                 {
                     lantanex.Show("امکان ویرایش یا حذف این سند وجود ندارد", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
