@@ -52,9 +52,9 @@ namespace Melrefen.Forms.Options
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                lantanex.Show(ex.Message, "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
             }
         }
         private void btnAddCategory_Click(object sender, EventArgs e)
@@ -70,6 +70,8 @@ namespace Melrefen.Forms.Options
         private void btnSaveAndExit_Click(object sender, EventArgs e)
         {
             int j = 1;
+            if (dts.Tables.Count == 0)
+                return;
             {
                 progressBar1.Value = 0;
 
@@ -89,6 +91,13 @@ namespace Melrefen.Forms.Options
                 MinDocNo = Convert.ToInt32(last + 1);
                 for (int i = 0; i < dts.Tables[0].Rows.Count; i++)
                 {
+                    decimal dec;
+                    double dbl;
+                    if (!decimal.TryParse(dts.Tables[0].Rows[i].ItemArray[3].ToString(), out dec) || !decimal.TryParse(dts.Tables[0].Rows[i].ItemArray[4].ToString(), out dec) || !decimal.TryParse(dts.Tables[0].Rows[i].ItemArray[5].ToString(), out dec) || !double.TryParse(dts.Tables[0].Rows[i].ItemArray[6].ToString(), out dbl))
+                    {
+                        st += Environment.NewLine + dts.Tables[0].Rows[i].ItemArray[1].ToString() + "---خطا در ثبت---" + dts.Tables[0].Rows[i].ItemArray[0].ToString();
+                        continue;
+                    }
                     Good Good = new Good();
                     Good.Main_MeasureUnit_ID = dts.Tables[0].Rows[i].ItemArray[2].ToString() == "عدد" || dts.Tables[0].Rows[i].ItemArray[2].ToString() == "1" ? 1 : 3;
                     Good.Default_MeasureUnit_ID = dts.Tables[0].Rows[i].ItemArray[2].ToString() == "عدد" || dts.Tables[0].Rows[i].ItemArray[2].ToString() == "1" ? 1 : 3;
@@ -117,6 +126,7 @@ namespace Melrefen.Forms.Options
                         Good.RowCode = dts.Tables[0].Rows[i].ItemArray[0].ToString();
                         Good.RowCode = Good.RowCode + '1';
                     }
+                    rowcode.Add(dts.Tables[0].Rows[i].ItemArray[0].ToString());
                     Good.PurchasePrice = Convert.ToDecimal(dts.Tables[0].Rows[i].ItemArray[3].ToString());
                     Good.SalePrice = Convert.ToDecimal(dts.Tables[0].Rows[i].ItemArray[4].ToString());
                     Good.ConsumerPrice = Convert.ToDecimal(dts.Tables[0].Rows[i].ItemArray[5].ToString());
