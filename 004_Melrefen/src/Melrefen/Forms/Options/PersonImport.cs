@@ -49,7 +49,7 @@ namespace Melrefen.Forms.Options
                 using (var stream = File.Open(lblexcelfile.Text, FileMode.Open, FileAccess.Read))
                 {
                     // The OpenXml reader only accepts the 2007+ workbook format, and any failure
-                    // is swallowed by the empty catch.
+                    // is reported to the user by the catch.
                     using (var reader = ExcelReaderFactory.CreateOpenXmlReader(stream))
                     {
                         // and then convert Whole Excel To Data Set
@@ -62,8 +62,8 @@ namespace Melrefen.Forms.Options
                         } while (reader.NextResult());
 
                         DataSet result = reader.AsDataSet(); // for convert To DataSet
-                        // The save button reads this DataSet, so a failed load leaves the previous
-                        // one, or an empty set, in place.
+                        // The save button reads this DataSet, so a failed load leaves an empty set
+                        // in place.
                         dts = result;
                         // The grid columns are bound to the field names Column0 to Column6, which
                         // match the default column names of the table produced here.
@@ -71,9 +71,10 @@ namespace Melrefen.Forms.Options
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                dts = new DataSet();
+                lantanex.Show(ex.Message, "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
             }
         }
 
@@ -97,6 +98,11 @@ namespace Melrefen.Forms.Options
 
         private void btnSaveAndExit_Click(object sender, System.EventArgs e)
         {
+            if (dts.Tables.Count == 0)
+            {
+                lantanex.Show("خطا در ثبت عملیات", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
             progressBar1.Value = 0;
             // The maximum is the row count of the first sheet, the same table the loop walks.
             progressBar1.Maximum = dts.Tables[0].Rows.Count;
@@ -121,9 +127,9 @@ namespace Melrefen.Forms.Options
 
                 if (kod.Checked)
                 {
-                    // With generated codes on, a row whose first cell reads "0" is skipped
+                    // With generated codes on, a row whose first cell is empty or reads "0" is skipped
                     // entirely and does not advance the progress bar.
-                    if (dts.Tables[0].Rows[i].ItemArray[0].ToString() == null || dts.Tables[0].Rows[i].ItemArray[0].ToString() == "0")
+                    if (string.IsNullOrWhiteSpace(dts.Tables[0].Rows[i].ItemArray[0].ToString()) || dts.Tables[0].Rows[i].ItemArray[0].ToString() == "0")
                     {
                         continue;
                     }
@@ -132,7 +138,7 @@ namespace Melrefen.Forms.Options
                 }
                 if (selmevex.Checked)
                 {
-                    if (dts.Tables[0].Rows[i].ItemArray[5].ToString() == null || dts.Tables[0].Rows[i].ItemArray[6].ToString() == null)
+                    if (string.IsNullOrWhiteSpace(dts.Tables[0].Rows[i].ItemArray[5].ToString()) || string.IsNullOrWhiteSpace(dts.Tables[0].Rows[i].ItemArray[6].ToString()))
                     {
                         continue;
                     }
