@@ -193,7 +193,7 @@ namespace Melrefen.Forms.Report.Factors
             GoodPrice.OptionsColumn.AllowEdit = false;
             GoodPrice.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
             {
-                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "AgentPrice", "{0:N0} = ∑ ")
+                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "GoodPrice", "{0:N0} = ∑ ")
             });
             GoodPrice.Visible = true;
             GoodPrice.VisibleIndex = 4;
@@ -215,7 +215,7 @@ namespace Melrefen.Forms.Report.Factors
             Quantity.OptionsColumn.AllowEdit = false;
             Quantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
             {
-                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TotalPrice", "{0:N0} = ∑ ")
+                new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:N0} = ∑ ")
             });
             Quantity.Visible = true;
             Quantity.VisibleIndex = 3;
