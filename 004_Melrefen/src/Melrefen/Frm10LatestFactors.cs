@@ -76,16 +76,22 @@ namespace Melrefen
                 // The button stays disabled during printing so a second click or F3 cannot start a
                 // duplicate print of the same invoice.
                 btnReceiptPrint.Enabled = false;
-                int whdocId = Convert.ToInt32(dgv10LatestFactors.GetFocusedRowCellValue("ID"));
-                var rName = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId)?.Fix_Reports1?.RowDesc ?? "";
-                Fix_Reports fixReport = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc(2, rName, Variable.BranchID);
-                // With no matching layout, report row 10 is used; an empty rName, when the user
-                // has no settings or no chosen report, also ends up here unless a report has an
-                // empty description.
-                short printNo = fixReport == null ? (short)10 : fixReport.RowID;
-                PrintClass printClass = new PrintClass();
-                printClass.FactorPrint(whdocId, printNo, true);
-                btnReceiptPrint.Enabled = true;
+                try
+                {
+                    int whdocId = Convert.ToInt32(dgv10LatestFactors.GetFocusedRowCellValue("ID"));
+                    var rName = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId)?.Fix_Reports1?.RowDesc ?? "";
+                    Fix_Reports fixReport = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc(2, rName, Variable.BranchID);
+                    // With no matching layout, report row 10 is used; an empty rName, when the user
+                    // has no settings or no chosen report, also ends up here unless a report has an
+                    // empty description.
+                    short printNo = fixReport == null ? (short)10 : fixReport.RowID;
+                    PrintClass printClass = new PrintClass();
+                    printClass.FactorPrint(whdocId, printNo, true);
+                }
+                finally
+                {
+                    btnReceiptPrint.Enabled = true;
+                }
             }
         }
 
