@@ -402,6 +402,7 @@ namespace Melrefen
 
             // Lookup-backed properties become their RowName, or an empty string when the related
             // record is missing, so the report never gets a null name.
+            if (person != null)
             persons = new PersonsReport()
             {
                 AccountNumber1 = person.AccountNumber1,
@@ -454,12 +455,12 @@ namespace Melrefen
 
             // The grid shows a copy sorted by DocDate. Focusing the last row puts the latest entry
             // in view, and its detail expands through FocusedRowChanged.
-            gridControlAccountBook.DataSource = personForGrids.OrderBy(x => x.DocDate);
-            dgvAccountBook.MoveLast();
             BLL.WhDocDBLL wh = new BLL.WhDocDBLL(UnitOfWork);
-            // Goods lines are loaded for exactly the ledger rows just bound, so detail rows and
+            // Goods lines are loaded for exactly the ledger rows just loaded, so detail rows and
             // report lines follow the same filter.
             WhDocDForReports = wh.GetWhDocDForAccountBook(personForGrids, (int)Variable.FinancialYearID);
+            gridControlAccountBook.DataSource = personForGrids.OrderBy(x => x.DocDate);
+            dgvAccountBook.MoveLast();
 
 
             // The balance is fetched separately for the whole financial year. Item1 is shown with
@@ -676,10 +677,12 @@ namespace Melrefen
         /// <summary>
         /// The form has KeyPreview set, so this sees keys before the focused control. Top-row
         /// digits 0 to 4 (key values 48 to 52) and numpad 0 to 4 (96 to 100) click the button whose
-        /// caption is that digit.
+        /// caption is that digit, unless they are typed into a search box.
         /// </summary>
         private void FrmAccountBookFactorDetails_KeyDown(object sender, KeyEventArgs e)
         {
+            if (txtSearch.ContainsFocus || txtBetween1.ContainsFocus || txtBetween2.ContainsFocus)
+                return;
             switch (e.KeyValue)
             {
                 case 48:
