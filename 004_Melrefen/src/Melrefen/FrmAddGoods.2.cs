@@ -15,8 +15,8 @@ namespace Melrefen
         {
             if (txtInterestRate.IsEditorActive)
             {
-                var BuyPrice = Convert.ToDouble(txtBuyPrice.EditValue);
-                var interestRate = Convert.ToDouble(txtInterestRate.EditValue) * BuyPrice / 100;
+                var BuyPrice = Convert.ToDecimal(txtBuyPrice.EditValue);
+                var interestRate = BuyPrice * (Convert.ToDecimal(txtInterestRate.EditValue) / 100);
                 var sellPrice = BuyPrice + interestRate;
 
                 txtSellPrice.Text = sellPrice.ToString();
