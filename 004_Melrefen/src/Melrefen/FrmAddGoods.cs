@@ -494,8 +494,8 @@ namespace Melrefen
                         this.txtProductBarcode.Text = db.GoodRepository.GenerateRowCode(1).ToString();
                     }
                     // FirstOrDefault returns null when no active system is defined by the system,
-                    // and the property access then throws.
-                    if (goodCodingSystem.Where(x => x.DefinedBySystem == true).FirstOrDefault().IsBarcodePreferedBySystem == true)
+                    // and the condition is then false.
+                    if (goodCodingSystem.Where(x => x.DefinedBySystem == true).FirstOrDefault()?.IsBarcodePreferedBySystem == true)
                     {
                         this.txtProductBarcode.Text = db.GoodRepository.GenerateRowCode(1).ToString();
                     }
@@ -700,11 +700,11 @@ namespace Melrefen
             if (dgvOtherGoodBarcodes.RowCount > 0)
             {
                 // Only system-defined rows write their barcode back to the main barcode box; a
-                // null cell in that row makes ToString throw.
+                // null cell in that row writes an empty barcode.
                 bool DefinedBySystem = Convert.ToBoolean(dgvOtherGoodBarcodes.GetFocusedRowCellValue("DefinedBySystem"));
                 if (DefinedBySystem == true)
                 {
-                    var barcode = dgvOtherGoodBarcodes.GetFocusedRowCellValue("Barcode").ToString();
+                    var barcode = Convert.ToString(dgvOtherGoodBarcodes.GetFocusedRowCellValue("Barcode"));
                     this.txtProductBarcode.Text = barcode;
                 }
             }
