@@ -150,7 +150,8 @@ namespace Melrefen
 
                 var persianCalendar = new PersianCalendar();
 
-                var birthday = dateTimePickerBirthday.Value.Value;
+                // An empty picker leaves the birthday unset.
+                var birthday = dateTimePickerBirthday.Value;
 
                 var hasError = false;
 
@@ -270,9 +271,9 @@ namespace Melrefen
                     updatePerson.RegistrationCode = txtCertificateCode.Text;
                     // The birthday is split into Persian calendar parts. For example, 21 March
                     // 2000 is stored as day 1, month 1, year 1379.
-                    updatePerson.BornDay = Convert.ToByte(persianCalendar.GetDayOfMonth(birthday));
-                    updatePerson.BornMonth = Convert.ToByte(persianCalendar.GetMonth(birthday));
-                    updatePerson.BornYear = Convert.ToInt16(persianCalendar.GetYear(birthday));
+                    updatePerson.BornDay = birthday == null ? (byte?)null : Convert.ToByte(persianCalendar.GetDayOfMonth(birthday.Value));
+                    updatePerson.BornMonth = birthday == null ? (byte?)null : Convert.ToByte(persianCalendar.GetMonth(birthday.Value));
+                    updatePerson.BornYear = birthday == null ? (short?)null : Convert.ToInt16(persianCalendar.GetYear(birthday.Value));
 
                     // CREDIT LIMIT //
 
@@ -362,9 +363,9 @@ namespace Melrefen
                         FatherName = txtFatherNameOrManagerName.Text,
                         BornLocation = txtLocationBorn.Text,
                         RegistrationCode = txtCertificateCode.Text,
-                        BornDay = Convert.ToByte(persianCalendar.GetDayOfMonth(birthday)),
-                        BornMonth = Convert.ToByte(persianCalendar.GetMonth(birthday)),
-                        BornYear = Convert.ToInt16(persianCalendar.GetYear(birthday)),
+                        BornDay = birthday == null ? (byte?)null : Convert.ToByte(persianCalendar.GetDayOfMonth(birthday.Value)),
+                        BornMonth = birthday == null ? (byte?)null : Convert.ToByte(persianCalendar.GetMonth(birthday.Value)),
+                        BornYear = birthday == null ? (short?)null : Convert.ToInt16(persianCalendar.GetYear(birthday.Value)),
 
                         // CREDIT LIMIT //
 
@@ -604,7 +605,9 @@ namespace Melrefen
                 {
                     // Only the path the user chose is loaded. The dialog filter offers .jpg files
                     // only.
-                    personPictureEdit.Image = Image.FromFile(openFileDialog.FileName);
+                    Image previousImage = personPictureEdit.Image;
+                    personPictureEdit.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(openFileDialog.FileName)));
+                    if (previousImage != null) previousImage.Dispose();
                 }
                 else
                 {
