@@ -76,6 +76,7 @@ namespace Melrefen
                 labelBranchName.Text = Search.SearchName;
                 BranchID = Search.ID;
             }
+            Search.Dispose();
         }
 
         private void BtnClearBranch_Click(object sender, EventArgs e)
