@@ -85,12 +85,13 @@ namespace Melrefen
                 userControlFactor1.barButtonMoveDown.ItemClick += BarButtonMoveDown_ItemClick;
                 userControlFactor1.barButtonRemove.ItemClick += BarButtonRemove_ItemClick;
                 userControlFactor1.barButtonSelectAll.ItemClick += BarButtonSelectAll_ItemClick;
-                // The timer is local and never stopped or disposed here; its Elapsed fires on a
-                // thread-pool thread, so the autosave it triggers runs off the UI thread every
-                // 20,000 ms (twenty seconds).
+                // The timer is local and is stopped and disposed when the form closes; its Elapsed
+                // fires on a thread-pool thread, and the autosave it triggers runs its save on the
+                // UI thread every 20,000 ms (twenty seconds).
                 var timer = new System.Timers.Timer { Interval = 20000 };
                 timer.Elapsed += Timer_Elapsed;
                 timer.Start();
+                FormClosed += (s, args) => { timer.Stop(); timer.Dispose(); };
                 AppSettings appSettings = db.AppSettingsRepository.GetAppSettings();
                 // Only a new invoice gets a system-generated number; when editing, the stored
                 // DocNo replaces the empty text below.
@@ -285,6 +286,11 @@ namespace Melrefen
         {
             try
             {
+                if (InvokeRequired)
+                {
+                    Invoke(new Action(() => BackgroundWorker1_DoWork(sender, e)));
+                    return;
+                }
                 // Drafts are written only when the grid holds at least one row and the invoice is
                 // new; an empty invoice never creates a draft record.
                 if (dgvGoods.RowCount > 0 && ID == 0)
