@@ -330,6 +330,8 @@ namespace Melrefen
             }
             catch (Exception ex)
             {
+                labelGoodStock.ResetText();
+                labelControlUnit.ResetText();
             }
         }
 
