@@ -273,7 +273,10 @@ namespace Melrefen
                     txtTotalAmount.Text = goodForGrids.Sum(x => x.SumTotalPrice).Value.ToString("N0");
                 }
                 // Handlers are attached here, so the timer could tick before BackgroundWorker1 has
-                // its DoWork handler if loading takes longer than twenty seconds.
+                // its DoWork handler if loading takes longer than twenty seconds. Setting the
+                // warehouse above may already have attached them, so they are removed first.
+                BackgroundWorker1.DoWork -= BackgroundWorker1_DoWork;
+                BackgroundWorker2.DoWork -= BackgroundWorker2_DoWork;
                 BackgroundWorker1.DoWork += BackgroundWorker1_DoWork;
                 BackgroundWorker2.DoWork += BackgroundWorker2_DoWork;
                 if (!BackgroundWorker2.IsBusy) BackgroundWorker2.RunWorkerAsync();

@@ -234,6 +234,7 @@ namespace Melrefen
                 {
                     unitOfWork.ProformaHRepository.Delete(ProformaHID);
                     unitOfWork.Save();
+                    ProformaHID = 0;
                 }
                 if (WhDocHTempID != 0)
                 {
@@ -489,6 +490,7 @@ namespace Melrefen
                 strFormat.Alignment = StringAlignment.Center;
                 strFormat.LineAlignment = StringAlignment.Center;
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, strFormat);
+                strFormat.Dispose();
                 e.Handled = true;
             }
         }
@@ -533,8 +535,10 @@ namespace Melrefen
         {
             WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);
             GetGoodStock();
-            // Each warehouse change subscribes these handlers again. After n changes, a single
-            // RunWorkerAsync calls DoWork n times.
+            // Each warehouse change subscribes these handlers again. They are removed first, so
+            // a single RunWorkerAsync calls DoWork once.
+            BackgroundWorker1.DoWork -= new System.ComponentModel.DoWorkEventHandler(BackgroundWorker1_DoWork);
+            BackgroundWorker2.DoWork -= new System.ComponentModel.DoWorkEventHandler(BackgroundWorker2_DoWork);
             BackgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker1_DoWork);
             BackgroundWorker2.DoWork += new System.ComponentModel.DoWorkEventHandler(BackgroundWorker2_DoWork);
             if (!BackgroundWorker2.IsBusy) BackgroundWorker2.RunWorkerAsync();
