@@ -89,6 +89,8 @@ namespace Melrefen
         #region Discount and Tax
         private void txtDiscountPercent_EditValueChanged(object sender, EventArgs e)
         {
+            // A percent cleared because the user is typing an amount must not overwrite that amount.
+            if (txtDiscountPrice.IsEditorActive) return;
             double percentagediscount;
             // A blank or non-numeric percent is treated as zero rather than throwing.
             if (!double.TryParse(txtDiscountPercent.Text, out percentagediscount))
@@ -125,7 +127,7 @@ namespace Melrefen
                 // happens.
                 if (good.Fix_GoodType_ID == 1)
                 {
-                    FrmSearch search = new FrmSearch(SearchEnums.goodMeasureUnit, goodRefID, this);
+                    using (FrmSearch search = new FrmSearch(SearchEnums.goodMeasureUnit, goodRefID, this))
                     if (search.ShowDialog() == DialogResult.Yes)
                     {
                         dgvGoods.SetFocusedRowCellValue("DefaultUnit", search.SearchName);
