@@ -238,6 +238,10 @@ namespace Melrefen
                 WarehouseID = Convert.ToInt32(cboFirstStockStore.SelectedValue);
             }
         }
+        private void cboFirstStockStore_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            WarehouseID = Convert.ToInt32(cboFirstStockStore.SelectedValue);
+        }
         /// <summary>
         /// Only type 0 loads anything: it fetches the movement rows for the good between the two
         /// picked dates and rebuilds the report header, replacing both fields that the report
@@ -423,6 +427,7 @@ namespace Melrefen
             this.cboFirstStockStore.Size = new System.Drawing.Size(253, 22);
             this.cboFirstStockStore.TabIndex = 90;
             this.cboFirstStockStore.TabStop = false;
+            this.cboFirstStockStore.SelectionChangeCommitted += new System.EventHandler(this.cboFirstStockStore_SelectionChangeCommitted);
             // 
             // checkBoxShowAllStore
             // 
