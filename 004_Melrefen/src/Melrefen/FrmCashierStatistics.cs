@@ -61,6 +61,12 @@ namespace Melrefen
         /// </summary>
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                dgvCashier.HideLoadingPanel();
+                lantanex.Show(e.Error.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
             gridControlCashier.DataSource = CashierStatisticsForGrids;
             dgvCashier.MoveLast();
             dgvCashier.HideLoadingPanel();
