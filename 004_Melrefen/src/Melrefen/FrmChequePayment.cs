@@ -243,7 +243,8 @@ namespace Melrefen
 
                                 // All the changes for this row are committed together in a single
                                 // Save.
-                                unitOfWork.Save();
+                                if (!unitOfWork.Save())
+                                    hasError = true;
                             }
 
                             if ((WhDocType2ID == (byte)enumWhDocType2.فاکتور_فروش || WhDocType2ID == (byte)enumWhDocType2.برگشت_از_خرید) || (type == 2))
@@ -286,6 +287,8 @@ namespace Melrefen
                                 DocHBLL.DeleteDocH(DocH);
 
                                 ChequeRecHBLL.DeleteChequeRecH(ChequeRecHID);
+                                if (!unitOfWork.Save())
+                                    hasError = true;
                             }
                         }
                         if (hasError)
