@@ -58,6 +58,8 @@ namespace Melrefen
         }
         private void BarButtonItem7_ItemClick1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (dgvEditFactors.RowCount == 0)
+                return;
             FocusedRowHandle = dgvEditFactors.FocusedRowHandle;
             int CurrentID = Convert.ToInt32(dgvEditFactors.GetFocusedRowCellValue("ID"));
             FrmCashPeyment frm1 = new FrmCashPeyment(CurrentID, this)
@@ -115,37 +117,57 @@ namespace Melrefen
             {
                 dgvEditFactors.ShowLoadingPanel();//نمایش صفحه لودینگ
                 IEnumerable<DBAL.WhDochView> returnList = null;
-                await Task.Run(() =>
+                try
                 {
                     // The type codes are recalculated here so the query uses the current
-                    // invoice-type selection.
+                    // invoice-type selection. The control values are read here, on the UI thread,
+                    // before the query runs in the background.
                     FactorType();
-                    BLL.WhDocHBLL whDocHBLL = new BLL.WhDocHBLL(unitOfWork);
                     string lastField = ((FieldEnum)cboSearch.SelectedIndex).ToString();
-                    var whdoch = whDocHBLL.GetWhDocHForGrids
-                        (StringOrNumeric, lastField, cboSearch2.SelectedIndex, cbIsSettled.Checked, WhDocType2, txtSearch.Text,
-                        txtBetween1.Text, txtBetween2.Text, fromdate.Value.Value, todate.Value.Value,
-                        dateTimePickerX3.Value.Value, dateTimePickerX4.Value.Value, SearchDate, IsSettle,
-                        HasSettlementDeadline, Variable.FinancialYearID, Time1, Time2, BranchID, OfficialBill);
-                    // Without the permission to see other users' invoices, the list is cut down to
-                    // the invoices inserted by the current user before it reaches the grid.
-                    if (!allowdAccesses.Contains((short)AccessEnum.VisibilityOfFactorsOfOtherUsers))
-                        returnList = whdoch.Where(x => x.InsertByID == Variable.UserId).ToList();
-                    else returnList = whdoch.ToList();
-                });
-                gridControlEditFactors.DataSource = returnList;
-                whDocHForGrids = returnList.ToList();
-                // FocusedRowHandle holds the row that was focused when an edit, view, payment or
-                // delete was started. Zero means nothing was saved, and the grid then jumps to the
-                // last row.
-                if (FocusedRowHandle != 0)
-                    dgvEditFactors.MoveBy(FocusedRowHandle);
-                else
-                    dgvEditFactors.MoveLast();//به ردیف آخر اشاره می کند
-                // The detail labels are filled only after the new data is bound, so they show the
-                // row that is focused after the reload.
-                GridInformation();
-                dgvEditFactors.HideLoadingPanel();
+                    int searchIndex2 = cboSearch2.SelectedIndex;
+                    bool isSettledChecked = cbIsSettled.Checked;
+                    string searchText = txtSearch.Text;
+                    string between1 = txtBetween1.Text;
+                    string between2 = txtBetween2.Text;
+                    var fromDateValue = fromdate.Value.Value;
+                    var toDateValue = todate.Value.Value;
+                    var dateValue3 = dateTimePickerX3.Value.Value;
+                    var dateValue4 = dateTimePickerX4.Value.Value;
+                    await Task.Run(() =>
+                    {
+                        BLL.WhDocHBLL whDocHBLL = new BLL.WhDocHBLL(unitOfWork);
+                        var whdoch = whDocHBLL.GetWhDocHForGrids
+                            (StringOrNumeric, lastField, searchIndex2, isSettledChecked, WhDocType2, searchText,
+                            between1, between2, fromDateValue, toDateValue,
+                            dateValue3, dateValue4, SearchDate, IsSettle,
+                            HasSettlementDeadline, Variable.FinancialYearID, Time1, Time2, BranchID, OfficialBill);
+                        // Without the permission to see other users' invoices, the list is cut down to
+                        // the invoices inserted by the current user before it reaches the grid.
+                        if (!allowdAccesses.Contains((short)AccessEnum.VisibilityOfFactorsOfOtherUsers))
+                            returnList = whdoch.Where(x => x.InsertByID == Variable.UserId).ToList();
+                        else returnList = whdoch.ToList();
+                    });
+                    gridControlEditFactors.DataSource = returnList;
+                    whDocHForGrids = returnList.ToList();
+                    // FocusedRowHandle holds the row that was focused when an edit, view, payment or
+                    // delete was started. Zero means nothing was saved, and the grid then jumps to the
+                    // last row.
+                    if (FocusedRowHandle != 0)
+                        dgvEditFactors.MoveBy(FocusedRowHandle);
+                    else
+                        dgvEditFactors.MoveLast();//به ردیف آخر اشاره می کند
+                    // The detail labels are filled only after the new data is bound, so they show the
+                    // row that is focused after the reload.
+                    GridInformation();
+                }
+                catch (Exception ex)
+                {
+                    lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                }
+                finally
+                {
+                    dgvEditFactors.HideLoadingPanel();
+                }
             }
         }
         public void FactorType()
@@ -332,10 +354,10 @@ namespace Melrefen
                             txtPayablePrice.Text = (Convert.ToDecimal(txtPayablePrice.Text) + Convert.ToDecimal(dgvEditFactors.GetFocusedRowCellValue("PayablePrice"))).ToString();
                             TxtTaxPrice.Text = (Convert.ToDecimal(TxtTaxPrice.Text) + Convert.ToDecimal(dgvEditFactors.GetFocusedRowCellValue("TaxPrice"))).ToString();
                         }
-                        // The totals are compared as text, so the panel is hidden only when both
-                        // boxes read exactly "0", which is the state after every marked row has
+                        // The totals are compared as numbers, so the panel is hidden only when both
+                        // boxes hold zero, which is the state after every marked row has
                         // been unmarked again.
-                        if (txtPayablePrice.Text == "0" && TxtTaxPrice.Text == "0")
+                        if (Convert.ToDecimal(txtPayablePrice.Text) == 0 && Convert.ToDecimal(TxtTaxPrice.Text) == 0)
                         {
                             txtPayablePrice.Visible = false;
                             TxtTaxPrice.Visible = false;
