@@ -603,6 +603,8 @@ namespace Melrefen
                 // RowName must match the paper-size string exactly, including the Persian name
                 // used for the official invoice.
                 var s1 = LFR.Where(x => x.RowName == printSize).FirstOrDefault();
+                if (s1 == null)
+                    return;
                 LoadReport(WHDID, s1.RowID);
             }
         }
