@@ -129,6 +129,7 @@ namespace Melrefen
                         // store lists.
                         designform dff = new designform(EditReports.FixReports, FixReportID, 2, lstInvoiceReq, lstSubInvoiceReq, lstInvoiceAddReq, lstInvoiceDecreaseReq, lstStoreRequest, lstPersonAccountReq, lstMarketer, lstPersonDebtor, lstPersonCreditor, inculiterReq);
                         dff.ShowDialog();
+                        dff.Dispose();
                         break;
                     case 6:
                     case 7:
@@ -140,6 +141,7 @@ namespace Melrefen
                         // passed as null.
                         designform df = new designform(EditReports.FixReports, FixReportID, 1, goodslist, null, null, null, null, null, null, null, null, null);
                         df.ShowDialog();
+                        df.Dispose();
                         break;
                     // Any section not listed above, such as 10, 11, 12 or 16, opens with goods
                     // plus sub-invoice rows under layout 3.
@@ -148,6 +150,7 @@ namespace Melrefen
                         List<GoodReport> goodslist2 = new List<GoodReport>() { new GoodReport() { Barcode = "0" } };
                         designform dff2 = new designform(EditReports.FixReports, FixReportID, 3, goodslist2, lstSubInvoiceReq1, null, null, null, null, null, null, null, null);
                         dff2.ShowDialog();
+                        dff2.Dispose();
                         break;
                 }
             }
