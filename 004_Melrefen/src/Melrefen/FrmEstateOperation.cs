@@ -514,9 +514,17 @@ namespace Melrefen
                 // Changing the location reloads the search list in the background and refreshes
                 // the focused row's stock for the new location. Any exception here is swallowed.
                 EstateLocationId = Convert.ToInt16(lookUpEstateLocation.EditValue);
-                // RunWorkerAsync throws if the worker is still busy. The catch below absorbs that
-                // when the location changes again quickly.
-                this.backgroundWorker1.RunWorkerAsync();
+                // When the worker is still busy, the reload is queued to start as soon as it
+                // completes, so the search list follows the latest location.
+                if (this.backgroundWorker1.IsBusy)
+                {
+                    this.backgroundWorker1.RunWorkerCompleted -= BackgroundWorker1_ReloadAfterCompleted;
+                    this.backgroundWorker1.RunWorkerCompleted += BackgroundWorker1_ReloadAfterCompleted;
+                }
+                else
+                {
+                    this.backgroundWorker1.RunWorkerAsync();
+                }
                 SearchEditor.Text = "";
                 GetQuantityInLocation();
 
@@ -531,6 +539,12 @@ namespace Melrefen
 
       
           
+        }
+
+        private void BackgroundWorker1_ReloadAfterCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            this.backgroundWorker1.RunWorkerCompleted -= BackgroundWorker1_ReloadAfterCompleted;
+            this.backgroundWorker1.RunWorkerAsync();
         }
 
         #region Calculates
