@@ -372,6 +372,10 @@ namespace Melrefen
             {
                 components.Dispose();
             }
+            if (disposing && (this.UnitOfWork != null))
+            {
+                this.UnitOfWork.Dispose();
+            }
             base.Dispose(disposing);
         }
 
