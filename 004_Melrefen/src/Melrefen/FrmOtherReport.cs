@@ -41,8 +41,10 @@ namespace Melrefen
 
         private void Print_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Unlike the other row actions, printing has no RowCount check; the F10 key and the
-            // toolbar button both reach this call even when the grid is empty.
+            // Like the other row actions, printing checks RowCount; the F10 key and the
+            // toolbar button both reach this handler, and with an empty grid nothing is printed.
+            if (dgvReport.RowCount <= 0)
+                return;
             var report = Convert.ToInt64(dgvReport.GetFocusedRowCellValue("RowId"));
             var print = new PrintClass();
             print.OtherReportPrint(report, list1, list2, list3, list4);
