@@ -60,8 +60,8 @@ namespace Melrefen
         }
         private void BtnPosPayment_Click(object sender, EventArgs e)
         {
-            // A card payment is refused when nothing is left to pay. The F5 shortcut below skips
-            // this check and does not pass AppUserSettings.
+            // A card payment is refused when nothing is left to pay. The F5 shortcut below goes
+            // through this handler as well.
             if (RemainderPrice > 0)
             {
                 FrmPosPayment frm2 = new FrmPosPayment(this, null);
@@ -109,9 +109,7 @@ namespace Melrefen
                     BtnReceiptPrint_Click(sender, e);
                     break;
                 case Keys.F5:
-                    FrmPosPayment frm2 = new FrmPosPayment(this, null);
-                    frm2.Remainder = RemainderPrice;
-                    frm2.ShowDialog();
+                    BtnPosPayment_Click(sender, e);
                     break;
                 case Keys.F6:
                     FrmCashPayment2 frm = new FrmCashPayment2(this, null);
