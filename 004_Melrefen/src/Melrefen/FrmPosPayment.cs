@@ -201,6 +201,13 @@ namespace Melrefen
 
         private void BtnSendToCardReader_Click(object sender, EventArgs e)
         {
+            // Nothing is left to pay, so the form closes without contacting the terminal.
+            if (Remainder == 0)
+            {
+                Close();
+                return;
+            }
+
             // The amount follows the same rule as in DirectSending: blank or "0" means the full
             // Remainder.
             decimal price = (txtPrice.Text != "" && txtPrice.Text != "0") ? Convert.ToDecimal(txtPrice.Text) : Remainder;
@@ -226,6 +233,8 @@ namespace Melrefen
                 {
 
                 }
+
+                frm.Dispose();
 
                 txtPrice.Text = "";
                 FrmPayment?.GridBinding();
