@@ -206,12 +206,14 @@ namespace Melrefen
             {
 
 
-                StringFormat format = new StringFormat
+                using (StringFormat format = new StringFormat
                 {
                     Alignment = StringAlignment.Center,
                     LineAlignment = StringAlignment.Center
-                };
-                e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                })
+                {
+                    e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                }
                 e.Handled = true;
             }
         }
@@ -304,7 +306,10 @@ namespace Melrefen
             // DiscountAmount and the payable amount.
             double total = Convert.ToDouble(txtTotalAmount.Text);
 
-            txtDiscountPrice.EditValue = DiscountPersent * total;
+            if (!txtDiscountPrice.IsEditorActive)
+            {
+                txtDiscountPrice.EditValue = DiscountPersent * total;
+            }
 
 
         }
@@ -469,7 +474,7 @@ namespace Melrefen
                     proformaH.DocNo = Convert.ToInt64(txtDocNo.Text);
                     proformaH.FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "";
                     proformaH.MDate = dtInsertFactor.Value;
-                    proformaH.DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text);
+                    proformaH.DiscountPercent = txtDiscountPercent.Text == "" ? 0 : Convert.ToDouble(txtDiscountPercent.Text);
                     proformaH.DiscountPrice = Convert.ToDecimal(txtDiscountPrice.Text);
                     proformaH.TaxPercent = Convert.ToDouble(txtTaxPercent.Text);
                     proformaH.TaxPrice = Convert.ToDecimal(txtTaxAmount.Text);
@@ -511,7 +516,7 @@ namespace Melrefen
                         DocNo = Convert.ToInt64(txtDocNo.Text),
                         FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "",
                         MDate = dtInsertFactor.Value,
-                        DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text),
+                        DiscountPercent = txtDiscountPercent.Text == "" ? 0 : Convert.ToDouble(txtDiscountPercent.Text),
                         DiscountPrice = Convert.ToDecimal(txtDiscountPrice.Text),
                         TaxPercent = Convert.ToDouble(txtTaxPercent.Text),
                         TaxPrice = Convert.ToDecimal(txtTaxAmount.Text),
@@ -565,6 +570,7 @@ namespace Melrefen
                     // Setting these texts raises their EditValueChanged handlers, which recompute
                     // the dependent amounts from the new values.
                     txtDiscountPercent.Text = "0";
+                    txtDiscountPrice.Text = "0";
                     txtTaxPercent.Text = "0";
                     txtTotalAmount.Text = "0";
                     txtTotalPayableAmount.Text = "0";
