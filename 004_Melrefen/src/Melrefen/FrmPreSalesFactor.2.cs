@@ -222,6 +222,10 @@ namespace Melrefen
                         // The grid totals are recalculated after the row discounts change, so the
                         // overall discount below is based on the updated total.
                         DgvGoodsEditing();
+                        dgvGoods.UpdateTotalSummary();
+                        QuantityInUnitPrice = Convert.ToDecimal(dgvGoods.Columns["UnitPrice"].SummaryItem.SummaryValue);
+                        TotalDiscountPriceItems = Convert.ToDecimal(dgvGoods.Columns["DiscountAmount"].SummaryItem.SummaryValue);
+                        TotalTaxPriceItems = Convert.ToDecimal(dgvGoods.Columns["TaxAmount"].SummaryItem.SummaryValue);
                         txtDiscountPercent.Text = personGroupDiscounts.DiscountPercent.ToString();
                         // Example: 10 percent on a total of 1,500,000 gives "150,000". The "N0"
                         // format rounds to whole units and adds group separators.

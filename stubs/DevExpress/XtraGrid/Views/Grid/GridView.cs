@@ -844,6 +844,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        // The summaries are computed when read; this redraws the footer with them.
+        public void UpdateTotalSummary()
+        {
+            UpdateFooter();
+        }
+
         private void UpdateFooter()
         {
             if (footer == null)
