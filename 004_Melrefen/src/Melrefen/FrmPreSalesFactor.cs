@@ -371,10 +371,10 @@ namespace Melrefen
                 }
 
                 AppUserSettings appUserSetting = unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
-                // appUserSetting is read without a null check, unlike appUserSettings above. The
+                // appUserSetting may be null, like appUserSettings above. The
                 // default customer is used only when one is set. If that person no longer exists,
                 // the name and code are cleared and PersonID becomes 0, which means no customer.
-                if (appUserSetting.DefaultPerson_ID_FactorForosh != null)
+                if (appUserSetting?.DefaultPerson_ID_FactorForosh != null)
                 {
                     Person person = unitOfWork.PersonRepository.GetById(Convert.ToInt32(appUserSetting.DefaultPerson_ID_FactorForosh));
                     labelPersonName.Text = person?.RowName;
@@ -446,6 +446,7 @@ namespace Melrefen
 
                     lblHeader.Text = "ویرایش پیش فاکتور فروش";
                     btnSaveAndNew.Enabled = false;
+                    btnSaveAndNew.Visible = false;
                     // In edit mode Save-and-New is hidden from the row, so the print button, the
                     // layout picker and the scale label each move up one slot, 114 pixels apart.
                     // View mode places them in its own block below.
