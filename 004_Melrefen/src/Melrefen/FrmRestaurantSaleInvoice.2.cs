@@ -251,7 +251,10 @@ namespace Melrefen
                 e.Appearance.FillRectangle(e.Cache, e.Bounds);
                 // The indicator uses the font size of the second grid column so numbers match the
                 // cell text.
-                e.Graphics.DrawString(e.Info.DisplayText, new System.Drawing.Font(e.Appearance.Font.FontFamily, dgvGoods.Columns[1].AppearanceCell.Font.Size), e.Appearance.GetForeBrush(e.Cache), e.Bounds, indicatorFormat);
+                System.Drawing.Font indicatorFont = new System.Drawing.Font(e.Appearance.Font.FontFamily, dgvGoods.Columns[1].AppearanceCell.Font.Size);
+                e.Graphics.DrawString(e.Info.DisplayText, indicatorFont, e.Appearance.GetForeBrush(e.Cache), e.Bounds, indicatorFormat);
+                indicatorFont.Dispose();
+                indicatorFormat.Dispose();
                 e.Handled = true;
             }
         }
@@ -494,9 +497,8 @@ namespace Melrefen
                     if (person is null)
                     {
                         // Auto-registration is allowed only for search types up to 3. This reads
-                        // customerSearchType.RowID without the null check used for the label
-                        // above.
-                        if (appUserSettings.CofferAddPerson == true && !(customerSearchType.RowID > 3))
+                        // customerSearchType.RowID only when a search type was found.
+                        if (appUserSettings.CofferAddPerson == true && customerSearchType != null && !(customerSearchType.RowID > 3))
                         {
                             // With register type 2 a person is created at once, filling only the
                             // field that matches the search type. Types 3 and 4 fill the mobile
