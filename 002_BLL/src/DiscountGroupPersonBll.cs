@@ -76,7 +76,7 @@ namespace BLL
             // TryParse leaves the value at 0 when the text is empty, null or not a plain number,
             // so a percent filter then compares against 0. Thousands separators and a decimal point
             // are allowed; a sign makes the parse fail.
-            double.TryParse(text, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out num);
+            bool isNumber = double.TryParse(text, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out num);
             double.TryParse(txtBetween1, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out betweenNum1);
             double.TryParse(txtBetween2, NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out betweenNum2);
             // The range starts at midnight of time1's day and ends at 23:59:59 of time2's day, so
@@ -89,9 +89,8 @@ namespace BLL
             {
                 case 1:// اسم گروهی و شخص
                     // A broad search across name, branch, description and percent. A text that
-                    // does not parse as a number gives 0, so groups with a 0 percent match any
-                    // text.
-                    lists = lists.Where(x => x.DiscountGroupName.Contains(text) || x.BranchName.Contains(text) || x.DiscountPercent == num || x.Description.Contains(text)).ToList();
+                    // does not parse as a number skips the percent comparison.
+                    lists = lists.Where(x => x.DiscountGroupName.Contains(text) || x.BranchName.Contains(text) || (isNumber && x.DiscountPercent == num) || x.Description.Contains(text)).ToList();
                     break;
                 case 2:// اسم گروه تشویقی
                     switch (condition2)
