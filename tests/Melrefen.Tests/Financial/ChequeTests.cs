@@ -177,6 +177,16 @@ namespace Melrefen.Tests.Financial
                 Assert.Equal(2, cheque.Fix_ChequePayStatus_ID);
                 ChequePayD passed = cheque.ChequePayD.Single(x => x.Fix_ChequePayStatus_ID == 2);
                 Assert.Equal(700000m, unitOfWork.DocHRepository.GetDocHByRelateRowID(passed.RowID, 6).DocD.Single(x => x.Fix_Acc1_ID == 5).BesPrice);
+
+                // Editing the book afterwards keeps the page that the cheque took.
+                ChequeBook book = unitOfWork.ChequeBookRepository.GetById(bookId);
+                book.RowDesc = "ویرایش";
+                Assert.Equal(DBChangesEnum.Success, new ChequeBookBLL(unitOfWork).UpdateChequeBook(book));
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(bookId, unitOfWork.ChequeBookPageRepository.GetById(pageId).ChequeBook_ID);
+                Assert.Equal(2, unitOfWork.ChequeBookPageRepository.Get(x => x.ChequeBook_ID == bookId).Count());
             }
         }
     }
