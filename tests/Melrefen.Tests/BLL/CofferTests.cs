@@ -45,5 +45,22 @@ namespace Melrefen.Tests.BLL
                 Assert.Equal(BllRows.Coffer, closing.Coffer_ID);
             }
         }
+
+        /// <summary>
+        /// A cashier with no closing yet in the financial year (a new year) closes the year's cash.
+        /// </summary>
+        [Fact]
+        public void CloseCoffer_FirstOfTheYear_RecordsTheCashSale()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                short userId = BllRows.NewUser(unitOfWork).RowID;
+                var sale = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 600, 600, userId);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 300), 2, 300) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+
+                Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(userId, BllRows.Branch, BllRows.FinancialYear));
+                Assert.Equal(600, unitOfWork.CloseCofferHRepository.Get(x => x.UserID == userId).Single().TotalCashSale);
+            }
+        }
     }
 }
