@@ -64,5 +64,43 @@ namespace Melrefen.Tests.Documents
                 Assert.True(unitOfWork.CloseCofferHRepository.Get(x => x.UserID == cashier.RowID).All(x => x.Settled));
             }
         }
+
+        /// <summary>
+        /// The documents paid from the coffer in the shift count as cash handed over: 900 sold,
+        /// 800 received and 60 in documents leave a shortage of 40.
+        /// </summary>
+        [Fact]
+        public void SettlementCoffer_WithDocumentsPaidFromTheCoffer_PostsTheShortageNetOfThem()
+        {
+            UserInfo cashier;
+            Treasury treasury;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                cashier = BllRows.NewUser(unitOfWork);
+                treasury = BllRows.NewTreasury(unitOfWork);
+            }
+            new AccessBLL().AccessUserForm(cashier.RowID, BllRows.Branch, BllRows.FinancialYear);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var sale = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 900, 900, cashier.RowID);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 225), 4, 225) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(cashier.RowID, BllRows.Branch, BllRows.FinancialYear));
+            }
+            long docNo = BllRows.NewNumber();
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var closings = new CofferSettlementBLL(unitOfWork).GetCofferSettlements(DateTime.Now).Where(x => x.UserID == cashier.RowID).ToList();
+                closings.ForEach(x => { x.CashReceived = 800; x.DocumentPrice = 60; x.DiscountPrice = 0; x.CofferSettlementPos = new List<CofferSettlementPosModel>(); });
+                var settlement = new CofferSettlementHModel { DocNo = docNo, BranchID = BllRows.Branch, FinancialYearID = BllRows.FinancialYear, TreasuryID = treasury.RowID, InsertedBy = BllRows.Admin,
+                    DocFDate = Tools.ToShamsi(DateTime.Now), DocMDate = DateTime.Now, MDateInsert = DateTime.Now, CofferSettlementD = closings };
+                Assert.Equal(DBChangesEnum.Success, new CofferSettlementBLL(unitOfWork).InsertCofferSettlement(settlement, BllRows.Admin));
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var settlement = unitOfWork.CofferSettlementHRepository.Get(x => x.DocNo == docNo).Single();
+                var lines = unitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 24 && x.RelateRowID == settlement.RowID).Single().DocD.ToList();
+                Assert.Equal(40m, lines.Single(x => x.Fix_Acc1_ID == 16 && x.Acc2RowID == cashier.RowID).BedPrice);
+            }
+        }
     }
 }
