@@ -46,8 +46,8 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // This throws if a county has a null Description.
-                    list = list.Where(x => x.CountyName.Contains(text) || x.ProvinceName.Contains(text) || x.Description.Contains(text)).ToList();
+                    // A county with a null Description does not match on that column.
+                    list = list.Where(x => x.CountyName.Contains(text) || x.ProvinceName.Contains(text) || (x.Description != null && x.Description.Contains(text))).ToList();
                     break;
                 default:
                     // The field name is taken as a string property of CountyModel.
