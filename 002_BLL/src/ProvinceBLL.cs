@@ -38,7 +38,7 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    provinces = provinces.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    provinces = provinces.Where(x => x.RowName.Contains(text) || (x.RowDesc != null && x.RowDesc.Contains(text))).ToList();
                     break;
                 default:
                     provinces = FilterData<Province>.Filter(StringOrNumeric.String, stringSearch, NumericSearch.Equal,
