@@ -19,7 +19,10 @@ namespace BLL
             // Document numbers are unique per document type. A repeat is reported to the caller
             // before anything is inserted.
             if (_unitOfWork.SimpleDocRepository.Exist(x => x.DocNo == simpleDoc.DocNo && x.Fix_SimpleDocType_ID == simpleDoc.Fix_SimpleDocType_ID))
+            {
+                _unitOfWork.TransactionRollBack();
                 return DBChangesEnum.RepeatCode;
+            }
             _unitOfWork.SimpleDocRepository.Insert(simpleDoc);
             // Saving here, inside the open transaction, gives simpleDoc its generated RowID. Later
             // steps need that key as Table_ID and RelateRowID. Every following insert stays
