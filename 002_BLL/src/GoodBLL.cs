@@ -755,7 +755,7 @@ namespace BLL
             // non-empty, the barcode starts with either configured prefix, and its length equals
             // the configured scale barcode length; every other barcode is looked up as a plain row
             // code.
-            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)) && barcode.Length ==
+            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (appSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2))) && barcode.Length ==
                 Convert.ToInt32(appSetting.ScaleBarcode_Length))
             {
                 // The configured start indexes are 1-based, so one is subtracted before Substring.
@@ -1456,7 +1456,7 @@ namespace BLL
             double transferValue = 1;
 
             var appSetting = _unitOfWork.AppSettingsRepository.GetAppSettings();
-            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2))
+            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (appSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                 && barcode.Length ==
                 Convert.ToInt32(appSetting.ScaleBarcode_Length))
             {
@@ -1518,7 +1518,7 @@ namespace BLL
             // The counted quantity starts at 0. Only a scale barcode supplies a counted amount.
             double transformRate = 0;
             var appSetting = _unitOfWork.AppSettingsRepository.GetAppSettings();
-            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2))
+            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (appSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                 && barcode.Length ==
                 Convert.ToInt32(appSetting.ScaleBarcode_Length))
             {
@@ -1586,7 +1586,7 @@ namespace BLL
             GoodModel model = new GoodModel();
             double transformRate = 0;
             var appSetting = _unitOfWork.AppSettingsRepository.GetAppSettings();
-            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2))
+            if (appSetting.ScaleBarcode_FirstFixTwoCharacters_1 != "" && (barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (appSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(appSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                 && barcode.Length ==
                 Convert.ToInt32(appSetting.ScaleBarcode_Length))
             {
