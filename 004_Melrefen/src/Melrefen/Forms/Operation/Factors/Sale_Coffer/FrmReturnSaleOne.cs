@@ -80,7 +80,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                 {
                     string barcode = txtBarcode.Text.Trim();
 
-                    if (barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_2))
+                    if (barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (AppSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                     {
                         if (barcode.Length >= 13 && !BarcodeCheckSum.IsValidBarcodeWithCheckDigit(barcode))
                         {
@@ -467,7 +467,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
             else if (txtBarcode.Text.Trim() != "")
             {
                 string barcode = txtBarcode.Text.Trim();
-                if (barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_1) || barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_2))
+                if (barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_1) || (AppSetting.ScaleBarcode_FirstFixTwoCharacters_2 != "" && barcode.StartsWith(AppSetting.ScaleBarcode_FirstFixTwoCharacters_2)))
                 {
                     if (barcode.Length >= 13 && !BarcodeCheckSum.IsValidBarcodeWithCheckDigit(barcode))
                     {
