@@ -15,9 +15,10 @@ namespace BLL.Models.Classes
             string day, month, year;
             // The year is not zero-padded, while month and day are padded to two digits. For
             // example, a month of 7 prints as 07.
-            year = p.GetYear(DateTime.Now).ToString();
-            month = p.GetMonth(DateTime.Now).ToString("00");
-            day = p.GetDayOfMonth(DateTime.Now).ToString("00");
+            var now = DateTime.Now;
+            year = p.GetYear(now).ToString();
+            month = p.GetMonth(now).ToString("00");
+            day = p.GetDayOfMonth(now).ToString("00");
             return year + "/" + month + "/" + day;
         }
 
