@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using BLL;
 using DBAL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -78,6 +79,26 @@ namespace Melrefen.Tests.Documents
             using (var unitOfWork = new UnitOfWork())
                 Assert.Equal(1, unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number && x.Person_ID == personId).Single().Fix_ChequeRecStatus_ID);
             Assert.Equal(voucher.DocD.Sum(x => x.BedPrice), voucher.DocD.Sum(x => x.BesPrice));
+        }
+        /// <summary>
+        /// A received cheque taken off the document when it is edited goes with its status rows.
+        /// </summary>
+        [Fact]
+        public void ReceivedCombinedAccount_EditedWithoutItsCheque_DeletesTheCheque()
+        {
+            int personId;
+            using (var unitOfWork = new UnitOfWork())
+                personId = BllRows.NewPerson(unitOfWork).RowID;
+            long number = BllRows.NewNumber();
+            DocH voucher = Save(false, personId, 500000, 0, new List<string>(), number, 1500000);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                SimpleDoc doc = unitOfWork.SimpleDocRepository.Get(x => x.RowID == voucher.RelateRowID).Single();
+                Assert.Equal(DBChangesEnum.Success, new SimpleDocBLL(unitOfWork).UpdateCombinedReceivedSimpleDoc(doc, new List<CashPaymentModel> { new CashPaymentModel { RowID = BllRows.Coffer, Price = 500000, Type = 1 } },
+                    new List<SimpleDocBankAccountModel>(), new List<ChequeRecHModel>(), 0));
+            }
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Empty(unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number && x.Person_ID == personId));
         }
 
         [Fact]

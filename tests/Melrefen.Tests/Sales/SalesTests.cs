@@ -301,6 +301,7 @@ namespace Melrefen.Tests.Sales
             var frm = new FrmSellFactor(0, null, proformaId, null);
             frm.Show();
             Loaded(frm);
+            Assert.Equal(new[] { 1, 2 }, frm.goodForGrids.Select(x => x.Index));
             Save(frm);
 
             using (var unitOfWork = new UnitOfWork())
