@@ -207,14 +207,14 @@ namespace BLL
                                                    x.DocPrice == (decimal)value ||
                                                    x.Debtor.Contains(text) ||
                                                    x.Creditor.Contains(text) ||
-                                                   x.Regard.Contains(text) ||
-                                                   x.Description.Contains(text) ||
+                                                   x.Regard?.Contains(text) == true ||
+                                                   x.Description?.Contains(text) == true ||
                                                    x.InsertBy.Contains(text) ||
                                                    x.UpdateBy.Contains(text) ||
                                                    x.InsertDate.Contains(text) ||
-                                                   x.UpdateDate.Contains(text) ||
+                                                   x.UpdateDate?.Contains(text) == true ||
                                                    x.InsertTime.Contains(text) ||
-                                                   x.UpdateTime.Contains(text)).ToList();
+                                                   x.UpdateTime?.Contains(text) == true).ToList();
                     break;
                 default:
                     docs = FilterData<SimpleDocModel>.Filter(stringOrNumeric, strSearch, numSearch, docs, propertyInfo, text, between1, between2, fT1, fT2);
