@@ -129,17 +129,17 @@ namespace BLL
                     break;
 
                 case "AllRows":
-                    // Nothing is materialized until ToList at the end, so this filter is added to
-                    // the repository sequence. A null Debtor, Creditor, Regard or Description on a
-                    // row would make Contains throw if the sequence is evaluated in memory.
+                    // Nothing is materialized until ToList at the end; the filter then runs in
+                    // memory over the rows read. A null Regard or Description counts as no match; a
+                    // null Debtor or Creditor would make Contains throw.
                     query = query
                         .Where(x => x.FDate.Contains(text)
                                     || x.DocPrice == convertedText
                                     || x.DocType.Contains(text)
                                     || x.Debtor.Contains(text)
                                     || x.Creditor.Contains(text)
-                                    || x.Regard.Contains(text)
-                                    || x.Description.Contains(text));
+                                    || x.Regard?.Contains(text) == true
+                                    || x.Description?.Contains(text) == true);
                     break;
                 default:
                     query = FilterData<SimpleDocsDetails>.Filter(stringOrNumeric, ss, ns, query, enumProperty, text, between1, between2, beginDate, endDate);
