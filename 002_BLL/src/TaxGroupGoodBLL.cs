@@ -89,9 +89,8 @@ namespace BLL
                 });
             }
 
-            // If the text is not numeric the value stays 0.0, so AllRows also returns groups whose
-            // tax percent is 0.
-            double.TryParse(text.CurrencyToString(), out forConvertNumberJustForForeach);
+            // If the text is not numeric, AllRows skips the tax percent comparison.
+            var isNumeric = double.TryParse(text.CurrencyToString(), out forConvertNumberJustForForeach);
 
             var propertyInfo = typeof(TaxGroupGoodModel).GetProperty(field);
             switch (field)
@@ -102,7 +101,7 @@ namespace BLL
                     // A text such as "9" matches a name or description containing it, or a tax
                     // percent of exactly 9.
                     listOfResult = listOfResult.Where(x => x.TaxGroupGoodName.Contains(text)
-                    || (x.Description != null && x.Description.Contains(text)) || x.TaxPercent == forConvertNumberJustForForeach).ToList();
+                    || (x.Description != null && x.Description.Contains(text)) || (isNumeric && x.TaxPercent == forConvertNumberJustForForeach)).ToList();
                     break;
                 default:
                     listOfResult = FilterData<TaxGroupGoodModel>.Filter(stringOrNumeric
