@@ -42,6 +42,24 @@ namespace Melrefen.Tests.Documents
         }
 
         [Fact]
+        public void SaleInvoiceWithAnIncrease_IsDeletedWithItsIncreaseRow()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var increase = new InvoiceIncrease { Branch_ID = BllRows.Branch, RowName = "حمل", IsActive = true };
+                unitOfWork.InvoiceIncreaseRepository.Insert(increase);
+                Assert.True(unitOfWork.Save());
+                var good = BllRows.NewGood(unitOfWork, 100, 250);
+                var sale = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 1100, 0);
+                var increases = new List<WhDocHInvoiceIncreaseModel> { new WhDocHInvoiceIncreaseModel { InvoiceIncreaseID = increase.RowID, PercentOrPriceID = 2, IncreasePrice = 100 } };
+                var whDocHBLL = new WhDocHBLL(unitOfWork);
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.InsertWhDocH(sale, new List<GoodModel> { BllRows.Line(good, 4, 250) }, increases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                Assert.Equal(DBChangesEnum.Success, whDocHBLL.DeleteFactor(sale.RowID, (byte)DocHType.Sale, BllRows.Admin));
+                Assert.False(unitOfWork.WhDocHInvoiceIncreaseRepository.Exist(x => x.InvoiceIncrease_ID == increase.RowID));
+            }
+        }
+
+        [Fact]
         public void SaleDraft_IsListedUntilTheInvoiceIsSaved_UnderItsOwnKindOnly()
         {
             var draft = new WhDocHTemp { Fix_WhDocType1_ID = 2, Fix_WhDocHTempType_ID = 1, Fix_WhDocType2_ID = 21, Warehouse_ID = BllRows.Warehouse, Person_ID = -1,

@@ -87,6 +87,15 @@ namespace Melrefen.Tests.ReportScreens
         }
 
         [Fact]
+        public void WeeklySums_AddTheSalesToThisWeek()
+        {
+            Func<decimal?> weekly = () => ReportScreen.Rows<WhDocHForGrid>(new FrmSumDailyOrMonthlyFactorPrice(), s => ReportScreen.Option(s, 21, (int)DateSearchTypes.Weekly)).Single().PayablePrice;
+            decimal? weeklyBefore = weekly();
+            Trade trade = Trade.New();
+            Assert.Equal(weeklyBefore + trade.Sales, weekly());
+        }
+
+        [Fact]
         public void FactorItemsAndTax_ListTheSaleLines_AndOnlyTheTaxedSale()
         {
             Trade trade = Trade.New();
