@@ -4,7 +4,9 @@ using System.Linq;
 using BLL;
 using DBAL;
 using DevExpress.XtraEditors;
+using Melrefen.Forms.Report;
 using Melrefen.Tests.BLL;
+using Melrefen.Tests.ReportScreens;
 using Xunit;
 
 namespace Melrefen.Tests.Financial
@@ -82,6 +84,10 @@ namespace Melrefen.Tests.Financial
                 Assert.Equal(3000000m, unitOfWork.DocHRepository.GetDocHByRelateRowID(sold.RowID, 23).DocD.Single(x => x.Fix_Acc1_ID == 5).BedPrice);
                 Assert.Equal(0, new EstateBLL(unitOfWork).GetQuantityInLocation(estate.RowID, (short)estate.EstateLocation_ID, Variable.FinancialYearID).Item2);
             }
+
+            // The stock report of all locations, with only the assets in stock, leaves it out.
+            var inStock = ReportScreen.Rows<AllEstateMergeStocksView>(new FrmEstateQuantity(), s => ReportScreen.Check(s, "checkOption1"));
+            Assert.DoesNotContain(inStock, x => x.EstateID == estate.RowID);
         }
     }
 }
