@@ -12,6 +12,7 @@ namespace Melrefen.Class
     public class GoodSync : IJob
     {
         private DBAL.UnitOfWork units = new DBAL.UnitOfWork();
+        private static readonly HttpClient client = new HttpClient();
 
         public Task Execute(IJobExecutionContext context)
         {
@@ -25,7 +26,7 @@ namespace Melrefen.Class
                         purchaseprice = Convert.ToString(units.GoodPurchasePriceChangesRepository.getquery6("select isnull(max(Reversion),1) from GoodPurchasePriceChanges")),
                         saleprice = Convert.ToString(units.ChangePriceRepository.getquery6("select isnull(max(Reversion),1) from ChangePrice")),
                     };
-                    var stateUpdateTask = new HttpClient().PostAsJsonAsync(Settings.Default.OfflineUrl + "getprices", it);
+                    var stateUpdateTask = client.PostAsJsonAsync(Settings.Default.OfflineUrl + "getprices", it);
                     stateUpdateTask.Wait();
                     var response = stateUpdateTask.Result;
                     if (response.IsSuccessStatusCode)
@@ -38,16 +39,16 @@ namespace Melrefen.Class
                             updatesaleprice(stateUpdateTask2.Result.changePriceClasses);
                     }
                     Variable.locksgood = false;
-                    return null;
+                    return Task.FromResult(0);
                 }
                 catch (Exception)
                 {
                     Variable.locksgood = false;
-                    return null;
+                    return Task.FromResult(0);
                 }
             }
             else
-                return null;
+                return Task.FromResult(0);
         }
         void updatesaleprice(List<ChangePriceClass> changePriceClasses)
         {
