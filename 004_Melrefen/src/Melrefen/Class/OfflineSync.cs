@@ -15,6 +15,7 @@ namespace Melrefen.Class
 
     {
         UnitOfWork units = new UnitOfWork();
+        private static readonly HttpClient client = new HttpClient();
 
         public Task Execute(IJobExecutionContext context)
         {
@@ -51,7 +52,6 @@ namespace Melrefen.Class
                         getproductionformulaclass = units.ProductionFormulaRepository.maxversion().ToString(),
                         getproductionformuladocclass = units.ProductionFormulaRepository.maxversiondoc().ToString(),
                     };
-                    var client = new HttpClient();
                     var task = client.PostAsJsonAsync(Properties.Settings.Default.OfflineUrl + "getall", rr);
                     task.Wait();
                     var result = task.Result;
