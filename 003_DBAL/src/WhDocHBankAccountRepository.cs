@@ -22,9 +22,8 @@ namespace DBAL
         {
 
             DbRawSqlQuery<decimal?> q;
-            // A branch id of 0 drops the branch filter. A null branch id is not 0, so it takes the
-            // filtered query, where comparing with NULL matches no rows.
-            if (branchId != 0)
+            // A null or 0 branch id drops the branch filter; any other value filters by branch.
+            if (branchId.HasValue && branchId != 0)
             {
                 q = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(WhDocHBankAccount.SettlePrice) AS settle FROM WhDocHBankAccount INNER JOIN WhDocH ON WhDocH.RowID = WhDocHBankAccount.WhDocH_ID WHERE POS_ID IS NOT NULL AND WhDocH.Fix_WhDocType2_ID = {0} AND WhDocH.InsertedBy = {1} AND WhDocH.MDate >= {2} AND WhDocH.MDate <= {3} AND WhDocH.Branch_ID = {4} and WhDocH.FinancialYear_ID={5} ", whDocHType, userId, time1, time2, branchId, financial);
             }
