@@ -80,9 +80,9 @@ namespace BLL.Goods
                 _unitOfWork.Save();
                 int.TryParse(Tools.CurrencyToString(text), out int num);
 
-                if (field.StartsWith("Fdate") && condition == (int)StringSearch.Between)
+                if (field.StartsWith("FDate") && condition == (int)StringSearch.Between)
                 {
-                    field = field.Replace("Fdate", "Mdate");
+                    field = field.Replace("FDate", "MDate");
                 }
 
 
@@ -159,9 +159,9 @@ namespace BLL.Goods
             _unitOfWork.Save();
             int.TryParse(Tools.CurrencyToString(text), out int num);
 
-            if (field.StartsWith("Fdate") && condition == (int)StringSearch.Between)
+            if (field.StartsWith("FDate") && condition == (int)StringSearch.Between)
             {
-                field = field.Replace("Fdate", "Mdate");
+                field = field.Replace("FDate", "MDate");
             }
 
 
