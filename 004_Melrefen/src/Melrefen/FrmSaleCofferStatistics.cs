@@ -87,6 +87,7 @@ namespace Melrefen
                 // The new branch takes effect only on the next search.
                 BranchID = frm.ID;
             }
+            frm.Dispose();
         }
 
         private void BtnClearBranch_Click(object sender, EventArgs e)
