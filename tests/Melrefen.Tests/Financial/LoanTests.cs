@@ -79,5 +79,38 @@ namespace Melrefen.Tests.Financial
                 Assert.Equal(1000000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 19 && x.Acc2RowID == loanId).BesPrice);
             }
         }
+
+        [Fact]
+        public void LoanInstalments_PartlyPaidAndWithAPenalty_ArePaidInFull_AndEachPaymentHoldsWhatItSettled()
+        {
+            long loanId, firstId, secondId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var loan = new LoanNew { KolPrice = 2000000, ReminderPrice = 2000000, TotalProfit = 0, Jarimeh = 0, Cid = BllRows.NewPerson(unitOfWork).RowID, Status = false, DayToJarimeh = 5, Mdate = DateTime.Now.AddDays(-40) };
+                loan.SubLoan.Add(new SubLoan { Fdate = "1405/01/01", Mdate = DateTime.Today.AddDays(-10), Price = 1000000, Jarimeh = 0, PayMoney = 400000, Status = false });
+                loan.SubLoan.Add(new SubLoan { Fdate = "1405/02/01", Mdate = DateTime.Today.AddDays(20), Price = 1000000, Jarimeh = 100000, PayMoney = 0, Status = false });
+                unitOfWork.LoanRepository.Insert(loan);
+                Assert.True(unitOfWork.Save());
+                loanId = loan.RowID;
+                firstId = loan.SubLoan.OrderBy(x => x.Mdate).First().RowID;
+                secondId = loan.SubLoan.OrderBy(x => x.Mdate).Last().RowID;
+            }
+
+            using (var pay = new AddPaidSubLoan(loanId))
+            {
+                pay.Show();
+                Dialogs.Field<TextEdit>(pay, "txtPaidCash").Text = "1700000";
+                Dialogs.Call(pay, "btnCashReceive_Click");
+                Dialogs.Answering(() => Dialogs.Call(pay, "btnInsert_Click"), form => { }, messages);
+            }
+
+            Assert.Equal(new[] { "آیا از ثبت مبلغ دریافتی مطمئن هستید؟" }, messages);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.All(unitOfWork.LoanRepository.GetById(loanId).SubLoan, x => Assert.True(x.Status));
+                Assert.Equal(600000m, unitOfWork.LoanPaymentRepository.Get(x => x.Slid == firstId).Single().Price);
+                Assert.Equal(1100000m, unitOfWork.LoanPaymentRepository.Get(x => x.Slid == secondId).Single().Price);
+            }
+        }
     }
 }
