@@ -170,6 +170,29 @@ namespace Melrefen.Tests.Definitions
             list.Close();
         }
 
+        [Fact]
+        public void Person_WithNoBirthday_IsSavedWithoutOne()
+        {
+            Program.OpenSession();
+            string name = "شخص بی تاریخ " + BllRows.NewNumber();
+            var form = Shown(new FrmAddPerson(null, 0));
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtFullName").Text = name;
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtMobile").Text = "0912" + BllRows.NewNumber().ToString().PadLeft(7, '0').Substring(0, 7);
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboCollaboration").SelectedIndex = 1;
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboPersonKind").SelectedIndex = 0;
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboFirstRemain").SelectedIndex = 0;
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtFirstPeriodRemain").Text = "0";
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtCreditLimit").Text = "0";
+            Field<Atf.UI.DateTimeSelector>(form, "dateTimePickerBirthday").Value = null;
+            Assert.Empty(Save(form, "BtnSaveAndExit_Click"));
+
+            using (var db = new UnitOfWork())
+            {
+                var person = db.PersonRepository.Get(x => x.RowName == name).Single();
+                Assert.Null(person.BornYear);
+            }
+        }
+
         /// <summary>
         /// Focuses the picker's row whose field holds the value and picks it.
         /// </summary>
