@@ -96,6 +96,32 @@ namespace Melrefen.Tests.Reports
         }
 
         [Fact]
+        public void GoodImport_SkipsAHeaderRowAsAnError_AndGivesARepeatedCodeItsOwnCode()
+        {
+            string name = "کالای تکراری " + BllRows.NewNumber();
+            string code = BllRows.NewNumber().ToString();
+            string file = Screens.Xlsx(
+                new object[] { "کد", "نام", "واحد", "خرید", "فروش", "مصرف", "موجودی" },
+                new object[] { code, name + " الف", 1, 200, 260, 280, 0 },
+                new object[] { code, name + " ب", 1, 300, 360, 380, 0 });
+
+            using (var import = new GoodImport())
+            {
+                import.Show();
+                Screens.Field<Control>(import, "lblexcelfile").Text = file;
+                Click(import, "simpleButton1");
+                Screens.Answering(() => Click(import, "btnSaveAndExit"), form => form.Close(), messages);
+            }
+
+            Assert.Equal(Environment.NewLine + "نام---خطا در ثبت---کد", messages.Single());
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(code, unitOfWork.GoodRepository.Get(x => x.RowName == name + " الف").Single().RowCode);
+                Assert.Equal(code + "1", unitOfWork.GoodRepository.Get(x => x.RowName == name + " ب").Single().RowCode);
+            }
+        }
+
+        [Fact]
         public void PersonImport_FromAnXlsx_SavesAPersonWithItsOpeningBalance_AndRefusesARowWhoseCodeIsTaken()
         {
             string name = "شخص وارده " + BllRows.NewNumber();
