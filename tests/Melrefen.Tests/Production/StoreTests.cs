@@ -80,6 +80,38 @@ namespace Melrefen.Tests.Production
         }
 
         [Fact]
+        public void StoreRequest_SavedAndNew_StartsTheNextRequestWithNoGoods()
+        {
+            int firstGood, secondGood;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                firstGood = BllRows.NewGood(unitOfWork, 40000, 50000).RowID;
+                secondGood = BllRows.NewGood(unitOfWork, 40000, 50000).RowID;
+            }
+            Program.OpenSession();
+            using (var request = new FrmAddRequestGood(null, 0))
+            {
+                request.Show();
+                Screens.Field<DevExpress.XtraEditors.LookUpEdit>(request, "cboGoalStore").EditValue = BranchWarehouse;
+                var goods = Screens.Field<List<GoodModel>>(request, "goodForGrids");
+                new GoodBLL(new UnitOfWork()).GetGoodForTransferBetweenStores(firstGood, BllRows.Warehouse, ref goods, BllRows.FinancialYear);
+                request.DgvGoodsBindGrid();
+                Screens.Control<Control>(request, "txtDocNo").Text = (BllRows.NewNumber() % 1000000000).ToString();
+                request.InsertAndUpdate(Screens.Field<Control>(request, "btnSaveAndNew"));
+
+                goods = Screens.Field<List<GoodModel>>(request, "goodForGrids");
+                new GoodBLL(new UnitOfWork()).GetGoodForTransferBetweenStores(secondGood, BllRows.Warehouse, ref goods, BllRows.FinancialYear);
+                request.DgvGoodsBindGrid();
+                request.InsertAndUpdate(Screens.Field<Control>(request, "btnSaveAndNew"));
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                long second = unitOfWork.RemittanceDRepository.Get(x => x.GoodID == secondGood).Single().RHID.Value;
+                Assert.Equal(new int?[] { secondGood }, unitOfWork.RemittanceDRepository.Get(x => x.RHID == second).Select(x => x.GoodID).ToArray());
+            }
+        }
+
+        [Fact]
         public void TransferDocument_MovesTheStockAtOnce()
         {
             int goodId;
