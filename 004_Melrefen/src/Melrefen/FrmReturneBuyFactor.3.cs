@@ -563,6 +563,8 @@ namespace Melrefen
 
         private void txtDiscountPercent_EditValueChanged(object sender, EventArgs e)
         {
+            // A percent cleared because the user is typing an amount must not overwrite that amount.
+            if (txtDiscountPrice.IsEditorActive) return;
             // An unreadable percent counts as 0 here, unlike the save, which refuses it. For
             // example, 10 on 150,000 gives 15,000.
             if (!double.TryParse(txtDiscountPercent.Text, out double discountPercent))
