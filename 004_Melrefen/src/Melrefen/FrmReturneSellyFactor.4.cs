@@ -116,6 +116,8 @@ namespace Melrefen
         }
         private void txtDiscountPercent_EditValueChanged(object sender, EventArgs e)
         {
+            // A percent cleared because the user is typing an amount must not overwrite that amount.
+            if (txtDiscountPrice.IsEditorActive) return;
             if (!double.TryParse(txtDiscountPercent.Text, out double discountPercent))
             {
                 discountPercent = 0;
