@@ -574,6 +574,8 @@ namespace Melrefen
         }
         private void txtDiscountPercent_EditValueChanged(object sender, EventArgs e)
         {
+            // A percent cleared because the user is typing an amount must not overwrite that amount.
+            if (txtDiscountPrice.IsEditorActive) return;
             double discountPercent;
             // Text that does not parse, including empty text, counts as 0 percent. The discount
             // amount is then set to 0.
