@@ -467,6 +467,8 @@ namespace Melrefen
 
         private void txtDiscountPercent_EditValueChanged(object sender, EventArgs e)
         {
+            // A percent cleared because the user is typing an amount must not overwrite that amount.
+            if (txtDiscountPrice.IsEditorActive) return;
             double discountPercent;
             // Text that does not parse counts as a zero percent rather than raising an error.
             if (!double.TryParse(txtDiscountPercent.Text, out discountPercent))
