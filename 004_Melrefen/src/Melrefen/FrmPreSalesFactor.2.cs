@@ -157,7 +157,7 @@ namespace Melrefen
 
                     dbal.FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "";
                     dbal.MDate = dtInsertFactor.Value;
-                    dbal.DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text);
+                    dbal.DiscountPercent = txtDiscountPercent.Text == "" ? 0 : Convert.ToDouble(txtDiscountPercent.Text);
                     dbal.DiscountPrice = Convert.ToDecimal(txtDiscountPrice.Text);
                     dbal.TaxPercent = Convert.ToDouble(txtTaxPercent.Text);
                     dbal.TaxPrice = Convert.ToDecimal(txtTaxAmount.Text);
@@ -255,7 +255,7 @@ namespace Melrefen
 
                         FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "",
                         MDate = dtInsertFactor.Value,
-                        DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text),
+                        DiscountPercent = txtDiscountPercent.Text == "" ? 0 : Convert.ToDouble(txtDiscountPercent.Text),
                         DiscountPrice = Convert.ToDecimal(txtDiscountPrice.Text),
                         TaxPercent = Convert.ToDouble(txtTaxPercent.Text),
                         TaxPrice = Convert.ToDecimal(txtTaxAmount.Text),
