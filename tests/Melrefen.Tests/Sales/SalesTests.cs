@@ -314,6 +314,34 @@ namespace Melrefen.Tests.Sales
         }
 
         [Fact]
+        public void SalesProForma_OfACustomerInADiscountGroup_SavesTheGroupsLineDiscountsInItsTotal()
+        {
+            Stock stock = NewStock();
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var group = new DiscountGroupPerson { RowName = "گروه " + BllRows.NewNumber(), DiscountPercent = 0, IsActive = true, Branch_ID = BllRows.Branch };
+                group.DiscountGroupPersonGoods.Add(new DiscountGroupPersonGoods { Good_ID = stock.First.RowID, DiscountPercent = 10, DiscountPrice = 5000, IsActive = true, Branch_ID = BllRows.Branch });
+                unitOfWork.DiscountGroupPersonRepository.Insert(group);
+                Assert.True(unitOfWork.Save());
+                unitOfWork.PersonRepository.GetById(stock.Person.RowID).DiscountGroupPerson_ID = group.RowID;
+                Assert.True(unitOfWork.Save());
+            }
+            var pre = new FrmPreSalesFactor(0, null);
+            pre.Show();
+            Fill(pre, stock.Person, stock.First, stock.Second);
+            var messages = new List<string>();
+            Answering(() => pre.GetType().GetMethod("InsertAndUpdate").Invoke(pre, new object[] { Field<SimpleButton>(pre, "btnSaveAndExit"), EventArgs.Empty }), f => f.Close(), messages);
+            Assert.Single(messages);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                ProformaH proforma = unitOfWork.ProformaHRepository.Get(x => x.Person_ID == stock.Person.RowID).Single();
+                Assert.Equal(5000m, proforma.ProformaD.Sum(x => x.DiscountPrice));
+                Assert.Equal(5000m, proforma.TotalDiscountPriceItems);
+            }
+        }
+
+        [Fact]
         public void SaleReturn_OfOneLineOfASavedInvoice_TakesTheGoodBackIntoStock()
         {
             Stock stock = NewStock();
