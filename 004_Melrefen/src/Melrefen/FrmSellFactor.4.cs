@@ -366,6 +366,10 @@ namespace Melrefen
                         // header fields are read, so the insert below picks up the discounted
                         // totals.
                         DgvGoodsEditing();
+                        dgvGoods.UpdateTotalSummary();
+                        QuantityInUnitPrice = Convert.ToDecimal(dgvGoods.Columns["UnitPrice"].SummaryItem.SummaryValue);
+                        TotalDiscountPriceItems = Convert.ToDecimal(dgvGoods.Columns["DiscountAmount"].SummaryItem.SummaryValue);
+                        TotalTaxPriceItems = Convert.ToDecimal(dgvGoods.Columns["TaxAmount"].SummaryItem.SummaryValue);
 
                         txtDiscountPercent.Text = discountGroupPersons.DiscountPercent.ToString();
                         // For example, a 5 percent group discount on a total of 2,000,000 sets the
