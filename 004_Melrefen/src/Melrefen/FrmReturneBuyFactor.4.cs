@@ -61,6 +61,7 @@ namespace Melrefen
                 // Draws the quantity centered, and Handled stops the default drawing from painting
                 // over it.
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                format.Dispose();
                 e.Handled = true;
             }
         }
