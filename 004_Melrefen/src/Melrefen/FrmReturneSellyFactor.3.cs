@@ -463,6 +463,7 @@ namespace Melrefen
                 // The Quantity cell is drawn centered by hand. Handled stops the grid from drawing
                 // it again over this.
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, sf);
+                sf.Dispose();
                 e.Handled = true;
             }
         }
