@@ -332,6 +332,7 @@ namespace Melrefen
                     LineAlignment = StringAlignment.Center
                 };
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                format.Dispose();
                 e.Handled = true;
             }
         }
