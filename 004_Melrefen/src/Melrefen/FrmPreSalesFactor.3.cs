@@ -31,6 +31,7 @@ namespace Melrefen
                 format.Alignment = StringAlignment.Center;
                 format.LineAlignment = StringAlignment.Center;
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                format.Dispose();
                 e.Handled = true;
             }
         }
