@@ -436,6 +436,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             {
                 var format = new StringFormat { Alignment = StringAlignment.Center };
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, format);
+                format.Dispose();
                 e.Handled = true;
             }
         }
