@@ -465,6 +465,7 @@ namespace Melrefen
                 {
                     unitOfWork.ProformaHRepository.Delete(ProformaHID);
                     unitOfWork.Save();
+                    ProformaHID = 0;
                 }
 
                 if(whDocHTempID != 0)
