@@ -282,6 +282,7 @@ namespace Melrefen
                     labelPersonName.ResetText();
                     txtDescription.ResetText();
                     txtDiscountPercent.Text = "0";
+                    txtDiscountPrice.Text = "0";
                     txtTaxPercent.Text = "0";
                     txtTotalAmount.Text = "0";
                     txtTotalPayableAmount.Text = "0";
