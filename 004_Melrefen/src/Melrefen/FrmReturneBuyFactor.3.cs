@@ -426,6 +426,7 @@ namespace Melrefen
                     dgvGoods.SetFocusedRowCellValue("DefaultUnitID", form.ID);
                     dgvGoods.SetFocusedRowCellValue("TransformRatio", form.TransformRatio);
                 }
+                form.Dispose();
                 DgvGoodsEditing();
                 PayableAmount();
             }
