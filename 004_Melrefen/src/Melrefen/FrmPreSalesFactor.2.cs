@@ -388,6 +388,7 @@ namespace Melrefen
                     dgvGoods.SetFocusedRowCellValue("DefaultUnitID", frm.ID);
                     dgvGoods.SetFocusedRowCellValue("TransformRatio", frm.TransformRatio);
                 }
+                frm.Dispose();
                 DgvGoodsEditing();
                 PayableAmount();
             }
