@@ -52,6 +52,7 @@ namespace Melrefen
                 dgvGoods.SetFocusedRowCellValue("TransformRatio", frm.TransformRatio);
                 
             }
+            frm.Dispose();
 
             DgvGoodsEditing();
             PayableAmount();
