@@ -419,6 +419,7 @@ namespace Melrefen
                     dgvGoods.SetFocusedRowCellValue("DefaultUnitID", frm.ID);
                     dgvGoods.SetFocusedRowCellValue("TransformRatio", frm.TransformRatio);
                 }
+                frm.Dispose();
                 // Recalculation runs even when the picker is cancelled.
                 DgvGoodsEditing();
                 PayableAmount();
