@@ -224,6 +224,7 @@ namespace Melrefen
                     dgvGoods.SetFocusedRowCellValue("TransformRatio", frm.TransformRatio);
 
                 }
+                frm.Dispose();
                 // The row is recomputed even when the dialog is cancelled.
                 DgvGoodsEditing();
                 PayableAmount();
