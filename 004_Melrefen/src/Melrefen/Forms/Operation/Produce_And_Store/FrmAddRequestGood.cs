@@ -485,6 +485,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 dgvGoods.SetFocusedRowCellValue("TransformRatio", frmSearch.TransformRatio);
                 GridEditing();
             }
+            frmSearch.Dispose();
         }
 
         private void txtGoodBarcode_KeyDown(object sender, KeyEventArgs e)
