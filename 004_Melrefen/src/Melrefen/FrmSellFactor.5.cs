@@ -441,8 +441,10 @@ namespace Melrefen
             // Changing the warehouse changes the stock shown for the focused line.
             WareHouseId = System.Convert.ToInt16(lookUpWarehouse.EditValue);
             GetGoodStock();
-            // The handlers are added again on every warehouse change, so after n changes each
-            // RunWorkerAsync invokes the handler n times.
+            // The handlers are added again on every warehouse change. They are removed first, so
+            // a single RunWorkerAsync invokes the handler once.
+            BackgroundWorker1.DoWork -= new DoWorkEventHandler(BackgroundWorker1_DoWork);
+            BackgroundWorker2.DoWork -= new DoWorkEventHandler(BackgroundWorker2_DoWork);
             BackgroundWorker1.DoWork += new DoWorkEventHandler(BackgroundWorker1_DoWork);
             BackgroundWorker2.DoWork += new DoWorkEventHandler(BackgroundWorker2_DoWork);
             // RunWorkerAsync throws while the worker is still running, so it is started only when
