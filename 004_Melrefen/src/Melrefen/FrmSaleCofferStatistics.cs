@@ -41,6 +41,12 @@ namespace Melrefen
         }
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                dgvCashier.HideLoadingPanel();
+                lantanex.Show(e.Error.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
             // Runs on the UI thread, so the grid is bound here rather than in DoWork, which must
             // not touch controls.
             gridControlCashier.DataSource = CashierStatisticsForGrids;
