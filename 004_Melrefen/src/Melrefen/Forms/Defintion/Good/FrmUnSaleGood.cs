@@ -367,16 +367,35 @@ namespace Melrefen.Forms.Defintion.Good
 
                 string field = ((FieldEnum)cboSearch.SelectedIndex).ToString();
 
-                await Task.Run(() =>
+                try
                 {
+                    // The control values are read here, on the UI thread, before the query runs
+                    // in the background.
+                    int searchIndex2 = cboSearch2.SelectedIndex;
+                    string searchText = txtSearch.EditValue.ToString();
+                    string between1 = txtBetween1.EditValue.ToString();
+                    string between2 = txtBetween2.EditValue.ToString();
+                    var fromDateValue = fromdate.Value.Value;
+                    var toDateValue = todate.Value.Value;
+                    var dateValue1 = dateTimeSelector1.Value.Value;
+                    var dateValue2 = dateTimeSelector2.Value.Value;
+                    await Task.Run(() =>
+                    {
 
-                    goodForGrids = countryBLL.GetunsaleGoodByAllConditions(stringOrNumeric, field, cboSearch2.SelectedIndex, false, txtSearch.EditValue.ToString(), txtBetween1.EditValue.ToString(), txtBetween2.EditValue.ToString(), fromdate.Value.Value, todate.Value.Value, dateTimeSelector1.Value.Value, dateTimeSelector2.Value.Value, Active, Barcode, CategoryID, whtypes).OrderBy(x => x.ID).ToList();
+                        goodForGrids = countryBLL.GetunsaleGoodByAllConditions(stringOrNumeric, field, searchIndex2, false, searchText, between1, between2, fromDateValue, toDateValue, dateValue1, dateValue2, Active, Barcode, CategoryID, whtypes).OrderBy(x => x.ID).ToList();
 
-                });
+                    });
 
-                gridControlGoods.DataSource = goodForGrids;
-
-                dgvGoods.HideLoadingPanel();
+                    gridControlGoods.DataSource = goodForGrids;
+                }
+                catch (Exception ex)
+                {
+                    lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                }
+                finally
+                {
+                    dgvGoods.HideLoadingPanel();
+                }
 
             }
         }
