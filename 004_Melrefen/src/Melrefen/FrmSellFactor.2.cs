@@ -85,13 +85,14 @@ namespace Melrefen
                 dtInsertFactor.Value = DateTime.Now;
 
             #region Timer
-            // The timer is a local, so nothing on the form keeps a reference to stop it.
+            // The timer is a local, stopped and disposed when the form closes.
             // System.Timers.Timer raises Elapsed on a thread-pool thread every 20 seconds, so its
             // handler must not touch controls directly.
             System.Timers.Timer Timer = new System.Timers.Timer();
             Timer.Interval = 20000; // 20 seconds interval
             Timer.Elapsed += Timer_Elapsed;
             Timer.Start();
+            FormClosed += (s, args) => { Timer.Stop(); Timer.Dispose(); };
             #endregion
 
             using (var unitOfWork = new UnitOfWork())
