@@ -61,6 +61,7 @@ namespace Melrefen
             timer.Interval = 20000;
             timer.Elapsed += Timer_Elapsed;
             timer.Start();
+            FormClosed += (s, args) => { timer.Stop(); timer.Dispose(); };
 
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
