@@ -53,6 +53,7 @@ namespace Melrefen
             };
             aTimer.Elapsed += Timer_Elapsed;
             aTimer.Start();
+            FormClosed += (s, args) => { aTimer.Stop(); aTimer.Dispose(); };
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
                 List<Warehouse> warehouses = new List<Warehouse>();
