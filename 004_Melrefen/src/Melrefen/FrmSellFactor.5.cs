@@ -367,7 +367,12 @@ namespace Melrefen
         {
             try
             {
-                // Runs on a worker thread yet reads form controls directly; exceptions are
+                if (InvokeRequired)
+                {
+                    Invoke(new Action(() => BackgroundWorker1_DoWork(sender, e)));
+                    return;
+                }
+                // Runs its save on the UI thread, which reads the form controls; exceptions are
                 // swallowed, so a failed draft save leaves whDocHTempID unchanged and is retried
                 // on the next run.
                 if (dgvGoods.RowCount > 0 && this.ID == 0)
