@@ -24,6 +24,11 @@ namespace Melrefen
         {
             try
             {
+                if (InvokeRequired)
+                {
+                    Invoke(new Action(() => BackgroundWorker1_DoWork(sender, e)));
+                    return;
+                }
                 if (dgvGoods.RowCount > 0 && ID == 0)
                 {
                     WhDocHTempBLL whDocHTempBLL = new WhDocHTempBLL(UnitOfWork);
