@@ -70,6 +70,11 @@ namespace Melrefen
         {
             try
             {
+                if (InvokeRequired)
+                {
+                    Invoke(new Action(() => BackgroundWorker1_DoWork(sender, e)));
+                    return;
+                }
                 // Saves a draft only for a new invoice (ID of zero) with at least one goods row.
                 // Any exception is swallowed, so a failed save leaves no trace and the draft
                 // simply stays as it was.
