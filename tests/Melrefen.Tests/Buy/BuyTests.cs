@@ -196,6 +196,59 @@ namespace Melrefen.Tests.Buy
         }
 
         [Fact]
+        public void PurchaseProForma_WithADiscountTypedAsAnAmount_KeepsIt_AndTheNextOneStartsWithout()
+        {
+            Program.OpenSession();
+            Good good;
+            Person supplier;
+            using (var db = new UnitOfWork())
+            {
+                good = BllRows.NewGood(db, 30000, 40000);
+                supplier = BllRows.NewPerson(db);
+            }
+            var form = Shown(new FrmPreBuyFactor(0, null, 1));
+            for (int document = 0; document < 2; document++)
+            {
+                Begin(form, null);
+                Answering(() => Call(form, "BtnAddPerson_Click"), f =>
+                {
+                    Field<TextEdit>(f, "txtSearch").Text = supplier.RowCode;
+                    Call(f, "BtnSelect_Click");
+                }, new List<string>());
+                Type(form, "txtGoodBarcode", good.RowCode, "TxtGoodBarcode_KeyDown");
+                Quantity(form, 4);
+                if (document == 0)
+                {
+                    // A percent first, then an amount typed over it in the amount box.
+                    Field<TextEdit>(form, "txtDiscountPercent").Text = "10";
+                    var amount = Field<TextEdit>(form, "txtDiscountPrice");
+                    form.Activate();
+                    amount.Focus();
+                    Application.DoEvents();
+                    amount.Text = "5000";
+                    Assert.Equal("115,000", Field<TextEdit>(form, "txtTotalPayableAmount").Text);
+                    object button = Field<SimpleButton>(form, "btnSaveAndNew");
+                    var messages = new List<string>();
+                    Answering(() => form.GetType().GetMethod("InsertAndUpdate").Invoke(form, new[] { button, EventArgs.Empty }), f => f.Close(), messages);
+                    Assert.Empty(messages);
+                }
+                else
+                {
+                    Assert.Equal("120,000", Field<TextEdit>(form, "txtTotalPayableAmount").Text);
+                    // A cleared percent is saved as no percent.
+                    Field<TextEdit>(form, "txtDiscountPercent").Text = "";
+                    Assert.Empty(Save(form));
+                }
+            }
+            using (var db = new UnitOfWork())
+            {
+                var saved = db.ProformaHRepository.Get(x => x.Person_ID == supplier.RowID).OrderBy(x => x.RowID).ToList();
+                Assert.Equal(new decimal?[] { 5000, 0 }, saved.Select(x => x.DiscountPrice));
+                Assert.Equal(new decimal?[] { 115000, 120000 }, saved.Select(x => x.PayablePrice));
+            }
+        }
+
+        [Fact]
         public void PurchaseRequestList_ShowsTheProForma_AndTurnsItIntoABuyInvoiceThatRaisesTheStock()
         {
             Program.OpenSession();
