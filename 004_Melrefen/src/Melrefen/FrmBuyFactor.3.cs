@@ -114,7 +114,7 @@ namespace Melrefen
 
                                 //بررسی صحت بارکد
                                 if ((GoodBarcode.StartsWith(AppSettings.ScaleBarcode_FirstFixTwoCharacters_1) ||
-                                     GoodBarcode.StartsWith(AppSettings.ScaleBarcode_FirstFixTwoCharacters_2)) &&
+                                     (AppSettings.ScaleBarcode_FirstFixTwoCharacters_2 != "" && GoodBarcode.StartsWith(AppSettings.ScaleBarcode_FirstFixTwoCharacters_2))) &&
                                     GoodBarcode.Length >= 13)
                                 {
                                     if (!BarcodeCheckSum.IsValidBarcodeWithCheckDigit(GoodBarcode))
