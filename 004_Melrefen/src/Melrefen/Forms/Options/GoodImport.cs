@@ -76,8 +76,9 @@ namespace Melrefen.Forms.Options
                 progressBar1.Value = 0;
 
                 var en = new PersianCalendar();
-                string date = "" + en.GetYear(DateTime.Now) + "/" + en.GetMonth(DateTime.Now) + "/" +
-                              en.GetDayOfMonth(DateTime.Now) + "";
+                var now = DateTime.Now;
+                string date = "" + en.GetYear(now) + "/" + en.GetMonth(now) + "/" +
+                              en.GetDayOfMonth(now) + "";
 
                 progressBar1.Maximum = dts.Tables[0].Rows.Count;
                 UnitOfWork unit = new UnitOfWork();
