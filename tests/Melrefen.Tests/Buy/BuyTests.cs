@@ -55,6 +55,16 @@ namespace Melrefen.Tests.Buy
                 Type(form, "txtPersonCode", supplier.RowCode, "TxtPersonCode_KeyDown");
         }
 
+        /// <summary>The supplier picked in the search dialog that the "..." button opens.</summary>
+        private static void PickSupplier(Form form, Person supplier)
+        {
+            Answering(() => Call(form, "BtnAddPerson_Click"), f =>
+            {
+                Field<TextEdit>(f, "txtSearch").Text = supplier.RowCode;
+                Call(f, "BtnSelect_Click");
+            }, new List<string>());
+        }
+
         /// <summary>The focused line's quantity typed into the goods grid.</summary>
         private static void Quantity(Form form, double amount)
         {
@@ -173,12 +183,7 @@ namespace Melrefen.Tests.Buy
             }
             var form = Shown(new FrmPreBuyFactor(0, null, 1));
             Begin(form, null);
-            // The supplier is picked in the search dialog the "..." button opens.
-            Answering(() => Call(form, "BtnAddPerson_Click"), f =>
-            {
-                Field<TextEdit>(f, "txtSearch").Text = supplier.RowCode;
-                Call(f, "BtnSelect_Click");
-            }, new List<string>());
+            PickSupplier(form, supplier);
             Type(form, "txtGoodBarcode", good.RowCode, "TxtGoodBarcode_KeyDown");
             Quantity(form, 4);
 
@@ -210,11 +215,7 @@ namespace Melrefen.Tests.Buy
             for (int document = 0; document < 2; document++)
             {
                 Begin(form, null);
-                Answering(() => Call(form, "BtnAddPerson_Click"), f =>
-                {
-                    Field<TextEdit>(f, "txtSearch").Text = supplier.RowCode;
-                    Call(f, "BtnSelect_Click");
-                }, new List<string>());
+                PickSupplier(form, supplier);
                 Type(form, "txtGoodBarcode", good.RowCode, "TxtGoodBarcode_KeyDown");
                 Quantity(form, 4);
                 if (document == 0)

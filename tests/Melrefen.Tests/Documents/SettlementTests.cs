@@ -23,11 +23,10 @@ namespace Melrefen.Tests.Documents
             Program.OpenSession();
         }
 
-        [Fact]
-        public void SettlementCoffer_PostsTheCashToTheTreasury_AndTheShortageToTheCashier()
+        /// <summary>A new cashier who sold 900 in cash and closed the coffer, and a new treasury.</summary>
+        private static UserInfo ClosedCashier(out Treasury treasury)
         {
             UserInfo cashier;
-            Treasury treasury;
             using (var unitOfWork = new UnitOfWork())
             {
                 cashier = BllRows.NewUser(unitOfWork);
@@ -40,6 +39,13 @@ namespace Melrefen.Tests.Documents
                 Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 225), 4, 225) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
                 Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(cashier.RowID, BllRows.Branch, BllRows.FinancialYear));
             }
+            return cashier;
+        }
+
+        [Fact]
+        public void SettlementCoffer_PostsTheCashToTheTreasury_AndTheShortageToTheCashier()
+        {
+            UserInfo cashier = ClosedCashier(out Treasury treasury);
             var messages = new List<string>();
             long docNo;
             using (var frm = new FrmSettlementCoffer())
@@ -72,20 +78,7 @@ namespace Melrefen.Tests.Documents
         [Fact]
         public void SettlementCoffer_WithDocumentsPaidFromTheCoffer_PostsTheShortageNetOfThem()
         {
-            UserInfo cashier;
-            Treasury treasury;
-            using (var unitOfWork = new UnitOfWork())
-            {
-                cashier = BllRows.NewUser(unitOfWork);
-                treasury = BllRows.NewTreasury(unitOfWork);
-            }
-            new AccessBLL().AccessUserForm(cashier.RowID, BllRows.Branch, BllRows.FinancialYear);
-            using (var unitOfWork = new UnitOfWork())
-            {
-                var sale = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 900, 900, cashier.RowID);
-                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 225), 4, 225) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
-                Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(cashier.RowID, BllRows.Branch, BllRows.FinancialYear));
-            }
+            UserInfo cashier = ClosedCashier(out Treasury treasury);
             long docNo = BllRows.NewNumber();
             using (var unitOfWork = new UnitOfWork())
             {
