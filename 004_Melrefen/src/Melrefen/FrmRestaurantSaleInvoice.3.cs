@@ -100,15 +100,15 @@ namespace Melrefen
         {
             var price = 0m;
             decimal.TryParse(txtNumericPayablePrice.Text, System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out price);
-            if (price - discount <= 0)
+            if (price - (price * discount) / 100 <= 0)
             {
                 LantaNexForTouch.Show("مقدار تخفیف از مبلغ قابل پرداخت بیشتر یا برابر آن می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
             }
             else
             {
                 // The percentage is turned into an amount of the payable price, e.g. 10 on a
-                // payable 200,000 gives a discount of 20,000. The check above compares the entered
-                // value before this conversion.
+                // payable 200,000 gives a discount of 20,000. The check above applies the same
+                // conversion.
                 discount = (price * discount) / 100;
                 DiscountPrice += discount;
                 goodForGrids.Add(new GoodModel()
@@ -179,10 +179,12 @@ namespace Melrefen
         {
             if (e.Column.FieldName == "UnitPriceForSell" || e.Column.FieldName == "SumTotalPrice")
             {
-                StringFormat sf = new StringFormat();
-                sf.Alignment = StringAlignment.Center; //وسط چین افقی
-                sf.LineAlignment = StringAlignment.Center; // وسط چین عمودی
-                e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, sf);
+                using (StringFormat sf = new StringFormat())
+                {
+                    sf.Alignment = StringAlignment.Center; //وسط چین افقی
+                    sf.LineAlignment = StringAlignment.Center; // وسط چین عمودی
+                    e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, sf);
+                }
                 // Handled stops the grid's own drawing, which would otherwise paint the price text
                 // a second time.
                 e.Handled = true;
@@ -385,13 +387,19 @@ namespace Melrefen
                     barcode = txtBarcode.Text.Substring(txtBarcode.Text.Length - 2, 2);
 
                 // "n++" with exactly two plus signs sets the focused row's Amount to n, e.g. "3++"
-                // sets it to 3. This path does not check the maximum sale count.
+                // sets it to 3. The maximum sale check counts n in place of the row's amount.
                 if (barcode == "++" && plus_Chars.Length == 2)
                 {
                     int goodId = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
                     double amount;
                     if (double.TryParse(txtBarcode.Text.Substring(0, txtBarcode.Text.Length - 2), out amount) && goodId != 0 && amount > 0)
                     {
+                        if (CheckingForMaxCount(goodId, amount, true))
+                        {
+                            LantaNexForTouch.Show("مقدار کالای انتخاب شده از حداکثر مقدار تعیین شده برای فروش بیشتر می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                            txtBarcode.ResetText();
+                            return;
+                        }
                         int handle = dgvGoods.FocusedRowHandle;
                         var poindcount = amount * Convert.ToDouble(dgvGoods.GetRowCellValue(handle, "TransformRatio"));
                         dgvGoods.SetFocusedRowCellValue("Amount", amount);

@@ -201,6 +201,34 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void RestaurantTill_SetsAnAmountUpToTheMaximumByTwoPlusSigns_AndRefusesMoreOrAPercentDiscountOfAHundred()
+        {
+            Program.OpenSession();
+            Good dish;
+            using (var db = new UnitOfWork())
+            {
+                dish = BllRows.NewGood(db, 100000, 300000);
+                dish.MaxCount = 3;
+                Assert.True(db.Save());
+            }
+            var messages = new List<string>();
+            using (var till = new FrmRestaurantSaleInvoice())
+            {
+                till.Show();
+                Invoke(till, "EnterBarcode", dish.RowCode);
+                Dialogs.Field<GridView>(till, "dgvGoods").FocusedRowHandle = 0;
+                foreach (string amount in new[] { "3++", "4++" })
+                {
+                    Type(till, "txtBarcode", amount);
+                    Dialogs.Answering(() => Dialogs.Enter(till, "TxtBarcode_KeyDown"), f => { }, messages);
+                }
+                Dialogs.Answering(() => till.SetDiscount2(150), f => { }, messages);
+                Assert.Equal(new[] { "مقدار کالای انتخاب شده از حداکثر مقدار تعیین شده برای فروش بیشتر می‌باشد", "مقدار تخفیف از مبلغ قابل پرداخت بیشتر یا برابر آن می‌باشد" }, messages);
+                Assert.Equal("900,000", Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
+            }
+        }
+
+        [Fact]
         public void ReturnGoods_ReturnsPartOfASoldInvoice()
         {
             Program.OpenSession();
