@@ -119,6 +119,7 @@ namespace Melrefen
                 txtMobileNumber.Text = person.MobileNumber;
                 txtBarcode.Focus();
             }
+            frmCustomer.Dispose();
         }
 
         private void tileView2_ItemCustomize(object sender, TileViewItemCustomizeEventArgs e)
