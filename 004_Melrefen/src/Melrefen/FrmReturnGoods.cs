@@ -133,11 +133,11 @@ namespace Melrefen
         /// On Enter, splits the typed text on the literal separator "abc". For example, "1050"
         /// gives one part and "1050abc7" gives ["1050","7"]. One part looks the invoice up with
         /// GetFactorByDocNo, and more parts use the first two with GetFactorByDocNo2. Text that is
-        /// empty or not numeric makes Convert.ToInt64 throw FormatException.
+        /// empty or not numeric is ignored.
         /// </summary>
         private void TxtDocNo_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && txtDocNo.Text.Split(new string[] { "abc" }, StringSplitOptions.None).Take(2).All(p => long.TryParse(p, out _)))
             {
                 using (DBAL.UnitOfWork unitOfWorkFactor = new DBAL.UnitOfWork())
                 {
@@ -305,15 +305,15 @@ namespace Melrefen
             else
             {
                 bool isBigValue = false;
-                // Checks each selected row against the sum of the invoiced amounts for the same
-                // good ID, so a good on two invoice lines of 3 and 2 allows up to 5. Any row over
-                // its limit blocks the whole insert.
+                // Checks the summed selected amounts of each good ID against the sum of the
+                // invoiced amounts for the same good ID, so a good on two invoice lines of 3 and 2
+                // allows up to 5. Any good over its limit blocks the whole insert.
                 foreach (var item in dgvGoods.GetSelectedRows())
                 {
 
                     int id = Convert.ToInt32(dgvGoods.GetRowCellValue(item, "ID"));
                     var mainGood = MainGoodForGrids.Where(x => x.ID == id).Sum(x => x.Amount);
-                    double amount = Convert.ToDouble(dgvGoods.GetRowCellValue(item, "Amount"));
+                    double amount = dgvGoods.GetSelectedRows().Where(r => Convert.ToInt32(dgvGoods.GetRowCellValue(r, "ID")) == id).Sum(r => Convert.ToDouble(dgvGoods.GetRowCellValue(r, "Amount")));
                     if (mainGood < amount)
                         isBigValue = true;
 
@@ -396,6 +396,7 @@ namespace Melrefen
                             whDocHCashPayment.Branch_ID = Variable.BranchID;
                             whDocHCashPayment.WhDoch_ID = newWhDocH.RowID;
                             whDocHCashPayment.Price = newWhDocH.SettlePrice.Value;
+                            List_WhDocHCashPayment.Clear();
                             List_WhDocHCashPayment.Add(whDocHCashPayment);
 
                             DocDBLL DocDbLL = new DocDBLL(unitOfWorkWhdocd);

@@ -46,6 +46,16 @@ namespace Melrefen.Tests.Tills
                 return db.WhDocDRepository.Get(x => x.Good_ID == good.RowID && x.WhDocH.Fix_WhDocType2_ID == 21).Select(x => x.WhDocH).Distinct().ToList();
         }
 
+        /// <summary>A settled sale invoice of the lines given, as the store till saves one.</summary>
+        static WhDocH Sold(params Models.GoodModel[] lines)
+        {
+            decimal total = lines.Sum(x => x.SumTotalPrice.Value);
+            WhDocH sale = BllRows.NewInvoice(21, 1, total, total);
+            using (var db = new UnitOfWork())
+                Assert.Equal(global::BLL.DBChangesEnum.Success, new global::BLL.WhDocHBLL(db).InsertStoreSaleFactor(sale, lines.ToList()));
+            return sale;
+        }
+
         /// <summary>A card reader of company PEPCO on this machine, at the port given.</summary>
         internal static POS NewPos(int port)
         {
@@ -271,6 +281,69 @@ namespace Melrefen.Tests.Tills
                 Assert.Equal(200000, returned.PayablePrice);
                 Assert.Equal(2, Assert.Single(db.WhDocDRepository.Get(x => x.WhDocH_ID == returned.RowID)).InputValue);
             }
+        }
+
+        [Fact]
+        public void ReturnGoods_IgnoresAnEmptyNumber_AndGivesEachReturnOfASittingItsOwnCashPayment()
+        {
+            Program.OpenSession();
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            WhDocH sale = Sold(BllRows.Line(good, 3, 100000));
+            using (var form = new FrmReturnGoods())
+            {
+                form.Show();
+                Dialogs.Enter(form, "TxtDocNo_KeyDown");
+                for (int i = 0; i < 2; i++)
+                {
+                    Type(form, "txtDocNo", sale.DocNo.ToString());
+                    Dialogs.Enter(form, "TxtDocNo_KeyDown");
+                    var view = Dialogs.Field<GridView>(form, "dgvGoods");
+                    view.FocusedRowHandle = 0;
+                    view.SelectRow(0);
+                    form.SetQuantity(1);
+                    Dialogs.Answering(() => Dialogs.Call(form, "BtnInsertReturnGood_Click"), f => { }, new List<string>());
+                }
+            }
+            using (var db = new UnitOfWork())
+            {
+                var returnNos = db.TableRGFactorRepository.Get(x => x.whdochid == sale.RowID).Select(x => Convert.ToInt64(x.docnoretfactor)).ToList();
+                Assert.Equal(2, returnNos.Count);
+                foreach (long returnNo in returnNos)
+                {
+                    WhDocH returned = Assert.Single(db.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == 2 && x.DocNo == returnNo));
+                    Assert.Equal(100000, Assert.Single(db.WhDocHCashPaymentRepository.Get(x => x.WhDoch_ID == returned.RowID)).Price);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReturnGoods_RefusesMoreThanTheInvoiceHeldOfAGoodOnTwoLines()
+        {
+            Program.OpenSession();
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            WhDocH sale = Sold(BllRows.Line(good, 3, 100000), BllRows.Line(good, 2, 100000));
+            var messages = new List<string>();
+            using (var form = new FrmReturnGoods())
+            {
+                form.Show();
+                Type(form, "txtDocNo", sale.DocNo.ToString());
+                Dialogs.Enter(form, "TxtDocNo_KeyDown");
+                var view = Dialogs.Field<GridView>(form, "dgvGoods");
+                for (int i = 0; i < 2; i++)
+                {
+                    view.FocusedRowHandle = i;
+                    view.SelectRow(i);
+                    form.SetQuantity(4);
+                }
+                Dialogs.Answering(() => Dialogs.Call(form, "BtnInsertReturnGood_Click"), f => { }, messages);
+            }
+            Assert.Equal(new[] { "مقادیر انتخاب شده از مقادیر کالاها در فاکتور اصلی بیشتر می‌باشد" }, messages);
+            using (var db = new UnitOfWork())
+                Assert.Empty(db.TableRGFactorRepository.Get(x => x.whdochid == sale.RowID));
         }
 
         [Fact]
