@@ -117,10 +117,6 @@ namespace Melrefen
                     txtGoodBarcode.Select();
                 }
 
-                // This runs after the user's default search type was applied at line 105 and sets
-                // index 0 regardless, so the preference does not survive the load.
-                comboBoxSearchType.SelectedIndex = 0;
-
                 //پنهان کردن مبلغ باقی مانده
                 labelReamainMoney.Visible = false;
 

@@ -362,6 +362,16 @@ namespace Melrefen.Tests.Sales
         }
 
         [Fact]
+        public void SaleReturn_Opened_StartsWithTheUsersSearchType()
+        {
+            var frm = new FrmReturneSellyFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            // The seed's user saved the second search type (DefaultSearchType 2).
+            Assert.Equal(1, Field<ComboBoxEdit>(frm, "comboBoxSearchType").SelectedIndex);
+            frm.Close();
+        }
+
+        [Fact]
         public void SavedInvoice_PrintedWithoutPreview_WritesItsHeaderLinesAndTotals()
         {
             Stock stock = NewStock();
