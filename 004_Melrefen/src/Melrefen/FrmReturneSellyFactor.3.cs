@@ -129,7 +129,7 @@ namespace Melrefen
                     whDocH.TotalPrice = Convert.ToDecimal(txtTotalAmount.Text);
                     whDocH.PayablePrice = Convert.ToDecimal(txtTotalPayableAmount.Text);
                     whDocH.UpdatedBy = UserId;
-                    whDocH.Warehouse_ID = Convert.ToSByte(lookUpWarehouse.EditValue);
+                    whDocH.Warehouse_ID = Convert.ToInt16(lookUpWarehouse.EditValue);
                     whDocH.FDateUpdate = Converting.ToShamsi(DateTime.Now);
                     whDocH.FTimeUpdate = DateTime.Now.ToString("HH:mm");
                     // A blank deadline field stores null for both the Shamsi and the DateTime
