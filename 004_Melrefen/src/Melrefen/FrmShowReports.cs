@@ -87,9 +87,9 @@ namespace Melrefen
 
                 PrinterSet.PrinterName = printer;
 
-                // Convert.ToSByte throws OverflowException for counts outside -128..127, so a copy
-                // count of 128 or more fails before anything prints.
-                PrinterSet.Copies = (Int16)Convert.ToSByte(countPrint);
+                // Convert.ToInt16 throws OverflowException for counts outside the 16-bit range, so
+                // such a count fails before anything prints.
+                PrinterSet.Copies = (Int16)Convert.ToInt16(countPrint);
 
                 stiViewerControl1.Report.Render(false);
 
@@ -124,7 +124,7 @@ namespace Melrefen
 
             {
 
-                PrinterSet.Copies = (Int16)Convert.ToSByte(countPrint);
+                PrinterSet.Copies = (Int16)Convert.ToInt16(countPrint);
 
                 PrinterSet.PrinterName = printer;
 
