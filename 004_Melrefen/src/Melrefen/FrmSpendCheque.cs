@@ -211,6 +211,8 @@ namespace Melrefen
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+        UnitOfWork?.Dispose();
       if (disposing && components != null)
         components.Dispose();
       base.Dispose(disposing);
