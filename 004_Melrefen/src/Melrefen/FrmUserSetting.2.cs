@@ -162,8 +162,8 @@ namespace Melrefen
             lookUpCofferSizePrintFactor.EditValue = settings.CofferDefaultFix_Reports_ID;
             // These two lines run after the earlier assignments to the same text boxes, so their
             // values are the ones the form finally shows.
-            txtCofferPrintCount.Text = settings?.CofferPrintCount.ToString() ?? "1";
-            txtPrintCount.Text = settings?.PrintCount.ToString() ?? "1";
+            txtCofferPrintCount.Text = settings?.CofferPrintCount?.ToString() ?? "1";
+            txtPrintCount.Text = settings?.PrintCount?.ToString() ?? "1";
             if (settings.CustomerSearchTypeID.HasValue)
                 switch (settings.CustomerSearchTypeID.Value)
                 {

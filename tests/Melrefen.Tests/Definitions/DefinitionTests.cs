@@ -285,6 +285,18 @@ namespace Melrefen.Tests.Definitions
         }
 
         [Fact]
+        public void UserSettings_OfANewUser_ShowOneCopyForTheTillPrint()
+        {
+            int userId;
+            using (var db = new UnitOfWork())
+                userId = BllRows.NewUser(db).RowID;
+
+            var form = Shown(new FrmUserSetting(null, (short)userId));
+            Assert.Equal("1", Field<DevExpress.XtraEditors.TextEdit>(form, "txtCofferPrintCount").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void OfflineSettings_Saved_AreShownWhenTheDialogOpensAgain()
         {
             var form = Shown(new Melrefen.Forms.Defintion.Settings.FormSettingOffline());
