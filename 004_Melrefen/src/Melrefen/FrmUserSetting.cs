@@ -268,13 +268,13 @@ namespace Melrefen
         {
             // This MemoryStream constructor wraps the caller's array as its buffer rather than
             // copying it.
-            using (var memstr = new System.IO.MemoryStream(bytesArr))
-            {
-                // Image.FromStream detects the image format from the data itself, so no format has
-                // to be passed in.
-                var img = Image.FromStream(memstr);
-                return img;
-            }
+            // The stream stays open because GDI+ reads from it for the whole lifetime of the image.
+            var memstr = new System.IO.MemoryStream(bytesArr);
+
+            // Image.FromStream detects the image format from the data itself, so no format has
+            // to be passed in.
+            var img = Image.FromStream(memstr);
+            return img;
         }
     }
 }
