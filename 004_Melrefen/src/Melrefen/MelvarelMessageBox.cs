@@ -118,7 +118,7 @@ namespace Melrefen
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.No;
+            this.DialogResult = DialogResult.OK;
         }
 
         private void panelControl2_Paint(object sender, PaintEventArgs e)
