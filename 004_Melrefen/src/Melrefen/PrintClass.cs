@@ -31,8 +31,8 @@ namespace Melrefen
         public void FactorPrint(int whDocHId, int fixReportId, bool storeSale)
         {
             using (UnitOfWork db = new UnitOfWork())
+            using (FrmShowReports frmShowReports = new FrmShowReports())
             {
-                FrmShowReports frmShowReports = new FrmShowReports();
                 var WhDocHBankAccountBLL=new WhDocHBankAccountBLL(db);
                 frmShowReports.stiViewerControl1.Report = new StiReport();
                 WhDocH whDocH = db.WhDocHRepository.GetById(whDocHId);
@@ -284,7 +284,7 @@ namespace Melrefen
                 {
                     RemainderPrice = Convert.ToDecimal(RemainderPrice),
                     RemainderType = RemainderType,
-                    FinalReminder = Convert.ToDecimal(whDocH.PayablePrice) + Convert.ToDecimal(RemainderPrice),
+                    FinalReminder = Convert.ToDecimal(RemainderPrice),
                     PreviousRemainderPrice = Convert.ToDecimal(RemainderPrice) - Convert.ToDecimal(whDocH.PayablePrice) < 0 ? 0 : Convert.ToDecimal(RemainderPrice) - Convert.ToDecimal(whDocH.PayablePrice),
                     RemainderPriceNow = Convert.ToDecimal(RemainderPrice) - invoiceHeader.FirstOrDefault().TotalSettlePrice < 0 ? 0 : Convert.ToDecimal(RemainderPrice) - invoiceHeader.FirstOrDefault().TotalSettlePrice,
                     MobileNumber = person?.MobileNumber ?? "",
@@ -329,8 +329,8 @@ namespace Melrefen
         public void FactorPrint(FrmRestaurantSaleInvoice frmRestaurantSaleInvoice, FrmStoreSalesInvoice frmStoreSales, WhDocH factor, byte[] reportFile, bool storeSale, List<GoodModel> goodList, string personName, decimal extraReceived, string printer, string printer2)
         {
             using (UnitOfWork db = new UnitOfWork())
+            using (FrmShowReports frmShowReports = new FrmShowReports())
             {
-                FrmShowReports frmShowReports = new FrmShowReports();
                 AppUserSettings appUserSetting = db.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
                 AppSettings appSettings = db.AppSettingsRepository.GetAppSettings();
                 StiReport stiReport = new StiReport();
@@ -722,8 +722,8 @@ namespace Melrefen
         public void FactorPrint2(FrmRestaurantSaleInvoice frmRestaurantSaleInvoice, FrmStoreSalesInvoice frmStoreSales, WhDocH factor, byte[] reportFile, bool storeSale, List<GoodModel> goodList, string personName, decimal extraReceived, string printer, string printer2, List<WhDocHBankAccount> whDocHBankAccount)
         {
             using (UnitOfWork db = new UnitOfWork())
+            using (FrmShowReports frmShowReports = new FrmShowReports())
             {
-                FrmShowReports frmShowReports = new FrmShowReports();
                 AppUserSettings appUserSetting = db.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
                 AppSettings appSettings = db.AppSettingsRepository.GetAppSettings();
 
@@ -888,8 +888,8 @@ namespace Melrefen
         public void PreFactorPrint(int proformaHId, int fixReportId)
         {
             using (UnitOfWork db = new UnitOfWork())
+            using (FrmShowReports frmShowReports = new FrmShowReports())
             {
-                FrmShowReports frmShowReports = new FrmShowReports();
                 frmShowReports.stiViewerControl1.Report = new StiReport();
                 ProformaH factor = db.ProformaHRepository.GetById(proformaHId);
                 AppUserSettings appUserSetting = db.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);

@@ -327,6 +327,35 @@ namespace Melrefen.Tests.Reports
         }
 
         [Fact]
+        public void InvoicePrint_OfACustomersFirstInvoice_PrintsTheBalanceWithTheInvoiceCountedOnce()
+        {
+            int whDocHId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var whDocH = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 500, 0);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(whDocH, new List<GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 250), 2, 250) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                whDocHId = whDocH.RowID;
+            }
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "melrefen-print-" + Guid.NewGuid());
+            Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", folder);
+            try
+            {
+                new PrintClass().FactorPrint(whDocHId, 1, false);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MELREFEN_PRINT_DIR", null);
+            }
+
+            // The invoice is already in the customer's ledger when it prints: 0 before it, 500 after it.
+            List<string> lines = System.IO.File.ReadAllLines(System.IO.Directory.GetFiles(folder).Single()).ToList();
+            int block = lines.IndexOf("[PersonAccount]");
+            var account = lines[block + 1].Split('\t').Zip(lines[block + 2].Split('\t'), (name, value) => new { name, value }).ToDictionary(x => x.name, x => x.value);
+            Assert.Equal(0m, decimal.Parse(account["PreviousRemainderPrice"]));
+            Assert.Equal(500m, decimal.Parse(account["FinalReminder"]));
+        }
+
+        [Fact]
         public void MemoryHistory_ListsTheHeldInvoiceMemoriesOfTheDay()
         {
             string memory = "M" + BllRows.NewNumber();
