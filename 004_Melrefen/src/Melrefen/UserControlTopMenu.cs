@@ -186,7 +186,7 @@ namespace Melrefen
                         parentForm = this.Parent as Panel;
                         // Find with true searches all nested children, so "panelGrid" can sit at
                         // any depth on the form.
-                        var contorl = form.Controls.Find("panelGrid", true).FirstOrDefault();
+                        var contorl = form.Controls.OfType<GridControl>().Any() ? form : form.Controls.Find("panelGrid", true).FirstOrDefault();
                         if (contorl == null)
                         {
                             // With no grid container only the grid settings menu is hidden.
@@ -206,6 +206,9 @@ namespace Melrefen
                             return;
                         }
                         gridViews = panel2.FocusedView as GridView;
+                        fontName = fonts.FontFamily;
+                        fontSize = fonts.Fontsize;
+                        style = fonts.Fontstyle;
                         Stream stream = new MemoryStream(fonts.GridStyle);
                         gridViewsAll = gridViews;
                         gridViews.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.False;

@@ -400,6 +400,39 @@ namespace Melrefen.Tests.Reports
         }
 
         [Fact]
+        public void GridSettings_SavedAgainWithoutAFontChange_KeepTheFontSavedBefore()
+        {
+            string name = "FrmTest" + BllRows.NewNumber();
+            using (var history = new FrmMemoryHistory { Name = name })
+            {
+                history.Show();
+                var menu = Screens.Field<UserControlTopMenu>(history, "userControlTopMenu1");
+                Screens.Answering(() => Screens.Field<BarButtonItem>(menu, "barButtonItem6").PerformClick(), form => form.Close(), messages);
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                // The font the user picked before that save.
+                var saved = unitOfWork.GridFontsRepository.GetGridSettings(name, Variable.UserId);
+                unitOfWork.GridFontsRepository.SetGridSettings("Arial", 12, name, 1, saved.GridStyle, Variable.UserId);
+                Assert.True(unitOfWork.Save());
+            }
+
+            using (var history = new FrmMemoryHistory { Name = name })
+            {
+                history.Show();
+                Screens.Field<DevExpress.XtraGrid.Columns.GridColumn>(history, "username").Visible = false;
+                var menu = Screens.Field<UserControlTopMenu>(history, "userControlTopMenu1");
+                Screens.Answering(() => Screens.Field<BarButtonItem>(menu, "barButtonItem6").PerformClick(), form => form.Close(), messages);
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var saved = unitOfWork.GridFontsRepository.GetGridSettings(name, Variable.UserId);
+                Assert.Equal(new object[] { "Arial", 12, 1 }, new object[] { saved.FontFamily, saved.Fontsize, saved.Fontstyle });
+            }
+        }
+
+        [Fact]
         public void MobileNumber_Added_IsListed()
         {
             string number = "0912" + BllRows.NewNumber() % 10000000;
