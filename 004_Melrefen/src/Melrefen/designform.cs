@@ -202,8 +202,10 @@ namespace Melrefen
                     stiDesignerControl1.Report.Designer.Refresh();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                lantanex.Show(ex.Message, "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                BeginInvoke((MethodInvoker)Close);
             }
         }
 
