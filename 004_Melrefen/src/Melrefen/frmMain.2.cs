@@ -100,7 +100,10 @@ namespace Melrefen
                 {
                     using (System.IO.MemoryStream ms = new(userSetting.PicBackGround))
                     {
-                        PicBackGround.Image = System.Drawing.Image.FromStream(ms);
+                        using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                        {
+                            PicBackGround.Image = new System.Drawing.Bitmap(img);
+                        }
                     }
                 }
             }
