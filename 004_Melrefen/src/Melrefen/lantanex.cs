@@ -22,15 +22,15 @@ namespace Melrefen
             {
                 if (icon == MessageBoxIconOk.Error)
                 {
-                    return new MelvarelMessageBox(caption, title, 1, 1).ShowDialog();
+                    using (var box = new MelvarelMessageBox(caption, title, 1, 1)) return box.ShowDialog();
                 }
                 else if (icon == MessageBoxIconOk.Information)
                 {
-                    return new MelvarelMessageBox(caption, title, 1, 2).ShowDialog();
+                    using (var box = new MelvarelMessageBox(caption, title, 1, 2)) return box.ShowDialog();
                 }
                 else if (icon == MessageBoxIconOk.Success)
                 {
-                    return new MelvarelMessageBox(caption, title, 1, 3).ShowDialog();
+                    using (var box = new MelvarelMessageBox(caption, title, 1, 3)) return box.ShowDialog();
                 }
                 else
                 {
@@ -54,7 +54,7 @@ namespace Melrefen
                 {
                     // The pair 2 and 4 is the only combination that produces the Yes/No buttons
                     // and the question icon.
-                    return new MelvarelMessageBox(caption, title, 2, 4).ShowDialog();
+                    using (var box = new MelvarelMessageBox(caption, title, 2, 4)) return box.ShowDialog();
                 }
                 else
                 {
