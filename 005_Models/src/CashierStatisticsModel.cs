@@ -20,10 +20,10 @@ namespace Models
                                                 // the getter always recomputes from the two sums.
                                                 set => _ = value; }
         /// <summary>
-        /// Null whenever CashReceivePrice is null, even if card reader and cheque receipts are
-        /// non-zero; for example null + 500 + 200 gives null, not 700.
+        /// A null CashReceivePrice counts as zero, so card reader and cheque receipts are still
+        /// totalled; for example null + 500 + 200 gives 700.
         /// </summary>
-        public decimal? SumReceivePrice { get => CashReceivePrice + CardReaderReceivePrice + ChequeReceivePrice;
+        public decimal? SumReceivePrice { get => (CashReceivePrice ?? 0) + CardReaderReceivePrice + ChequeReceivePrice;
                                                 // Assignments are discarded so the total always
                                                 // reflects the three receipt fields.
                                                 set => _ = value; }
