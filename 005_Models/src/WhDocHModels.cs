@@ -120,9 +120,8 @@ namespace Models
         /// </summary>
         public decimal FactorProfitMinusMarketerPercent
         {
-            // Throws InvalidOperationException when MarketerCommission is null, because nothing
-            // catches it here.
-            get { return FactorProfit - MarketerCommission.Value; }
+            // A null MarketerCommission counts as zero commission.
+            get { return FactorProfit - MarketerCommission.GetValueOrDefault(); }
             set
             {
             }
