@@ -47,7 +47,7 @@ namespace PcPosClassLibrary
                 //sum all the calculated sums, then calculate mod 99
                 controlDigits = ((filledSerialSum + filledAccountSum + filledAmountSum) % 99);
 
-                daldevelInvoiceNumber = accountNumber + "-" + serial + controlDigits;
+                daldevelInvoiceNumber = accountNumber + "-" + serial + controlDigits.ToString("D2");
 
         }
         #region ParseDaldevelInvoiceNumber
@@ -108,8 +108,8 @@ namespace PcPosClassLibrary
 
 
 
-            // The check recomputes the whole number and compares it. A one-digit control value
-            // fails here, because the parser always strips two characters.
+            // The check recomputes the whole number and compares it. The control value is always
+            // two digits, matching the two characters the parser strips.
             Valid = daldevelInvoiceNumber.Equals(InvoiceNumber);
 
             if (Valid == false)
@@ -366,7 +366,7 @@ namespace PcPosClassLibrary
                 {
                     // Empty invoice and Daldevel slots are padded with separators, so the company
                     // ID still lands in its own position.
-                    if (tranData.DaldevelID == "")
+                    if (tranData.DaldevelID == "" || tranData.InvoiceNumber != "")
                     {
                         packet[index++] = 0x1C;
                         if (tranData.InvoiceNumber == "")
@@ -391,7 +391,7 @@ namespace PcPosClassLibrary
                         packet[index++] = 0x1C;
                     }
 
-                    if (tranData.DaldevelID == "")
+                    if (tranData.CompanyID == "" && (tranData.DaldevelID == "" || tranData.InvoiceNumber != ""))
                     {
                         packet[index++] = 0x1C;
                         if (tranData.InvoiceNumber == "")
@@ -509,9 +509,11 @@ namespace PcPosClassLibrary
         /// </summary>
         public void addDigestToPacket(byte[] packet, int length)
         {
-            SHA1CryptoServiceProvider hasher = new SHA1CryptoServiceProvider();
-            byte[] hashValue = hasher.ComputeHash(packet, 0, length);
-            Buffer.BlockCopy(hashValue, 0, packet, length, 20);
+            using (SHA1CryptoServiceProvider hasher = new SHA1CryptoServiceProvider())
+            {
+                byte[] hashValue = hasher.ComputeHash(packet, 0, length);
+                Buffer.BlockCopy(hashValue, 0, packet, length, 20);
+            }
 
         }
         #endregion

@@ -106,6 +106,29 @@ namespace Melrefen.Tests.PcPos
         }
 
         [Fact]
+        public void SaleByMellatID_TakesAnIdWhoseControlValueIsBelowTen()
+        {
+            Terminal terminal = new Terminal(0, true);
+            terminal.Start();
+            PCPOS pos = new PCPOS(terminal.Port, "127.0.0.1");
+            pos.SetLanReceiveTimeout(40);
+            try
+            {
+                // Account 1, serial 2 and 150000 give the control value 3, written "03".
+                RecievedData data = pos.SyncSaleByMellatID(150000, "1-203");
+
+                Assert.False(data.HasError);
+                Assert.Equal("150000", data.Amount);
+            }
+            finally
+            {
+                pos.Close();
+                pos.Dispose();
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
         public void SilentTerminal_EndsInATimeout()
         {
             TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
