@@ -198,9 +198,9 @@ namespace PcPosClassLibrary
         #region Private Synchronization Methods
 
         /// <summary>
-        /// Blocks the caller until NetworkManager_DataReceived sets receive_event. isSync must be
-        /// true before the wait, or the handler will not set the event. The reset afterwards rearms
-        /// the event for the next synchronous call.
+        /// Blocks the caller until NetworkManager_DataReceived sets receive_event. The event is
+        /// reset before the handler is subscribed, so a response that arrives before the wait
+        /// still releases it. The reset afterwards rearms the event for the next synchronous call.
         /// </summary>
         private void WaitForResponse()
         {
@@ -210,12 +210,12 @@ namespace PcPosClassLibrary
         }
 
         /// <summary>
-        /// Subscribes the response handler after the packet is sent. isSync is cleared so a plain
-        /// async call does not release a waiter. A synchronous caller sets it again in
-        /// WaitForResponse.
+        /// Subscribes the response handler after the packet is sent. The event is reset first, so
+        /// only a response handled from here on releases a waiter.
         /// </summary>
         private void ReceiveAsync(bool isFinancial)
         {
+            receive_event.Reset();
             addDelegate();
             isSync = false;
             if (isLan)
@@ -371,12 +371,14 @@ namespace PcPosClassLibrary
         }
 
         /// <summary>
-        /// cancelTrans does not subscribe the response handler, so this wait ends only when a
-        /// handler attached by an earlier command fires.
+        /// cancelTrans does not subscribe the response handler, so it is subscribed here before
+        /// the wait.
         /// </summary>
         public RecievedData SynccancelTrans()
         {
+            receive_event.Reset();
             cancelTrans();
+            addDelegate();
             WaitForResponse();
 
             RecievedData RD = networkManagerData.recievedData;
@@ -388,7 +390,9 @@ namespace PcPosClassLibrary
 
         public RecievedData SyncFinish()
         {
+            receive_event.Reset();
             Finish();
+            addDelegate();
             WaitForResponse();
 
             RecievedData RD = networkManagerData.recievedData;
@@ -683,6 +687,7 @@ namespace PcPosClassLibrary
 
         private void addDelegate()
         {
+            NM1.DataRecieved -= new DataRecievedEventHandler(NetworkManager_DataReceived);
             NM1.DataRecieved += new DataRecievedEventHandler(NetworkManager_DataReceived);
         }
 
@@ -849,7 +854,7 @@ namespace PcPosClassLibrary
                 NM1 = NetworkManager.getInstance(ComPort, f);
             }
             // When the serial port reports an error, nothing is sent and no handler is subscribed.
-            // Only a pre-existing response can then reach a waiter.
+            // The error is then reported through the response path and false is returned.
             if (!NM1.spHasError)
             {
                 NM1.sendData(message, message.Length);
@@ -859,7 +864,9 @@ namespace PcPosClassLibrary
             }
             else
             {
-                return true;
+                ErrMsgResponse("خطا : Port Error");
+
+                return false;
             }
         }
 
@@ -1087,7 +1094,7 @@ namespace PcPosClassLibrary
             // percent of 0. The percentages apply to what is left after all fixed parts. Example:
             // price 1000, "A 100 50,B 200 50" gives sumFixed 300 and remaining 700. A gets
             // 350+100=450 and B gets 350+200=550, so the result is "A 450 0,B 550 0".
-            if (isMultiPayment && !isZeroYet && !isErrorFound)
+            if (isMultiPayment && !isZeroYet && !isErrorFound && accGeneratedStr1 != "")
             {
                 accGeneratedStr = "";
                 totalString = accGeneratedStr1.Split(',');
@@ -1101,7 +1108,7 @@ namespace PcPosClassLibrary
                     double percentagePrice = (remainingPrice * percentage3) / 100.0;
                     // Convert.ToInt64 rounds half to even, so the per-account amounts may not add
                     // up exactly to the price.
-                    long fixed3 = Convert.ToInt64(percentagePrice) + fixed2[j];
+                    long fixed3 = Convert.ToInt64(percentagePrice) + Convert.ToInt64(totalSubStringInner[1]);
 
                     if (j != 0)
                     {
@@ -1151,8 +1158,9 @@ namespace PcPosClassLibrary
 
             for (int i = 0; i < 13; i++)
             {
-                // int.Parse throws on a non-digit character, so such an ID raises a
-                // FormatException instead of returning false.
+                // A non-digit character makes the ID invalid.
+                if (str[i] < '0' || str[i] > '9')
+                    return false;
                 int correspondentPermitted = int.Parse("" + str[i]);
                 control = control + (correspondentPermitted * permitted[i]);
             }
@@ -1453,8 +1461,7 @@ namespace PcPosClassLibrary
         }
 
         /// <summary>
-        /// Sends without subscribing a handler, so SyncFinish relies on a handler still attached
-        /// from an earlier request.
+        /// Sends without subscribing a handler. SyncFinish subscribes it before waiting.
         /// </summary>
         public void Finish()
         {
@@ -1517,9 +1524,9 @@ namespace PcPosClassLibrary
 
         public bool BillPayment(string billId, string billPaymentId)
         {
-            // Convert.ToInt64 throws on an empty or non-numeric billId instead of taking the error
-            // branch.
-            if (Convert.ToInt64(billId) > 0)
+            // An empty or non-numeric billId takes the error branch.
+            long billIdValue;
+            if (long.TryParse(billId, out billIdValue) && billIdValue > 0)
             {
                 SendData data = new SendData();
                 data.MessageType = MessageTypes.BillPayment;
@@ -1576,11 +1583,7 @@ namespace PcPosClassLibrary
             // field at once.
             networkManagerData = e;
 
-            if (isSync)
-            {
-                receive_event.Set();
-
-            }
+            receive_event.Set();
 
             OnDataRecieved(e);
 

@@ -106,6 +106,31 @@ namespace Melrefen.Tests.PcPos
         }
 
         [Fact]
+        public void SyncSale_AfterARejectedSale_WaitsForItsOwnAnswer()
+        {
+            Terminal terminal = new Terminal(0, true);
+            terminal.Start();
+            PCPOS pos = new PCPOS(terminal.Port, "127.0.0.1");
+            pos.SetLanReceiveTimeout(40);
+            try
+            {
+                Assert.False(pos.SyncSale(150000).HasError);
+                Assert.Equal(131, pos.SyncSale(0).ErrorCode);
+
+                RecievedData data = pos.SyncSale(120000);
+
+                Assert.False(data.HasError);
+                Assert.Equal("120000", data.Amount);
+            }
+            finally
+            {
+                pos.Close();
+                pos.Dispose();
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
         public void SaleByMellatID_TakesAnIdWhoseControlValueIsBelowTen()
         {
             Terminal terminal = new Terminal(0, true);
