@@ -1920,7 +1920,7 @@ namespace PcPosClassLibrary
             }
             else if (statusAr[0] == '1' && statusAr[1] == '3' && statusAr[2] == '2')
             {
-                errorNumber = Convert.ToInt16(errorTypes2.TimeOut);
+                errorNumber = 132;
                 result = setErrorTransactionStatus(errorNumber);
             }
             else if (statusAr[0] == '1' && statusAr[1] == '3' && statusAr[2] == '3')
@@ -2394,7 +2394,7 @@ namespace PcPosClassLibrary
             }
             else if (receivedData[20].ToString() == "49" && receivedData[21].ToString() == "51" && receivedData[22].ToString() == "50")
             {
-                errorNumber = Convert.ToInt16(errorTypes2.TimeOut);
+                errorNumber = 132;
                 result = setErrorTransactionStatus(errorNumber);
             }
             else if (receivedData[20].ToString() == "49" && receivedData[21].ToString() == "51" && receivedData[22].ToString() == "51")
@@ -2851,7 +2851,7 @@ namespace PcPosClassLibrary
             }
             else if (receivedData[20].ToString() == "49" && receivedData[21].ToString() == "51" && receivedData[22].ToString() == "50")
             {
-                errorNumber = Convert.ToInt16(errorTypes2.TimeOut);
+                errorNumber = 132;
                 result = setErrorTransactionStatus(errorNumber);
             }
             else if (receivedData[20].ToString() == "49" && receivedData[21].ToString() == "51" && receivedData[22].ToString() == "51")
