@@ -433,8 +433,8 @@ namespace Melrefen
         }
 
         /// <summary>
-        /// Enter looks the code up, as in the restaurant till: "n++" sets the focused row's amount
-        /// to n, "n+" sets it after the maximum check, anything else is a barcode.
+        /// Enter looks the code up, as in the restaurant till: "n++" and "n+" set the focused row's
+        /// amount to n after the maximum check, anything else is a barcode.
         /// </summary>
         private void TxtBarcode_KeyDown(object sender, KeyEventArgs e)
         {
@@ -448,9 +448,16 @@ namespace Melrefen
             {
                 if (double.TryParse(text.Substring(0, text.Length - 2), out amount) && goodId != 0 && amount > 0)
                 {
-                    dgvGoods.SetFocusedRowCellValue("Amount", amount);
-                    GridCalculating(dgvGoods.FocusedRowHandle);
-                    PayablePrice();
+                    if (CheckingForMaxCount(goodId, amount, true))
+                    {
+                        LantaNexForTouch.Show("مقدار کالای انتخاب شده از حداکثر مقدار تعیین شده برای فروش بیشتر می‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                    }
+                    else
+                    {
+                        dgvGoods.SetFocusedRowCellValue("Amount", amount);
+                        GridCalculating(dgvGoods.FocusedRowHandle);
+                        PayablePrice();
+                    }
                 }
             }
             else if (text.EndsWith("+") && plusChars == 1)
