@@ -929,6 +929,7 @@ namespace Melrefen
                 LoadPerson(frmCustomer.CustomerID);
                 txtBarcode.Focus();
             }
+            frmCustomer.Dispose();
         }
 
         /// <summary>
