@@ -38,6 +38,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     customer = person;
                 }
             }
+            frmCustomerSearch.Dispose();
         }
 
         private void btnClearPerson_Click(object sender, EventArgs e)
