@@ -684,6 +684,7 @@ namespace Melrefen
             {
                 StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
                 e.Appearance.DrawString(e.Cache, e.DisplayText, e.Bounds, sf);
+                sf.Dispose();
                 e.Handled = true;
             }
         }
