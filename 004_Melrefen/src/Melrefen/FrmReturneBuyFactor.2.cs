@@ -95,8 +95,7 @@ namespace Melrefen
                     WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);
                 }
 
-                // A DefaultSearchType of 2 picks the second search mode. This is overwritten to 0
-                // a few lines below, so the saved preference does not survive the load.
+                // A DefaultSearchType of 2 picks the second search mode.
                 comboBoxSearchType.SelectedIndex = userSetting?.DefaultSearchType != null && userSetting.DefaultSearchType.Value == 2 ? 1 : 0;
 
                 // AddGoodsToInvoicesMode 2 starts focus in the popup search; any other value,
@@ -109,8 +108,6 @@ namespace Melrefen
                 {
                     txtGoodBarcode.Select();
                 }
-
-                comboBoxSearchType.SelectedIndex = 0;
 
                 labelReamainMoney.Visible = false;
 

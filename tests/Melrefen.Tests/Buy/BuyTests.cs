@@ -143,6 +143,16 @@ namespace Melrefen.Tests.Buy
         }
 
         [Fact]
+        public void BuyReturn_Opened_StartsWithTheUsersSearchType()
+        {
+            Program.OpenSession();
+            var form = Shown(new FrmReturneBuyFactor(0, null));
+            // The seed's user saved the second search type (DefaultSearchType 2).
+            Assert.Equal(1, Field<ComboBoxEdit>(form, "comboBoxSearchType").SelectedIndex);
+            form.Close();
+        }
+
+        [Fact]
         public void BuyReturn_OfOneLine_LowersTheStock()
         {
             Program.OpenSession();
