@@ -131,7 +131,7 @@ namespace Melrefen
                     // The existing document's warehouse comes from the lookup, while a new
                     // document uses the WareHouseId field. That field is set from the same lookup
                     // when its value changes.
-                    oldWareHouseDocH.Warehouse_ID = Convert.ToSByte(lookUpWarehouse.EditValue);
+                    oldWareHouseDocH.Warehouse_ID = Convert.ToInt16(lookUpWarehouse.EditValue);
                     oldWareHouseDocH.DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text);
                     oldWareHouseDocH.DiscountPrice = Convert.ToDecimal(txtDiscountPrice.Text);
                     oldWareHouseDocH.TaxPercent = Convert.ToDouble(txtTaxPercent.Text);
