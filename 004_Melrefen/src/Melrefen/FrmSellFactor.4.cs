@@ -375,7 +375,7 @@ namespace Melrefen
                         // For example, a 5 percent group discount on a total of 2,000,000 sets the
                         // discount price to 100,000. The "N0" format puts group separators into
                         // the text that Convert.ToDecimal reads back later.
-                        txtDiscountPrice.Text = ((discountGroupPersons.DiscountPercent / 100) * (double)txtTotalAmount.EditValue).ToString("N0");
+                        txtDiscountPrice.Text = ((discountGroupPersons.DiscountPercent / 100) * Convert.ToDouble(txtTotalAmount.EditValue)).ToString("N0");
                         DiscountAmount = Convert.ToDecimal(txtDiscountPrice.EditValue);
 
                         PayableAmount();
@@ -545,9 +545,11 @@ namespace Melrefen
                     txtInvoiceDecreaseFactor.Text = "0";
                     cbShowRemainder.Checked = false;
                     cbIsSettled.Checked = false;
-                    // The lines, the increase and decrease lists and DiscountAmount are all
-                    // cleared. whDocHMarketerPercentForGrids is not cleared here.
+                    // The lines, the increase and decrease lists, the marketer commissions and
+                    // DiscountAmount are all cleared.
                     goodForGrids.Clear();
+                    whDocHMarketerPercentForGrids.Clear();
+                    txtMarketerCommissions.Text = "0";
                     DgvGoodsBindGrid();
                     whDocHInvoiceIncreaseForGrids.Clear();
                     whDocHInvoiceDecreaseForGrids.Clear();

@@ -342,6 +342,60 @@ namespace Melrefen.Tests.Sales
         }
 
         [Fact]
+        public void SaleInvoice_OfACustomerInADiscountGroup_IsSavedWithTheGroupsDiscount()
+        {
+            Stock stock = NewStock();
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var group = new DiscountGroupPerson { RowName = "گروه " + BllRows.NewNumber(), DiscountPercent = 10, IsActive = true, Branch_ID = BllRows.Branch };
+                unitOfWork.DiscountGroupPersonRepository.Insert(group);
+                Assert.True(unitOfWork.Save());
+                unitOfWork.PersonRepository.GetById(stock.Person.RowID).DiscountGroupPerson_ID = group.RowID;
+                Assert.True(unitOfWork.Save());
+            }
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First);
+            var messages = new List<string>();
+            Answering(() => frm.InsertAndUpdate(Field<SimpleButton>(frm, "btnSaveAndExit"), EventArgs.Empty), f => f.Close(), messages);
+            Assert.Single(messages);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocH invoice = unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 21).Single();
+                Assert.Equal(5000m, invoice.DiscountPrice);
+                Assert.Equal(45000m, invoice.PayablePrice);
+            }
+        }
+
+        [Fact]
+        public void SaleInvoice_WithAMarketerSavedAndNew_LeavesTheNextInvoiceWithoutTheCommission()
+        {
+            Stock stock = NewStock();
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First);
+            Answering(() => Click(frm, "BtnMarketerCommissions_Click"), f =>
+            {
+                // The marketer as the person search picks it, on the goods-total criterion (the seed holds criteria 1 and 2).
+                f.GetType().GetField("PersonID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, stock.Person.RowID);
+                Field<ComboBoxEdit>(f, "comboCriterion").SelectedIndex = 0;
+                Field<TextEdit>(f, "txtPercent").Text = "10";
+                Click(f, "BtnAdd_Click");
+                f.Close();
+            }, new List<string>());
+            Save(frm, "btnSaveAndNew");
+            Fill(frm, stock.Person, stock.Second);
+            Save(frm);
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                List<int> invoices = unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 21).OrderBy(x => x.RowID).Select(x => x.RowID).ToList();
+                Assert.Equal(new[] { 1, 0 }, invoices.Select(id => unitOfWork.WhDocHMarketerPercentRepository.Get(x => x.WhDocH_ID == id).Count()));
+            }
+        }
+
+        [Fact]
         public void SaleReturn_OfOneLineOfASavedInvoice_TakesTheGoodBackIntoStock()
         {
             Stock stock = NewStock();
