@@ -86,7 +86,8 @@ INSERT INTO Fix_CustomerSearchType (RowID, RowName) VALUES (1, 'کد اشترا�
 INSERT INTO Fix_DiscountType (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
 INSERT INTO Fix_PercentOrPrice (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
 INSERT INTO Fix_MarketerPercentType (RowID, RowName) VALUES (1, 'درصد'), (2, 'مبلغ');
-INSERT INTO Fix_MarketerPriceCriterionType (RowID, RowName) VALUES (1, 'مبلغ کل فاکتور'), (2, 'مبلغ قابل پرداخت');
+INSERT INTO Fix_MarketerPriceCriterionType (RowID, RowName) VALUES (1, 'جمع مبلغ کالاها'), (2, 'جمع مبلغ پس از کسر تخفیف'), (3, 'مبلغ قابل پرداخت'),
+    (4, 'سود بر اساس آخرین قیمت خرید'), (5, 'سود بر اساس میانگین قیمت خرید');
 INSERT INTO Fix_CashType (RowID, RowName) VALUES (1, 'صندوق'), (2, 'خزانه');
 INSERT INTO Fix_PaymentType (RowID, RowName) VALUES (1, 'نقد'), (2, 'کارتخوان'), (3, 'حساب بانکی'), (4, 'چک');
 INSERT INTO Fix_DeliveryType (RowID, RowName) VALUES (1, 'سالن'), (2, 'بیرون بر'), (3, 'ارسال با پیک');

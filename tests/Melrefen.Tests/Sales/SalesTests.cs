@@ -377,9 +377,8 @@ namespace Melrefen.Tests.Sales
             Fill(frm, stock.Person, stock.First);
             Answering(() => Click(frm, "BtnMarketerCommissions_Click"), f =>
             {
-                // The marketer as the person search picks it, on the goods-total criterion (the seed holds criteria 1 and 2).
+                // The marketer as the person search picks it, on the dialog's default criterion (the payable price).
                 f.GetType().GetField("PersonID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, stock.Person.RowID);
-                Field<ComboBoxEdit>(f, "comboCriterion").SelectedIndex = 0;
                 Field<TextEdit>(f, "txtPercent").Text = "10";
                 Click(f, "BtnAdd_Click");
                 f.Close();
