@@ -71,7 +71,6 @@ namespace PcPosClassLibrary
         private string stan;
         public WriteLog logger;
         public string ComPort = "";
-        private bool isSync = false;
         private static ManualResetEvent receive_event = new ManualResetEvent(false);
         /// <summary>
         /// Static and overwritten on every response, including the local error responses from
@@ -204,7 +203,6 @@ namespace PcPosClassLibrary
         /// </summary>
         private void WaitForResponse()
         {
-            isSync = true;
             receive_event.WaitOne();
             receive_event.Reset();
         }
@@ -217,7 +215,6 @@ namespace PcPosClassLibrary
         {
             receive_event.Reset();
             addDelegate();
-            isSync = false;
             if (isLan)
             {
                 NM1.LanReceiveAsync(isFinancial);
@@ -680,8 +677,6 @@ namespace PcPosClassLibrary
                 NM1 = NetworkManager.getInstance(ComPort, f);
 
                 NM1.sendData(message, message.Length);
-
-                isSync = false;
             }
         }
 
