@@ -243,24 +243,9 @@ namespace Melrefen.Tests.Tills
         {
             Program.OpenSession();
             Good good;
-            WhDocH sale;
             using (var db = new UnitOfWork())
                 good = BllRows.NewGood(db, 50000, 100000);
-            using (var db = new UnitOfWork())
-            {
-                bool weighted = false;
-                var line = new global::BLL.GoodBLL(db).GetGoodByBarcode(good.RowCode, 1, true, new List<Models.GoodModel>(), Variable.BranchID, ref weighted);
-                line.Amount = 3;
-                line.SumTotalPrice = 300000;
-                sale = new WhDocH
-                {
-                    Branch_ID = Variable.BranchID, FinancialYear_ID = Variable.FinancialYearID, Fix_RecordStatusType_ID = 1, Fix_WhDocType1_ID = 2,
-                    Fix_WhDocType2_ID = 21, Warehouse_ID = BllRows.Warehouse, Person_ID = 1, DocNo = db.WhDocHRepository.GenerateDocNo(21),
-                    FDate = "1405/09/01", MDate = DateTime.Now, TotalPrice = 300000, PayablePrice = 300000, SettlePrice = 300000, IsSettled = true,
-                    Coffer_ID = BllRows.Coffer, InsertedBy = BllRows.Admin
-                };
-                Assert.Equal(global::BLL.DBChangesEnum.Success, new global::BLL.WhDocHBLL(db).InsertStoreSaleFactor(sale, new List<Models.GoodModel> { line }));
-            }
+            WhDocH sale = Sold(BllRows.Line(good, 3, 100000));
             var messages = new List<string>();
             using (var form = new FrmReturnGoods())
             {
