@@ -1,4 +1,4 @@
-// Stand-in for a bank PC-POS terminal in LAN mode (the device 006_PcPosClassLibrary's PCPOS talks
+// Stand-in for a bank PC-POS terminal in LAN mode (the device PcPosClassLibrary's PCPOS talks
 // to over TCP), which can't be had here. It listens on 127.0.0.1, reads PCPOS's packets (16 byte
 // header with the body length in its first 4 bytes, fields split by 0x1C, SHA-1 digest at the end)
 // and answers each financial request (class 0x02F9) in the form RecievedData parses: approved

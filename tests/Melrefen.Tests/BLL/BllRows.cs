@@ -8,7 +8,7 @@ namespace Melrefen.Tests.BLL
 {
     /// <summary>
     /// Rows that the BLL tests make for themselves, on top of the start-up rows of
-    /// 003_DBAL/Database/seed.sql (branch 1, financial year 5, admin user 2, warehouse 1, coffer 1,
+    /// DBAL/Database/seed.sql (branch 1, financial year 5, admin user 2, warehouse 1, coffer 1,
     /// bank account 1 with card reader 1, measure unit 1).
     /// </summary>
     public static class BllRows

@@ -10,7 +10,7 @@ using Xunit;
 namespace Melrefen.Tests.Database
 {
     /// <summary>
-    /// The database on MariaDB (003_DBAL/Database/setup.sh) through the real repositories: the EF
+    /// The database on MariaDB (DBAL/Database/setup.sh) through the real repositories: the EF
     /// mapping, a view, a procedure, the start-up rows and the T-SQL that the SQL Server stand-in
     /// turns into MariaDB's. Each test works inside a transaction that is rolled back.
     /// </summary>
