@@ -353,7 +353,7 @@ INSERT INTO QuickAccess (RowID, UserInfoID, ShowQuickAccessMenu, FrmBuyFactor, F
     FrmPaymentCombinedAccount, FrmReceivedCombinedAccount, FrmFinancialDocument, FrmSettlementCoffer, FrmManualDocument)
 VALUES (1, 2, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0, 0, 1, 0, 1, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 
--- issue 13: cheques, loans, documents, assets
+-- Cheques, loans, documents, assets
 -- The loans' account and detail type (the instalment receipt credits them), the voucher of a spent received cheque
 -- (FrmSpendCheque) and of a loan instalment receipt.
 INSERT INTO Fix_Acc1 (RowID, RowName, RowDesc, DefinedBySystem) VALUES (19, 'وام', 'loans', 1);
@@ -386,7 +386,7 @@ INSERT INTO SubLoan (RowID, Lid, Fdate, Mdate, Price, Jarimeh, PayMoney, Status)
 
 SET FOREIGN_KEY_CHECKS = 1;
 
--- issue 15: production formulas, store requests and transfers. A second branch with its warehouse;
+-- Production formulas, store requests and transfers. A second branch with its warehouse;
 -- user 2 keeps both warehouses and both branches (so the one session can request, send and receive),
 -- and branch 1 may request from the central warehouse, seeing its stock. A product and two raw goods
 -- (with their opening stock in the central warehouse) and a production cost type.
@@ -407,7 +407,7 @@ INSERT INTO ExpenseType (RowID, Branch_ID, RowName, IsActive) VALUES (15, 1, 'د
 INSERT INTO Fix_Acc2Type (RowID, RowName, RowDesc, DefinedBySystem) VALUES (4, 'هزینه', 'expense type', 1), (6, 'سایر درآمدها', 'other income type', 1),
     (9, 'کسر و اضافه', 'cashier shortage and overage', 1);
 
--- issue 14: goods, persons and their pickers. The kinds of person (FrmAddPerson saves its combo's
+-- Goods, persons and their pickers. The kinds of person (FrmAddPerson saves its combo's
 -- index + 1); the person types named as FrmAddPerson's combo lists them in the order of their ids
 -- (DocDBLL.7 reads 5 as the shareholders, the site sync 7 as the site's customers); a province with
 -- its counties and cities for the location pickers; two goods categories, one under the other.
@@ -422,7 +422,7 @@ INSERT INTO City (RowID, County_ID, RowName, IsActive) VALUES (1401, 1401, 'ته
 INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, IsActive) VALUES (1401, 1, NULL, '14', 'نوشیدنی', 1),
     (1402, 1, 1401, '1401', 'نوشابه', 1);
 
--- issue 11: purchases. A supplier (person type 3, seller) and two goods to buy from it.
+-- Purchases. A supplier (person type 3, seller) and two goods to buy from it.
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1101, 1, 3, 1, '1101', 'پخش مواد غذایی', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
 INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
@@ -439,7 +439,7 @@ INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc)
     (8001, 5, 'SeeOtherUsersDocuments', 'SeeOtherUsersDocuments'),
     (8002, 5, 'EditOtherUsersDocuments', 'EditOtherUsersDocuments');
 
--- issue 12: the tills. A dish category with two dishes for the restaurant till's tiles, and a dining room with
+-- The tills. A dish category with two dishes for the restaurant till's tiles, and a dining room with
 -- two tables to open.
 INSERT INTO GoodCategory (RowID, Branch_ID, GoodCategory_ID, RowCode, RowName, IsActive) VALUES (1201, 1, NULL, '12', 'غذا', 1);
 INSERT INTO Good (RowID, Branch_ID, Main_MeasureUnit_ID, Default_MeasureUnit_ID, Fix_GoodType_ID, GoodCategory_ID, RowCode, RowName, PurchasePrice, SalePrice, DiscountPrice, IsActive)
@@ -458,7 +458,7 @@ INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (1, 'در�
     (2, 'پرداخت نقدی به طرف حساب', 'cash paid to a person'), (10, 'پرداخت هزینه از صندوق', 'expense paid from a coffer'),
     (13, 'دریافت از طرف حساب با کارت', 'card payment received from a person'), (42, 'صندوق به کارتخوان', 'coffer to card reader');
 
--- issue 10: sales. A customer and two goods with opening stock in the central warehouse to sell, return and
+-- Sales. A customer and two goods with opening stock in the central warehouse to sell, return and
 -- put on a pro-forma.
 INSERT INTO Person (RowID, Branch_ID, Fix_PersonType_ID, Fix_PersonRemainderType_ID, RowCode, RowName, RemainderTot, IsActive, FDate, MDate)
     VALUES (1001, 1, 2, 1, '1001', 'فروشگاه نمونه', 0, 1, '1405/01/01', '2026-03-21 00:00:00');
@@ -473,11 +473,11 @@ INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_
     (1001, 'A4', '', 'A4', 2, 1, 1001), (1002, 'A5', '', 'A5', 2, 1, 1002), (1003, '8cm', '', '8cm', 2, 1, 1003),
     (1004, '6cm', '', '6cm', 2, 1, 1004), (1005, 'فاکتور رسمی', '', 'فاکتور رسمی', 2, 1, 1005);
 
--- issue 16: reports. The grids' Excel export is shown to the roles that hold this object (Models.Enums.AccessRole;
+-- Reports. The grids' Excel export is shown to the roles that hold this object (Models.Enums.AccessRole;
 -- no line of the code gives its id, so an unused one was taken); administrators get every object.
 INSERT INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (4010, 4, 'AcceessPanelHeyaatModire', 'AcceessPanelHeyaatModire');
 
--- issue 17: definitions. A new sale price of a good waiting in the notifications of branch 1 (the badge of
+-- Definitions. A new sale price of a good waiting in the notifications of branch 1 (the badge of
 -- the main window's status bar and FrmNotifications). The categories above get the level, full code and full
 -- name that GoodCategoryBLL lists a level by and FrmCategoryGoods gives every category it adds.
 INSERT INTO Notifications (GoodID, NewPrice, Mdate, Fdate, BranchID) VALUES (1001, 55000, '2026-03-21 00:00:00', '1405/01/01', 1);
@@ -486,25 +486,25 @@ UPDATE GoodCategory c JOIN GoodCategory p ON c.GoodCategory_ID = p.RowID
     SET c.RowLevel = p.RowLevel + 1, c.FullRowCode = CONCAT(p.FullRowCode, c.RowCode), c.FullRowName = CONCAT(p.FullRowName, ' - ', c.RowName)
     WHERE c.RowLevel IS NULL;
 
--- issue 18: documents. The simple-document types the main window's quick-access financial items open
+-- Documents. The simple-document types the main window's quick-access financial items open
 -- (SimpleDocBLL.GetDebtor/GetCreditor name their sides).
 INSERT IGNORE INTO Fix_SimpleDocType (RowID, RowName, RowDesc) VALUES (5, 'صندوق به بانک', 'coffer to bank account'),
     (6, 'بانک به صندوق', 'bank account to coffer'), (11, 'پرداخت هزینه از بانک', 'expense paid from a bank account'),
     (29, 'پرداخت هزینه از خزانه', 'expense paid from a treasury'), (15, 'پرداخت هزینه با چک', 'expense paid by cheque');
 
--- issue 18: invoices. The invoice list's delete rights (FrmEditFactors, InvoiceEnums AccessEnum 7014-7017); an
+-- Invoices. The invoice list's delete rights (FrmEditFactors, InvoiceEnums AccessEnum 7014-7017); an
 -- administrator gets every object, so can delete the invoices whose copies the deleted-invoices list shows.
 INSERT IGNORE INTO Fix_AppObject (RowID, Fix_AppObjectType_ID, RowName, RowDesc) VALUES (7014, 5, 'EditorDeleteSaleFactors', 'EditorDeleteSaleFactors'),
     (7015, 5, 'EditorAndDeleteCreditFactors', 'EditorAndDeleteCreditFactors'), (7016, 5, 'EditorDeleteReturnOfSalesBill', 'EditorDeleteReturnOfSalesBill'),
     (7017, 5, 'EditorDeleteReturnOfPurchases', 'EditorDeleteReturnOfPurchases');
 
--- issue 7: printing. Where the user's default format is not of their section, the invoice screens print with the
+-- Printing. Where the user's default format is not of their section, the invoice screens print with the
 -- format of this id: a purchase return 15, a sale return 20 (also the tills' returns), a sales pro-forma 33.
 UPDATE Fix_Reports SET RowID = 15, MainRowID = 15 WHERE RowID = 3;
 UPDATE Fix_Reports SET RowID = 20, MainRowID = 20 WHERE RowID = 4;
 INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
     (33, 'پیش فاکتور فروش', '', 'پیش فاکتور فروش', 14, 1, 33);
--- The invoice list prints each kind of invoice (sections 1 to 4) by these names; the sale's are above (issue 10).
+-- The invoice list prints each kind of invoice (sections 1 to 4) by these names; the sale's are above.
 INSERT INTO Fix_Reports (RowID, RowName, ReportFile, RowDesc, sectionid, Branch_id, MainRowID) VALUES
     (1011, 'A4', '', 'A4', 1, 1, 1011), (1012, 'A5', '', 'A5', 1, 1, 1012), (1013, '8cm', '', '8cm', 1, 1, 1013),
     (1014, '6cm', '', '6cm', 1, 1, 1014), (1015, 'فاکتور رسمی', '', 'فاکتور رسمی', 1, 1, 1015),

@@ -17,7 +17,7 @@ using Xunit;
 namespace Melrefen.Tests.Reports
 {
     /// <summary>
-    /// The report, import and mobile-number screens of issue 16 driven as a user drives them, on the
+    /// The report, import and mobile-number screens driven as a user drives them, on the
     /// session Program opens (user 2, branch 1, financial year 5).
     /// </summary>
     public class ReportTests
