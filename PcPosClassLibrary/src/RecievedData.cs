@@ -635,8 +635,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است Payload";
                         f.HasError = true;
                         f.ErrorCode = 4;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case 2:
                     {
@@ -644,8 +643,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است MAC";
                         f.HasError = true;
                         f.ErrorCode = 5;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case 3:
                     {
@@ -653,8 +651,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 6;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 default:
                     return recieved;
@@ -673,8 +670,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای لغو";
                         f.HasError = true;
                         f.ErrorCode = 1;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.AlreadyReversed:
                     {
@@ -682,8 +678,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "برگشت داده شده است";
                         f.HasError = true;
                         f.ErrorCode = 2;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidMerchant:
                     {
@@ -691,8 +686,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "پذیرنده نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 3;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.Cancel2:
                     {
@@ -701,8 +695,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "لغو تراکنش";
                         f.HasError = true;
                         f.ErrorCode = 5;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InternalSystemError:
                     {
@@ -710,8 +703,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای داخلی سیستم";
                         f.HasError = true;
                         f.ErrorCode = 6;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
 
                 case (int)errorTypes2.SystemBusy:
@@ -720,8 +712,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "سیستم مشغول است";
                         f.HasError = true;
                         f.ErrorCode = 9;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.PartialDispense:
                     {
@@ -729,8 +720,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "توزیع جزئی";
                         f.HasError = true;
                         f.ErrorCode = 10;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.TransactionInvalid:
                     {
@@ -738,8 +728,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 12;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncorrectAmount:
                     {
@@ -747,8 +736,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "مبلغ نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 13;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidCardNumber:
                     {
@@ -756,8 +744,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شماره کارت اشتباه";
                         f.HasError = true;
                         f.ErrorCode = 14;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidAcquire:
                     {
@@ -765,8 +752,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 15;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.UserCancel:
                     {
@@ -774,8 +760,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "لغو از طرف کاربر";
                         f.HasError = true;
                         f.ErrorCode = 17;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ReenterTransaction:
                     {
@@ -783,8 +768,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش تکراری";
                         f.HasError = true;
                         f.ErrorCode = 19;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidResponseCode:
                     {
@@ -792,8 +776,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کد پاسخ نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 20;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NothingHappening:
                     {
@@ -802,8 +785,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Nothing happening";
                         f.HasError = true;
                         f.ErrorCode = 21;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
 
                     }
                 case (int)errorTypes2.IncorrectFunctioning:
@@ -812,8 +794,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "رفتار اشتباه";
                         f.HasError = true;
                         f.ErrorCode = 22;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.RecordNotFound:
                     {
@@ -821,8 +802,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش پیدا نشد";
                         f.HasError = true;
                         f.ErrorCode = 25;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidRequiredData:
                     {
@@ -830,8 +810,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "داده مورد نیاز اشتباه";
                         f.HasError = true;
                         f.ErrorCode = 30;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidAquirer:
                     {
@@ -839,8 +818,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 31;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.PatialCompletion:
                     {
@@ -848,8 +826,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Partial Completion";
                         f.HasError = true;
                         f.ErrorCode = 32;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ExpiredCard33:
                     {
@@ -857,8 +834,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت منقضی شده";
                         f.HasError = true;
                         f.ErrorCode = 33;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NotApproval:
                     {
@@ -866,8 +842,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تایید نشد";
                         f.HasError = true;
                         f.ErrorCode = 34;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.RestrictedCard36:
                     {
@@ -875,8 +850,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت محدود شده است";
                         f.HasError = true;
                         f.ErrorCode = 36;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ExceededPinRetry:
                     {
@@ -884,8 +858,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "ورود رمز از حد مجاز گذشته است";
                         f.HasError = true;
                         f.ErrorCode = 38;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.UnrecognizedAccountInfo:
                     {
@@ -893,8 +866,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "اطلاعات حساب نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 39;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.UnknownTransaction:
                     {
@@ -902,8 +874,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش نامشخص";
                         f.HasError = true;
                         f.ErrorCode = 40;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.LostCard:
                     {
@@ -911,8 +882,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت مفقود شده است";
                         f.HasError = true;
                         f.ErrorCode = 41;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.StolenCard:
                     {
@@ -920,8 +890,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت دزدیده شده است";
                         f.HasError = true;
                         f.ErrorCode = 43;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InsufficientFunds:
                     {
@@ -929,8 +898,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "موجودی ناکافی است";
                         f.HasError = true;
                         f.ErrorCode = 51;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ExpiredCard54:
                     {
@@ -938,8 +906,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت منقضی شده است";
                         f.HasError = true;
                         f.ErrorCode = 54;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncorrectPIN:
                     {
@@ -947,8 +914,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "رمز اشتباه است";
                         f.HasError = true;
                         f.ErrorCode = 55;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoCardRecord:
                     {
@@ -956,8 +922,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 56;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ServiceNotAllowedOnCard:
                     {
@@ -965,8 +930,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "سرویس غیر مجاز";
                         f.HasError = true;
                         f.ErrorCode = 57;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.CardNotAllowedOnTerminal:
                     {
@@ -974,8 +938,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Card Not Allowed On Terminal";
                         f.HasError = true;
                         f.ErrorCode = 58;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.WithdrawalAmount:
                     {
@@ -983,8 +946,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Withdrawal Amount";
                         f.HasError = true;
                         f.ErrorCode = 61;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.RestrictedCard62:
                     {
@@ -992,8 +954,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت محدود شده است";
                         f.HasError = true;
                         f.ErrorCode = 62;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidReversalAmount:
                     {
@@ -1001,8 +962,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Invalid Reversal amount";
                         f.HasError = true;
                         f.ErrorCode = 64;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.RestrictedWithdrawalNo:
                     {
@@ -1010,8 +970,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Restricted Withdrawal No";
                         f.HasError = true;
                         f.ErrorCode = 65;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InactiveAccount:
                     {
@@ -1019,8 +978,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "حساب نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 66;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.CaptureCard:
                     {
@@ -1028,8 +986,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت ضبط شده است";
                         f.HasError = true;
                         f.ErrorCode = 67;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ReceivedTooLate:
                     {
@@ -1037,8 +994,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Received Too Late";
                         f.HasError = true;
                         f.ErrorCode = 68;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ExceededPasswordRetry:
                     {
@@ -1046,8 +1002,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "ورود رمز از حد مجاز گذشته است";
                         f.HasError = true;
                         f.ErrorCode = 75;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncorrectInterchangeAmount:
                     {
@@ -1055,8 +1010,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Incorrect Interchange Amount";
                         f.HasError = true;
                         f.ErrorCode = 76;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidWorkingDay:
                     {
@@ -1064,8 +1018,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "روز کاری نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 77;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InactiveCard:
                     {
@@ -1073,8 +1026,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کارت غیرفعال است";
                         f.HasError = true;
                         f.ErrorCode = 78;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.UndefinedAccount:
                     {
@@ -1082,8 +1034,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "حساب تعریف نشده است";
                         f.HasError = true;
                         f.ErrorCode = 79;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InternalError:
                     {
@@ -1091,8 +1042,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای داخلی";
                         f.HasError = true;
                         f.ErrorCode = 80;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoResponse:
                     {
@@ -1100,8 +1050,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "عدم دریافت پاسخ";
                         f.HasError = true;
                         f.ErrorCode = 84;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidNumber:
                     {
@@ -1109,8 +1058,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شماره نامعتبر";
                         f.HasError = true;
                         f.ErrorCode = 85;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.CutoffInProgress:
                     {
@@ -1118,8 +1066,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Cutoff In Progress";
                         f.HasError = true;
                         f.ErrorCode = 90;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.TimeOut:
                     {
@@ -1127,8 +1074,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "انقضای زمانی";
                         f.HasError = true;
                         f.ErrorCode = 91;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidCardIssuer:
                     {
@@ -1136,8 +1082,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "صادر کننده کارت نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 92;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncompleteTransaction:
                     {
@@ -1145,8 +1090,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش کامل نشده است";
                         f.HasError = true;
                         f.ErrorCode = 93;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.DuplicateMessage:
                     {
@@ -1154,8 +1098,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "پیغام تکراری";
                         f.HasError = true;
                         f.ErrorCode = 94;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncorrectOldPIN:
                     {
@@ -1163,8 +1106,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "رمز قبلی اشتباه است";
                         f.HasError = true;
                         f.ErrorCode = 95;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InternalSwitchError:
                     {
@@ -1172,8 +1114,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای داخلی سوئیچ";
                         f.HasError = true;
                         f.ErrorCode = 96;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.AllChargeSold:
                     {
@@ -1181,8 +1122,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "همه شارژها فروخته شده است";
                         f.HasError = true;
                         f.ErrorCode = 97;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ChargeNotAvailable:
                     {
@@ -1190,8 +1130,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شارژ موجود نیست";
                         f.HasError = true;
                         f.ErrorCode = 98;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.IncorrectBillPaymentID:
                     {
@@ -1199,8 +1138,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شناسه پرداخت اشتباه است";
                         f.HasError = true;
                         f.ErrorCode = 99;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.MultistepSuccesful:
                     {
@@ -1208,8 +1146,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Multistep successful ";
                         f.HasError = true;
                         f.ErrorCode = 100;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ShortageofFunds:
                     {
@@ -1217,8 +1154,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Shortage of Funds ";
                         f.HasError = true;
                         f.ErrorCode = 110;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidTransactionAmount:
                     {
@@ -1226,8 +1162,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "مبلغ تراکنش نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 111;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ErrorInPayment:
                     {
@@ -1235,8 +1170,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطا در پرداخت";
                         f.HasError = true;
                         f.ErrorCode = 112;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoPaper:
                     {
@@ -1244,8 +1178,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کاغذ موجود نیست";
                         f.HasError = true;
                         f.ErrorCode = 113;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoPaper114:
                     {
@@ -1253,8 +1186,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کاغذ موجود نیست";
                         f.HasError = true;
                         f.ErrorCode = 114;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.Cancel115:
                     {
@@ -1262,8 +1194,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "لغو تراکنش";
                         f.HasError = true;
                         f.ErrorCode = 115;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.BillPaymentConfirmation:
                     {
@@ -1271,8 +1202,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای تایید پرداخت قبض";
                         f.HasError = true;
                         f.ErrorCode = 116;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoThirdParty:
                     {
@@ -1280,8 +1210,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شخص ثالث موجود نیست";
                         f.HasError = true;
                         f.ErrorCode = 117;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.FailureToWithdrawCard:
                     {
@@ -1289,8 +1218,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "Failure to withdraw Card ";
                         f.HasError = true;
                         f.ErrorCode = 118;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidTransactionAmountTE:
                     {
@@ -1298,8 +1226,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "مبلغ تراکنش نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 120;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidTerminalPasswordTE:
                     {
@@ -1307,8 +1234,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "رمز ترمینال اشتباه است";
                         f.HasError = true;
                         f.ErrorCode = 121;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidBillIDTE:
                     {
@@ -1316,8 +1242,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شناسه قبض نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 122;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidPaymentIDTE:
                     {
@@ -1325,8 +1250,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شناسه پرداخت نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 123;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InsufficientTransactionDataTE:
                     {
@@ -1334,8 +1258,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "داده ناکافی";
                         f.HasError = true;
                         f.ErrorCode = 124;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalideVoucherCodeTE:
                     {
@@ -1343,8 +1266,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کد شارژ اشتباه است";
                         f.HasError = true;
                         f.ErrorCode = 125;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.TransactionNotFoundTE:
                     {
@@ -1352,8 +1274,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "تراکنش پیدا نشد";
                         f.HasError = true;
                         f.ErrorCode = 126;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.CardReaderOrGetPinTimeoutTE:
                     {
@@ -1361,8 +1282,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "انقضای زمانی در کشیدن کارت یا دریافت رمز";
                         f.HasError = true;
                         f.ErrorCode = 127;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.TransactionCancelByUserTE:
                     {
@@ -1370,8 +1290,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "لغو تراکنش از طرف کاربر";
                         f.HasError = true;
                         f.ErrorCode = 128;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.OtherErrorTE:
                     {
@@ -1379,8 +1298,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای نامعلوم";
                         f.HasError = true;
                         f.ErrorCode = 129;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.NoPrintPaperAvailable:
                     {
@@ -1388,8 +1306,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "کاغذ موجود نیست";
                         f.HasError = true;
                         f.ErrorCode = 130;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidPrice:
                     {
@@ -1397,8 +1314,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "مبلغ تراکنش نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 131;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case 132:
                     {
@@ -1406,8 +1322,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "انقضای زمانی";
                         f.HasError = true;
                         f.ErrorCode = 132;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.PosDisonnect:
                     {
@@ -1415,8 +1330,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "اتصال با پایانه فروش قطع شد";
                         f.HasError = true;
                         f.ErrorCode = 133;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidMultipleAccount:
                     {
@@ -1424,8 +1338,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "حساب ها نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 134;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InvalidAccount:
                     {
@@ -1433,8 +1346,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "شماره حساب نامعتبر است";
                         f.HasError = true;
                         f.ErrorCode = 135;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.InsufficientAmount:
                     {
@@ -1442,8 +1354,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "موجودی کافی نیست";
                         f.HasError = true;
                         f.ErrorCode = 161;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.ConfigError:
                     {
@@ -1451,8 +1362,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطای پیکربندی";
                         f.HasError = true;
                         f.ErrorCode = 501;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.CancelByPos:
                     {
@@ -1460,8 +1370,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "لغو از پایانه فروش";
                         f.HasError = true;
                         f.ErrorCode = 999;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 case (int)errorTypes2.Other:
                     {
@@ -1469,8 +1378,7 @@ namespace PcPosClassLibrary
                         f.ErrorMessage = "خطا در انجام تراکنش";
                         f.HasError = true;
                         f.ErrorCode = 1000;
-                        RecievedData rec = f;
-                        return rec;
+                        return f;
                     }
                 default:
                     return recieved;
