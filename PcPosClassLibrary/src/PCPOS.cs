@@ -1645,7 +1645,7 @@ namespace PcPosClassLibrary
 
                     // TransactionType picks the layout: 1 sale, 2 voucher, 3 balance, 4 bill
                     // payment, and anything else the sale layout.
-                    if (data.TransactionType == 1)
+                    if (data.TransactionType == (int)TransactionTypes.purchase)
                     {
                         SaleInfo info = new SaleInfo();
                         info.SetFields(merchantName, telephone, data.TerminalCode, data.CardNumber, bank,
@@ -1654,7 +1654,7 @@ namespace PcPosClassLibrary
                         report.SaleReport(info, "00");
 
                     }
-                    else if (data.TransactionType == 3)
+                    else if (data.TransactionType == (int)TransactionTypes.balance)
                     {
                         BalanceInfo info = new BalanceInfo();
                         info.SetFields(merchantName, telephone, data.TerminalCode, data.CardNumber, bank,
@@ -1662,7 +1662,7 @@ namespace PcPosClassLibrary
                             data.MerchantCode, data.ErrorMessage);
                         report.BalanceReport(info, "00");
                     }
-                    else if (data.TransactionType == 2)
+                    else if (data.TransactionType == (int)TransactionTypes.eVoucher)
                     {
                         VoucherInfo info = new VoucherInfo();
                         info.SetFields(merchantName, telephone, data.TerminalCode, data.MerchantCode, data.CardNumber, bank,
@@ -1671,7 +1671,7 @@ namespace PcPosClassLibrary
                         report.VoucherReport(info);
                     }
 
-                    else if (data.TransactionType == 4)
+                    else if (data.TransactionType == (int)TransactionTypes.bill)
                     {
 
                         BillPaymentInfo info = new BillPaymentInfo();

@@ -629,7 +629,7 @@ namespace PcPosClassLibrary
             RecievedData recieved = new RecievedData();
             switch (errorNum)
             {
-                case 1:
+                case (int)errorTypes.Payload:
                     {
                         RecievedData f = new RecievedData();
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است Payload";
@@ -637,7 +637,7 @@ namespace PcPosClassLibrary
                         f.ErrorCode = 4;
                         return f;
                     }
-                case 2:
+                case (int)errorTypes.Mac:
                     {
                         RecievedData f = new RecievedData();
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است MAC";
@@ -645,7 +645,7 @@ namespace PcPosClassLibrary
                         f.ErrorCode = 5;
                         return f;
                     }
-                case 3:
+                case (int)errorTypes.Other:
                     {
                         RecievedData f = new RecievedData();
                         f.ErrorMessage = "اطلاعات دریافتی در ترمینال نامعتبر است";
