@@ -81,8 +81,7 @@ namespace DBAL
 
         public List<LoanPaymentNew> getloanpayment(long Lid)
         {
-            var u = _mydb.LoanPaymentNew.Where(x => x.Lid == Lid).ToList();
-            return u;
+            return _mydb.LoanPaymentNew.Where(x => x.Lid == Lid).ToList();
         }
 
         public List<SubLoan> getsubloan(long Lid)
@@ -113,26 +112,22 @@ namespace DBAL
 
         public List<LoanPayView> getsubloanbydate(DateTime dt1, DateTime dt2)
         {
-            var GoodViews = _mydb.LoanPayView.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2).ToList();
-            return GoodViews;
+            return _mydb.LoanPayView.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2).ToList();
         }
 
 
         public List<LoanPayView> getsubloanbydateperson(DateTime dt1, DateTime dt2,int personid)
         {
-            var GoodViews = _mydb.LoanPayView.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2 && x.Cid==personid).ToList();
-            return GoodViews;
+            return _mydb.LoanPayView.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2 && x.Cid==personid).ToList();
         }
         public List<LoanPayView> getsubloanpast()
         {
-            var GoodViews = _mydb.LoanPayView.Where(x => x.Mdate <= DateTime.Now ).ToList();
-            return GoodViews;
+            return _mydb.LoanPayView.Where(x => x.Mdate <= DateTime.Now ).ToList();
         }
 
         public List<LoanPayView> getsubloanpastperson(int personid)
         {
-            var GoodViews = _mydb.LoanPayView.Where(x =>x.Cid==personid && x.Mdate <= DateTime.Now).ToList();
-            return GoodViews;
+            return _mydb.LoanPayView.Where(x =>x.Cid==personid && x.Mdate <= DateTime.Now).ToList();
         }
         public List<SubLoan> getsubloanbyperson(int personid)
         {

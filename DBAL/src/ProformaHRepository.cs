@@ -56,8 +56,7 @@ namespace DBAL
         public long GenerateDocNo(byte whDocType2Id)
         {
             var list = _mydb.ProformaH.Where(x => x.Fix_WhDocType2_ID == whDocType2Id).Select(x => x.DocNo);
-            long m = list.Count() == 0 ? 1 : list.Max() + 1;
-            return m;
+            return list.Count() == 0 ? 1 : list.Max() + 1;
         }
     }
 }

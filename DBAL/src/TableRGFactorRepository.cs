@@ -31,8 +31,7 @@ namespace DBAL
 
         public Table_RGfactor GetTableRGFactorByDocNo(long docNo)
         {
-            var list = _mydb.Table_RGfactor.FirstOrDefault(x => x.docnoretfactor == docNo.ToString());
-            return list;
+            return _mydb.Table_RGfactor.FirstOrDefault(x => x.docnoretfactor == docNo.ToString());
         }
 
         /// <summary>

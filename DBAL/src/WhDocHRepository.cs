@@ -69,8 +69,7 @@ namespace DBAL
             // Count() and FirstOrDefault() each run a separate query against the database.
             if (res1.Count() > 1)
             {
-                var res2 = _mydb.WhDocH.Where(x => x.RowID == whid).FirstOrDefault();
-                return res2;
+                return _mydb.WhDocH.Where(x => x.RowID == whid).FirstOrDefault();
             }
             else
             {

@@ -48,8 +48,7 @@ namespace DBAL.Services.Factor
             var count = _mydb.WhDocH.Where(x => x.Fix_WhDocType2_ID == whDocHTypeId && x.DocNo == docNo);
             if (count.Count() > 1)
             {
-                var whdoch = _mydb.WhDocH.Where(x => x.RowID == whid).FirstOrDefault();
-                return whdoch;
+                return _mydb.WhDocH.Where(x => x.RowID == whid).FirstOrDefault();
             }
             // With zero matches this returns null, and with exactly one it returns that document.
             return count.FirstOrDefault() ;

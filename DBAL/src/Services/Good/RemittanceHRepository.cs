@@ -22,8 +22,7 @@ namespace DBAL.Services.Good
             {
                 return 1;
             }
-            var codeint = Convert.ToInt64(r.Max()) + 1;
-            return codeint;
+            return Convert.ToInt64(r.Max()) + 1;
         }
 
         public bool InsertShiftDocD(RemittanceD remittanceD)
