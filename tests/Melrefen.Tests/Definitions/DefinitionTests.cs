@@ -75,7 +75,7 @@ namespace Melrefen.Tests.Definitions
                 Assert.Equal(1, good.Main_MeasureUnit_ID);
                 Assert.Equal(100000m, good.SalePrice);
                 var firstStock = db.WhDocHRepository.GetGoodFirstStockWhDocH(1, 6, good.RowID);
-                Assert.Equal(10, db.WhDocDRepository.GetByWhDoHId((int)firstStock.RowID).Single().InputValue);
+                Assert.Equal(10, db.WhDocDRepository.GetByWhDoHId(firstStock.RowID).Single().InputValue);
             }
 
             var edit = Shown(new FrmAddGoods(null, good.RowID));

@@ -35,7 +35,7 @@ namespace Melrefen.Tests.Financial
             string bankCode = BllRows.NewNumber().ToString();
             using (var unitOfWork = new UnitOfWork())
             {
-                cashier = (short)BllRows.NewUser(unitOfWork).RowID;
+                cashier = BllRows.NewUser(unitOfWork).RowID;
                 var coffer = new Coffer { Branch_ID = BllRows.Branch, RowName = "صندوق " + BllRows.NewNumber(), IsActive = true, Fix_PersonRemainderType_ID = 1, RemainderTot = 0 };
                 unitOfWork.CofferRepository.Insert(coffer);
                 var bankAccount = new BankAccount { Branch_ID = BllRows.Branch, RowCode = bankCode, RowName = "حساب آزمون", IsActive = true, Fix_PersonRemainderType_ID = 1, RemainderTot = 0 };
