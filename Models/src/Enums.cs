@@ -2,7 +2,7 @@ namespace Models
 {
     /// <summary>
     /// Row ids of the Fix_* lookup tables under the Persian names the screens use (the same ids
-    /// the sibling screens write as numbers: FrmPreSalesFactor.2 writes 1, 21 and 2/1 where
+    /// the sibling screens write as numbers: FrmPreSalesFactor writes 1, 21 and 2/1 where
     /// FrmPreBuyFactor names them).
     /// </summary>
     public static class Enums
