@@ -17,9 +17,8 @@ namespace ir.melbeza.kiosk.Reporter
 
         public Reporter()
         {
-            string temp = AppDomain.CurrentDomain.BaseDirectory;
             // Templates are expected in a "Report Files" folder beside the executable.
-            rootPath = temp + @"\Report Files";
+            rootPath = AppDomain.CurrentDomain.BaseDirectory + @"\Report Files";
 
             // Without a printer name, receipts go to this fixed receipt printer.
             reportImp.PrinterSettings.PrinterName = "EPSON TM-T20 Receipt";
@@ -31,8 +30,7 @@ namespace ir.melbeza.kiosk.Reporter
         /// <param name="printer"></param>
         public Reporter(string printer)
         {
-            string temp = AppDomain.CurrentDomain.BaseDirectory;
-            rootPath = temp + @"\Report Files";
+            rootPath = AppDomain.CurrentDomain.BaseDirectory + @"\Report Files";
 
             reportImp.PrinterSettings.PrinterName = printer;
         }
