@@ -155,12 +155,12 @@ namespace DBAL
         /// <summary>
         /// The single value of a scalar query (such as the highest Reversion of a table), or null.
         /// </summary>
-        public int? getquery2(string query)
+        public int? GetIntScalar(string query)
         {
             var value = ExecuteScalar(query);
             return value == null ? (int?)null : Convert.ToInt32(value);
         }
-        public long? getquery6(string query)
+        public long? GetLongScalar(string query)
         {
             var value = ExecuteScalar(query);
             return value == null ? (long?)null : Convert.ToInt64(value);

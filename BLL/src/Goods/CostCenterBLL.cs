@@ -24,7 +24,7 @@ namespace BLL.Goods
             var IsExist = _unitOfWork.CostCenter.Exist((x => x.RowName == costCenter.RowName));
             if (IsExist) return DBChangesEnum.RepeatName;
 
-            costCenter.Reversion = (_unitOfWork.CostCenter.getquery6("select isnull(max(Reversion),1) from CostCenter") ?? 1) + 1;
+            costCenter.Reversion = (_unitOfWork.CostCenter.GetLongScalar("select isnull(max(Reversion),1) from CostCenter") ?? 1) + 1;
             _unitOfWork.CostCenter.Insert(costCenter);
 
             if (_unitOfWork.Save() == true)
@@ -39,7 +39,7 @@ namespace BLL.Goods
                                                       x.RowName == costCenter.RowName));
             if (IsExist) return DBChangesEnum.RepeatName;
 
-            costCenter.Reversion = (_unitOfWork.CostCenter.getquery6("select isnull(max(Reversion),1) from CostCenter") ?? 1) + 1;
+            costCenter.Reversion = (_unitOfWork.CostCenter.GetLongScalar("select isnull(max(Reversion),1) from CostCenter") ?? 1) + 1;
             if (_unitOfWork.Save() == true)
                 return DBChangesEnum.Success;
             else

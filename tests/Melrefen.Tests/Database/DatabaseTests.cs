@@ -191,7 +191,7 @@ namespace Melrefen.Tests.Database
             {
                 // As the goods import sends it; a table with no Reversion yet gives the default.
                 var expected = unitOfWork.GoodCodingSystemsRepository.Get().Select(x => x.Reversion).Max() ?? 1;
-                Assert.Equal(expected, unitOfWork.GoodCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodCodingSystems"));
+                Assert.Equal(expected, unitOfWork.GoodCodingSystemsRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodCodingSystems"));
             }
         }
 

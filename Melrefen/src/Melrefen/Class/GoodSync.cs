@@ -23,8 +23,8 @@ namespace Melrefen.Class
                 {
                     GoodPricereversion it = new GoodPricereversion()
                     {
-                        purchaseprice = Convert.ToString(units.GoodPurchasePriceChangesRepository.getquery6("select isnull(max(Reversion),1) from GoodPurchasePriceChanges")),
-                        saleprice = Convert.ToString(units.ChangePriceRepository.getquery6("select isnull(max(Reversion),1) from ChangePrice")),
+                        purchaseprice = Convert.ToString(units.GoodPurchasePriceChangesRepository.GetLongScalar("select isnull(max(Reversion),1) from GoodPurchasePriceChanges")),
+                        saleprice = Convert.ToString(units.ChangePriceRepository.GetLongScalar("select isnull(max(Reversion),1) from ChangePrice")),
                     };
                     var stateUpdateTask = client.PostAsJsonAsync(Settings.Default.OfflineUrl + "getprices", it);
                     stateUpdateTask.Wait();

@@ -30,23 +30,23 @@ namespace Melrefen.Class
                         systemid = Variable.SystemID.ToString(),
                         reportreversion = units.FixReportsRepository.MaxReversion().ToString(),
                         goodcategoryreversion = units.GoodCategoryRepository.maxreversiongoodcategory().ToString(),
-                        provincereversion = Convert.ToString(units.ProvinceRepository.getquery2("select isnull(max(Reversion),1) from Province")),
-                        countyreversion = Convert.ToString(units.CountyRepository.getquery2("select isnull(max(Reversion),1) from County")),
-                        cityreversion = Convert.ToString(units.CityRepository.getquery2("select isnull(max(Reversion),1) from City")),
+                        provincereversion = Convert.ToString(units.ProvinceRepository.GetIntScalar("select isnull(max(Reversion),1) from Province")),
+                        countyreversion = Convert.ToString(units.CountyRepository.GetIntScalar("select isnull(max(Reversion),1) from County")),
+                        cityreversion = Convert.ToString(units.CityRepository.GetIntScalar("select isnull(max(Reversion),1) from City")),
                         discountgroupperson =
                             units.DiscountGroupPersonRepository.maxreversion().ToString(),
                         salepricereversion = Convert.ToString(units.SalePriceTypeRepository
-                            .getquery6("select isnull(max(Reversion),1) from SalePriceType"))
+                            .GetLongScalar("select isnull(max(Reversion),1) from SalePriceType"))
                         , personcategoryreversion = units.PersonCategoryRepository.maxpersoncategoryreversion().ToString() ?? "1",
-                        rgfactorreversion = Convert.ToString(units.TableRGFactorRepository.getquery2("select isnull(max(Reversion),1) from Table_RGfactor")),
+                        rgfactorreversion = Convert.ToString(units.TableRGFactorRepository.GetIntScalar("select isnull(max(Reversion),1) from Table_RGfactor")),
                         personreversion = units.PersonRepository.MaxReversion().ToString()
                         , discountgroupbranchreversion =
                             units.DiscountGroupBranchRepository.maxdiscountgroupbranch().ToString(),
                         goodreversion = units.GoodRepository.GetMaxGoodReversion().ToString(),
-                        goodcodingsystemreversion = Convert.ToString(units.GoodCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodCodingSystems")),
-                        goodsalepricereversion = Convert.ToString(units.GoodSalePriceRepository.getquery2("select isnull(max(Reversion),1) from GoodSalePrice")),
-                        goodmesaurmentunitreversion = Convert.ToString(units.GoodMeasureUnitRepository.getquery2("select isnull(max(Reversion),1) from GoodMeasureUnit")),
-                        goodmeasurmentcodingsystemreversion = Convert.ToString(units.GoodMeasureUnitCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodMeasureUnitCodingSystems")),
+                        goodcodingsystemreversion = Convert.ToString(units.GoodCodingSystemsRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodCodingSystems")),
+                        goodsalepricereversion = Convert.ToString(units.GoodSalePriceRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodSalePrice")),
+                        goodmesaurmentunitreversion = Convert.ToString(units.GoodMeasureUnitRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodMeasureUnit")),
+                        goodmeasurmentcodingsystemreversion = Convert.ToString(units.GoodMeasureUnitCodingSystemsRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodMeasureUnitCodingSystems")),
                         discountgroupbranchdetailreversion = units.DiscountGroupBranchGoodsRepository.maxdiscountgroupbranchgoods().ToString(),
                         discountgrouppersondetail = units.DiscountGroupPersonGoodsRepository.maxdiscountgrouppesongood().ToString(),
                         getproductionformulaclass = units.ProductionFormulaRepository.maxversion().ToString(),

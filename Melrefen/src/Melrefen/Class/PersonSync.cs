@@ -22,7 +22,7 @@ namespace Melrefen.Class
                 try
                 {
                     Variable.personsync = false;
-                    var reversion = new ReversionModel() { systemid = Variable.SystemID.ToString(), provincereversion = Convert.ToString(units.ProvinceRepository.getquery2("select isnull(max(Reversion),1) from Province")), countyreversion = Convert.ToString(units.CountyRepository.getquery2("select isnull(max(Reversion),1) from County")), cityreversion = Convert.ToString(units.CityRepository.getquery2("select isnull(max(Reversion),1) from City")) };
+                    var reversion = new ReversionModel() { systemid = Variable.SystemID.ToString(), provincereversion = Convert.ToString(units.ProvinceRepository.GetIntScalar("select isnull(max(Reversion),1) from Province")), countyreversion = Convert.ToString(units.CountyRepository.GetIntScalar("select isnull(max(Reversion),1) from County")), cityreversion = Convert.ToString(units.CityRepository.GetIntScalar("select isnull(max(Reversion),1) from City")) };
                     reversion.discountgroupperson = units.DiscountGroupPersonRepository.maxreversion().ToString();
                     reversion.personcategoryreversion = units.PersonCategoryRepository.maxpersoncategoryreversion().ToString() ?? "1";
                     reversion.personreversion = units.PersonRepository.MaxReversion().ToString();

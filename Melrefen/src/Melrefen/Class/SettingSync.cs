@@ -26,9 +26,9 @@ namespace Melrefen.Class
                     ReversionModel rs = new ReversionModel
                     {
                         branchreversion = units.BranchRepository.MaxReversion().ToString(),
-                        finncialreversion = Convert.ToString(units.FinancialYearRepository.getquery2("select isnull(max(Reversion),1) from FinancialYear")),
+                        finncialreversion = Convert.ToString(units.FinancialYearRepository.GetIntScalar("select isnull(max(Reversion),1) from FinancialYear")),
                         reportreversion = units.FixReportsRepository.MaxReversion().ToString(),
-                        codingsystemreversion = Convert.ToString(units.CodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from CodingSystems")),
+                        codingsystemreversion = Convert.ToString(units.CodingSystemsRepository.GetIntScalar("select isnull(max(Reversion),1) from CodingSystems")),
                         appsettingreversion = units.AppSettingsRepository.GetMaxReversion().ToString() ?? "1",
                         systemreversion = units.SystemRepository.GetMaxReversion().ToString(),
                         bankreversion = units.BankAccountRepository.MaxReversion().ToString(),
@@ -36,15 +36,15 @@ namespace Melrefen.Class
                         posreversion = units.PosRepository.GetMaxReversion().ToString(),
                         discountgroupgood = units.DiscountGroupGoodRepository.maxdiscountgroupgood().ToString(),
                         taxgroupgood = units.TaxGroupGoodRepository.maxtaxgroupgood().ToString(),
-                        warehousereversion = Convert.ToString(units.WarehouseRepository.getquery2("select isnull(max(Reversion),1) from Warehouse")),
-                        producersreversion = Convert.ToString(units.ProducersRepository.getquery6("select isnull(max(Reversion),1) from producers")),
+                        warehousereversion = Convert.ToString(units.WarehouseRepository.GetIntScalar("select isnull(max(Reversion),1) from Warehouse")),
+                        producersreversion = Convert.ToString(units.ProducersRepository.GetLongScalar("select isnull(max(Reversion),1) from producers")),
                         userreversion = units.UserInfoRepository.GetMaxReversion().ToString(),
                         usersettingreversion = units.AppUserSettingsRepository.GetMaxReversion().ToString(),
-                        tablediscountreversion = Convert.ToString(units.TableDiscountRepository.getquery2("select isnull(max(Reversion),1) from Table_Discount")),
+                        tablediscountreversion = Convert.ToString(units.TableDiscountRepository.GetIntScalar("select isnull(max(Reversion),1) from Table_Discount")),
                         goodbranchaccessreversion = units.BranchAccessGoodRepository.maxbranchaccessgood().ToString(),
                         expensetypereversion = units.ExpenseTypeRepository.maxexpensettype().ToString(),
                         cofferreversion = units.CofferRepository.MaxReversion().ToString() ?? "1",
-                        deleteinfoversion = Convert.ToString(units.DeleteInfoRepository.getquery2("select isnull(max(Reversion),0) from DeleteInfo"))
+                        deleteinfoversion = Convert.ToString(units.DeleteInfoRepository.GetIntScalar("select isnull(max(Reversion),0) from DeleteInfo"))
                     };
 
 

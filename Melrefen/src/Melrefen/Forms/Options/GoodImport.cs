@@ -140,7 +140,7 @@ namespace Melrefen.Forms.Options
                         .FirstOrDefault().RowID,
                         IsSend = 0,
                         RowCode = dts.Tables[0].Rows[i].ItemArray[0].ToString(),
-                        Reversion = (unit.GoodCodingSystemsRepository.getquery2("select isnull(max(Reversion),1) from GoodCodingSystems") ?? 1) + 1,
+                        Reversion = (unit.GoodCodingSystemsRepository.GetIntScalar("select isnull(max(Reversion),1) from GoodCodingSystems") ?? 1) + 1,
                     });
                     Good.Reversion = unit.GoodRepository.GetMaxGoodReversion() + 1;
                     Good.MDate = DateTime.Now;
