@@ -31,8 +31,7 @@ namespace DBAL
             {
                 q = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(WhDocHBankAccount.SettlePrice) AS settle FROM WhDocHBankAccount INNER JOIN WhDocH ON WhDocH.RowID = WhDocHBankAccount.WhDocH_ID WHERE POS_ID IS NOT NULL AND WhDocH.Fix_WhDocType2_ID = {0} AND WhDocH.InsertedBy = {1} AND WhDocH.MDate >= {2} AND WhDocH.MDate <= {3} and WhDocH.FinancialYear_ID={4} ", whDocHType, userId, time1, time2, financial);
             }
-            decimal? f = q?.FirstOrDefault();
-            return f ?? 0;
+            return q?.FirstOrDefault() ?? 0;
 
         }
 

@@ -31,8 +31,7 @@ namespace DBAL
             {
                 q = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(ChequeRecH.ChequePrice) FROM WhDocHChequeRecH INNER JOIN ChequeRecH ON ChequeRecH.RowID = WhDocHChequeRecH.ChequeRecH_ID INNER JOIN WhDocH ON WhDocH.RowID = WhDocHChequeRecH.WhDocH_ID WHERE WhDocH.Fix_WhDocType2_ID = {0} AND WhDocH.InsertedBy = {1} AND WhDocH.MDate >= {2} AND WhDocH.MDate <= {3} and WhDocH.FinancialYear_ID={4} ", whDocHTypeId, userId, time1, time2, financial);
             }
-            decimal? f = q?.FirstOrDefault();
-            return f ?? 0;
+            return q?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>

@@ -140,8 +140,7 @@ namespace DBAL
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(PayablePrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND InsertedBy = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, userId, branchId, financial);
             }
             // SUM over no rows yields NULL, which becomes 0 here.
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>
@@ -160,8 +159,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(PayablePrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND Coffer_ID = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, cofferId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>
@@ -188,8 +186,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<int?>("SELECT COUNT(*) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND InsertedBy = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, userId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>
@@ -215,8 +212,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(SettlePrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND InsertedBy = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, userId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         public decimal GetSumSettlePrice(short whDocHTypeId, DateTime time1, DateTime time2, int cofferId, int? branchId = null, int financial = 0)
@@ -231,8 +227,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(SettlePrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND Coffer_ID = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, cofferId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>
@@ -259,8 +254,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(DiscountPrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND InsertedBy = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, userId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         public decimal GetSumDiscountPrice(short whDocHTypeId, DateTime time1, DateTime time2, int cofferId, int? branchId = null, int financial = 0)
@@ -275,8 +269,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(DiscountPrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND Coffer_ID = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, cofferId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
 
@@ -303,8 +296,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(TotalPrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND InsertedBy = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, userId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         public decimal GetSumTotalPrice(short whDocHTypeId, DateTime time1, DateTime time2, int cofferId, int? branchId = null, int financial = 0)
@@ -319,8 +311,7 @@ namespace DBAL
             {
                 res1 = _mydb.Database.SqlQuery<decimal?>("SELECT SUM(TotalPrice) FROM WhDocH WHERE Fix_WhDocType2_ID = @p0 AND MDate >= @p1 AND MDate <= @p2 AND Coffer_ID = @p3 AND Branch_ID = @p4 and FinancialYear_ID=@p5", whDocHTypeId, time1, time2, cofferId, branchId, financial);
             }
-            var res2 = res1?.FirstOrDefault();
-            return res2 ?? 0;
+            return res1?.FirstOrDefault() ?? 0;
         }
 
         /// <summary>
