@@ -83,38 +83,36 @@ namespace BLL
 				whDocHEdited.Table_ID = whDocH.Table_ID;
 				whDocHEdited.SettlePrice = whDocH.SettlePrice;
 				whDocHEdited.SumPercentPrice = whDocH.SumPercentPrice;
-				WhDocHEdited whDocHEdited2 = whDocHEdited;
-				foreach (GoodModel current in goodList)
+				foreach (GoodModel goodModel in goodList)
 				{
-					Good byId = this._unitOfWork.GoodRepository.GetById(current.ID);
-					decimal? num;
+					Good good = this._unitOfWork.GoodRepository.GetById(goodModel.ID);
+					decimal? costOfGood;
 					// On type 1 documents the line cost is the line total divided by its amount,
 					// e.g. 1200 / 4 = 300. A zero or negative amount gives 0, and a null total
 					// gives null. Other types copy the item's current CostOfGood.
 					if (whDocH.Fix_WhDocType2_ID == 1)
 					{
-						decimal? num2;
-						if (current.Amount > 0.0)
+						decimal? lineCostOfGood;
+						if (goodModel.Amount > 0.0)
 						{
-							decimal? sumTotalPrice = current.SumTotalPrice;
-							decimal valueOrDefault = new decimal(current.Amount);
-							num2 = ((sumTotalPrice != null) ? new decimal?(sumTotalPrice.GetValueOrDefault() / valueOrDefault) : null);
+							decimal? sumTotalPrice = goodModel.SumTotalPrice;
+							decimal amount = new decimal(goodModel.Amount);
+							lineCostOfGood = ((sumTotalPrice != null) ? new decimal?(sumTotalPrice.GetValueOrDefault() / amount) : null);
 						}
 						else
 						{
-							num2 = new decimal?(default(decimal));
+							lineCostOfGood = new decimal?(default(decimal));
 						}
-						num = num2;
+						costOfGood = lineCostOfGood;
 					}
 					else
 					{
-						num = byId.CostOfGood;
+						costOfGood = good.CostOfGood;
 					}
-					long? num3 = current.ServiceProvider_ID;
-					int num4 = 0;
-					if ((num3.GetValueOrDefault() == (long)num4 && num3 != null))
+					long? serviceProviderId = goodModel.ServiceProvider_ID;
+					if ((serviceProviderId.GetValueOrDefault() == 0 && serviceProviderId != null))
 					{
-						current.ServiceProvider_ID = new int?(0);
+						goodModel.ServiceProvider_ID = new int?(0);
 					}
 					// Each line is built twice, once on the document and once on the edit copy,
 					// with the same field rules. Change both together or the two copies drift
@@ -122,204 +120,204 @@ namespace BLL
 					whDocH.WhDocD.Add(new WhDocD
 					{
 						FinancialYear_ID = whDocH.FinancialYear_ID,
-						Good_ID = (int)current.ID,
-						MeasureUnit_ID = (( (current.DefaultUnitID == new int?(0)) ? null : current.DefaultUnitID)),
-						Main_MeasureUnit_ID = (( (current.MainUnitID == new int?(0)) ? null : current.MainUnitID)),
-						Fix_DiscountType_ID = new byte?((current.DiscountPercent == 0.0) ? (byte)2 : (byte)1),
-						CalculatedInputValue = (( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? (current.Amount * current.TransformRatio) : 0.0)),
-						InputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? current.Amount : 0))),
-						CalculatedOutputValue = (( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? (current.Amount * current.TransformRatio) : 0.0)),
-						OutputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? current.Amount : 0))),
-						UnitPrice = current.UnitPrice.GetValueOrDefault(),
-						TotalPrice = current.SumTotalPrice.GetValueOrDefault(),
-						QuantityInUnitPrice = ((current.UnitPrice != null) ? new decimal?(new decimal(current.Amount) * current.UnitPrice.GetValueOrDefault()) : null),
-						DiscountPercent = current.DiscountPercent,
-						DiscountPrice = current.DiscountAmount,
-						PurchaseUnitPrice = new decimal?(current.PurchasePrice),
-						PurchaseTotalPrice = new decimal?((decimal)current.Amount * current.PurchasePrice),
-						TaxPercent = current.TaxPercent,
-						TaxPrice = current.TaxAmount,
-						SaleUnitPrice = current.SellUnitPrice,
-						RowDesc = current.Description,
-						SerialNumber = current.Serial,
+						Good_ID = (int)goodModel.ID,
+						MeasureUnit_ID = (( (goodModel.DefaultUnitID == new int?(0)) ? null : goodModel.DefaultUnitID)),
+						Main_MeasureUnit_ID = (( (goodModel.MainUnitID == new int?(0)) ? null : goodModel.MainUnitID)),
+						Fix_DiscountType_ID = new byte?((goodModel.DiscountPercent == 0.0) ? (byte)2 : (byte)1),
+						CalculatedInputValue = (( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? (goodModel.Amount * goodModel.TransformRatio) : 0.0)),
+						InputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? goodModel.Amount : 0))),
+						CalculatedOutputValue = (( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? (goodModel.Amount * goodModel.TransformRatio) : 0.0)),
+						OutputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? goodModel.Amount : 0))),
+						UnitPrice = goodModel.UnitPrice.GetValueOrDefault(),
+						TotalPrice = goodModel.SumTotalPrice.GetValueOrDefault(),
+						QuantityInUnitPrice = ((goodModel.UnitPrice != null) ? new decimal?(new decimal(goodModel.Amount) * goodModel.UnitPrice.GetValueOrDefault()) : null),
+						DiscountPercent = goodModel.DiscountPercent,
+						DiscountPrice = goodModel.DiscountAmount,
+						PurchaseUnitPrice = new decimal?(goodModel.PurchasePrice),
+						PurchaseTotalPrice = new decimal?((decimal)goodModel.Amount * goodModel.PurchasePrice),
+						TaxPercent = goodModel.TaxPercent,
+						TaxPrice = goodModel.TaxAmount,
+						SaleUnitPrice = goodModel.SellUnitPrice,
+						RowDesc = goodModel.Description,
+						SerialNumber = goodModel.Serial,
 						Branch_ID = whDocH.Branch_ID,
-						CostOfGood = num,
-						PurchaseTotalPriceAverage = new decimal?(this._unitOfWork.GoodRepository.GetAveragePurchasePrice(byId.RowID)),
-						Discount1Percent = new double?(current.Discount1Percent),
-						Discount1Price = new decimal?(current.Discount1Price),
-						Discount2Percent = new double?(current.Discount2Percent),
-						Discount2Price = new decimal?(current.Discount2Price),
-						ServiceProvider = current.ServiceProvider_ID
+						CostOfGood = costOfGood,
+						PurchaseTotalPriceAverage = new decimal?(this._unitOfWork.GoodRepository.GetAveragePurchasePrice(good.RowID)),
+						Discount1Percent = new double?(goodModel.Discount1Percent),
+						Discount1Price = new decimal?(goodModel.Discount1Price),
+						Discount2Percent = new double?(goodModel.Discount2Percent),
+						Discount2Price = new decimal?(goodModel.Discount2Price),
+						ServiceProvider = goodModel.ServiceProvider_ID
 					});
 					// This mirrors the WhDocD built above, field for field.
-					whDocHEdited2.WhDocDEdited.Add(new WhDocDEdited
+					whDocHEdited.WhDocDEdited.Add(new WhDocDEdited
 					{
 						FinancialYear_ID = whDocH.FinancialYear_ID,
-						Good_ID = (int)current.ID,
-						MeasureUnit_ID = (( (current.DefaultUnitID == new int?(0)) ? null : current.DefaultUnitID)),
-						Main_MeasureUnit_ID = (( (current.MainUnitID == new int?(0)) ? null : current.MainUnitID)),
-						Fix_DiscountType_ID = new byte?((current.DiscountPercent == 0.0) ? (byte)2 : (byte)1),
-						CalculatedInputValue = (( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? (current.Amount * current.TransformRatio) : 0.0)),
-						InputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? current.Amount : 0))),
-						CalculatedOutputValue = (( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? (current.Amount * current.TransformRatio) : 0.0)),
-						OutputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? current.Amount : 0))),
-						UnitPrice = current.UnitPrice.GetValueOrDefault(),
-						TotalPrice = current.SumTotalPrice.GetValueOrDefault(),
-						QuantityInUnitPrice = ((current.UnitPrice != null) ? new decimal?(new decimal(current.Amount) * current.UnitPrice.GetValueOrDefault()) : null),
-						DiscountPercent = current.DiscountPercent,
-						DiscountPrice = current.DiscountAmount,
-						PurchaseUnitPrice = new decimal?(current.PurchasePrice),
-						PurchaseTotalPrice = new decimal?((decimal)current.Amount * current.PurchasePrice),
-						TaxPercent = current.TaxPercent,
-						TaxPrice = current.TaxAmount,
-						SaleUnitPrice = current.SellUnitPrice,
-						RowDesc = current.Description,
-						SerialNumber = current.Serial,
+						Good_ID = (int)goodModel.ID,
+						MeasureUnit_ID = (( (goodModel.DefaultUnitID == new int?(0)) ? null : goodModel.DefaultUnitID)),
+						Main_MeasureUnit_ID = (( (goodModel.MainUnitID == new int?(0)) ? null : goodModel.MainUnitID)),
+						Fix_DiscountType_ID = new byte?((goodModel.DiscountPercent == 0.0) ? (byte)2 : (byte)1),
+						CalculatedInputValue = (( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? (goodModel.Amount * goodModel.TransformRatio) : 0.0)),
+						InputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 1 || whDocH.Fix_WhDocType2_ID == 2) ? goodModel.Amount : 0))),
+						CalculatedOutputValue = (( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? (goodModel.Amount * goodModel.TransformRatio) : 0.0)),
+						OutputValue = ((double)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? goodModel.Amount : 0))),
+						UnitPrice = goodModel.UnitPrice.GetValueOrDefault(),
+						TotalPrice = goodModel.SumTotalPrice.GetValueOrDefault(),
+						QuantityInUnitPrice = ((goodModel.UnitPrice != null) ? new decimal?(new decimal(goodModel.Amount) * goodModel.UnitPrice.GetValueOrDefault()) : null),
+						DiscountPercent = goodModel.DiscountPercent,
+						DiscountPrice = goodModel.DiscountAmount,
+						PurchaseUnitPrice = new decimal?(goodModel.PurchasePrice),
+						PurchaseTotalPrice = new decimal?((decimal)goodModel.Amount * goodModel.PurchasePrice),
+						TaxPercent = goodModel.TaxPercent,
+						TaxPrice = goodModel.TaxAmount,
+						SaleUnitPrice = goodModel.SellUnitPrice,
+						RowDesc = goodModel.Description,
+						SerialNumber = goodModel.Serial,
 						Branch_ID = whDocH.Branch_ID,
-						CostOfGood = num,
-						PurchaseTotalPriceAverage = new decimal?(this._unitOfWork.GoodRepository.GetAveragePurchasePrice(byId.RowID)),
-						Discount1Percent = new double?(current.Discount1Percent),
-						Discount1Price = new decimal?(current.Discount1Price),
-						Discount2Percent = new double?(current.Discount2Percent),
-						Discount2Price = new decimal?(current.Discount2Price),
-						ServiceProvider = current.ServiceProvider_ID
+						CostOfGood = costOfGood,
+						PurchaseTotalPriceAverage = new decimal?(this._unitOfWork.GoodRepository.GetAveragePurchasePrice(good.RowID)),
+						Discount1Percent = new double?(goodModel.Discount1Percent),
+						Discount1Price = new decimal?(goodModel.Discount1Price),
+						Discount2Percent = new double?(goodModel.Discount2Percent),
+						Discount2Price = new decimal?(goodModel.Discount2Price),
+						ServiceProvider = goodModel.ServiceProvider_ID
 					});
 					// Item prices and margins are changed only for type 1 documents.
 					if (whDocH.Fix_WhDocType2_ID == 1)
 					{
-						byId.CostOfGood = num;
+						good.CostOfGood = costOfGood;
 						AppSettings appSettings = this._unitOfWork.AppSettingsRepository.GetAppSettings();
 						if (appSettings != null)
 						{
-							int measureUnitID2 = current.DefaultUnitID.GetValueOrDefault();
+							int lineMeasureUnitId = goodModel.DefaultUnitID.GetValueOrDefault();
 							// These are later type 1 lines for the same item whose document MDate
 							// is after this one. The purchase price changes only when there are
 							// none, so a back-dated invoice never overwrites a price taken from a
 							// newer one.
-							IEnumerable<WhDocD> enumerable = this._unitOfWork.WhDocDRepository.Get((WhDocD x) => x.Good_ID == byId.RowID && x.WhDocH.MDate > whDocH.MDate && x.WhDocH.Fix_WhDocType2_ID == 1, null, "");
+							IEnumerable<WhDocD> laterPurchaseLines = this._unitOfWork.WhDocDRepository.Get((WhDocD x) => x.Good_ID == good.RowID && x.WhDocH.MDate > whDocH.MDate && x.WhDocH.Fix_WhDocType2_ID == 1, null, "");
 							double purchasePriceRate;
-							if (appSettings.IsChangePurchasePriceWithInvoice == true && whDocH.Fix_WhDocType2_ID == 1 && enumerable.Count<WhDocD>() == 0)
+							if (appSettings.IsChangePurchasePriceWithInvoice == true && whDocH.Fix_WhDocType2_ID == 1 && laterPurchaseLines.Count<WhDocD>() == 0)
 							{
-								decimal value = current.UnitPrice.Value;
+								decimal purchasePrice = goodModel.UnitPrice.Value;
 								// Line-level amounts become a per-unit figure scaled by the
 								// transform ratio. For example, a discount of 40 on amount 4 with
 								// ratio 12 gives 40 / 4 * 12 = 120.
-								decimal value2 = current.DiscountAmount.Value / (decimal)current.Amount * (decimal)current.TransformRatio;
-								decimal num5 = current.Discount1Price / (decimal)current.Amount * (decimal)current.TransformRatio;
-								decimal num6 = current.Discount2Price / (decimal)current.Amount * (decimal)current.TransformRatio;
-								decimal value3 = current.TaxAmount.Value / (decimal)current.Amount * (decimal)current.TransformRatio;
+								decimal discountPerUnit = goodModel.DiscountAmount.Value / (decimal)goodModel.Amount * (decimal)goodModel.TransformRatio;
+								decimal discount1PerUnit = goodModel.Discount1Price / (decimal)goodModel.Amount * (decimal)goodModel.TransformRatio;
+								decimal discount2PerUnit = goodModel.Discount2Price / (decimal)goodModel.Amount * (decimal)goodModel.TransformRatio;
+								decimal taxPerUnit = goodModel.TaxAmount.Value / (decimal)goodModel.Amount * (decimal)goodModel.TransformRatio;
 								// Discounts are taken off, and tax added, only when the matching
 								// setting is on. Otherwise the purchase price is the raw
 								// UnitPrice.
 								if (appSettings.IsChangePurchasePriceWithInvoice_IsConsiderDiscount == true)
 								{
-									value -= value2;
-									value -= num5;
-									value -= num6;
+									purchasePrice -= discountPerUnit;
+									purchasePrice -= discount1PerUnit;
+									purchasePrice -= discount2PerUnit;
 								}
 								if (appSettings.IsChangePurchasePriceWithInvoice_IsConsiderTax == true)
 								{
-									value += value3;
+									purchasePrice += taxPerUnit;
 								}
 								// Only type 1 items get a new purchase price. For the main unit a
 								// history row is written and the item's price changes. For any
 								// other unit only that unit's GoodMeasureUnit price changes, with
 								// no history row.
-								if (byId.Fix_GoodType_ID == 1)
+								if (good.Fix_GoodType_ID == 1)
 								{
-									if (byId.Main_MeasureUnit_ID == measureUnitID2)
+									if (good.Main_MeasureUnit_ID == lineMeasureUnitId)
 									{
 										this._unitOfWork.GoodPurchasePriceChangesRepository.Insert(new GoodPurchasePriceChanges
 										{
-											GoodID = byId.RowID,
-											OldPrice = new decimal?(byId.PurchasePrice),
-											NewPrice = new decimal?(value),
+											GoodID = good.RowID,
+											OldPrice = new decimal?(good.PurchasePrice),
+											NewPrice = new decimal?(purchasePrice),
 											FDate = Tools.ToShamsi(DateTime.Now),
 											MDate = new DateTime?(DateTime.Now),
 											InsertTime = DateTime.Now.ToString("HH:mm"),
 											UserID = ((whDocH.InsertedBy != null) ? new int?((int)whDocH.InsertedBy.GetValueOrDefault()) : null),
 											BranchID = whDocH.Branch_ID
 										});
-										byId.PurchasePrice = value;
+										good.PurchasePrice = purchasePrice;
 									}
 									else
 									{
 										// The unit row is chosen by the line's DefaultUnitID, with
 										// 0 used when that is null.
-										int goodMeasureUnitID = byId.GoodMeasureUnit.FirstOrDefault((GoodMeasureUnit x) => x.MeasureUnit_ID == measureUnitID2).RowID;
-										GoodMeasureUnit byId2 = this._unitOfWork.GoodMeasureUnitRepository.GetById(goodMeasureUnitID);
-										byId2.PurchasePrice = value;
+										int goodMeasureUnitID = good.GoodMeasureUnit.FirstOrDefault((GoodMeasureUnit x) => x.MeasureUnit_ID == lineMeasureUnitId).RowID;
+										GoodMeasureUnit goodMeasureUnit = this._unitOfWork.GoodMeasureUnitRepository.GetById(goodMeasureUnitID);
+										goodMeasureUnit.PurchasePrice = purchasePrice;
 									}
 								}
 							}
 							// The sale price changes only when the line has a non-zero sell price.
 							// For the main unit a ChangePrice row is written only when the price
 							// actually differs, but the price is assigned either way.
-							if (appSettings.IsChangeSalePriceWithInvoice == true && current.SellUnitPrice.HasValue && current.SellUnitPrice.GetValueOrDefault() != default(decimal) && whDocH.Fix_WhDocType2_ID == 1)
+							if (appSettings.IsChangeSalePriceWithInvoice == true && goodModel.SellUnitPrice.HasValue && goodModel.SellUnitPrice.GetValueOrDefault() != default(decimal) && whDocH.Fix_WhDocType2_ID == 1)
 							{
-								decimal? sellUnitPrice = current.SellUnitPrice;
-								decimal value4 = sellUnitPrice.GetValueOrDefault();
-								if (byId.Main_MeasureUnit_ID == measureUnitID2)
+								decimal? sellUnitPrice = goodModel.SellUnitPrice;
+								decimal salePrice = sellUnitPrice.GetValueOrDefault();
+								if (good.Main_MeasureUnit_ID == lineMeasureUnitId)
 								{
-									if (sellUnitPrice != byId.SalePrice)
+									if (sellUnitPrice != good.SalePrice)
 									{
 										this._unitOfWork.ChangePriceRepository.Insert(new ChangePrice
 										{
-											Bramch_id = byId.Branch_ID,
+											Bramch_id = good.Branch_ID,
 											Fdate = Tools.ToShamsi(DateTime.Now),
-											Good_id = new long?((long)byId.RowID),
+											Good_id = new long?((long)good.RowID),
 											types = new byte?(1),
 											User_id = ((whDocH.InsertedBy != null) ? new int?((int)whDocH.InsertedBy.GetValueOrDefault()) : null),
-											oldprice = new decimal?(byId.SalePrice),
-											newprice = current.SellUnitPrice,
+											oldprice = new decimal?(good.SalePrice),
+											newprice = goodModel.SellUnitPrice,
 											Mdate = new DateTime?(DateTime.Now),
 											Inserttime = new TimeSpan?(DateTime.Now.TimeOfDay)
 										});
 									}
-									byId.SalePrice = value4;
+									good.SalePrice = salePrice;
 								}
 								else
 								{
 									// For a non-main unit the sale price is set on that unit row,
 									// and no ChangePrice row is written.
-									int goodMeasureUnitID2 = byId.GoodMeasureUnit.FirstOrDefault((GoodMeasureUnit x) => x.MeasureUnit_ID == measureUnitID2).RowID;
-									GoodMeasureUnit byId3 = this._unitOfWork.GoodMeasureUnitRepository.GetById(goodMeasureUnitID2);
-									byId3.SalePrice = value4;
+									int goodMeasureUnitID = good.GoodMeasureUnit.FirstOrDefault((GoodMeasureUnit x) => x.MeasureUnit_ID == lineMeasureUnitId).RowID;
+									GoodMeasureUnit goodMeasureUnit = this._unitOfWork.GoodMeasureUnitRepository.GetById(goodMeasureUnitID);
+									goodMeasureUnit.SalePrice = salePrice;
 								}
 							}
 							// The margin is the percent of SalePrice over PurchasePrice, rounded
 							// to 2 places. For example, sale 130 and purchase 100 give 30. A
 							// purchase price of zero or less gives 0. It always uses the item's
 							// main-unit prices, even when only a unit row was changed above.
-							purchasePriceRate = ((byId.PurchasePrice > decimal.Zero) ? ((double)((byId.SalePrice - byId.PurchasePrice) / byId.PurchasePrice) * 100.0) : 0.0);
-							byId.InterestRate = new double?(Math.Round(purchasePriceRate, 2));
+							purchasePriceRate = ((good.PurchasePrice > decimal.Zero) ? ((double)((good.SalePrice - good.PurchasePrice) / good.PurchasePrice) * 100.0) : 0.0);
+							good.InterestRate = new double?(Math.Round(purchasePriceRate, 2));
 						}
 					}
 				}
 				// Each surcharge row gets a fresh GUID.
-				foreach (WhDocHInvoiceIncreaseModel current2 in invoceIncrease)
+				foreach (WhDocHInvoiceIncreaseModel increaseModel in invoceIncrease)
 				{
 					whDocH.WhDocHInvoiceIncrease.Add(new WhDocHInvoiceIncrease
 					{
-						InvoiceIncrease_ID = current2.InvoiceIncreaseID,
-						Fix_PercentOrPrice_ID = current2.PercentOrPriceID,
-						IncreasePercent = current2.IncreasePercent,
-						IncreasePrice = current2.IncreasePrice,
-						RowDesc = current2.Description,
+						InvoiceIncrease_ID = increaseModel.InvoiceIncreaseID,
+						Fix_PercentOrPrice_ID = increaseModel.PercentOrPriceID,
+						IncreasePercent = increaseModel.IncreasePercent,
+						IncreasePrice = increaseModel.IncreasePrice,
+						RowDesc = increaseModel.Description,
 						Branch_ID = whDocH.Branch_ID,
 						UniqueIdentifierValue = new Guid?(Guid.NewGuid())
 					});
 				}
 				// Each discount row gets a fresh GUID.
-				foreach (WhDocHInvoiceDecreaseModel current3 in invoiceDecrease)
+				foreach (WhDocHInvoiceDecreaseModel decreaseModel in invoiceDecrease)
 				{
 					whDocH.WhDocHInvoiceDecrease.Add(new WhDocHInvoiceDecrease
 					{
-						InvoiceDecrease_ID = current3.InvoiceDecreaseID,
-						Fix_PercentOrPrice_ID = current3.PercentOrPriceID,
-						DecreasePercent = current3.DecreasePercent,
-						DecreasePrice = current3.DecreasePrice,
-						RowDesc = current3.Description,
+						InvoiceDecrease_ID = decreaseModel.InvoiceDecreaseID,
+						Fix_PercentOrPrice_ID = decreaseModel.PercentOrPriceID,
+						DecreasePercent = decreaseModel.DecreasePercent,
+						DecreasePrice = decreaseModel.DecreasePrice,
+						RowDesc = decreaseModel.Description,
 						Branch_ID = whDocH.Branch_ID,
 						UniqueIdentifierValue = new Guid?(Guid.NewGuid())
 					});
@@ -328,12 +326,12 @@ namespace BLL
 				// it does not depend on the number sent in.
 				whDocH.DailyDocNo = new long?(this._unitOfWork.WhDocHRepository.GetDailyDocNo(whDocH.Fix_WhDocType2_ID));
 				this._unitOfWork.WhDocHRepository.Insert(whDocH);
-				this._unitOfWork.WhDocHEditedRepository.Insert(whDocHEdited2);
+				this._unitOfWork.WhDocHEditedRepository.Insert(whDocHEdited);
 				// The first save must succeed before the entry is built, because RelateRowID needs
 				// the RowID it produces.
 				if (this._unitOfWork.Save())
 				{
-					Fix_WhDocType2 byId4 = this._unitOfWork.FixWhDocType2Repository.GetById(whDocH.Fix_WhDocType2_ID);
+					Fix_WhDocType2 whDocType2 = this._unitOfWork.FixWhDocType2Repository.GetById(whDocH.Fix_WhDocType2_ID);
 					// The entry header points back to the stock document through RelateRowID. Its
 					// description joins the type's RowName and the document number.
 					DocH docH = new DocH
@@ -344,7 +342,7 @@ namespace BLL
 						Branch_ID = whDocH.Branch_ID,
 						FDate = whDocH.FDate,
 						MDate = whDocH.MDate,
-						RowDesc = string.Format("{0} شماره {1}", byId4.RowName, whDocH.DocNo),
+						RowDesc = string.Format("{0} شماره {1}", whDocType2.RowName, whDocH.DocNo),
 						UniqueIdentifierValue = new Guid?(Guid.NewGuid())
 					};
 					// Both lines carry PayablePrice, one as debit and one as credit, so the entry
@@ -358,7 +356,7 @@ namespace BLL
 						Acc2RowID = ((( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? whDocH.Person_ID : null) != null) ? new long?((long)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? whDocH.Person_ID : null)).GetValueOrDefault()) : null),
 						BedPrice = whDocH.PayablePrice.Value,
 						BesPrice = decimal.Zero,
-						RowDesc = string.Format("{0} شماره {1}", byId4.RowName, whDocH.DocNo),
+						RowDesc = string.Format("{0} شماره {1}", whDocType2.RowName, whDocH.DocNo),
 						Branch_ID = whDocH.Branch_ID,
 						UniqueIdentifierValue = new Guid?(Guid.NewGuid()),
 						DocRowDesc = whDocH.RowDesc
@@ -372,7 +370,7 @@ namespace BLL
 						Acc2RowID = ((( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? null : whDocH.Person_ID) != null) ? new long?((long)(( (whDocH.Fix_WhDocType2_ID == 21 || whDocH.Fix_WhDocType2_ID == 22) ? null : whDocH.Person_ID)).GetValueOrDefault()) : null),
 						BedPrice = decimal.Zero,
 						BesPrice = whDocH.PayablePrice.Value,
-						RowDesc = string.Format("{0} شماره {1}", byId4.RowName, whDocH.DocNo),
+						RowDesc = string.Format("{0} شماره {1}", whDocType2.RowName, whDocH.DocNo),
 						Branch_ID = whDocH.Branch_ID,
 						UniqueIdentifierValue = new Guid?(Guid.NewGuid()),
 						DocRowDesc = whDocH.RowDesc
@@ -407,8 +405,8 @@ namespace BLL
 		{
 			// Lines are loaded by the header's RowID, so whDocH must already carry its saved
 			// RowID.
-			IEnumerable<WhDocD> byWhDoHId = this._unitOfWork.WhDocDRepository.GetByWhDoHId(whDocH.RowID);
-			this._unitOfWork.WhDocDRepository.DeleteRange(byWhDoHId);
+			IEnumerable<WhDocD> whDocDs = this._unitOfWork.WhDocDRepository.GetByWhDoHId(whDocH.RowID);
+			this._unitOfWork.WhDocDRepository.DeleteRange(whDocDs);
 			this._unitOfWork.WhDocHRepository.Delete(whDocH);
 			if (this._unitOfWork.Save())
 			{
