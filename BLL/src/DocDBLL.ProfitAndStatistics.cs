@@ -193,10 +193,10 @@ namespace BLL
             }
             try
             {
-                var httt = _unitOfWork.DocDRepository.Get(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 5);
+                var treasury = _unitOfWork.DocDRepository.Get(x => x.Fix_Acc1_ID == 7 && x.Fix_Acc2Type_ID == 5);
 
-                bonCartable = httt.Sum(x => x.BedPrice);
-                bonBank = httt.Sum(x => x.BesPrice);
+                bonCartable = treasury.Sum(x => x.BedPrice);
+                bonBank = treasury.Sum(x => x.BesPrice);
             }
             catch (Exception exc)
             {

@@ -640,15 +640,15 @@ namespace BLL
 
         public List<GoodModel> GetAllGoodForWarehouseGrid(int warehouseID, string searchText)
         {
-            var a = new List<GoodModel>();
+            var goodModels = new List<GoodModel>();
             // Rows are returned only when searchText is empty. Any other text gives an empty list;
             // the searching variant is GetGoodForWarehouseGrid.
             if (searchText == "")
             {
-                var aa = _unitOfWork.GoodRepository.Get(x => x.Fix_GoodType_ID == (byte)GoodType.Stockable);
-                foreach (var item in aa)
+                var goods = _unitOfWork.GoodRepository.Get(x => x.Fix_GoodType_ID == (byte)GoodType.Stockable);
+                foreach (var item in goods)
                 {
-                    a.Add(new GoodModel
+                    goodModels.Add(new GoodModel
                     {
                         ID = item.RowID,
                         ProductBarcode = item.RowCode,
@@ -673,7 +673,7 @@ namespace BLL
                 }
             }
 
-            return a.Distinct().ToList();
+            return goodModels.Distinct().ToList();
         }
 
         /// <summary>
@@ -702,16 +702,16 @@ namespace BLL
 
         public List<GoodModel> GetGoodForWarehouseGrid(int warehouseID, string searchText)
         {
-            var a = new List<GoodModel>();
+            var goodModels = new List<GoodModel>();
             // This is the opposite of GetAllGoodForWarehouseGrid: rows are returned only for a
             // non-empty search text, matched against name or code.
             if (searchText != "")
             {
-                var aa = _unitOfWork.GoodRepository.Get(x => (x.RowName.Contains(searchText) || x.RowCode.Contains(searchText)) &&
+                var goods = _unitOfWork.GoodRepository.Get(x => (x.RowName.Contains(searchText) || x.RowCode.Contains(searchText)) &&
                     x.Fix_GoodType_ID == (byte)GoodType.Stockable);
-                foreach (var item in aa)
+                foreach (var item in goods)
                 {
-                    a.Add(new GoodModel
+                    goodModels.Add(new GoodModel
                     {
                         ID = item.RowID,
                         ProductBarcode = item.RowCode,
@@ -736,7 +736,7 @@ namespace BLL
                 }
             }
 
-            return a.Distinct().ToList();
+            return goodModels.Distinct().ToList();
         }
 
         public GoodModel GetGoodByBarcode(string barcode, byte goodTypeID, bool isForSell, List<GoodModel> list, int branchId, ref bool notWeightBarcode)

@@ -84,11 +84,11 @@ namespace BLL
                 // For a sale with no discount group, the good's fixed DiscountPrice (none is 0) is
                 // used. Otherwise it is a percent of salePrice: 200 at 10% gives 20.
                 var discount = isForSell && good.DiscountGroupGood_ID == null ? good.DiscountPrice ?? 0 : salePrice * ((decimal)percent / 100);
-                var temp = salePrice - discount;
-                var twx = ((decimal)taxpercent) / 100;
+                var discountedPrice = salePrice - discount;
+                var taxRate = ((decimal)taxpercent) / 100;
                 // Tax is charged after the discount: (200 - 20) at 9% gives 16.2, so SumTotalPrice
                 // is 196.2 for each unit of the line's quantity.
-                var tax = temp * twx;
+                var tax = discountedPrice * taxRate;
 
                 // Reached only when good is non-null, since earlier lines already dereference it.
                 if (good != null)

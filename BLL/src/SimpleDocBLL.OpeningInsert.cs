@@ -183,7 +183,7 @@ namespace BLL
                 // This starts as the caller's ID so that cheques which are already saved can still
                 // be linked from the opening document. It is replaced below only when a new cheque
                 // is created.
-                var chekpurew = chequePayH.ID;
+                var chequePayHId = chequePayH.ID;
                 // Only cheques marked UnSaved get their own cheque record and payment ledger
                 // document. Cheques that already exist only get the opening rows.
                 if (chequePayH.UnSaved == true)
@@ -225,7 +225,7 @@ namespace BLL
                     // Save must run before this read, because RowID only holds the
                     // database-generated key after the insert is flushed. Without it, the opening
                     // row would link to key zero.
-                    chekpurew = payH.RowID;
+                    chequePayHId = payH.RowID;
                     // The cheque book page and its bank account are loaded only to build the row
                     // descriptions. A missing page or navigation property would throw here.
                     var page = _unitOfWork.ChequeBookPageRepository.GetById(payH.ChequeBookPage_ID);
@@ -286,7 +286,7 @@ namespace BLL
                     Fix_Acc1_ID = 4,
                     Fix_Acc2Type_ID = 0,
                     Acc2RowID = null,
-                    RelateRowID = chekpurew,
+                    RelateRowID = chequePayHId,
                     BedPrice = 0,
                     BesPrice = chequePayH.ChequePrice,
                     RowDesc = "پرداخت چک شماره " + chequePayH.ChequeNumber + " از " + chequePayH.BankAccountName + " - سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -311,13 +311,13 @@ namespace BLL
             }
             foreach (var chequeRec in chequeRecs)
             {
-                var rec = chequeRec.ID;
+                var chequeRecHId = chequeRec.ID;
                 // Only unsaved received cheques get a new cheque record and their own ledger
                 // document. The rest are only linked.
                 if (chequeRec.UnSaved == true)
                 {
 
-                    var a = new ChequeRecH
+                    var recH = new ChequeRecH
                     {
 
                         Person_ID = chequeRec.PersonID,
@@ -344,21 +344,21 @@ namespace BLL
                         UniqueIdentifierValue = Guid.NewGuid(),
                         FinancialYear_ID = simpleDoc.FinancialYear_ID
                     };
-                    a.ChequeRecD.Add(new ChequeRecD
+                    recH.ChequeRecD.Add(new ChequeRecD
                     {
-                        ChequeRecH_ID = a.RowID,
+                        ChequeRecH_ID = recH.RowID,
                         Fix_ChequeRecStatus_ID = 1,
                         FDate = chequeRec.FDate1,
                         MDate = chequeRec.MDate1,
                         RowDesc = "دریافت چک",
                         Branch_ID = simpleDoc.Branch_ID,
                     });
-                    _unitOfWork.ChequeRecHRepository.Insert(a);
+                    _unitOfWork.ChequeRecHRepository.Insert(recH);
                     _unitOfWork.Save();
                     // This is the same pattern as the paid cheques. After Save, RowID holds the
                     // generated key, and the opening row below links to it instead of the caller's
                     // ID.
-                    rec = a.RowID;
+                    chequeRecHId = recH.RowID;
                     var docDList = new List<DocD>();
                     // Account 6 is debited and the person is credited for the cheque price, giving
                     // a balanced pair within this cheque's document.
@@ -366,32 +366,32 @@ namespace BLL
                     {
                         Fix_Acc1_ID = 6,
                         Fix_Acc2Type_ID = 0,
-                        BedPrice = a.ChequePrice,
+                        BedPrice = recH.ChequePrice,
                         BesPrice = 0,
-                        RowDesc = "دریافت چک شماره " + a.PageSerial + " از " + a.BankName + " " + a.BranchName + " " + a.AccountNumber,
+                        RowDesc = "دریافت چک شماره " + recH.PageSerial + " از " + recH.BankName + " " + recH.BranchName + " " + recH.AccountNumber,
                         Branch_ID = simpleDoc.Branch_ID,
-                        DocRowDesc = a.RowDesc
+                        DocRowDesc = recH.RowDesc
                     });
                     docDList.Add(new DocD
                     {
                         Fix_Acc1_ID = 3,
                         Fix_Acc2Type_ID = 1,
-                        Acc2RowID = a.Person_ID,
+                        Acc2RowID = recH.Person_ID,
                         BedPrice = 0,
-                        BesPrice = a.ChequePrice,
-                        RowDesc = "دریافت چک شماره " + a.PageSerial + " از " + a.BankName + " " + a.BranchName + " " + a.AccountNumber,
+                        BesPrice = recH.ChequePrice,
+                        RowDesc = "دریافت چک شماره " + recH.PageSerial + " از " + recH.BankName + " " + recH.BranchName + " " + recH.AccountNumber,
                         Branch_ID = simpleDoc.Branch_ID,
-                        DocRowDesc = a.RowDesc
+                        DocRowDesc = recH.RowDesc
                     });
                     var docH = new DocH
                     {
 
                         Fix_DocHType_ID = 7,
                         FinancialYear_ID = simpleDoc.FinancialYear_ID,
-                        RelateRowID = a.RowID,
+                        RelateRowID = recH.RowID,
                         FDate = chequeRec.FDate1,
                         MDate = chequeRec.MDate1,
-                        RowDesc = "دریافت چک شماره " + a.PageSerial + " از " + a.BankName + " " + a.BranchName + " " + a.AccountNumber,
+                        RowDesc = "دریافت چک شماره " + recH.PageSerial + " از " + recH.BankName + " " + recH.BranchName + " " + recH.AccountNumber,
                         Branch_ID = simpleDoc.Branch_ID,
                         DocD = docDList,
                     };
@@ -405,7 +405,7 @@ namespace BLL
                     Fix_Acc1_ID = 6,
                     Fix_Acc2Type_ID = 0,
                     Acc2RowID = null,
-                    RelateRowID = rec,
+                    RelateRowID = chequeRecHId,
                     BedPrice = 0,
                     BesPrice = chequeRec.ChequePrice,
                     RowDesc = "دریافت چک شماره " + chequeRec.PageSerial + " از " + chequeRec.BankName + " " + chequeRec.BranchName + " " + chequeRec.BankAccountNumber + " - سند افتتاحیه شماره " + simpleDoc.DocNo,

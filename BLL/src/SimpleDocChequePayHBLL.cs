@@ -32,7 +32,7 @@ namespace BLL
         /// </summary>
         public DBChangesEnum DeleteSimpleDocChequePayH(int simpleDocId)
         {
-            var barman = _unitOfWork.SimpleDocChequePayHRepository.Get(x => x.SimpleDoc_ID == simpleDocId);
+            var simpleDocChequePayHs = _unitOfWork.SimpleDocChequePayHRepository.Get(x => x.SimpleDoc_ID == simpleDocId);
             var chequepayH = _unitOfWork.SimpleDocChequePayHRepository.Get(x => x.SimpleDoc_ID == simpleDocId)
                 .Select(x => x.ChequePayH);
             // Detail rows go first so no ChequePayD row is left pointing at a deleted cheque
@@ -40,7 +40,7 @@ namespace BLL
             var chequepayD = _unitOfWork.ChequePayDRepository.Get(x => chequepayH.Select(h => h.RowID).Contains(x.ChequePayH_ID));
             _unitOfWork.ChequePayDRepository.DeleteRange(chequepayD);
             _unitOfWork.ChequePayHRepository.DeleteRange(chequepayH);
-            _unitOfWork.SimpleDocChequePayHRepository.DeleteRange(barman);
+            _unitOfWork.SimpleDocChequePayHRepository.DeleteRange(simpleDocChequePayHs);
             // All three deletions are committed by one Save.
             return _unitOfWork.Save() ? DBChangesEnum.Success : DBChangesEnum.Error;
         }

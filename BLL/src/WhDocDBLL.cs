@@ -1022,8 +1022,8 @@ namespace BLL
                 long number = long.Parse(item.docnoretfactor);
                 // Only type-2 headers with that number count as returns. A header that is not
                 // found adds null to the list.
-                var whre = _unitOfWork.WhDocHRepository.Get(x => x.DocNo == number && x.Fix_WhDocType2_ID == 2).FirstOrDefault();
-                whdlist.Add(whre);
+                var returnWhDocH = _unitOfWork.WhDocHRepository.Get(x => x.DocNo == number && x.Fix_WhDocType2_ID == 2).FirstOrDefault();
+                whdlist.Add(returnWhDocH);
             }
 
             var whdds = new List<WhDocD>();

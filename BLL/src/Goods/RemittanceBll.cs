@@ -35,7 +35,7 @@ namespace BLL.Goods
                 return DBChangesEnum.Error;
             return DBChangesEnum.Success;
         }
-        public List<ShiftDocHModel> GetRemittanceHForGridSteps2(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<int> blistt, List<short> wid)
+        public List<ShiftDocHModel> GetRemittanceHForGridSteps2(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<int> branchIds, List<short> warehouseIds)
         {
             try
             {
@@ -45,9 +45,9 @@ namespace BLL.Goods
                 var DT4 = new DateTime(time4.Year, time4.Month, time4.Day, 23, 59, 59);
                 var req = new List<ShiftDocHModel>();
                 foreach (var x in _unitOfWork.RemittanceHRepository.Get(x => x.Mdate >= DT1 && x.Mdate <= DT2
-                && blistt.Contains(x.Branch_ID ?? 0)
+                && branchIds.Contains(x.Branch_ID ?? 0)
                 && (x.Type ?? 1) >= 1
-                && wid.Contains(x.FromWarehouse ?? 0)
+                && warehouseIds.Contains(x.FromWarehouse ?? 0)
 
                 ))
                 {
@@ -119,7 +119,7 @@ namespace BLL.Goods
             }
 
         }
-        public List<ShiftDocHModel> GetRemittanceHForGrid(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<int> blistt)
+        public List<ShiftDocHModel> GetRemittanceHForGrid(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, DateTime time1, DateTime time2, DateTime time3, DateTime time4, List<int> branchIds)
         {
             var DT1 = new DateTime(time1.Year, time1.Month, time1.Day, 00, 00, 00);
             var DT2 = new DateTime(time2.Year, time2.Month, time2.Day, 23, 59, 59);
@@ -127,7 +127,7 @@ namespace BLL.Goods
             var DT4 = new DateTime(time4.Year, time4.Month, time4.Day, 23, 59, 59);
             var req = new List<ShiftDocHModel>();
             foreach (var x in _unitOfWork.RemittanceHRepository.Get(x => x.Mdate >= DT1 && x.Mdate <= DT2
-            && blistt.Contains(x.Branch_ID??0)
+            && branchIds.Contains(x.Branch_ID??0)
             ))
             {
                 var remains = x.RemittanceD.Sum(x2 => x2.Recive) == x.RemittanceD.Sum(x2 => x2.Quantity);
