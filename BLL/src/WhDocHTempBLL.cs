@@ -175,8 +175,7 @@ namespace BLL
                     break;
             }
 
-            List<Models.WhDocHTempModel> list2 = list.ToList();
-            return list2;
+            return list.ToList();
         }
     }
 }
