@@ -103,7 +103,7 @@ namespace BLL
                 // inserted before this one.
                 var lastCloseCofferH = _unitOfWork.CloseCofferHRepository.Get().OrderByDescending(x => x.MDateInsert)
                 .Where(x => x.UserID == userId && x.Branch_ID == branchId && x.FinancialYear_ID == financialYearId && x.MDateInsert < closeCofferH.MDateInsert).FirstOrDefault();
-                DateTime? lastDate = lastCloseCofferH != null ? (DateTime?)lastCloseCofferH.MDateInsert : null;
+                DateTime? lastDate = lastCloseCofferH != null ? lastCloseCofferH.MDateInsert : null;
 
                 // Old terminal rows are deleted and saved first so the rows added below replace
                 // them instead of being added to them.

@@ -35,7 +35,7 @@ namespace BLL
             {
                 proformaHInvoiceDecreaseModels.Add(new ProformaHInvoiceDecreaseModel()
                 {
-                    ID = (int)i.RowID,
+                    ID = i.RowID,
                     InvoiceDecreaseID = i.InvoiceDecrease_ID,
                     InvoiceDecreaseType = i.InvoiceDecrease.RowName,
                     PercentOrPriceID = i.Fix_PercentOrPrice_ID,

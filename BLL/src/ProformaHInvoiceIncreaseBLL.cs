@@ -35,7 +35,7 @@ namespace BLL
             {
                 proformaHInvoiceIncreaseModels.Add(new ProformaHInvoiceIncreaseModel()
                 {
-                    ID = (int)i.RowID,
+                    ID = i.RowID,
                     InvoiceIncreaseID = i.InvoiceIncrease_ID,
                     InvoiceIncreaseType = i.InvoiceIncrease.RowName,
                     PercentOrPriceID = i.Fix_PercentOrPrice_ID,

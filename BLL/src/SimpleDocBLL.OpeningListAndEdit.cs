@@ -304,7 +304,7 @@ namespace BLL
                 TotalCreditorPrice = rcheq.Sum(x => x.BesPrice),
                 TotalDebtorPrice = rcheq.Sum(x => x.BedPrice),
                 Acc1ID = (short)MainAccounts.ReceivableCheque,
-                Acc2TypeID = (int)0
+                Acc2TypeID = 0
             });
             #endregion
 
@@ -317,7 +317,7 @@ namespace BLL
                 TotalCreditorPrice = pcheq.Sum(x => x.BesPrice),
                 TotalDebtorPrice = pcheq.Sum(x => x.BedPrice),
                 Acc1ID = (short)MainAccounts.PayableCheque,
-                Acc2TypeID = (int)0
+                Acc2TypeID = 0
             });
             #endregion
 

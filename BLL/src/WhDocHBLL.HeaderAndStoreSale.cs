@@ -37,7 +37,7 @@ namespace BLL
             foreach (var bankAccount in bankAccounts)
                 bankAccount.WhDocH_ID = whDocH.RowID;
             var cashPayments = new List<WhDocHCashPayment> { new WhDocHCashPayment { WhDoch_ID = whDocH.RowID, Price = whDocH.SettlePrice, Branch_ID = whDocH.Branch_ID } };
-            new DocDBLL(_unitOfWork).InsertDocDForSettlement(whDocH.RowID, (int)docH.RowID, (byte)DocHType.Sale, true, whDocH.InsertedBy ?? 0, whDocH.Branch_ID ?? 0, 1, bankAccounts, cashPayments);
+            new DocDBLL(_unitOfWork).InsertDocDForSettlement(whDocH.RowID, docH.RowID, (byte)DocHType.Sale, true, whDocH.InsertedBy ?? 0, whDocH.Branch_ID ?? 0, 1, bankAccounts, cashPayments);
             return DBChangesEnum.Success;
         }
 

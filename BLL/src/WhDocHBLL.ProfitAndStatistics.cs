@@ -326,8 +326,7 @@ namespace BLL
             var userInfos = _unitOfWork.UserInfoRepository.Get(x => x.IsCashier == true);
             foreach (var item in userInfos)
             {
-                // The user RowID is narrowed to short, so an ID above 32767 would wrap around.
-                var mainUserId = (short)item.RowID;
+                var mainUserId = item.RowID;
                 // This lookup has the same result on every pass through the loop. It only supplies
                 // the admin flag passed to the card-reader total.
                 var isAdmin = _unitOfWork.UserInfoRepository.GetById(userId).IsAdmin;
