@@ -44,8 +44,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 3,
-                            Fix_Acc2Type_ID = 1,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                             Acc2RowID = docd.RelateRowID,
                             BedPrice = docd.BedPrice,
                             BesPrice = docd.BesPrice,
@@ -57,8 +57,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 9,
-                            Fix_Acc2Type_ID = 0,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = docd.BesPrice,
                             BesPrice = docd.BedPrice,
                             RowDesc = "اشخاص - سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -71,8 +71,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 5,
-                            Fix_Acc2Type_ID = 2,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.BankSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Bank,
                             Acc2RowID = docd.RelateRowID,
                             BedPrice = docd.BedPrice,
                             BesPrice = docd.BesPrice,
@@ -84,8 +84,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 9,
-                            Fix_Acc2Type_ID = 0,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = docd.BesPrice,
                             BesPrice = docd.BedPrice,
                             RowDesc = "حساب بانکی - سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -97,8 +97,8 @@ namespace BLL
                         docDsListt.Add(new DocD
                         {
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 7,
-                            Fix_Acc2Type_ID = 3,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.CasherSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Cash,
                             Acc2RowID = docd.RelateRowID,
                             BedPrice = docd.BedPrice,
                             BesPrice = docd.BesPrice,
@@ -110,8 +110,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 9,
-                            Fix_Acc2Type_ID = 0,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = docd.BesPrice,
                             BesPrice = docd.BedPrice,
                             RowDesc = "صندوق - سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -127,8 +127,8 @@ namespace BLL
                         docDsListt.Add(new DocD
                         { 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 7,
-                            Fix_Acc2Type_ID = 5,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.CasherSanadAs,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Safe,
                             Acc2RowID = docd.RelateRowID,
                             BedPrice = docd.BedPrice,
                             BesPrice = docd.BesPrice,
@@ -140,8 +140,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 9,
-                            Fix_Acc2Type_ID = 0,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = docd.BesPrice,
                             BesPrice = docd.BedPrice,
                             RowDesc = "خزانه - سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -167,8 +167,8 @@ namespace BLL
                         {
 
                             Branch_ID = simpleDoc.Branch_ID,
-                            Fix_Acc1_ID = 9,
-                            Fix_Acc2Type_ID = 0,
+                            Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                            Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = docd.BesPrice,
                             BesPrice = docd.BedPrice,
                             RowDesc = docd.Description + " سند افتتاحیه شماره " + simpleDoc.DocNo,
@@ -214,7 +214,7 @@ namespace BLL
                     payH.ChequePayD.Add(new ChequePayD
                     {
                         Branch_ID = simpleDoc.Branch_ID,
-                        Fix_ChequePayStatus_ID = 1,
+                        Fix_ChequePayStatus_ID = (byte)Fix_ChequePayStatusType.PaidOut,
                         FDate = chequePayH.FDate1,
                         MDate = chequePayH.MDate1,
                         RowDesc = "پرداخت چک",
@@ -237,8 +237,8 @@ namespace BLL
                     {
 
 
-                        Fix_Acc1_ID = 3,
-                        Fix_Acc2Type_ID = 1,
+                        Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                        Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                         Acc2RowID = payH.Person_ID,
                         BedPrice = payH.ChequePrice,
                         BesPrice = 0,
@@ -250,8 +250,8 @@ namespace BLL
                     docDList.Add(new DocD
                     {
 
-                        Fix_Acc1_ID = 4,
-                        Fix_Acc2Type_ID = 0,
+                        Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaPerdakht,
+                        Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                         BedPrice = 0,
                         BesPrice = payH.ChequePrice,
                         RowDesc = "پرداخت چک شماره " + page.PageSerial + " از " + page.ChequeBook.BankAccount.RowName,
@@ -262,7 +262,7 @@ namespace BLL
                     DocH docH = new DocH
                     {
 
-                        Fix_DocHType_ID = 5,
+                        Fix_DocHType_ID = (byte)Fix_DocHTypeEnum.ChequePayment,
                         FinancialYear_ID = payH.FinancialYear_ID.Value,
                         RelateRowID = payH.RowID,
                         FDate = payH.FDate1,
@@ -283,8 +283,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 4,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaPerdakht,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequePayHId,
                     BedPrice = 0,
@@ -297,8 +297,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 9,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = chequePayH.ChequePrice,
                     BesPrice = 0,
@@ -321,8 +321,8 @@ namespace BLL
                     {
 
                         Person_ID = chequeRec.PersonID,
-                        Fix_ChequeRecStatus_ID = 1,
-                        Fix_RecordStatusType_ID = 1,
+                        Fix_ChequeRecStatus_ID = (byte)Fix_ChequeRecStatusType.Receive,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusTypeEnum.Confirmed,
                         FDate1 = chequeRec.FDate1,
                         FDate2 = chequeRec.FDate2,
                         MDate1 = chequeRec.MDate1,
@@ -347,7 +347,7 @@ namespace BLL
                     recH.ChequeRecD.Add(new ChequeRecD
                     {
                         ChequeRecH_ID = recH.RowID,
-                        Fix_ChequeRecStatus_ID = 1,
+                        Fix_ChequeRecStatus_ID = (byte)Fix_ChequeRecStatusType.Receive,
                         FDate = chequeRec.FDate1,
                         MDate = chequeRec.MDate1,
                         RowDesc = "دریافت چک",
@@ -364,8 +364,8 @@ namespace BLL
                     // a balanced pair within this cheque's document.
                     docDList.Add(new DocD
                     {
-                        Fix_Acc1_ID = 6,
-                        Fix_Acc2Type_ID = 0,
+                        Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaDaryaftani,
+                        Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                         BedPrice = recH.ChequePrice,
                         BesPrice = 0,
                         RowDesc = "دریافت چک شماره " + recH.PageSerial + " از " + recH.BankName + " " + recH.BranchName + " " + recH.AccountNumber,
@@ -374,8 +374,8 @@ namespace BLL
                     });
                     docDList.Add(new DocD
                     {
-                        Fix_Acc1_ID = 3,
-                        Fix_Acc2Type_ID = 1,
+                        Fix_Acc1_ID = (byte)Fix_Acc1Enum.PersonSanadAs,
+                        Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Person,
                         Acc2RowID = recH.Person_ID,
                         BedPrice = 0,
                         BesPrice = recH.ChequePrice,
@@ -386,7 +386,7 @@ namespace BLL
                     var docH = new DocH
                     {
 
-                        Fix_DocHType_ID = 7,
+                        Fix_DocHType_ID = (byte)Fix_DocHTypeEnum.ChequeReceive,
                         FinancialYear_ID = simpleDoc.FinancialYear_ID,
                         RelateRowID = recH.RowID,
                         FDate = chequeRec.FDate1,
@@ -402,8 +402,8 @@ namespace BLL
                 docDsListt.Add(new DocD
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 6,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.ChequaDaryaftani,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequeRecHId,
                     BedPrice = 0,
@@ -415,8 +415,8 @@ namespace BLL
                 docDsListt.Add(new DocD
                 {
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 9,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = chequeRec.ChequePrice,
                     BesPrice = 0,
@@ -431,18 +431,18 @@ namespace BLL
             if (estates.Count > 0)
             {
                 long docNo = 0;
-                if (_unitOfWork.EhDocHRepository.Exist(x => x.Fix_EhDocType_ID == 4 && x.FinancialYear_ID == financial))
+                if (_unitOfWork.EhDocHRepository.Exist(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == financial))
                 {
                     // The next asset document number is the highest existing number plus one. No
                     // match starts the count at 1; for example, existing 4 and 7 give 8. This
                     // query filters on type 4, but the header below is created with type 3.
-                    docNo = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == 4 && x.FinancialYear_ID == financial).Max(x => x.DocNo);
+                    docNo = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == financial).Max(x => x.DocNo);
                 }
                 // This is not used in this block.
                 var branch = _unitOfWork.BranchRepository.Get(x => x.RowID > 0).FirstOrDefault();
                 var ehdoch = new EhDocH
                 {
-                    Fix_EhDocType_ID = 3,
+                    Fix_EhDocType_ID = (byte)EhDocTypeEnum.Add,
                     Branch_ID = simpleDoc.Branch_ID,
                     FinancialYear_ID = (short)financial,
                     DocNo = ++docNo,
@@ -474,8 +474,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 14,
-                    Fix_Acc2Type_ID = 10,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayehDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.List,
                     Acc2RowID = 0,
                     BedPrice = estates.Sum(x => x.EstateValue),
                     BesPrice = 0,
@@ -487,8 +487,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 9,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = 0,
                     BesPrice = estates.Sum(x => x.EstateValue),
@@ -501,12 +501,12 @@ namespace BLL
             if (GoodModels.Count>0)
             {
                 long docNo = 0;
-                if (_unitOfWork.WhDocHRepository.Exist(x => x.Fix_WhDocType2_ID == 6 && x.Fix_WhDocType1_ID == 1&&x.FinancialYear_ID== financial))
+                if (_unitOfWork.WhDocHRepository.Exist(x => x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Beginning && x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive&&x.FinancialYear_ID== financial))
                 {
                     // The next warehouse document number is the highest existing number plus one,
                     // counted only within the given financial year. The filter uses type2 6, but
                     // the header below uses type2 7.
-                    docNo = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == 6 && x.Fix_WhDocType1_ID == 1 && x.FinancialYear_ID == financial).Max(x => x.DocNo);
+                    docNo = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Beginning && x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive && x.FinancialYear_ID == financial).Max(x => x.DocNo);
 
                 }
                 // This is not used in this block.
@@ -514,9 +514,9 @@ namespace BLL
                 var whdoch = new WhDocH
                 {
                     FinancialYear_ID = Convert.ToInt16(simpleDoc.FinancialYear_ID),
-                    Fix_RecordStatusType_ID = (byte)1,
-                    Fix_WhDocType1_ID = (byte)1,
-                    Fix_WhDocType2_ID = (byte)7,
+                    Fix_RecordStatusType_ID = (byte)RecordStatusTypeEnum.Confirmed,
+                    Fix_WhDocType1_ID = (byte)WhDocType1Enum.Receive,
+                    Fix_WhDocType2_ID = (byte)WhDocType2Enum.Initial,
                     Warehouse_ID = Convert.ToByte(GoodModels.FirstOrDefault().Warehouse_ID),
                     DocNo = ++docNo,
                     FDate = simpleDoc.FDate,
@@ -557,8 +557,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 18,
-                    Fix_Acc2Type_ID = 15,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.MojodyAvvaleDoreh,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.WhDoc,
                     Acc2RowID = 0,
                     BedPrice =(decimal)GoodModels.Sum(x=>x.ValueBasedOnSale).Value,
                     BesPrice = 0,
@@ -570,8 +570,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 9,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = 0,
                     BesPrice = (decimal)GoodModels.Sum(x=>x.ValueBasedOnSale).Value,
@@ -589,8 +589,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 13,
-                    Fix_Acc2Type_ID = 7,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.Sarmaye,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Partner,
                     Acc2RowID = capital.FinancierID,
                     BedPrice = 0,
                     BesPrice = capital.Price,
@@ -602,8 +602,8 @@ namespace BLL
                 {
 
                     Branch_ID = simpleDoc.Branch_ID,
-                    Fix_Acc1_ID = 9,
-                    Fix_Acc2Type_ID = 0,
+                    Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
+                    Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     BedPrice = capital.Price,
                     BesPrice = 0,
@@ -619,7 +619,7 @@ namespace BLL
             {
 
                 Branch_ID = simpleDoc.Branch_ID,
-                Fix_DocHType_ID = 25,
+                Fix_DocHType_ID = (byte)Fix_DocHTypeEnum.BeginingDocument,
                 FinancialYear_ID = simpleDoc.FinancialYear_ID,
                 RelateRowID = simpleDoc.RowID,
                 FDate = simpleDoc.FDate,
