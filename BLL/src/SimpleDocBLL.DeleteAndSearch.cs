@@ -207,18 +207,18 @@ namespace BLL
                             // Type 10 reads the debtor id from the expense-type table even though
                             // the comment calls it a coffer transfer. Changing the table changes
                             // which names appear.
-                            var coffer10 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);
-                            var coffer101 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);
-                            simpleDocModel.Debtor = coffer10.RowName;
-                            simpleDocModel.DebtorCode = coffer10.RowName;
-                            simpleDocModel.Creditor = coffer101.RowName;
-                            simpleDocModel.CreditorCode = coffer101.RowName;
+                            var expenseType10 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);
+                            var coffer10 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);
+                            simpleDocModel.Debtor = expenseType10.RowName;
+                            simpleDocModel.DebtorCode = expenseType10.RowName;
+                            simpleDocModel.Creditor = coffer10.RowName;
+                            simpleDocModel.CreditorCode = coffer10.RowName;
                             break;
                         case 11://سند ساده: انتقال از صندوق به بانک                           
-                            var coffer11 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);
+                            var expenseType11 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);
                             var account11 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Creditor);
-                            simpleDocModel.Debtor = coffer11.RowName;
-                            simpleDocModel.DebtorCode = coffer11.RowName;
+                            simpleDocModel.Debtor = expenseType11.RowName;
+                            simpleDocModel.DebtorCode = expenseType11.RowName;
                             simpleDocModel.Creditor = account11.RowName;
                             simpleDocModel.CreditorCode = account11.RowCode;
                             break;
@@ -241,141 +241,141 @@ namespace BLL
                         case 18://سند ساده: واریز نقدی
                             // Types 18 and 19 read the creditor as an income type and the debtor
                             // as a person or a bank account.
-                            var person18 = _unitOfWork.IncomeTypeRepository.GetById(item.AccID_Creditor);  //درآمد ها
-                            var person181 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
-                            simpleDocModel.Debtor = person181.RowName;
-                            simpleDocModel.DebtorCode = person181.RowCode;
-                            simpleDocModel.Creditor = person18.RowName;
-                            simpleDocModel.CreditorCode = person18.RowName;
+                            var incomeType18 = _unitOfWork.IncomeTypeRepository.GetById(item.AccID_Creditor);  //درآمد ها
+                            var person18 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
+                            simpleDocModel.Debtor = person18.RowName;
+                            simpleDocModel.DebtorCode = person18.RowCode;
+                            simpleDocModel.Creditor = incomeType18.RowName;
+                            simpleDocModel.CreditorCode = incomeType18.RowName;
                             break;
                         case 19://سند ساده: واریز بانکی
-                            var person19 = _unitOfWork.IncomeTypeRepository.GetById(item.AccID_Creditor);  //درآمد ها
-                            var person191 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
-                            simpleDocModel.Debtor = person191.RowName;
-                            simpleDocModel.DebtorCode = person191.RowCode;
-                            simpleDocModel.Creditor = person19.RowName;
-                            simpleDocModel.CreditorCode = person19.RowName;
+                            var incomeType19 = _unitOfWork.IncomeTypeRepository.GetById(item.AccID_Creditor);  //درآمد ها
+                            var account19 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
+                            simpleDocModel.Debtor = account19.RowName;
+                            simpleDocModel.DebtorCode = account19.RowCode;
+                            simpleDocModel.Creditor = incomeType19.RowName;
+                            simpleDocModel.CreditorCode = incomeType19.RowName;
                             break;
                         case 20://سند ساده: برداشت نقدی
-                            var person20 = _unitOfWork.CofferRepository.GetById(item.AccID_Debtor);  //صندوق ها
-                            var person201 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //اشخاص
-                            simpleDocModel.Debtor = person20.RowName;
-                            simpleDocModel.DebtorCode = person20.RowName;
-                            simpleDocModel.CreditorCode = person201.RowCode;
-                            simpleDocModel.Creditor = person201.RowName;
+                            var coffer20 = _unitOfWork.CofferRepository.GetById(item.AccID_Debtor);  //صندوق ها
+                            var person20 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //اشخاص
+                            simpleDocModel.Debtor = coffer20.RowName;
+                            simpleDocModel.DebtorCode = coffer20.RowName;
+                            simpleDocModel.CreditorCode = person20.RowCode;
+                            simpleDocModel.Creditor = person20.RowName;
                             break;
                         case 21://سند ساده: برداشت بانکی
-                            var person21 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
-                            var person211 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //اشخاص
-                            simpleDocModel.Debtor = person21.RowName;
-                            simpleDocModel.DebtorCode = person21.RowCode;
-                            simpleDocModel.CreditorCode = person211.RowCode;
-                            simpleDocModel.Creditor = person211.RowName;
+                            var account21 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
+                            var person21 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //اشخاص
+                            simpleDocModel.Debtor = account21.RowName;
+                            simpleDocModel.DebtorCode = account21.RowCode;
+                            simpleDocModel.CreditorCode = person21.RowCode;
+                            simpleDocModel.Creditor = person21.RowName;
                             break;
                         case 22://سند ساده: پرداخت نقدی
-                            var person22 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);  //صندوق ها
-                            var person221 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
-                            simpleDocModel.Creditor = person22.RowName;
-                            simpleDocModel.CreditorCode = person22.RowName;
+                            var coffer22 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);  //صندوق ها
+                            var person22 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
+                            simpleDocModel.Creditor = coffer22.RowName;
+                            simpleDocModel.CreditorCode = coffer22.RowName;
                             // In types 22, 23, 33 and 34 the person side may be missing and falls
                             // back to an empty string. In the other cases a missing row throws,
                             // and the catch returns the partly filled model.
-                            simpleDocModel.Debtor = person221?.RowName ?? "";
-                            simpleDocModel.DebtorCode = person221?.RowCode ?? "";
+                            simpleDocModel.Debtor = person22?.RowName ?? "";
+                            simpleDocModel.DebtorCode = person22?.RowCode ?? "";
                             break;
                         case 23://سند ساده: پرداخت بانکی
-                            var person23 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Creditor);  //بانک ها
-                            var person231 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص بانک ها
-                            simpleDocModel.Creditor = person23.RowName;
-                            simpleDocModel.CreditorCode = person23.RowCode;
-                            simpleDocModel.Debtor = person231?.RowName ?? "";
-                            simpleDocModel.DebtorCode = person231?.RowCode ?? "";
+                            var account23 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Creditor);  //بانک ها
+                            var person23 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص بانک ها
+                            simpleDocModel.Creditor = account23.RowName;
+                            simpleDocModel.CreditorCode = account23.RowCode;
+                            simpleDocModel.Debtor = person23?.RowName ?? "";
+                            simpleDocModel.DebtorCode = person23?.RowCode ?? "";
                             break;
                         case 25://سند ساده: واریز اسناد به خزانه
                         // Type 36 shares the person-to-treasury mapping of type 25, and type 35
                         // shares the treasury-to-person mapping of type 26.
                         case 36://دریافت از کارت به سند خزانه
                             var person25 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
-                            var person251 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
+                            var treasury25 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
                             simpleDocModel.Debtor = person25.RowName;
                             simpleDocModel.DebtorCode = person25.RowCode;
-                            simpleDocModel.Creditor = person251.RowName;
-                            simpleDocModel.CreditorCode = person251.RowName;
+                            simpleDocModel.Creditor = treasury25.RowName;
+                            simpleDocModel.CreditorCode = treasury25.RowName;
                             break;
                         case 26://سند ساده: برداشت اسناد از خزانه
                         case 35://واریز از سند خزانه به کارت
                             var person26 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //اشخاص
-                            var person261 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
-                            simpleDocModel.Debtor = person261.RowName;
-                            simpleDocModel.DebtorCode = person261.RowName;
+                            var treasury26 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
+                            simpleDocModel.Debtor = treasury26.RowName;
+                            simpleDocModel.DebtorCode = treasury26.RowName;
                             simpleDocModel.Creditor = person26.RowName;
                             simpleDocModel.CreditorCode = person26.RowCode;
                             break;
                         case 27://سند ساده: واریز بانکی به خزانه
-                            var person27 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
-                            var person271 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
-                            simpleDocModel.Debtor = person27.RowName;
-                            simpleDocModel.DebtorCode = person27.RowCode;
-                            simpleDocModel.Creditor = person271.RowName;
-                            simpleDocModel.CreditorCode = person271.RowName;
+                            var account27 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Debtor);  //بانک ها
+                            var treasury27 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
+                            simpleDocModel.Debtor = account27.RowName;
+                            simpleDocModel.DebtorCode = account27.RowCode;
+                            simpleDocModel.Creditor = treasury27.RowName;
+                            simpleDocModel.CreditorCode = treasury27.RowName;
                             break;
                         case 28://سند ساده: واریز بانکی در خزانه
-                            var person28 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
-                            var person281 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Creditor);  //بانک ها
-                            simpleDocModel.Debtor = person28.RowName;
-                            simpleDocModel.DebtorCode = person28.RowName;
-                            simpleDocModel.Creditor = person281.RowName;
-                            simpleDocModel.CreditorCode = person281.RowCode;
+                            var treasury28 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
+                            var account28 = _unitOfWork.BankAccountRepository.GetById(item.AccID_Creditor);  //بانک ها
+                            simpleDocModel.Debtor = treasury28.RowName;
+                            simpleDocModel.DebtorCode = treasury28.RowName;
+                            simpleDocModel.Creditor = account28.RowName;
+                            simpleDocModel.CreditorCode = account28.RowCode;
                             break;
                         case 29://سند ساده: واریز نقدی در خزانه
-                            var person29 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);  //هزینه
-                            var person291 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
-                            simpleDocModel.Debtor = person29.RowName;
-                            simpleDocModel.DebtorCode = person29.RowName;
-                            simpleDocModel.Creditor = person291.RowName;
-                            simpleDocModel.CreditorCode = person291.RowName;
+                            var expenseType29 = _unitOfWork.ExpenseTypeRepository.GetById(item.AccID_Debtor);  //هزینه
+                            var treasury29 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
+                            simpleDocModel.Debtor = expenseType29.RowName;
+                            simpleDocModel.DebtorCode = expenseType29.RowName;
+                            simpleDocModel.Creditor = treasury29.RowName;
+                            simpleDocModel.CreditorCode = treasury29.RowName;
                             break;
                         case 30://سند ساده: واریز نقدی در خزانه
-                            var person30 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
-                            var person301 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);  //صندوق
-                            simpleDocModel.Debtor = person30.RowName;
-                            simpleDocModel.DebtorCode = person30.RowName;
-                            simpleDocModel.Creditor = person301.RowName;
-                            simpleDocModel.CreditorCode = person301.RowName;
+                            var treasury30 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه
+                            var coffer30 = _unitOfWork.CofferRepository.GetById(item.AccID_Creditor);  //صندوق
+                            simpleDocModel.Debtor = treasury30.RowName;
+                            simpleDocModel.DebtorCode = treasury30.RowName;
+                            simpleDocModel.Creditor = coffer30.RowName;
+                            simpleDocModel.CreditorCode = coffer30.RowName;
                             break;
                         case 31://سند ساده: واریز صندوق در خزانه
-                            var person31 = _unitOfWork.CofferRepository.GetById(item.AccID_Debtor);  //صندوق
-                            var person311 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
-                            simpleDocModel.Debtor = person31.RowName;
-                            simpleDocModel.DebtorCode = person31.RowName;
-                            simpleDocModel.Creditor = person311.RowName;
-                            simpleDocModel.CreditorCode = person311.RowName;
+                            var coffer31 = _unitOfWork.CofferRepository.GetById(item.AccID_Debtor);  //صندوق
+                            var treasury31 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه
+                            simpleDocModel.Debtor = coffer31.RowName;
+                            simpleDocModel.DebtorCode = coffer31.RowName;
+                            simpleDocModel.Creditor = treasury31.RowName;
+                            simpleDocModel.CreditorCode = treasury31.RowName;
                             break;
                         case 32://سند ساده: واریز اسناد در خزانه
                             // Type 32 reads both ids from the treasury table, as source and
                             // destination.
-                            var person32 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه مبدا
-                            var person321 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه مقصد
-                            simpleDocModel.Debtor = person32.RowName;
-                            simpleDocModel.DebtorCode = person32.RowName;
-                            simpleDocModel.Creditor = person321.RowName;
-                            simpleDocModel.CreditorCode = person321.RowName;
+                            var treasury32 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه مبدا
+                            var treasury321 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه مقصد
+                            simpleDocModel.Debtor = treasury32.RowName;
+                            simpleDocModel.DebtorCode = treasury32.RowName;
+                            simpleDocModel.Creditor = treasury321.RowName;
+                            simpleDocModel.CreditorCode = treasury321.RowName;
                             break;
                         case 33://سند ساده: واریز به کارت
-                            var person33 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه مبدا
-                            var person331 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //شخص
-                            simpleDocModel.Debtor = person33?.RowName??"";
-                            simpleDocModel.DebtorCode = person33?.RowName??"";
-                            simpleDocModel.CreditorCode = person331?.RowCode ?? "";
-                            simpleDocModel.Creditor = person331?.RowName ?? "";
+                            var treasury33 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Debtor);  //خزانه مبدا
+                            var person33 = _unitOfWork.PersonRepository.GetById(item.AccID_Creditor);  //شخص
+                            simpleDocModel.Debtor = treasury33?.RowName??"";
+                            simpleDocModel.DebtorCode = treasury33?.RowName??"";
+                            simpleDocModel.CreditorCode = person33?.RowCode ?? "";
+                            simpleDocModel.Creditor = person33?.RowName ?? "";
                             break;
                         case 34://دریافت از کارت
-                            var person34 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه مبدا
-                            var person341 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
-                            simpleDocModel.Creditor = person34.RowName;
-                            simpleDocModel.CreditorCode = person34.RowName;
-                            simpleDocModel.Debtor = person341?.RowName??"";
-                            simpleDocModel.DebtorCode = person341?.RowCode ?? "";
+                            var treasury34 = _unitOfWork.TreasuryRepository.GetById(item.AccID_Creditor);  //خزانه مبدا
+                            var person34 = _unitOfWork.PersonRepository.GetById(item.AccID_Debtor);  //اشخاص
+                            simpleDocModel.Creditor = treasury34.RowName;
+                            simpleDocModel.CreditorCode = treasury34.RowName;
+                            simpleDocModel.Debtor = person34?.RowName??"";
+                            simpleDocModel.DebtorCode = person34?.RowCode ?? "";
                             break;
                     }
                 }
