@@ -250,7 +250,7 @@ namespace BLL
 
                     // The cheque page, its book and the bank account are read only to build
                     // descriptions. A page id with no row would throw here.
-                    var chequepagepage = _unitOfWork.ChequeBookPageRepository.GetById(cheque.ChequeBookPage_ID);
+                    var page = _unitOfWork.ChequeBookPageRepository.GetById(cheque.ChequeBookPage_ID);
                     // Payment entry for the cheque itself: the person is debited and
                     // ChequaPerdakht is credited for the full price.
                     var newdocds = new List<DocD>()
@@ -262,7 +262,7 @@ namespace BLL
                             Acc2RowID = cheque.Person_ID,
                             BedPrice = cheque.ChequePrice,
                             BesPrice = 0,
-                            RowDesc = string.Format("پرداخت چک شماره {0} از {1}", chequepagepage.PageSerial, chequepagepage.ChequeBook.BankAccount.RowName),
+                            RowDesc = string.Format("پرداخت چک شماره {0} از {1}", page.PageSerial, page.ChequeBook.BankAccount.RowName),
                             Branch_ID = cheque.Branch_ID,
                             UniqueIdentifierValue = Guid.NewGuid(),
                             DocRowDesc = cheque.RowDesc
@@ -273,7 +273,7 @@ namespace BLL
                             Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                             BedPrice = 0,
                             BesPrice = cheque.ChequePrice,
-                            RowDesc = string.Format("پرداخت چک شماره {0} از {1}", chequepagepage.PageSerial, chequepagepage.ChequeBook.BankAccount.RowName),
+                            RowDesc = string.Format("پرداخت چک شماره {0} از {1}", page.PageSerial, page.ChequeBook.BankAccount.RowName),
                             Branch_ID = cheque.Branch_ID,
                             UniqueIdentifierValue = Guid.NewGuid(),
                             DocRowDesc = cheque.RowDesc
@@ -289,7 +289,7 @@ namespace BLL
                         RelateRowID = cheque.RowID,
                         FDate = cheque.FDate1,
                         MDate = cheque.MDate1,
-                        RowDesc = string.Format("پرداخت چک شماره {0} از {1}", chequepagepage.PageSerial, chequepagepage.ChequeBook.BankAccount.RowName),
+                        RowDesc = string.Format("پرداخت چک شماره {0} از {1}", page.PageSerial, page.ChequeBook.BankAccount.RowName),
                         Branch_ID = cheque.Branch_ID,
                         DocD = newdocds,
                         UniqueIdentifierValue = Guid.NewGuid()

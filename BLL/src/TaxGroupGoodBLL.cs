@@ -65,7 +65,7 @@ namespace BLL
             int condition, string text, string between1, string between2, bool? isActive)
         {
             // Holds the search text as a number so AllRows can compare it with TaxPercent.
-            var forConvertNumberJustForForeach = 0.0;
+            var searchNumber = 0.0;
 
             StringSearch stringCondition = (StringSearch)condition;
             NumericSearch numericCondition = (NumericSearch)condition;
@@ -90,7 +90,7 @@ namespace BLL
             }
 
             // If the text is not numeric, AllRows skips the tax percent comparison.
-            var isNumeric = double.TryParse(text.CurrencyToString(), out forConvertNumberJustForForeach);
+            var isNumeric = double.TryParse(text.CurrencyToString(), out searchNumber);
 
             var propertyInfo = typeof(TaxGroupGoodModel).GetProperty(field);
             switch (field)
@@ -101,7 +101,7 @@ namespace BLL
                     // A text such as "9" matches a name or description containing it, or a tax
                     // percent of exactly 9.
                     listOfResult = listOfResult.Where(x => x.TaxGroupGoodName.Contains(text)
-                    || (x.Description != null && x.Description.Contains(text)) || (isNumeric && x.TaxPercent == forConvertNumberJustForForeach)).ToList();
+                    || (x.Description != null && x.Description.Contains(text)) || (isNumeric && x.TaxPercent == searchNumber)).ToList();
                     break;
                 default:
                     listOfResult = FilterData<TaxGroupGoodModel>.Filter(stringOrNumeric
