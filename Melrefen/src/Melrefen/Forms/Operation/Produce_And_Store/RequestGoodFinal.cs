@@ -430,12 +430,12 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
             var id = Convert.ToInt64(dgvGoodsTransfer.GetFocusedRowCellValue("ID"));
             using (var up=new DBAL.UnitOfWork())
             {
-                var id1 = up.ShiftDocHRepository.GetById(id);
-                if (id1 == null)
+                var shiftDocH = up.ShiftDocHRepository.GetById(id);
+                if (shiftDocH == null)
                 {
                     return;
                 }
-                if (id1.Steps == 4 && formtypes== 2)
+                if (shiftDocH.Steps == 4 && formtypes== 2)
                 {
                     Control frmDocumentTransferGoodsBetweenStore = new FrmAddDocumentTransferGoodsBetweenStore((int)id, null, 2);
 
@@ -443,7 +443,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                     frmDocumentTransferGoodsBetweenStore.Text = "مشاهده سند انتقال کالا بین انبارها";
                     frmDocumentTransferGoodsBetweenStore.Show();
                 }
-                else if (id1.Steps == 4 && formtypes == 1)
+                else if (shiftDocH.Steps == 4 && formtypes == 1)
                 {
                     Control frmDocumentTransferGoodsBetweenStore = new FinalCheckForm((int)id,this);
 
@@ -452,7 +452,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                 }
                 else
                 {
-                    if (id1.Steps == 3)
+                    if (shiftDocH.Steps == 3)
                     {
                         if (lantanex.Show("آیا میخواهید این درخواست را مجددا با انجام اصلاحات ارسال نمایید؟", "", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
                         {
@@ -477,7 +477,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                             return;
                         }
                     }
-                    if ((id1.Steps == 1 || id1.Steps==3) && formtypes == 2)
+                    if ((shiftDocH.Steps == 1 || shiftDocH.Steps==3) && formtypes == 2)
                     {
                         using (var u = new UnitOfWork())
                         {
@@ -489,7 +489,7 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
                             Reqfrm.Show();
                         }
                     }
-                    else if (id1.Steps == 1 && formtypes == 1)
+                    else if (shiftDocH.Steps == 1 && formtypes == 1)
                     {
                          FinalCheckForm frmseeacceptform = new FinalCheckForm((int)id, this);
                         frmseeacceptform.Show();
