@@ -246,8 +246,8 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
         private void repositoryItemButtonDelete_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             int ix = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("Index"));
-            var goodName = GoodForGrids.FirstOrDefault(x => x.Index == ix);
-            if (LantaNexForTouch.Show($"آیا از حذف {goodName.ProductName} مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
+            var good = GoodForGrids.FirstOrDefault(x => x.Index == ix);
+            if (LantaNexForTouch.Show($"آیا از حذف {good.ProductName} مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
             {
 
                 GoodForGrids.Remove(GoodForGrids.FirstOrDefault(x => x.Index == ix));
@@ -497,11 +497,11 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
             var unitPrice = Convert.ToDecimal(dgvGoods.GetRowCellValue(i, "UnitPrice"));
             decimal discountPersent = Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("DiscountPercent")) / 100;
             var consumerPrice = Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("ConsumerPrice"));
-            var ss = Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("DiscountAmount"));
+            var discountAmount = Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("DiscountAmount"));
             decimal discount = 0;
             if (discountPersent == 0)
             {
-                discount = ss;
+                discount = discountAmount;
             }
             else
             {
