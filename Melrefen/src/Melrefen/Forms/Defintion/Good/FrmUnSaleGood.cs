@@ -300,7 +300,7 @@ namespace Melrefen.Forms.Defintion.Good
                 rowposition = dgvGoods.FocusedRowHandle;
 
                 DBAL.Good good = unitOfWork.GoodRepository.GetById(id);
-                int? Genso = good.InsertedBy;
+                int? insertedBy = good.InsertedBy;
                 if (!allowdAccesses.Contains(8002))
 
                 {
