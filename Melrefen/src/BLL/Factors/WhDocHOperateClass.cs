@@ -138,10 +138,10 @@ namespace BLL.Factors
                 pm9.Value = Convert.ToInt32(whDocH.SettlePrice);
 
                 SqlParameter pm16 = new SqlParameter("@sumincrease", SqlDbType.Money);
-                pm16.Value = Convert.ToInt32(0);
+                pm16.Value = 0;
 
                 SqlParameter pm17 = new SqlParameter("@sumdecrease", SqlDbType.Money);
-                pm17.Value = Convert.ToInt32(0);
+                pm17.Value = 0;
 
 
                 cmd.Parameters.Add(pm1);

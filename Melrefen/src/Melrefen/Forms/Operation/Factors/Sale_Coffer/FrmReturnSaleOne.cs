@@ -219,9 +219,9 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
         private void Numbers(object sender, EventArgs e)
         {
             var button = sender as SimpleButton;
-            if (!(txtBarcode.Text.Contains(".") && button.Text.ToString() == "."))
+            if (!(txtBarcode.Text.Contains(".") && button.Text == "."))
             {
-                this.txtBarcode.Text += button.Text.ToString();
+                this.txtBarcode.Text += button.Text;
             }
             txtBarcode.Focus();
             txtBarcode.SelectionStart = txtBarcode.Text.Length;
