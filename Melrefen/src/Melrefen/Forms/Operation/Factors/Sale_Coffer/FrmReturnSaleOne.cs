@@ -349,7 +349,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
             var FinancialYearID = unitOfWork.WhDocHRepository.GetById(whDocHID).FinancialYear_ID;
             for (int i = 0; i < dgvGoods.RowCount; i++)
             {
-                WhDocDBLL placOfSellDBLL = new WhDocDBLL(unitOfWork);
+                WhDocDBLL whDocDBLL = new WhDocDBLL(unitOfWork);
                 WhDocD whDocD = new WhDocD()
                 {
                     FinancialYear_ID = FinancialYearID,
@@ -373,7 +373,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     
                     SaleUnitPrice = Convert.ToDecimal(dgvGoods.GetRowCellValue(i, "UnitPrice")),
                 };
-                placOfSellDBLL.InsertWhDocD(whDocD);
+                whDocDBLL.InsertWhDocD(whDocD);
             }
         }
 
