@@ -720,7 +720,7 @@ namespace Melrefen.Forms.Operation.Financial
         //حذف پرداخت های برای قسط ها
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            long sublist = Convert.ToInt64(gridView1.GetFocusedRowCellValue("id"));
+            long subLoanId = Convert.ToInt64(gridView1.GetFocusedRowCellValue("id"));
 
             if (lantanex.Show("آیا از حذف پرداخت ها برای این قسط مطمئن هستید؟", "", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
             {
@@ -728,14 +728,14 @@ namespace Melrefen.Forms.Operation.Financial
                 {
                     uw.BeginTransaction();
                     
-                    var subloan = uw.LoanRepository.getsubloan(sublist).FirstOrDefault();
+                    var subloan = uw.LoanRepository.getsubloan(subLoanId).FirstOrDefault();
 
                     var docd = uw.DocDRepository.Get(x => x.RelateRowID == subloan.RowID);
                     var firstDocd = docd.FirstOrDefault();
                     var doch = firstDocd == null ? null : uw.DocHRepository.Get(x => x.RowID == firstDocd.DocH_ID).FirstOrDefault();
                         
 
-                    var paymentlist = uw.LoanPaymentRepository.Get(x => x.Slid == sublist);
+                    var paymentlist = uw.LoanPaymentRepository.Get(x => x.Slid == subLoanId);
                   
 
                     if (doch != null)
