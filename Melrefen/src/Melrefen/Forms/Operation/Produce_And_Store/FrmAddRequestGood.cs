@@ -674,9 +674,9 @@ namespace Melrefen.Forms.Operation.Produce_And_Store
 
         private void cboGoalStore_EditValueChanged(object sender, EventArgs e)
         {
-            var good = cboGoalStore.GetSelectedDataRow() as lists;
+            var goalWarehouse = cboGoalStore.GetSelectedDataRow() as lists;
 
-            GoalWarehouseID = good.RowID;
+            GoalWarehouseID = goalWarehouse.RowID;
         }
 
         private void cboSourceStore_EditValueChanged(object sender, EventArgs e)
