@@ -345,7 +345,7 @@ namespace Melrefen.Forms.Defintion.Good
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
                 dgvGoods.ShowLoadingPanel();
-                GoodBLL countryBLL = new GoodBLL(unitOfWork);
+                GoodBLL goodBLL = new GoodBLL(unitOfWork);
                 int whtypes = 0;
                 switch (whtype)
                 {
@@ -382,7 +382,7 @@ namespace Melrefen.Forms.Defintion.Good
                     await Task.Run(() =>
                     {
 
-                        goodForGrids = countryBLL.GetunsaleGoodByAllConditions(stringOrNumeric, field, searchIndex2, false, searchText, between1, between2, fromDateValue, toDateValue, dateValue1, dateValue2, Active, Barcode, CategoryID, whtypes).OrderBy(x => x.ID).ToList();
+                        goodForGrids = goodBLL.GetunsaleGoodByAllConditions(stringOrNumeric, field, searchIndex2, false, searchText, between1, between2, fromDateValue, toDateValue, dateValue1, dateValue2, Active, Barcode, CategoryID, whtypes).OrderBy(x => x.ID).ToList();
 
                     });
 
