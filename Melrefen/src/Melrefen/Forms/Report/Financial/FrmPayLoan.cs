@@ -49,16 +49,16 @@ namespace Melrefen.Forms.Report.Financial
         {
             using (UnitOfWork _unitOfWork = new UnitOfWork())
             {
-                DateTime d =
+                DateTime fromDate =
                        new DateTime(DateTimePickerX1.Value.Value.Year, DateTimePickerX1.Value.Value.Month, DateTimePickerX1.Value.Value.Day, 0, 0, 0);
-                DateTime g =
+                DateTime toDate =
                    new DateTime(DateTimePickerX2.Value.Value.Year, DateTimePickerX2.Value.Value.Month, DateTimePickerX2.Value.Value.Day, 0, 0, 0);
                 if (cboGenter.SelectedIndex == 0)
                 {
 
                     if (PersonID == 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -120,7 +120,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID == 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -151,7 +151,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -213,7 +213,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -246,7 +246,7 @@ namespace Melrefen.Forms.Report.Financial
                 {
                     if (PersonID == 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -308,7 +308,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID == 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -339,7 +339,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -401,7 +401,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -434,7 +434,7 @@ namespace Melrefen.Forms.Report.Financial
                 {
                     if (PersonID == 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -496,7 +496,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID == 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydate(d, g).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydate(fromDate, toDate).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -527,7 +527,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && checkEdit1.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
@@ -589,7 +589,7 @@ namespace Melrefen.Forms.Report.Financial
 
                     if (PersonID != 0 && !checkEdit1.Checked && !checkEdit2.Checked)
                     {
-                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(d, g, PersonID).Select(x => new LoanPayList
+                        var list = _unitOfWork.LoanRepository.getsubloanbydateperson(fromDate, toDate, PersonID).Select(x => new LoanPayList
                         {
                             date = x.Fdate,
                             kol = (long)x.KolPrice,
