@@ -23,7 +23,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         private void simpleButton2_Click(object sender, EventArgs e)
         {
-            short user = Convert.ToInt16(Variable.UserId);
+            short user = Variable.UserId;
             DateTime now = DateTime.Now;
             FrmAddFinancialDocuments FrmAddFinancialDocuments1 = new FrmAddFinancialDocuments(10, 0, now, 1, user);
             FrmAddFinancialDocuments1.ShowDialog();
@@ -32,7 +32,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            short user = Convert.ToInt16(Variable.UserId);
+            short user = Variable.UserId;
             DateTime now = DateTime.Now;
             FrmAddFinancialDocuments FrmAddFinancialDocuments1 = new FrmAddFinancialDocuments(2, 0, now, 1, user);
             FrmAddFinancialDocuments1.ShowDialog();
@@ -40,7 +40,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         private void btnInsertReturnGood_Click(object sender, EventArgs e)
         {
-            short user = Convert.ToInt16(Variable.UserId);
+            short user = Variable.UserId;
             DateTime now = DateTime.Now;
             FrmAddFinancialDocuments FrmAddFinancialDocuments1 = new FrmAddFinancialDocuments(42, 0, now, 1, user);
             FrmAddFinancialDocuments1.ShowDialog();
@@ -94,7 +94,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         private void reciveperson_Click(object sender, EventArgs e)
         {
-            short user = Convert.ToInt16(Variable.UserId);
+            short user = Variable.UserId;
             DateTime now = DateTime.Now;
             FrmAddFinancialDocuments FrmAddFinancialDocuments1 = new FrmAddFinancialDocuments(1, 0, now, 1, user);
             FrmAddFinancialDocuments1.ShowDialog();
@@ -102,7 +102,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         private void recivepersoncard_Click(object sender, EventArgs e)
         {
-            short user = Convert.ToInt16(Variable.UserId);
+            short user = Variable.UserId;
             DateTime now = DateTime.Now;
             FrmAddFinancialDocuments FrmAddFinancialDocuments1 = new FrmAddFinancialDocuments(13, 0, now, 1, user);
             FrmAddFinancialDocuments1.ShowDialog();
