@@ -185,7 +185,7 @@ namespace Melrefen
                             documentsForEdit.FactorsSeeing(DocID);
                             break;
                         case 5:
-                            documentsForEdit.ChequePaySeeing((int)DocID);
+                            documentsForEdit.ChequePaySeeing(DocID);
                             break;
                         case 7:
                         case 8:
@@ -194,7 +194,7 @@ namespace Melrefen
                         case 11:
                         case 12:
                         case 13:
-                            documentsForEdit.ChequeRecSeeing((int)DocID);
+                            documentsForEdit.ChequeRecSeeing(DocID);
                             break;
                         // Simple documents need their subtype id, so the record is fetched by
                         // DocID through a separate unit of work before the viewer opens.
@@ -202,7 +202,7 @@ namespace Melrefen
                             using (DBAL.UnitOfWork u = new UnitOfWork())
                             {
                                 byte Fix_SimpleDocType_ID = u.SimpleDocRepository.GetById(DocID).Fix_SimpleDocType_ID;
-                                documentsForEdit.SimpleDocSeeing((int)DocID, Fix_SimpleDocType_ID);
+                                documentsForEdit.SimpleDocSeeing(DocID, Fix_SimpleDocType_ID);
                             }
                             break;
                     }
@@ -550,10 +550,10 @@ namespace Melrefen
                             documentsForEdit.FactorsEdit(DocID, null);
                             break;
                         case 5:
-                            documentsForEdit.ChequePayEdit((int)DocID, null);
+                            documentsForEdit.ChequePayEdit(DocID, null);
                             break;
                         case 7:
-                            documentsForEdit.ChequeRecEdit((int)DocID, null);
+                            documentsForEdit.ChequeRecEdit(DocID, null);
                             break;
                         case 8:
                         case 9:
@@ -561,11 +561,11 @@ namespace Melrefen
                         case 11:
                         case 12:
                         case 13:
-                            documentsForEdit.ChequeRecSeeing((int)DocID);
+                            documentsForEdit.ChequeRecSeeing(DocID);
                             break;
                         case 14:
                             byte Fix_SimpleDocType_ID = u.SimpleDocRepository.GetById(DocID).Fix_SimpleDocType_ID;
-                            documentsForEdit.SimpleDocEdit((int)DocID, Fix_SimpleDocType_ID, null);
+                            documentsForEdit.SimpleDocEdit(DocID, Fix_SimpleDocType_ID, null);
                             break;
                     }
                 }

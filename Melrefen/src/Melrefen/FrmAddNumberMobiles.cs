@@ -24,7 +24,7 @@ namespace Melrefen
                     MobileForSMS = txtMobile.Text,
                     IsActive = chkIsActive.Checked,
                     RowDesc = txtDesc.Text,
-                    InsertedBy = (short)Variable.UserId,
+                    InsertedBy = Variable.UserId,
                     FDateInsert = DateTime.Now.ToShamsi(),
                     FTimeInsert = DateTime.Now.ToString("HH:mm"),
                     InsertServerDateTime = unitOfWork.MobileDatabaseRepository.GetServerDateTime(),

@@ -105,7 +105,7 @@ namespace Melrefen
         {
             if (!(dgvRows.GetRow(dgvRows.FocusedRowHandle) is PersonCategoriesModel row))
                 return;
-            ID = (int)row.RowID;
+            ID = row.RowID;
             txtName.Text = row.RowName;
             txtDescription.Text = row.RowDesc;
             cbActive.Checked = row.IsActive;

@@ -708,7 +708,7 @@ namespace Melrefen
             ? Converting.ToShamsi((DateTime)this.dtInsertFactor.Value)
             : "";
                     ehDocHModel.MDate =(DateTime) this.dtInsertFactor.Value;
-                    ehDocHModel.EhDocTypeID = (byte)EhDocTypeID;                  
+                    ehDocHModel.EhDocTypeID = EhDocTypeID;                  
                     ehDocHModel.EstateLocationID = EstateLocationId;
                     ehDocHModel.DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text);
                     // Amounts are shown with thousands separators (N0), so they are parsed with
@@ -753,7 +753,7 @@ namespace Melrefen
                             : "",
                         MDate = (DateTime)this.dtInsertFactor.Value,
                         FinancialYear_ID = Variable.FinancialYearID,
-                        Fix_EhDocType_ID = (byte)EhDocTypeID,                     
+                        Fix_EhDocType_ID = EhDocTypeID,                     
                         EstateLocation_ID = EstateLocationId,
                         DiscountPercent = Convert.ToDouble(txtDiscountPercent.Text),
                         DiscountPrice = decimal.TryParse(txtDiscountPrice.Text, NumberStyles.AllowThousands, CultureInfo.InstalledUICulture, out var discountPrice) ? discountPrice : 0,
