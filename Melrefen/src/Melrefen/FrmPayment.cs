@@ -184,7 +184,7 @@ namespace Melrefen
                     // The remainder is read back from the "N0"-formatted text box, so it depends
                     // on the current culture parsing the group separators that ToString("N0")
                     // wrote.
-                    var vm = Convert.ToDecimal(txtRemainder.Text);
+                    var remainder = Convert.ToDecimal(txtRemainder.Text);
                     bool SalesOnCredit = false;
                     var person = unitOfWork.PersonRepository.GetById(PersonID);
                     if (person == null)
@@ -194,17 +194,17 @@ namespace Melrefen
                         return;
                     }
                     decimal currentPersonRemainderDept = unitOfWork.PersonRepository.GetPersonRemainder(PersonID, Variable.FinancialYearID)?.Remainder ?? 0;
-                    var vfs = person.CreditLimitPrice ?? 0;
+                    var creditLimit = person.CreditLimitPrice ?? 0;
                     decimal definitiveCreditLimit = 0;
                     // Available credit is the limit minus the person's existing debt, floored at
                     // 0. Example: limit 10,000,000 and debt 7,500,000 give 2,500,000; debt
                     // 12,000,000 gives 0.
-                    if (vfs > currentPersonRemainderDept)
-                        definitiveCreditLimit = vfs - currentPersonRemainderDept;
+                    if (creditLimit > currentPersonRemainderDept)
+                        definitiveCreditLimit = creditLimit - currentPersonRemainderDept;
                     // Credit sale is offered only when the person allows it and something is still
                     // unpaid; declining the offer aborts the save and clears Processing so the
                     // cashier can add more payments.
-                    if (person.CreditSelling == true && vm > 0)
+                    if (person.CreditSelling == true && remainder > 0)
                     {
                         string strDefinitiveCreditLimit = person.CreditLimitPrice > 0 ? "\n\nمیزان باقی‌مانده اعتبار بدهی شخص: " + definitiveCreditLimit.ToString("N0") : "";
                         if (LantaNexForTouch.Show("امکان فروش اعتباری برای شخص انتخاب شده وجود دارد. آیا می‌خواهید فروش به صورت اعتباری انجام شود؟" + strDefinitiveCreditLimit, "هشدار", MessageBoxButtonYesNo.YesNo, Models.MessageBoxIconYesNo.Question) == DialogResult.Yes)
@@ -220,7 +220,7 @@ namespace Melrefen
                     // The save proceeds only when payments cover the total (remainder zero or
                     // negative, meaning change is due) or a credit sale was accepted; otherwise
                     // the unpaid amount is reported.
-                    if (vm <= 0 || SalesOnCredit)
+                    if (remainder <= 0 || SalesOnCredit)
                     {
                         if (SalesOnCredit)
                         {
