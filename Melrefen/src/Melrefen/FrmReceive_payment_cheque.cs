@@ -215,7 +215,7 @@ namespace Melrefen
             // thrown inside it.
             using (DBAL.UnitOfWork Db = new DBAL.UnitOfWork())
             {
-                BLL.ChequeRecHBLL ccb = new BLL.ChequeRecHBLL(Db);
+                BLL.ChequeRecHBLL chequeRecHBLL = new BLL.ChequeRecHBLL(Db);
                 // The fields of cboSearch in its order; without the date item (an unknown title)
                 // every later index moves down by one.
                 var fields = new System.Collections.Generic.List<string> { "ShowAll", "AllRows", "FDate1", "FDate2", "ChequeNumber", "ChequePrice", "BankName", "BranchName", "BankAccountNumber", "Status", "Regard", "Description" };
@@ -239,8 +239,8 @@ namespace Melrefen
                 else
                 {
                     dataGridViewX1.DataSource = PersonID != 0
-                        ? ccb.GetChequeRecHForReceivedChequesReport(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, PersonID)
-                        : ccb.GetChequePayHByAllConditions(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, 1, 2, 3, Variable.FinancialYearID);
+                        ? chequeRecHBLL.GetChequeRecHForReceivedChequesReport(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, PersonID)
+                        : chequeRecHBLL.GetChequePayHByAllConditions(stringOrNumeric, field, condition, txtSearch.Text, time1, time2, time3, time4, txtBetween1.Text, txtBetween2.Text, 1, 2, 3, Variable.FinancialYearID);
                 }
             }
         }
