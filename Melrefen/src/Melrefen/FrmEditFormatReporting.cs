@@ -116,7 +116,7 @@ namespace Melrefen
                         // a row to bind fields to; the values themselves are only filler.
                         List<InvoiceReport> lstInvoiceReq = new List<InvoiceReport>() { new InvoiceReport() { Branch = "melvarel" } };
                         List<SubInvoiceReport> lstSubInvoiceReq = new List<SubInvoiceReport>() { new SubInvoiceReport() { Branch_ID = 1 } };
-                        List<GoodModel> inculiterReq = new List<GoodModel>() { new GoodModel() { SalePrice = 1 } };
+                        List<GoodModel> lstSubInvoiceStoreReq = new List<GoodModel>() { new GoodModel() { SalePrice = 1 } };
                         List<InvoiceAdded> lstInvoiceAddReq = new List<InvoiceAdded>() { new InvoiceAdded() { RowID = 1 } };
                         List<InvoiceDecreaseReport> lstInvoiceDecreaseReq = new List<InvoiceDecreaseReport>() { new InvoiceDecreaseReport() { RowID = 1 } };
                         List<StoreInformation> lstStoreRequest = new List<StoreInformation>() { new StoreInformation() { Names = "melvarel" } };
@@ -127,7 +127,7 @@ namespace Melrefen
                         // The third argument selects the data layout the designer builds;
                         // invoice-like sections pass 2 with the full set of invoice, account and
                         // store lists.
-                        designform dff = new designform(EditReports.FixReports, FixReportID, 2, lstInvoiceReq, lstSubInvoiceReq, lstInvoiceAddReq, lstInvoiceDecreaseReq, lstStoreRequest, lstPersonAccountReq, lstMarketer, lstPersonDebtor, lstPersonCreditor, inculiterReq);
+                        designform dff = new designform(EditReports.FixReports, FixReportID, 2, lstInvoiceReq, lstSubInvoiceReq, lstInvoiceAddReq, lstInvoiceDecreaseReq, lstStoreRequest, lstPersonAccountReq, lstMarketer, lstPersonDebtor, lstPersonCreditor, lstSubInvoiceStoreReq);
                         dff.ShowDialog();
                         dff.Dispose();
                         break;
