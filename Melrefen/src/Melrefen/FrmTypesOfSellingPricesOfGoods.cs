@@ -155,16 +155,16 @@ namespace Melrefen
         {
             using (var Db = new DBAL.UnitOfWork())
             {
-                bool yes = false;
+                bool denied = false;
                 // The id is read from the hidden RowID column of the focused row, and the record
                 // is loaded again to find who inserted it.
                 long id = Convert.ToInt64(dgvSalePriceType.GetFocusedRowCellValue("RowID"));
-                short? ins = Db.SalePriceTypeRepository.GetById(id).InsertedBy;
+                short? insertedBy = Db.SalePriceTypeRepository.GetById(id).InsertedBy;
                 // Editing is refused only when the user lacks role 8002 and is also not the
                 // record's inserter. For example, InsertedBy 3 with UserId 3 opens the dialog
                 // without that role.
-                if (!allowdAccesses.Contains(8002) && ins != Variable.UserId) yes = true;
-                if (yes)
+                if (!allowdAccesses.Contains(8002) && insertedBy != Variable.UserId) denied = true;
+                if (denied)
                 {
                     lantanex.Show("کاربر گرامی شما مجوز استفاده از این قسمت را ندارید", "عدم مجوز دسترسی", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                 }
@@ -195,7 +195,7 @@ namespace Melrefen
         private void BarButtonDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
             int ID;
-            bool dele = false;
+            bool deleteFailed = false;
             if (dgvSalePriceType.RowCount > 0)
             {
                 if (lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
@@ -210,11 +210,11 @@ namespace Melrefen
 
                             ID = Convert.ToInt32(dgvSalePriceType.GetRowCellValue(i, "RowID"));
                             Db.SalePriceTypeRepository.Delete(ID);
-                            if (!Db.Save()) dele = true;
+                            if (!Db.Save()) deleteFailed = true;
                         }
                         // One message covers any number of failed rows. The grid is searched again
                         // afterwards whether or not anything failed.
-                        if (dele)
+                        if (deleteFailed)
                         {
                             lantanex.Show("امکان حذف این ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok,
                                         MessageBoxIconOk.Information);
