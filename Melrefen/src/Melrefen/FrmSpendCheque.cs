@@ -11,8 +11,8 @@ namespace Melrefen
   public class FrmSpendCheque : XtraForm
   {
     DBAL.UnitOfWork UnitOfWork = new DBAL.UnitOfWork();
-    private FrmHybridPayment_New FrmHybridPayment_1;
-    private FrmHybridPayment FrmHybridPayment_0;
+    private FrmHybridPayment_New FrmHybridPayment_New;
+    private FrmHybridPayment FrmHybridPayment;
     private FrmChequePayment FrmChequePayment;
     private FrmEstateHybridPayment FrmEstateHybridPayment;
     private int WhDocHID;
@@ -48,7 +48,7 @@ namespace Melrefen
     public FrmSpendCheque(FrmHybridPayment_New frmHybridPayment, FrmChequePayment frmChequePayment, int whDocHId, FrmEstateHybridPayment frmEstateHybridPayment, int ehDocHId, int? set1)
     {
       InitializeComponent();
-      FrmHybridPayment_1 = frmHybridPayment;
+      FrmHybridPayment_New = frmHybridPayment;
       FrmChequePayment = frmChequePayment;
       WhDocHID = whDocHId;
       FrmEstateHybridPayment = frmEstateHybridPayment;
@@ -57,7 +57,7 @@ namespace Melrefen
     public FrmSpendCheque(FrmHybridPayment frmHybridPayment, FrmChequePayment frmChequePayment, int whDocHId, FrmEstateHybridPayment frmEstateHybridPayment, int ehDocHId)
     {
       InitializeComponent();
-      FrmHybridPayment_0 = frmHybridPayment;
+      FrmHybridPayment = frmHybridPayment;
       FrmChequePayment = frmChequePayment;
       WhDocHID = whDocHId;
       FrmEstateHybridPayment = frmEstateHybridPayment;
@@ -191,8 +191,8 @@ namespace Melrefen
         }
         // Only one of the two hybrid payment screens is refreshed, the older one taking
         // precedence; each caller passes at most one of them.
-        if (FrmHybridPayment_0 != null) FrmHybridPayment_0.DgvChequeBindGrid(WhDocHID);
-        else FrmHybridPayment_1?.DgvChequeBindGrid(WhDocHID);
+        if (FrmHybridPayment != null) FrmHybridPayment.DgvChequeBindGrid(WhDocHID);
+        else FrmHybridPayment_New?.DgvChequeBindGrid(WhDocHID);
         // The estate screen is refreshed with its own document key, independent of WhDocHID.
         FrmEstateHybridPayment?.DgvChequeBindGrid(EhDocHID);
         FrmChequePayment?.DgvChequeBindGrid();
