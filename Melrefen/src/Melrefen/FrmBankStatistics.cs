@@ -104,11 +104,11 @@ namespace Melrefen
         {
             using (UnitOfWork work = new UnitOfWork())
             {
-                DocDBLL m = new DocDBLL(work);
+                DocDBLL docDBLL = new DocDBLL(work);
                 // Dates and times come from the form passed to the constructor, not from this
                 // screen, so changing them there and pressing Go re-queries with the new range.
                 // BranchID is 0 until a branch is picked and again after clearing.
-                List<DocDModel> docDMOdel = m.GetBankStatistics(this.FrmWhatsUpToday.Date1, this.FrmWhatsUpToday.Date2,
+                List<DocDModel> docDMOdel = docDBLL.GetBankStatistics(this.FrmWhatsUpToday.Date1, this.FrmWhatsUpToday.Date2,
                     this.FrmWhatsUpToday.Time1, this.FrmWhatsUpToday.Time2, BranchID, (int)Variable.FinancialYearID);
                 // The list is kept so the report button prints exactly the rows last shown,
                 // without querying again.
