@@ -702,7 +702,7 @@ namespace Melrefen
                     // The printer argument is replaced by Printer1 without a null check, unlike
                     // FactorPrint.
                     printer = appSystemSettings.Printer1;
-                    #region Testt
+                    #region Print without preview
 
                     frmShowReportss.LoadReport(ReportPreview.WithoutPreview, printCount, printer);
                     if (printer2 != null)
@@ -865,7 +865,7 @@ namespace Melrefen
                     byte printCount = storeSale ? Convert.ToByte(appUserSetting.CofferPrintCount) : Convert.ToByte(appUserSetting.PrintCount);
                     printer = appSystemSettings.Printer1;
 
-                    #region Testt
+                    #region Print without preview
 
                     frmShowReports.LoadReport(ReportPreview.WithoutPreview, printCount, printer);
                     if (printer2 != null)
