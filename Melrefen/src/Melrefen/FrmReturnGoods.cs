@@ -229,9 +229,9 @@ namespace Melrefen
         {
             if (e.RowHandle == dgvGoods.FocusedRowHandle)
             {
-                var so = DevExpress.Skins.CommonSkins.GetSkin(this.LookAndFeel);
-                Color focusColor = so.Colors["Highlight"];
-                Color textColor = so.Colors["HighlightText"];
+                var skin = DevExpress.Skins.CommonSkins.GetSkin(this.LookAndFeel);
+                Color focusColor = skin.Colors["Highlight"];
+                Color textColor = skin.Colors["HighlightText"];
                 e.Appearance.BackColor = focusColor;
                 e.Appearance.ForeColor = textColor;
                 e.HighPriority = true;
@@ -312,9 +312,9 @@ namespace Melrefen
                 {
 
                     int id = Convert.ToInt32(dgvGoods.GetRowCellValue(item, "ID"));
-                    var mainGood = MainGoodForGrids.Where(x => x.ID == id).Sum(x => x.Amount);
+                    var invoicedAmount = MainGoodForGrids.Where(x => x.ID == id).Sum(x => x.Amount);
                     double amount = dgvGoods.GetSelectedRows().Where(r => Convert.ToInt32(dgvGoods.GetRowCellValue(r, "ID")) == id).Sum(r => Convert.ToDouble(dgvGoods.GetRowCellValue(r, "Amount")));
-                    if (mainGood < amount)
+                    if (invoicedAmount < amount)
                         isBigValue = true;
 
 
