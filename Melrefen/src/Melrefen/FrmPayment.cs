@@ -136,13 +136,13 @@ namespace Melrefen
             {
                 // The ID is read from the focused row, which the delete button click focuses.
                 int id = Convert.ToInt32(dgvPayment.GetFocusedRowCellValue("ID"));
-                var obj = SettlementForGrids.Where(x => x.ID == id).FirstOrDefault();
+                var settlement = SettlementForGrids.Where(x => x.ID == id).FirstOrDefault();
                 // Card-terminal entries are matched to the grid row by UniqueIdentifierValue. When
                 // no bank account matches, Remove(null) on the List returns false and the row is
                 // still deleted.
-                var obj2 = WhDocHBankAccounts.FirstOrDefault(x => x.UniqueIdentifierValue == obj.UniqueIdentifierValue);
-                WhDocHBankAccounts.Remove(obj2);
-                SettlementForGrids.Remove(obj);
+                var whDocHBankAccount = WhDocHBankAccounts.FirstOrDefault(x => x.UniqueIdentifierValue == settlement.UniqueIdentifierValue);
+                WhDocHBankAccounts.Remove(whDocHBankAccount);
+                SettlementForGrids.Remove(settlement);
                 GridBinding();
             }
         }
