@@ -69,8 +69,8 @@ namespace Melrefen
         }
         public void Search()
         {
-            WhDocHBLL wDHBLL = new WhDocHBLL(UnitOfWork);
-            var cashierStatistics = wDHBLL.GetSaleCofferStatistics(FrmWhatsUpToday.Date1, FrmWhatsUpToday.Date2, FrmWhatsUpToday.Time1, FrmWhatsUpToday.Time2,BranchID,(int)Variable.FinancialYearID);
+            WhDocHBLL whDocHBLL = new WhDocHBLL(UnitOfWork);
+            var cashierStatistics = whDocHBLL.GetSaleCofferStatistics(FrmWhatsUpToday.Date1, FrmWhatsUpToday.Date2, FrmWhatsUpToday.Time1, FrmWhatsUpToday.Time2,BranchID,(int)Variable.FinancialYearID);
             // Replaces the list instead of filling it, so the grid shows new rows only once it is
             // rebound on completion.
             CashierStatisticsForGrids = cashierStatistics;
