@@ -19,7 +19,6 @@ namespace Melrefen
         /// </summary>
         public override string GetLocalizedString(GridStringId id)
         {
-            string returnstring = "";
             switch (id)
             {
                 // This menu id carries a drag-and-drop hint for the group panel, not a short menu
@@ -97,8 +96,7 @@ namespace Melrefen
 
             // Fallback for any id with no Persian caption, so a new or unlisted string shows the
             // grid's default text instead of an empty one.
-            returnstring = base.GetLocalizedString(id);
-            return returnstring;
+            return base.GetLocalizedString(id);
         }
 
 

@@ -164,8 +164,7 @@ namespace Melrefen
                 // catch leaves WarehouseID at its previous value (0 if never set).
                 try
                 {
-                    var val = cboFirstStockStore.SelectedValue;
-                    WarehouseID = Int32.Parse(val.ToString());
+                    WarehouseID = Int32.Parse(cboFirstStockStore.SelectedValue.ToString());
                 }
                 catch { }
             }

@@ -62,8 +62,7 @@ namespace Melrefen
         {
             #region اورلود سال مالی روی کمبو
 
-            var data = UnitOfWork.FinancialYearRepository.Get().ToList();
-            lookUpFinancialYear.Properties.DataSource = data;
+            lookUpFinancialYear.Properties.DataSource = UnitOfWork.FinancialYearRepository.Get().ToList();
             lookUpFinancialYear.Properties.ValueMember = "RowID";
             lookUpFinancialYear.Properties.DisplayMember = "RowName";
             // Selecting the first year sets EditValue. FinancialYearID is read again straight

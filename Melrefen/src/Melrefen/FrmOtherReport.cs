@@ -99,8 +99,7 @@ namespace Melrefen
         public void LoadData()
         {
             // Only entries stored under the FormName given to the constructor are listed here.
-            var VR = UnitOfWork.OtherReportsRepository.GetReportByForm(FormName);
-            gridControlReports.DataSource = VR.ToList();
+            gridControlReports.DataSource = UnitOfWork.OtherReportsRepository.GetReportByForm(FormName).ToList();
             // Focusing the last row makes Edit, Delete, Print and F9 act on that entry after a
             // reload, such as the one after a delete.
             dgvReport.MoveLast();
