@@ -48,8 +48,8 @@ namespace Melrefen
         /// Declared dynamic because it receives either a PanelControl or a Panel cast, depending on
         /// the branch in Load.
         /// </summary>
-        private dynamic parentForm;
-        private dynamic parentform2;
+        private dynamic parentPanel;
+        private dynamic outerPanel;
         /// <summary>
         /// The host form found in Load. Its Name is the key for saved grid settings, and Escape
         /// closes it.
@@ -157,14 +157,14 @@ namespace Melrefen
                 // Host lookup: if the toolbar sits in a PanelControl, use that panel's parent
                 // form. If that parent is another PanelControl, go up one more level. Otherwise
                 // use ParentForm.
-                parentForm = this.Parent as DevExpress.XtraEditors.PanelControl;
-                if (parentForm != null)
+                parentPanel = this.Parent as DevExpress.XtraEditors.PanelControl;
+                if (parentPanel != null)
                 {
-                    form = parentForm.Parent as Form;
+                    form = parentPanel.Parent as Form;
                     if (form == null)
                     {
-                        parentform2 = parentForm.Parent as DevExpress.XtraEditors.PanelControl;
-                        form = parentform2.Parent as Form;
+                        outerPanel = parentPanel.Parent as DevExpress.XtraEditors.PanelControl;
+                        form = outerPanel.Parent as Form;
                     }
                 }
                 else
@@ -180,10 +180,10 @@ namespace Melrefen
                 GridFonts fonts = UnitOfWork.GridFontsRepository.GetGridSettings(form.Name, (int)Variable.UserId);
                 if (fonts != null)
                 {
-                    GridControl panel = (this.Parent.Controls.OfType<GridControl>()).FirstOrDefault();
-                    if (panel == null)
+                    GridControl siblingGrid = (this.Parent.Controls.OfType<GridControl>()).FirstOrDefault();
+                    if (siblingGrid == null)
                     {
-                        parentForm = this.Parent as Panel;
+                        parentPanel = this.Parent as Panel;
                         // Find with true searches all nested children, so "panelGrid" can sit at
                         // any depth on the form.
                         var contorl = form.Controls.OfType<GridControl>().Any() ? form : form.Controls.Find("panelGrid", true).FirstOrDefault();
@@ -194,8 +194,8 @@ namespace Melrefen
                             Gridsetting.Visibility = BarItemVisibility.Never;
                             return;
                         }
-                        GridControl panel2 = (contorl.Controls.OfType<GridControl>()).FirstOrDefault();
-                        if (panel2 == null)
+                        GridControl containerGrid = (contorl.Controls.OfType<GridControl>()).FirstOrDefault();
+                        if (containerGrid == null)
                         {
                             // The container exists but holds no grid, so every item that needs a
                             // view is hidden.
@@ -205,7 +205,7 @@ namespace Melrefen
                             barButtonsearch.Visibility = BarItemVisibility.Never;
                             return;
                         }
-                        gridViews = panel2.FocusedView as GridView;
+                        gridViews = containerGrid.FocusedView as GridView;
                         fontName = fonts.FontFamily;
                         fontSize = fonts.Fontsize;
                         style = fonts.Fontstyle;
@@ -227,7 +227,7 @@ namespace Melrefen
                     }
                     else
                     {
-                        GridView gridViews1 = panel.FocusedView as GridView;
+                        GridView gridViews1 = siblingGrid.FocusedView as GridView;
                         gridViews1.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.False;
                         gridViews1.OptionsFind.AllowFindPanel = false;
                         gridViewsAll = gridViews1;
@@ -249,10 +249,10 @@ namespace Melrefen
                 {
                     // With nothing saved, the search order is: a sibling grid, then a grid
                     // directly on the form (not nested), then a grid inside "panelGrid".
-                    GridControl panel = (this.Parent.Controls.OfType<GridControl>()).FirstOrDefault();
-                    if (panel == null)
+                    GridControl siblingGrid = (this.Parent.Controls.OfType<GridControl>()).FirstOrDefault();
+                    if (siblingGrid == null)
                     {
-                        parentForm = this.Parent as Panel;
+                        parentPanel = this.Parent as Panel;
                         GridControl form1Grid = (form.Controls.OfType<GridControl>()).FirstOrDefault();
                         if (form1Grid == null)
                         {
@@ -283,7 +283,7 @@ namespace Melrefen
                     }
                     else
                     {
-                        GridView gridViews1 = panel.FocusedView as GridView;
+                        GridView gridViews1 = siblingGrid.FocusedView as GridView;
                         gridViews1.OptionsFind.AllowFindPanel = false;
                         gridViews1.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.False;
                         gridViewsAll = gridViews1;
