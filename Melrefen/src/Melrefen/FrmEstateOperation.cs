@@ -660,7 +660,7 @@ namespace Melrefen
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
                 EhDocHBLL ehDocHBLL = new EhDocHBLL(unitOfWork);
-                bool validate = false;
+                bool hasError = false;
                 // Any failing check only marks its field red and sets the flag. All checks run
                 // before the single return, so every invalid field is highlighted at once.
                 if (txtPersonCode.Text == string.Empty || labelPersonName.Text== string.Empty)
@@ -668,7 +668,7 @@ namespace Melrefen
                      this.highlighter1.SetHighlightColor(labelPersonName, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                        this.highlighter1.SetHighlightColor(txtPersonCode, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                       
-                        validate = true;
+                        hasError = true;
 
 
                     }
@@ -677,13 +677,13 @@ namespace Melrefen
                    
 
                     highlighter1.SetHighlightColor(txtDocNo, eHighlightColor.Red);
-                    validate = true;
+                    hasError = true;
                 }
               
                
 
             
-                if (validate)
+                if (hasError)
                     return;
 
 
