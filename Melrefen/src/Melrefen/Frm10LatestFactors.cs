@@ -36,8 +36,7 @@ namespace Melrefen
         private void GridBinding()
         {
             WhDocHBLL whDocHBLL = new WhDocHBLL(UnitOfWork);
-            List<WhDocHForGrid> WhDocH = whDocHBLL.Get10LatestWhDocH(Variable.UserId);
-            gridControl10LatestFactors.DataSource = WhDocH;
+            gridControl10LatestFactors.DataSource = whDocHBLL.Get10LatestWhDocH(Variable.UserId);
             // Focuses the last row so F3 prints it without a click first.
             dgv10LatestFactors.MoveLast();
         }
