@@ -87,7 +87,7 @@ namespace Melrefen
         /// </summary>
         private static bool IsPayingSide(byte whDocType2)
         {
-            return whDocType2 == 1 || whDocType2 == 2;
+            return whDocType2 == (byte)enumWhDocType2.فاکتور_خرید || whDocType2 == (byte)enumWhDocType2.برگشت_از_فروش;
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace Melrefen
         {
             switch (whDocType2)
             {
-                case 1: return (byte)DocHType.Purchase;
-                case 22: return (byte)DocHType.SalesReturn;
-                case 2: return (byte)DocHType.PurchaseReturn;
+                case (byte)enumWhDocType2.فاکتور_خرید: return (byte)DocHType.Purchase;
+                case (byte)enumWhDocType2.برگشت_از_خرید: return (byte)DocHType.SalesReturn;
+                case (byte)enumWhDocType2.برگشت_از_فروش: return (byte)DocHType.PurchaseReturn;
                 default: return (byte)DocHType.Sale;
             }
         }
