@@ -64,9 +64,9 @@ namespace Melrefen
         private void FrmPreBuyFactor_Load(object sender, EventArgs e)
         {
             List<short> roleIDs = Variable.AccessClasses.Select(x => x.RoleID).ToList();
-            if (!roleIDs.Contains(5040))
+            if (!roleIDs.Contains((short)RoleIds.Invoices_IncreasesEdit))
                 btnInvoiceIncreaseFactor.Enabled = false;
-            if (!roleIDs.Contains(5041))
+            if (!roleIDs.Contains((short)RoleIds.Invoices_DecreasesEdit))
                 btnInvoiceDecreaseFactor.Enabled = false;
             dtInsertFactor.Value = DateTime.Now;
             using (UnitOfWork unitOfWork = new UnitOfWork())
@@ -99,7 +99,7 @@ namespace Melrefen
                 else
                     lookUpWarehouse.EditValue = appUserSettings.Warehouse_ID;
                 WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);
-                comboBoxSearchType.SelectedIndex = appUserSettings?.DefaultSearchType == 2 ? 1 : 0;
+                comboBoxSearchType.SelectedIndex = appUserSettings?.DefaultSearchType == (int)Variable.DefaultSearchType.TextFilter ? 1 : 0;
                 txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo((byte)Enums.WhDocType.پیش_فاکتور_خرید).ToString();
                 if (ID != 0)
                 {
