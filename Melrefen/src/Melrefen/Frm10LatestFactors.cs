@@ -79,7 +79,7 @@ namespace Melrefen
                 {
                     int whdocId = Convert.ToInt32(dgv10LatestFactors.GetFocusedRowCellValue("ID"));
                     var rName = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId)?.Fix_Reports1?.RowDesc ?? "";
-                    Fix_Reports fixReport = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc(2, rName, Variable.BranchID);
+                    Fix_Reports fixReport = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc((int)ReportSections.Invoice, rName, Variable.BranchID);
                     // With no matching layout, report row 10 is used; an empty rName, when the user
                     // has no settings or no chosen report, also ends up here unless a report has an
                     // empty description.
