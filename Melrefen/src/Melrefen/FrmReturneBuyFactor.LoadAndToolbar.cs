@@ -152,27 +152,27 @@ namespace Melrefen
                 // DiscountPrice and TaxPrice throw if any of them is null in the stored header.
                 if (ID != 0)
                 {
-                    WhDocH aa = unitOfWork.WhDocHRepository.GetById(ID);
+                    WhDocH whDocH = unitOfWork.WhDocHRepository.GetById(ID);
 
-                    txtDocNo.Text = aa.DocNo.ToString();
-                    txtReference.Text = aa.ReferenceValue;
+                    txtDocNo.Text = whDocH.DocNo.ToString();
+                    txtReference.Text = whDocH.ReferenceValue;
                     // Amounts are shown with "N0" grouping and no decimals, so 1234567.8 displays
                     // as 1,234,568.
-                    txtTotalAmount.Text = aa.TotalPrice.Value.ToString("N0");
-                    txtTotalPayableAmount.Text = aa.PayablePrice.Value.ToString("N0");
-                    txtDiscountPrice.Text = aa.DiscountPrice.Value.ToString("N0");
-                    txtDiscountPercent.Text = aa.DiscountPercent.ToString();
-                    txtTaxPercent.Text = aa.TaxPercent.ToString();
-                    txtTaxAmount.Text = aa.TaxPrice.Value.ToString("N0");
-                    labelPersonName.Text = aa.Person.RowName;
-                    txtPersonCode.Text = aa.Person.RowCode;
-                    txtDescription.Text = aa.RowDesc;
-                    PersonID = aa.Person_ID.Value;
-                    dtInsertFactor.Value = (DateTime)aa.MDate;
-                    timeEdit1.EditValue = aa.Times;
-                    if (aa.MDateSettlementDeadline != null) dtSettlementDeadline.Value = (DateTime)aa.MDateSettlementDeadline;
-                    lookUpWarehouse.EditValue = aa.Warehouse_ID;
-                    cbIsSettled.Checked = aa.IsSettled ?? false;
+                    txtTotalAmount.Text = whDocH.TotalPrice.Value.ToString("N0");
+                    txtTotalPayableAmount.Text = whDocH.PayablePrice.Value.ToString("N0");
+                    txtDiscountPrice.Text = whDocH.DiscountPrice.Value.ToString("N0");
+                    txtDiscountPercent.Text = whDocH.DiscountPercent.ToString();
+                    txtTaxPercent.Text = whDocH.TaxPercent.ToString();
+                    txtTaxAmount.Text = whDocH.TaxPrice.Value.ToString("N0");
+                    labelPersonName.Text = whDocH.Person.RowName;
+                    txtPersonCode.Text = whDocH.Person.RowCode;
+                    txtDescription.Text = whDocH.RowDesc;
+                    PersonID = whDocH.Person_ID.Value;
+                    dtInsertFactor.Value = (DateTime)whDocH.MDate;
+                    timeEdit1.EditValue = whDocH.Times;
+                    if (whDocH.MDateSettlementDeadline != null) dtSettlementDeadline.Value = (DateTime)whDocH.MDateSettlementDeadline;
+                    lookUpWarehouse.EditValue = whDocH.Warehouse_ID;
+                    cbIsSettled.Checked = whDocH.IsSettled ?? false;
 
                     // The grid is filled from the stored lines before totals are recomputed, so
                     // GridCalculating works on the saved rows.
@@ -213,8 +213,8 @@ namespace Melrefen
 
                     // Discount and tax are taken from the stored header, not recomputed, before
                     // PayableAmount runs a second time.
-                    DiscountAmount = aa.DiscountPrice ?? 0;
-                    TaxAmount = aa.TaxPrice ?? 0;
+                    DiscountAmount = whDocH.DiscountPrice ?? 0;
+                    TaxAmount = whDocH.TaxPrice ?? 0;
 
                     PayableAmount();
                 }
@@ -270,7 +270,7 @@ namespace Melrefen
                 }
 
                 // A saved draft is applied last, so its values replace any defaults set above.
-                // resoul.Person_ID and the Value calls on its prices throw if those fields are
+                // whDocHTemp.Person_ID and the Value calls on its prices throw if those fields are
                 // null.
                 if (whDocHTempID != 0)
                 {
@@ -278,20 +278,20 @@ namespace Melrefen
                     DgvGoodsBindGrid();
                     GridCalculating();
 
-                    WhDocHTemp resoul = unitOfWork.WhDocHTempRepository.GetById(whDocHTempID);
-                    Person person = unitOfWork.PersonRepository.GetById(resoul.Person_ID.Value);
+                    WhDocHTemp whDocHTemp = unitOfWork.WhDocHTempRepository.GetById(whDocHTempID);
+                    Person person = unitOfWork.PersonRepository.GetById(whDocHTemp.Person_ID.Value);
 
                     txtPersonCode.Text = person?.RowCode ?? "";
                     labelPersonName.Text = person?.RowName ?? "";
 
-                    txtDiscountPrice.Text = resoul.DiscountPrice.Value.ToString("N0");
-                    txtDiscountPercent.Text = resoul.DiscountPercent.ToString();
-                    txtTaxPercent.Text = resoul.TaxPercent.ToString();
-                    txtTaxAmount.Text = resoul.TaxPrice.Value.ToString("N0");
-                    txtTotalPayableAmount.Text = resoul.PayablePrice.Value.ToString("N0");
+                    txtDiscountPrice.Text = whDocHTemp.DiscountPrice.Value.ToString("N0");
+                    txtDiscountPercent.Text = whDocHTemp.DiscountPercent.ToString();
+                    txtTaxPercent.Text = whDocHTemp.TaxPercent.ToString();
+                    txtTaxAmount.Text = whDocHTemp.TaxPrice.Value.ToString("N0");
+                    txtTotalPayableAmount.Text = whDocHTemp.PayablePrice.Value.ToString("N0");
 
-                    txtDescription.Text = resoul.RowDesc;
-                    lookUpWarehouse.EditValue = resoul.Warehouse_ID;
+                    txtDescription.Text = whDocHTemp.RowDesc;
+                    lookUpWarehouse.EditValue = whDocHTemp.Warehouse_ID;
                 }
 
 

@@ -449,10 +449,10 @@ namespace Melrefen
         {
             // Row numbers start at 1. Negative handles, such as group or new-item rows, keep their
             // default text.
-            int RajName = e.RowHandle + 1;
+            int rowNumber = e.RowHandle + 1;
             if (e.RowHandle >= 0)
             {
-                e.Info.DisplayText = RajName.ToString();
+                e.Info.DisplayText = rowNumber.ToString();
             }
         }
 
