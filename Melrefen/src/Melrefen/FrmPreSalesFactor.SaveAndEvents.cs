@@ -372,12 +372,12 @@ namespace Melrefen
 
         private void ButtonEditUnitSearch_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            var Idd = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
+            var goodId = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
             // The unit picker opens only for goods of type 1. The totals are recalculated after
             // the dialog closes, even if no unit was chosen.
-            var good = UnitOfWork.GoodRepository.GetById(Idd); if (good.Fix_GoodType_ID == 1)
+            var good = UnitOfWork.GoodRepository.GetById(goodId); if (good.Fix_GoodType_ID == 1)
             {
-                var frm = new FrmSearch(SearchEnums.goodMeasureUnit, Idd, this);
+                var frm = new FrmSearch(SearchEnums.goodMeasureUnit, goodId, this);
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     // Changing the unit also replaces the purchase price, sale price, unit id and

@@ -52,19 +52,19 @@ namespace Melrefen
         public void GetGoodStock()
         {
             labelGoodStock.ResetForeColor();
-            var NID = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
-            var goodResult = UnitOfWork.GoodRepository.GetById(NID);
+            var goodId = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
+            var goodResult = UnitOfWork.GoodRepository.GetById(goodId);
             // The stock and unit labels are shown only for goods whose type is 1. Every other row
             // clears them.
-            if (NID != 0 && goodResult.Fix_GoodType_ID == 1)
+            if (goodId != 0 && goodResult.Fix_GoodType_ID == 1)
             {
                 labelControlUnit.Text = goodResult.MeasureUnit?.RowName;
                 WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);
-                double unit = UnitOfWork.GoodRepository.GetGoodStock(NID, WareHouseId, Variable.FinancialYearID);
+                double stock = UnitOfWork.GoodRepository.GetGoodStock(goodId, WareHouseId, Variable.FinancialYearID);
                 // Whole quantities are shown without decimals and fractional ones with three
                 // places.
-                labelGoodStock.Text = unit % 1 == 0 ? unit.ToString() : unit.ToString("F3");
-                if (unit <= 0) labelGoodStock.ForeColor = Color.Red;
+                labelGoodStock.Text = stock % 1 == 0 ? stock.ToString() : stock.ToString("F3");
+                if (stock <= 0) labelGoodStock.ForeColor = Color.Red;
             }
             else
             {
