@@ -655,12 +655,11 @@ namespace Melrefen
                 {
                     DBAL.Good good = UnitOfWork.GoodRepository.GetById(goodId);
                     double amount = Convert.ToDouble(dgvGoods.GetFocusedRowCellValue("Amount")) + 1;
-                    double price = Convert.ToDouble(dgvGoods.GetFocusedRowCellValue("Amount"));
+                    double currentAmount = Convert.ToDouble(dgvGoods.GetFocusedRowCellValue("Amount"));
                     // With a TransforRate the new Amount is the current Amount plus one rate's
-                    // worth, e.g. 24 + 12 = 36; with no rate it is the current Amount + 1. The
-                    // variable named price holds the current Amount.
-                    double poindcount = (good.TransforRate == 0 || good.TransforRate == null ? amount : Convert.ToDouble(good.TransforRate) * 1 + price);
-                    dgvGoods.SetFocusedRowCellValue("Amount", poindcount);
+                    // worth, e.g. 24 + 12 = 36; with no rate it is the current Amount + 1.
+                    double newAmount = (good.TransforRate == 0 || good.TransforRate == null ? amount : Convert.ToDouble(good.TransforRate) * 1 + currentAmount);
+                    dgvGoods.SetFocusedRowCellValue("Amount", newAmount);
                     GridCalculating(dgvGoods.FocusedRowHandle);
                     DgvGoodsBindGrid();
                     PayablePrice();

@@ -36,7 +36,7 @@ namespace Melrefen
 
         public long whids;
         public WhDocH whDoc;
-        public DocH dcohs;
+        public DocH docH;
         public decimal price;
 
         private GridColumn TaxAmount;
@@ -210,11 +210,11 @@ namespace Melrefen
             gridControlGoods.DataSource  = null;
             var wh = UnitOfWork.WhDocHRepository.GetById(whid);
             // Only an accounting header of type 2 whose RelateRowID points at this invoice is
-            // taken. dcohs becomes null when there is none.
+            // taken. docH becomes null when there is none.
             var dc = UnitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 2 && x.RelateRowID == whid).FirstOrDefault();
             whids = whid;
             whDoc = wh;
-            dcohs = dc;
+            docH = dc;
 
             foreach (var item in wh.WhDocD)
             {
