@@ -172,7 +172,7 @@ namespace Melrefen
                     {
                         FinancialYear_ID = Variable.FinancialYearID,
                         Branch_ID = Variable.BranchID,
-                        Fix_RecordStatusType_ID = 1,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusTypeIdEnum.Normal,
                         Fix_WhDocType1_ID = 1,
                         Fix_WhDocType2_ID = 1,
                         Warehouse_ID = WareHouseId,

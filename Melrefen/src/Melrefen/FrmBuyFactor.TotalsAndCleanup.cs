@@ -22,7 +22,7 @@ namespace Melrefen
             // Throws if the total box holds text that is not a number, such as an empty string.
             decimal invoiceAmount = Convert.ToDecimal(txtTotalAmount.Text);
             //Invoice increase price
-            foreach (var invoiceIncrease in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var invoiceIncrease in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
                 invoiceIncrease.IncreasePrice = (decimal)invoiceIncrease.IncreasePercent.Value / 100 * invoiceAmount;
             // The sum covers percent rows just recalculated and fixed-price rows left as entered;
             // .Value throws if any IncreasePrice is null, because Sum over nullable decimals
@@ -30,7 +30,7 @@ namespace Melrefen
             // 100,000.
             InvoiceIncreasePrice = whDocHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice).Value;
             //Invoice Decrease price
-            foreach (var invoiceDecrease in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var invoiceDecrease in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
                 invoiceDecrease.DecreasePrice = (decimal)invoiceDecrease.DecreasePercent.Value / 100 * invoiceAmount;
             InvoiceDecreasePrice = whDocHInvoiceDecreaseForGrids.Sum(x => x.DecreasePrice).Value;
 
@@ -125,7 +125,7 @@ namespace Melrefen
                 var good = unitOfWork.GoodRepository.GetById(goodRefID);
                 // The unit picker opens only for goods whose type ID is 1; for other goods nothing
                 // happens.
-                if (good.Fix_GoodType_ID == 1)
+                if (good.Fix_GoodType_ID == (byte)BLL.Enum_GoodType.Kala)
                 {
                     using (FrmSearch search = new FrmSearch(SearchEnums.goodMeasureUnit, goodRefID, this))
                     if (search.ShowDialog() == DialogResult.Yes)

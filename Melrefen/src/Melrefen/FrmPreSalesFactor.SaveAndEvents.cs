@@ -34,7 +34,7 @@ namespace Melrefen
             var goodDbal = UnitOfWork.GoodRepository.GetById(goodId);
             // Stock and unit are shown only for goods of type 1. For any other type, or when no
             // row is focused (ID 0), both labels are cleared.
-            if (goodId != 0 && goodDbal.Fix_GoodType_ID == 1)
+            if (goodId != 0 && goodDbal.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Kala)
             {
                 labelControlUnit.Text = goodDbal.MeasureUnit.RowName;
                 // The selected warehouse is read on every call, so the stock shown always matches
@@ -249,7 +249,7 @@ namespace Melrefen
                         Person_ID = PersonID,
                         FinancialYear_ID = Variable.FinancialYearID,
                         Fix_DiscountType_ID = txtDiscountPercent.Text == "0" || txtDiscountPercent.Text == "" ? (byte)2 : (byte)1,
-                        Fix_RecordStatusType_ID = 1,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusTypeIdEnum.Normal,
                         DocNo = Convert.ToInt64(txtDocNo.Text),
                         Fix_WhDocType2_ID = 21,
 
@@ -375,7 +375,7 @@ namespace Melrefen
             var goodId = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
             // The unit picker opens only for goods of type 1. The totals are recalculated after
             // the dialog closes, even if no unit was chosen.
-            var good = UnitOfWork.GoodRepository.GetById(goodId); if (good.Fix_GoodType_ID == 1)
+            var good = UnitOfWork.GoodRepository.GetById(goodId); if (good.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Kala)
             {
                 var frm = new FrmSearch(SearchEnums.goodMeasureUnit, goodId, this);
                 if (frm.ShowDialog() == DialogResult.Yes)
@@ -556,13 +556,13 @@ namespace Melrefen
             // Only percent-based additions and deductions (PercentOrPriceID 1) are recomputed from
             // the new total. Fixed amounts keep their value. Example: 5 percent on 2,000,000 gives
             // 100,000.
-            foreach (var increaseForGrid in proformaHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var increaseForGrid in proformaHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 increaseForGrid.IncreasePrice = (decimal)increaseForGrid.IncreasePercent.Value / 100 * totalPrice;
             }
             InvoiceIncreasePrice = proformaHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice).Value;
 
-            foreach (var decreaseForGrid in proformaHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var decreaseForGrid in proformaHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 decreaseForGrid.DecreasePrice = (decimal)decreaseForGrid.DecreasePercent.Value / 100 * totalPrice;
             }

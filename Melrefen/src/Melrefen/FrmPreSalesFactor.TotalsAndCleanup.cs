@@ -72,7 +72,7 @@ namespace Melrefen
             // Only rows with PercentOrPriceID 1 are recomputed from the total; other rows keep
             // their stored IncreasePrice. A 5 percent row on a total of 2,000,000 becomes 100,000.
             foreach (var proformaHInvoiceIncreaseModel in
-                proformaHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == 1).ToList())
+                proformaHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent).ToList())
             {
                 proformaHInvoiceIncreaseModel.IncreasePrice =
                     (decimal)proformaHInvoiceIncreaseModel.IncreasePercent.Value / 100 * TotalAmount;
@@ -84,7 +84,7 @@ namespace Melrefen
 
 
             foreach (var proformaHInvoiceDecreaseModel in
-                proformaHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == 1).ToList())
+                proformaHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent).ToList())
             {
                 // Percent decreases are recalculated the same way, so the two sums below always
                 // reflect the current total.

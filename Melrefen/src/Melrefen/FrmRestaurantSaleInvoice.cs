@@ -211,7 +211,7 @@ namespace Melrefen
             var wh = UnitOfWork.WhDocHRepository.GetById(whid);
             // Only an accounting header of type 2 whose RelateRowID points at this invoice is
             // taken. docH becomes null when there is none.
-            var dc = UnitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == 2 && x.RelateRowID == whid).FirstOrDefault();
+            var dc = UnitOfWork.DocHRepository.Get(x => x.Fix_DocHType_ID == (byte)DocHType.Sale && x.RelateRowID == whid).FirstOrDefault();
             whids = whid;
             whDoc = wh;
             docH = dc;

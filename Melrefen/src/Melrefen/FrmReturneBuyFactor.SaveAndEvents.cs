@@ -531,13 +531,13 @@ namespace Melrefen
         private void txtTotalAmount_EditValueChanged(object sender, EventArgs e)
         {
             decimal TotalAmount = Convert.ToDecimal(txtTotalAmount.Text);
-            foreach (var a in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var a in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 a.IncreasePrice = (decimal)a.IncreasePercent.Value / 100 * TotalAmount;
             }
             InvoiceIncreasePrice = (decimal)whDocHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice);
 
-            foreach (var a in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var a in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 a.DecreasePrice = (decimal)a.DecreasePercent.Value / 100 * TotalAmount;
             }

@@ -59,7 +59,7 @@ namespace Melrefen
             labelGoodStock.ResetForeColor();
             int goodId = Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
             Good good = goodId == 0 ? null : UnitOfWork.GoodRepository.GetById(goodId);
-            if (good != null && good.Fix_GoodType_ID == 1)
+            if (good != null && good.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Kala)
             {
                 labelControlUnit.Text = good.MeasureUnit?.RowName;
                 WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);

@@ -171,7 +171,7 @@ namespace Melrefen
                     var whDocH = new WhDocH
                     {
                         FinancialYear_ID = Variable.FinancialYearID,
-                        Fix_RecordStatusType_ID = 1,
+                        Fix_RecordStatusType_ID = (byte)RecordStatusTypeIdEnum.Normal,
                         Fix_WhDocType1_ID = 1,
                         Fix_WhDocType2_ID = 2,
                         Fix_DiscountType_ID = txtDiscountPercent.Text == "0"|| txtDiscountPercent.Text == "" ? (byte?)2 : (byte?)1,
@@ -405,7 +405,7 @@ namespace Melrefen
             var good = UnitOfWork.GoodRepository.GetById(goodId);
             // The unit picker only opens for goods with Fix_GoodType_ID 1. Other goods ignore the
             // button.
-            if (good.Fix_GoodType_ID == 1)
+            if (good.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Kala)
             {
                 FrmSearch frm = new FrmSearch(SearchEnums.goodMeasureUnit, goodId, this);
                 if (frm.ShowDialog() == DialogResult.Yes)

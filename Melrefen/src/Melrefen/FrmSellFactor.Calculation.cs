@@ -56,7 +56,7 @@ namespace Melrefen
             var goodResult = UnitOfWork.GoodRepository.GetById(goodId);
             // The stock and unit labels are shown only for goods whose type is 1. Every other row
             // clears them.
-            if (goodId != 0 && goodResult.Fix_GoodType_ID == 1)
+            if (goodId != 0 && goodResult.Fix_GoodType_ID == (byte)BLL.GoodTypeIdEnum.Kala)
             {
                 labelControlUnit.Text = goodResult.MeasureUnit?.RowName;
                 WareHouseId = Convert.ToInt16(lookUpWarehouse.EditValue);

@@ -212,7 +212,7 @@ namespace Melrefen
             int goodId = System.Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
             Good good = UnitOfWork.GoodRepository.GetById(goodId);
             // Unit choice applies only to good type 1; for other types the click does nothing.
-            if (good.Fix_GoodType_ID == 1)
+            if (good.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Kala)
             {
                 FrmSearch frm = new FrmSearch(SearchEnums.goodMeasureUnit, goodId, this);
                 if (frm.ShowDialog() == DialogResult.Yes)
@@ -502,14 +502,14 @@ namespace Melrefen
         private void txtTotalAmount_EditValueChanged(object sender, EventArgs e)
         {
             decimal total = Convert.ToDecimal(txtTotalAmount.Text);
-            foreach (var item in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var item in whDocHInvoiceIncreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 // Example: IncreasePercent 5 on a total of 2,000,000 gives 100,000.
                 item.IncreasePrice = (decimal)item.IncreasePercent / 100 * total;
             }
             InvoiceIncreasePrice = whDocHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice).Value;
 
-            foreach (var item in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == 1))
+            foreach (var item in whDocHInvoiceDecreaseForGrids.Where(x => x.PercentOrPriceID == (byte)PublicEnums.PercentOrPrice.Percent))
             {
                 item.DecreasePrice = (decimal)item.DecreasePercent / 100 * total;
             }
@@ -525,7 +525,7 @@ namespace Melrefen
             int goodId = System.Convert.ToInt32(dgvGoods.GetFocusedRowCellValue("ID"));
             Good good = UnitOfWork.GoodRepository.GetById(goodId);
             // A service provider can be set only for good type 2 (services).
-            if (good.Fix_GoodType_ID == 2)
+            if (good.Fix_GoodType_ID == (byte)GoodTypeIdEnum.Service)
             {
                 FrmSearch frm = new FrmSearch(SearchEnums.person, goodId, this);
                 if (frm.ShowDialog() == DialogResult.Yes)
