@@ -64,8 +64,7 @@ namespace Melrefen
         private void GridControlSearch_KeyDown(object sender, KeyEventArgs e)
         {
             int focusedRowHandle = this.dgvSearchGood.FocusedRowHandle;
-            KeyEventArgs args = e;
-            Keys keyCode = args.KeyCode;
+            Keys keyCode = e.KeyCode;
             // Up on the first search row hands focus back to the search box so the user can keep
             // typing.
             if (keyCode != Keys.Return)
