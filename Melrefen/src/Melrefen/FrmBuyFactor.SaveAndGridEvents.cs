@@ -51,12 +51,12 @@ namespace Melrefen
                     return;
                 }
 
-                if (!double.TryParse(txtDiscountPercent.Text, out double doub))
+                if (!double.TryParse(txtDiscountPercent.Text, out double discountPercent))
                 {
                     lantanex.Show("مقدار درصد تخفیف صحیح نمی‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
                 }
-                if (!double.TryParse(txtTaxPercent.Text, out double dou))
+                if (!double.TryParse(txtTaxPercent.Text, out double taxPercent))
                 {
                     lantanex.Show("مقدار درصد مالیات صحیح نمی‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;

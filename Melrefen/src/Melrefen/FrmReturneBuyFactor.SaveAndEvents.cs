@@ -108,12 +108,12 @@ namespace Melrefen
                     return;
                 }
 
-                if (!double.TryParse(txtDiscountPercent.Text, out double vald))
+                if (!double.TryParse(txtDiscountPercent.Text, out double discountPercent))
                 {
                     lantanex.Show("مقدار درصد تخفیف صحیح نمی‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
                 }
-                if (!double.TryParse(txtTaxPercent.Text, out double validt))
+                if (!double.TryParse(txtTaxPercent.Text, out double taxPercent))
                 {
                     lantanex.Show("مقدار درصد مالیات صحیح نمی‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
