@@ -401,7 +401,7 @@ namespace Melrefen
                             return;
                         }
                         int handle = dgvGoods.FocusedRowHandle;
-                        var poindcount = amount * Convert.ToDouble(dgvGoods.GetRowCellValue(handle, "TransformRatio"));
+                        var baseUnitAmount = amount * Convert.ToDouble(dgvGoods.GetRowCellValue(handle, "TransformRatio"));
                         dgvGoods.SetFocusedRowCellValue("Amount", amount);
                         GridCalculating(dgvGoods.FocusedRowHandle);
                         PayablePrice();
@@ -420,7 +420,7 @@ namespace Melrefen
                             return;
                         }
                         int handle = dgvGoods.FocusedRowHandle;
-                        var poindcount = amountCoefficient * Convert.ToDouble(dgvGoods.GetRowCellValue(handle, "TransformRatio"));
+                        var baseUnitAmount = amountCoefficient * Convert.ToDouble(dgvGoods.GetRowCellValue(handle, "TransformRatio"));
                         dgvGoods.SetFocusedRowCellValue("Amount", amountCoefficient);
                         GridCalculating(dgvGoods.FocusedRowHandle);
                         PayablePrice();
