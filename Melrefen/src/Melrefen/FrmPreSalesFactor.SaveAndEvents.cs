@@ -92,7 +92,7 @@ namespace Melrefen
                 //Pishfarz
                 if (appSettingsDbal != null && appSettingsDbal.PreferDocNoBySystem == true && ID == 0)
                 {
-                    txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo(21).ToString();
+                    txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo((byte)FixWhDocType2.SaleDocument).ToString();
 
 
                 }
@@ -251,7 +251,7 @@ namespace Melrefen
                         Fix_DiscountType_ID = txtDiscountPercent.Text == "0" || txtDiscountPercent.Text == "" ? (byte)2 : (byte)1,
                         Fix_RecordStatusType_ID = (byte)RecordStatusTypeIdEnum.Normal,
                         DocNo = Convert.ToInt64(txtDocNo.Text),
-                        Fix_WhDocType2_ID = 21,
+                        Fix_WhDocType2_ID = (byte)FixWhDocType2.SaleDocument,
 
                         FDate = dtInsertFactor.Value.HasValue ? Converting.ToShamsi(dtInsertFactor.Value.Value) : "",
                         MDate = dtInsertFactor.Value,
@@ -310,7 +310,7 @@ namespace Melrefen
                 {
                     // The next document number is generated right after the save, so it comes
                     // after the number just used.
-                    txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo(21).ToString();
+                    txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo((byte)FixWhDocType2.SaleDocument).ToString();
                     txtReference.ResetText();
                     txtPersonCode.ResetText();
                     labelPersonName.ResetText();

@@ -386,7 +386,7 @@ namespace Melrefen
 
                 // A new document number is made for document type 21. When an existing quote is
                 // loaded, the number is then replaced by that quote's own DocNo.
-                txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo((byte)21).ToString();
+                txtDocNo.Text = unitOfWork.ProformaHRepository.GenerateDocNo((byte)FixWhDocType2.SaleDocument).ToString();
 
                 // Read again here because the user-setting branch above may have changed the
                 // lookup's value.

@@ -411,7 +411,7 @@ namespace Melrefen
             string ReportName = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId)?.Fix_Reports1?.RowDesc ?? "";
             // Falls back to report 10 when the user has no report configured or it is not found
             // for this branch.
-            short reportid = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc(2, ReportName, BranchID)?.RowID ?? 10;
+            short reportid = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc((int)ReportSections.Invoice, ReportName, BranchID)?.RowID ?? 10;
             ReportFile = UnitOfWork.FixReportsRepository.GetById(reportid).ReportFile;
 
 

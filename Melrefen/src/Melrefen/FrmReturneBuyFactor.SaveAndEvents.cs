@@ -95,7 +95,7 @@ namespace Melrefen
                     // must stay in step.
                     if (appSettings.PreferDocNoBySystem == true && ID == 0)
                     {
-                        txtDocNo.Text = _UnitOfWork.WhDocHRepository.GenerateDocNo((byte)22).ToString();
+                        txtDocNo.Text = _UnitOfWork.WhDocHRepository.GenerateDocNo((byte)EnumWhDocType.ReturneBuyFactor).ToString();
                     }
                 }
 
@@ -287,7 +287,7 @@ namespace Melrefen
                 // number is taken no matter what the PreferDocNoBySystem setting says.
                 if (button == btnSaveAndNew || button == btnSaveAndPrint)
                 {
-                    txtDocNo.Text = _UnitOfWork.WhDocHRepository.GenerateDocNo((byte)22).ToString();
+                    txtDocNo.Text = _UnitOfWork.WhDocHRepository.GenerateDocNo((byte)EnumWhDocType.ReturneBuyFactor).ToString();
                     txtReference.ResetText();
                     txtPersonCode.ResetText();
                     labelPersonName.ResetText();

@@ -140,7 +140,7 @@ namespace Melrefen
 
                 #region تنظیمات چاپ فاکتور
                 // Layouts are loaded for section 2 of the current branch.
-                List<FixReportModel> FixReportModelList = unitOfWork.FixReportsRepository.GetReportsBySectionId((long)2, Variable.BranchID);
+                List<FixReportModel> FixReportModelList = unitOfWork.FixReportsRepository.GetReportsBySectionId((long)ReportSections.Invoice, Variable.BranchID);
                 lookUpPrintSize.Properties.DataSource = FixReportModelList;
                 lookUpPrintSize.Properties.DisplayMember = "RowName";
                 lookUpPrintSize.Properties.ValueMember = "RowID";
