@@ -3,7 +3,7 @@
  * save buttons that wrote the person through PersonManeger into a Person model of that version,
  * their reset routine, the leave handlers that closed the form, and the avatar-path handlers. The
  * newer version in FrmAddPerson.cs holds the same handlers written against the database's Person
- * (PersonBLL); FrmAddPerson.2.cs keeps the rest of the older version (designer, pickers, load).
+ * (PersonBLL); FrmAddPerson.DesignAndPickers.cs keeps the rest of the older version (designer, pickers, load).
  */
 using System;
 using System.Collections.Generic;
