@@ -149,7 +149,7 @@ namespace Melrefen
                 lookUpFirstStockWarehouse.EditValue = good.Warehouse_ID;
 
                 var firstStock = db.WhDocHRepository.GetGoodFirstStockWhDocH((short)WhDocType1.In, (short)WhDocType2.ParticipationFirstStock, good.RowID);
-                var firstStockLine = firstStock != null ? db.WhDocDRepository.GetByWhDoHId((int)firstStock.RowID).FirstOrDefault() : null;
+                var firstStockLine = firstStock != null ? db.WhDocDRepository.GetByWhDoHId(firstStock.RowID).FirstOrDefault() : null;
                 txtFirstStockUnitPrice.EditValue = firstStockLine?.UnitPrice ?? 0;
             }
         }
@@ -308,10 +308,10 @@ namespace Melrefen
                     accGood.InterestRate = System.Convert.ToDouble(this.txtInterestRate.EditValue);
                     accGood.BriefDescription = this.txtBriefDescription.Text;
                     accGood.FullDescription = this.txtFullDescription.Text;
-                    // The smallest and default unit IDs are cast from the form's fields; a cleared
+                    // The smallest and default unit IDs are taken from the form's fields; a cleared
                     // default unit leaves DefaultUnitID at zero, which is saved as is.
-                    accGood.Main_MeasureUnit_ID = (int)SmallestUnitID;
-                    accGood.Default_MeasureUnit_ID = (int)DefaultUnitID;
+                    accGood.Main_MeasureUnit_ID = SmallestUnitID;
+                    accGood.Default_MeasureUnit_ID = DefaultUnitID;
                     accGood.DiscountGroupGood_ID = this.DiscountGroupID;
                     accGood.IMG_1 = ImageClass.ImageToByteArray(pictureBoxGoods.Image);
                     accGood.TaxGroupGood_ID = TaxGroupID;
@@ -387,8 +387,8 @@ namespace Melrefen
                             BriefDescription = txtBriefDescription.Text,
                             IMG_1 = ImageClass.ImageToByteArray(pictureBoxGoods.Image),
                             FullDescription = this.txtFullDescription.Text,
-                            Main_MeasureUnit_ID = (int)SmallestUnitID,
-                            Default_MeasureUnit_ID = (int)SmallestUnitID,
+                            Main_MeasureUnit_ID = SmallestUnitID,
+                            Default_MeasureUnit_ID = SmallestUnitID,
                             DiscountGroupGood_ID = this.DiscountGroupID,
                             TaxGroupGood_ID = this.TaxGroupID,
                             Warehouse_ID = (short?)WarehouseID,
@@ -504,14 +504,14 @@ namespace Melrefen
                         string barcode = null;
                         if (codingsystem.IsBarcodePreferedBySystem == true)
                         {
-                            barcode = db.GoodRepository.GenerateRowCodeByCodingSystemId((int)codingsystem.RowID).ToString();
+                            barcode = db.GoodRepository.GenerateRowCodeByCodingSystemId(codingsystem.RowID).ToString();
 
                         }
                         otherBarcodes.Add(new GoodCodingModel
                         {
                             DefinedBySystem = codingsystem.DefinedBySystem,
                             RowName = codingsystem.RowName,
-                            RowID = (int)codingsystem.RowID,
+                            RowID = codingsystem.RowID,
                             Barcode = barcode,
                         });
                     }

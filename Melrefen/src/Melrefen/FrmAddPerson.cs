@@ -238,7 +238,7 @@ namespace Melrefen
                     updatePerson.DiscountGroupPerson_ID = DiscountGroupID;
                     updatePerson.PersonCategory_ID = CategoryID;
                     updatePerson.RowDesc = txtDescription.Text;
-                    updatePerson.UpdatedBy = (short)Variable.UserId;
+                    updatePerson.UpdatedBy = Variable.UserId;
                     updatePerson.FDateUpdate = Converting.ToShamsi(DateTime.Now);
                     updatePerson.FTimeUpdate = DateTime.Now.ToString("HH:mm");
                     // Stored IDs are the combo index plus one, so the order of the combo items
@@ -342,7 +342,7 @@ namespace Melrefen
                         DiscountGroupPerson_ID = DiscountGroupID,
                         PersonCategory_ID = CategoryID,
                         RowDesc = txtDescription.Text,
-                        InsertedBy = (short)Variable.UserId,
+                        InsertedBy = Variable.UserId,
                         MobileForSMS = txtMobileForSms.Text,
                         FDateInsert = Converting.ToShamsi(DateTime.Now),
                         FTimeInsert = DateTime.Now.ToString("HH:mm"),

@@ -298,8 +298,8 @@ namespace Melrefen
             settings.AllowPersonSearch = cbAllowPersonSeaech.Checked;
             settings.CofferSale = cbsale.Checked;
             settings.CofferSaleAlways = CbSaleAlways.Checked;
-            settings.DefaultFix_Reports_ID = (short?)(lookUpPrintSize.EditValue != null ? Convert.ToInt16(lookUpPrintSize.EditValue) : (short?)null);
-            settings.CofferDefaultFix_Reports_ID = (short?)(lookUpCofferSizePrintFactor.EditValue != null ? Convert.ToInt16(lookUpCofferSizePrintFactor.EditValue) : (short?)null);
+            settings.DefaultFix_Reports_ID = lookUpPrintSize.EditValue != null ? Convert.ToInt16(lookUpPrintSize.EditValue) : (short?)null;
+            settings.CofferDefaultFix_Reports_ID = lookUpCofferSizePrintFactor.EditValue != null ? Convert.ToInt16(lookUpCofferSizePrintFactor.EditValue) : (short?)null;
             // The radio group lists national code, mobile number and subscription code; their
             // ids are 2, 3 and 1.
             settings.CustomerSearchTypeID = radioGroup1.SelectedIndex == 0 ? (byte)2 : radioGroup1.SelectedIndex == 1 ? (byte)3 : radioGroup1.SelectedIndex == 2 ? (byte)1 : settings.CustomerSearchTypeID;
