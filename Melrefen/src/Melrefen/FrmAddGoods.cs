@@ -298,7 +298,7 @@ namespace Melrefen
                     accGood.FTimeUpdate = DateTime.Now.ToString("HH:mm");
                     accGood.IsActive = checkBoxActivity.Checked;
                     accGood.RowDesc = this.txtDescription.Text;
-                    accGood.Fix_GoodType_ID = (byte)1;
+                    accGood.Fix_GoodType_ID = (byte)GoodType.Stockable;
                     accGood.RowNameEN = this.txtProductLatinName.Text;
                     accGood.RowNameAlias = this.txtProductNickName.Text;
                     // Empty first stock is stored as null rather than zero so "not entered" stays
@@ -380,7 +380,7 @@ namespace Melrefen
                             FTimeInsert = DateTime.Now.ToString("HH:mm"),
                             IsActive = checkBoxActivity.Checked,
                             RowDesc = txtDescription.Text,
-                            Fix_GoodType_ID = (byte)1,//1 نوع کالا
+                            Fix_GoodType_ID = (byte)GoodType.Stockable,
                             FirstStock = txtFirstStock.Text == "" ? (double?)null : Convert.ToDouble(txtFirstStock.EditValue),
                             ConsumerPrice = Convert.ToDecimal(txtConsumerPrice.EditValue),
                             InterestRate = txtInterestRate.Text == "" ? 0 : Convert.ToDouble(txtInterestRate.EditValue),

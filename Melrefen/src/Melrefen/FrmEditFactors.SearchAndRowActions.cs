@@ -177,19 +177,19 @@ namespace Melrefen
             switch (cboTypeFactor.SelectedIndex)
             {
                 case 0://نقدی
-                    WhDocType2 = 1;
+                    WhDocType2 = (int)DBAL.DocTypeEnum.Cash;
                     DocHTypeId = (byte)DBAL.DocumentHideTypeEnum.Cash;
                     break;
                 case 1://بستانکار
-                    WhDocType2 = 21;
+                    WhDocType2 = (int)DBAL.DocTypeEnum.Debtor;
                     DocHTypeId = (byte)DBAL.DocumentHideTypeEnum.Debtor;
                     break;
                 case 2://بدهکار
-                    WhDocType2 = 22;
+                    WhDocType2 = (int)DBAL.DocTypeEnum.Creditor;
                     DocHTypeId = (byte)DBAL.DocumentHideTypeEnum.Creditor;
                     break;
                 case 3://برگشت از خرید
-                    WhDocType2 = 2;
+                    WhDocType2 = (int)DBAL.DocTypeEnum.ReturnOfPurchase;
                     DocHTypeId = (byte)DBAL.DocumentHideTypeEnum.ReturnOfPurchase;
                     break;
             }
@@ -239,8 +239,8 @@ namespace Melrefen
             switch (cboTypeSearch.SelectedIndex)
             {
                 // SearchDate is passed to the query as 0 or 1 to choose which date range applies.
-                case 0: SearchDate = 0; break;
-                case 1: SearchDate = 1; break;
+                case 0: SearchDate = (int)SearchByDate.ByFactorDate; break;
+                case 1: SearchDate = (int)SearchByDate.ByFactorDeadLine; break;
             }
         }
         private void CboHasSettlementDeadline_SelectedIndexChanged(object sender, EventArgs e)

@@ -119,7 +119,7 @@ namespace Melrefen
             // The receipt template is the user's coffer report, else report 10 as in the
             // restaurant till.
             string reportName = AppUserSetting?.Fix_Reports1?.RowDesc ?? "";
-            short reportId = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc(2, reportName, Variable.BranchID)?.RowID ?? 10;
+            short reportId = UnitOfWork.FixReportsRepository.GetFixReportByRowDesc((int)ReportSections.Invoice, reportName, Variable.BranchID)?.RowID ?? 10;
             ReportFile = UnitOfWork.FixReportsRepository.GetById(reportId)?.ReportFile;
 
             CheckMemory();
