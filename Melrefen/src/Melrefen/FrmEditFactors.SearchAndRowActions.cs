@@ -266,11 +266,10 @@ namespace Melrefen
         }
         private void DgvEditFactors_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
         {
-            int interval = e.RowHandle + 1;
             // Row handles below zero belong to non-data rows, which get no number. Data rows are
             // numbered from 1, so handle 0 shows "1".
             if (e.RowHandle >= 0)//اگر جدول خالی نبود
-                e.Info.DisplayText = interval.ToString();
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
         }
         private void DgvEditFactors_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {

@@ -273,8 +273,7 @@ namespace Melrefen
 
             // Image.FromStream detects the image format from the data itself, so no format has
             // to be passed in.
-            var img = Image.FromStream(memstr);
-            return img;
+            return Image.FromStream(memstr);
         }
     }
 }
