@@ -16,8 +16,8 @@ namespace Melrefen
             if (txtInterestRate.IsEditorActive)
             {
                 var BuyPrice = Convert.ToDecimal(txtBuyPrice.EditValue);
-                var interestRate = BuyPrice * (Convert.ToDecimal(txtInterestRate.EditValue) / 100);
-                var sellPrice = BuyPrice + interestRate;
+                var interest = BuyPrice * (Convert.ToDecimal(txtInterestRate.EditValue) / 100);
+                var sellPrice = BuyPrice + interest;
 
                 txtSellPrice.Text = sellPrice.ToString();
             }

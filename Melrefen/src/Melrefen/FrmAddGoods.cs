@@ -722,11 +722,11 @@ namespace Melrefen
         {
             if (txtSellPrice.IsEditorActive)
             {
-                decimal s = Convert.ToDecimal(txtSellPrice.EditValue);
-                decimal p = Convert.ToDecimal(txtBuyPrice.EditValue);
+                decimal sellPrice = Convert.ToDecimal(txtSellPrice.EditValue);
+                decimal buyPrice = Convert.ToDecimal(txtBuyPrice.EditValue);
                 // Markup over the buy price in percent: buy 80 and sell 100 give (100 − 80) × 100
                 // / 80 = 25.00. A zero buy price or a loss shows 0.
-                decimal rate = (p > 0) ? (s - p) * 100 / p : 0;
+                decimal rate = (buyPrice > 0) ? (sellPrice - buyPrice) * 100 / buyPrice : 0;
                 txtInterestRate.Text = rate >= 0 ? rate.ToString("F2") : "0";
             }
         }

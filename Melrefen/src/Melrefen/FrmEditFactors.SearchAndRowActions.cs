@@ -62,12 +62,12 @@ namespace Melrefen
                 return;
             FocusedRowHandle = dgvEditFactors.FocusedRowHandle;
             int CurrentID = Convert.ToInt32(dgvEditFactors.GetFocusedRowCellValue("ID"));
-            FrmCashPeyment frm1 = new FrmCashPeyment(CurrentID, this)
+            FrmCashPeyment frmCash = new FrmCashPeyment(CurrentID, this)
             {
                 Name = "FrmCashPeyment",
                 Text = "تسویه فاکتور بصورت نقدی"
             };
-            frm1.Show();
+            frmCash.Show();
         }
         private void BarButtonItem10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -457,7 +457,7 @@ namespace Melrefen
                     lantanex.Show("کاربر گرامی شما مجوز استفاده از این قسمت را ندارید", "", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
                     return;
                 }
-                bool btn = false;
+                bool anyNotDeleted = false;
                 if (lantanex.Show("آیا از حذف مطمئن هستید؟", "هشدار", MessageBoxButtonYesNo.YesNo, MessageBoxIconYesNo.Question) == DialogResult.Yes)
                 {
                     using (DBAL.UnitOfWork unitOfWork = new DBAL.UnitOfWork())
@@ -476,11 +476,11 @@ namespace Melrefen
                             // could not be deleted.
                             if (resul == BLL.DBChangesEnum.Error)
                             {
-                                btn = true;
+                                anyNotDeleted = true;
                                 continue;
                             }
                         }
-                        if (btn)
+                        if (anyNotDeleted)
                             lantanex.Show("امکان حذف یک یا چند ردیف وجود ندارد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Information);
                         // The grid is reloaded whether or not some rows failed, so deleted
                         // invoices disappear from the list.

@@ -197,8 +197,8 @@ namespace Melrefen
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
                 // An admin skips every role check below and keeps all buttons visible.
-                var user = unitOfWork.UserInfoRepository.GetById(Variable.UserId).IsAdmin;
-                if (!user)
+                var isAdmin = unitOfWork.UserInfoRepository.GetById(Variable.UserId).IsAdmin;
+                if (!isAdmin)
                 {
                     // Role IDs 2040 to 2044 map to the hybrid, cash, card-reader and cheque
                     // settlement buttons and the print submenu, in that order. A missing ID hides
@@ -602,10 +602,10 @@ namespace Melrefen
 
                 // RowName must match the paper-size string exactly, including the Persian name
                 // used for the official invoice.
-                var s1 = LFR.Where(x => x.RowName == printSize).FirstOrDefault();
-                if (s1 == null)
+                var report = LFR.Where(x => x.RowName == printSize).FirstOrDefault();
+                if (report == null)
                     return;
-                LoadReport(WHDID, s1.RowID);
+                LoadReport(WHDID, report.RowID);
             }
         }
 
