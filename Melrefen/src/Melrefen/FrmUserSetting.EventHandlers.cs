@@ -97,7 +97,7 @@ namespace Melrefen
             #region Warehouse
             // As with the cash desk, a missing warehouse is stored as 0 and 0 means no default.
             DefaultWarehousId = settings?.Warehouse_ID ?? 0;
-            if (DefaultWarehousId.HasValue && (int?)DefaultWarehousId.Value != 0)
+            if (DefaultWarehousId.HasValue && DefaultWarehousId.Value != 0)
             {
                 UnitOfWork uow = new UnitOfWork();
                 Warehouse warehouse = uow.WarehouseRepository.GetById(DefaultWarehousId);
