@@ -202,13 +202,13 @@ namespace Melrefen
                 frm.bllBasicInformation = bllBasicInformation;
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    var selectedCategories = frm.dtselectedDiscountGroup.AsEnumerable()
+                    var selectedDiscountGroups = frm.dtselectedDiscountGroup.AsEnumerable()
                    .Where(n => n.Field<bool>("IsSelected"))
                    .Select(n => n["DiscountGroupName"].ToString())
                    .ToList();
 
                     // جدا کردن با کاما و ابتدای هر کدام اضافه کردن '-'
-                    labelDiscountGroup.Text = string.Join(", ", selectedCategories.Select(name => "-" + name));
+                    labelDiscountGroup.Text = string.Join(", ", selectedDiscountGroups.Select(name => "-" + name));
                     DiscountGroupID = frm.dtselectedDiscountGroup.AsEnumerable().Where(n => n.Field<bool>("IsSelected")).Select(n => (int?)Convert.ToInt32(n["DiscountGroupId"])).FirstOrDefault();
 
                 }

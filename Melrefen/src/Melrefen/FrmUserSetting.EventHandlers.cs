@@ -87,8 +87,8 @@ namespace Melrefen
                 simpleButton1.Enabled = false;
                 labelCofferName.Enabled = false;
 
-                UnitOfWork uok = new UnitOfWork();
-                Coffer coffer = uok.CofferRepository.GetById(DefaultCofferId);
+                UnitOfWork uow = new UnitOfWork();
+                Coffer coffer = uow.CofferRepository.GetById(DefaultCofferId);
                 labelCofferName.Text = coffer.RowName;
 
             }
@@ -110,9 +110,9 @@ namespace Melrefen
             DefaultBankAccountId = settings?.BankAccount_ID ?? 0;
             if (DefaultBankAccountId.HasValue && DefaultBankAccountId != 0)
             {
-                UnitOfWork ubd = new UnitOfWork();
-                BankAccount bac = ubd.BankAccountRepository.GetById(DefaultBankAccountId);
-                labelBankAccountName.Text = bac.RowName;
+                UnitOfWork uow = new UnitOfWork();
+                BankAccount bankAccount = uow.BankAccountRepository.GetById(DefaultBankAccountId);
+                labelBankAccountName.Text = bankAccount.RowName;
             }
             #endregion
 
