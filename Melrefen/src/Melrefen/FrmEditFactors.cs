@@ -307,10 +307,10 @@ namespace Melrefen
             cboSearch2.Properties.Items.Add("برابر");
             cboSearch2.Properties.Items.Add("مخالف");
             cboSearch2.SelectedIndex = 0;
-            // "بین" is added only for search fields 18 and 21. It becomes item 5 after the five
-            // items above, and choosing it shows the two date pickers instead of the text box.
+            // "بین" is added only for the search fields InsertDate and UpdateDate. It becomes item 5
+            // after the five items above, and choosing it shows the two date pickers instead of the text box.
             // Every other field has no index 5.
-            if (cboSearch.SelectedIndex == 18 || cboSearch.SelectedIndex == 21)
+            if (cboSearch.SelectedIndex == (int)FieldEnum.InsertDate || cboSearch.SelectedIndex == (int)FieldEnum.UpdateDate)
             {
                 cboSearch2.Properties.Items.Add("بین");
             }
@@ -402,9 +402,9 @@ namespace Melrefen
 
             switch (cboSearch.SelectedIndex)
             {
-                // Index 0 means no filter. The Go button moves next to cboSearch because nothing
+                // ShowAll means no filter. The Go button moves next to cboSearch because nothing
                 // else is shown.
-                case 0:
+                case (int)FieldEnum.ShowAll:
                     cboSearch2.Visible = false;
                     txtSearch.Visible = false;
                     txtBetween1.Visible = false;
@@ -415,9 +415,9 @@ namespace Melrefen
                     btnGo.Location =
                         new System.Drawing.Point(cboSearch.Location.X - 74, cboSearch.Location.Y);
                     break;
-                // Index 1 is a free-text search with no operator, so the second combo is emptied
+                // AllRows is a free-text search with no operator, so the second combo is emptied
                 // and hidden.
-                case 1:
+                case (int)FieldEnum.AllRows:
                     cboSearch2.Properties.Items.Clear();
                     cboSearch2.Visible = false;
                     txtSearch.Width = 304;
@@ -436,20 +436,20 @@ namespace Melrefen
                     dateTimePickerX4.Visible = false;
                     txtSearch.Focus();
                     break;
-                // These indexes are the numeric fields. The same list appears in
+                // These are the numeric fields. The same list appears in
                 // CboSearch2_SelectedIndexChanged, and both must change together or the wrong
                 // operator set is used.
-                case 2:
-                case 3:
-                case 4:
-                case 7:
-                case 8:
-                case 9:
-                case 10:
-                case 11:
-                case 12:
-                case 23:
-                case 24:
+                case (int)FieldEnum.DocNo:
+                case (int)FieldEnum.TotalPrice:
+                case (int)FieldEnum.PayablePrice:
+                case (int)FieldEnum.CashSettlement:
+                case (int)FieldEnum.CardReaderSettlement:
+                case (int)FieldEnum.BankAccountSettlement:
+                case (int)FieldEnum.ChequeSettlement:
+                case (int)FieldEnum.NotSettledRemainder:
+                case (int)FieldEnum.MarketerCommission:
+                case (int)FieldEnum.TaxPercent:
+                case (int)FieldEnum.TaxPrice:
                     ComboInteger();
                     txtSearch.Width = 304;
                     txtSearch.Location =
@@ -458,9 +458,9 @@ namespace Melrefen
                         new System.Drawing.Point(txtSearch.Location.X - 74, cboSearch.Location.Y);
                     txtSearch.Focus();
                     break;
-                // Index 15 is a yes/no settlement filter and uses only the checkbox. The Go button
+                // IsSettled is a yes/no settlement filter and uses only the checkbox. The Go button
                 // is placed relative to that checkbox.
-                case 15:
+                case (int)FieldEnum.IsSettled:
                     cboSearch2.Visible = false;
                     txtSearch.Visible = false;
                     txtBetween1.Visible = false;
@@ -472,7 +472,7 @@ namespace Melrefen
                         new System.Drawing.Point(cbIsSettled.Location.X - 74, cboSearch.Location.Y);
                     txtSearch.Focus();
                     break;
-                // Every index not listed above is treated as a text field.
+                // Every field not listed above is treated as a text field.
                 default:
                     ComboString();
                     txtSearch.Width = 304;
@@ -497,17 +497,17 @@ namespace Melrefen
         {
             switch (cboSearch.SelectedIndex)
             {
-                case 2:
-                case 3:
-                case 4:
-                case 7:
-                case 8:
-                case 9:
-                case 10:
-                case 11:
-                case 12:
-                case 23:
-                case 24:
+                case (int)FieldEnum.DocNo:
+                case (int)FieldEnum.TotalPrice:
+                case (int)FieldEnum.PayablePrice:
+                case (int)FieldEnum.CashSettlement:
+                case (int)FieldEnum.CardReaderSettlement:
+                case (int)FieldEnum.BankAccountSettlement:
+                case (int)FieldEnum.ChequeSettlement:
+                case (int)FieldEnum.NotSettledRemainder:
+                case (int)FieldEnum.MarketerCommission:
+                case (int)FieldEnum.TaxPercent:
+                case (int)FieldEnum.TaxPrice:
                     CombSearch2Integer();
                     StringOrNumeric = BLL.StringOrNumeric.Numeric;
                     break;
