@@ -125,9 +125,9 @@ namespace Melrefen
             cbAutomaticSummurizeWhDocD.Checked = settings?.AutomaticSummurizeWhDocD ?? false;
             cbRememberDate.Checked = settings?.IsSaveSearchFDate ?? false;
             // Only mode 2 selects the second entry; 1, null or any other value selects the first.
-            cboTypeOfAddingGood.SelectedIndex = (settings?.AddGoodsToInvoicesMode == 2) ? 1 : 0;
+            cboTypeOfAddingGood.SelectedIndex = (settings?.AddGoodsToInvoicesMode == (int)Variable.AddGoodsToInvoicesMode.Grid) ? 1 : 0;
             // Same rule: only search type 2 selects the second entry.
-            comboBoxSearchType.SelectedIndex = (settings?.DefaultSearchType == 2) ? 1 : 0;
+            comboBoxSearchType.SelectedIndex = (settings?.DefaultSearchType == (int)Variable.DefaultSearchType.TextFilter) ? 1 : 0;
 
             cbMemoryUsing.Checked = settings?.CofferMemory ?? false;
             cbSelectiveDiscount.Checked = settings?.CofferSelectiveDiscount ?? false;
@@ -279,8 +279,8 @@ namespace Melrefen
             settings.MsgboxAlarmIfNotFoundGood = cbMsgboxAlarmIfNotFoundGood.Checked;
             settings.AutomaticSummurizeWhDocD = cbAutomaticSummurizeWhDocD.Checked;
             settings.IsSaveSearchFDate = cbRememberDate.Checked;
-            settings.AddGoodsToInvoicesMode = (short)(cboTypeOfAddingGood.SelectedIndex == 1 ? 2 : 1);
-            settings.DefaultSearchType = comboBoxSearchType.SelectedIndex == 1 ? 2 : 1;
+            settings.AddGoodsToInvoicesMode = (short)(cboTypeOfAddingGood.SelectedIndex == 1 ? (int)Variable.AddGoodsToInvoicesMode.Grid : 1);
+            settings.DefaultSearchType = comboBoxSearchType.SelectedIndex == 1 ? (int)Variable.DefaultSearchType.TextFilter : 1;
             settings.CofferMemory = cbMemoryUsing.Checked;
             settings.CofferSelectiveDiscount = cbSelectiveDiscount.Checked;
             settings.ManualDiscount = cbManualDiscount.Checked;
