@@ -2,7 +2,7 @@ namespace Melrefen
 {
     /// <summary>
     /// Fix_AppObject ids (Variable.AccessClasses) that the invoice screens check; the sibling
-    /// screens write the same ids as numbers (FrmBuyFactor.2, FrmPreSalesFactor, FrmReturneSellyFactor.2).
+    /// screens write the same ids as numbers (FrmBuyFactor, FrmPreSalesFactor, FrmReturneSellyFactor).
     /// </summary>
     public enum RoleIds : short
     {
