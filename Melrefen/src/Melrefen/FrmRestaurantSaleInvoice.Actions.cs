@@ -96,7 +96,7 @@ namespace Melrefen
             }
         }
 
-        public void SetDiscount2(decimal discount)
+        public void SetPercentDiscount(decimal discount)
         {
             var price = 0m;
             decimal.TryParse(txtNumericPayablePrice.Text, System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out price);

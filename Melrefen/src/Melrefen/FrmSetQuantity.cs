@@ -127,7 +127,7 @@ namespace Melrefen
         }
 
         /// <summary>
-        /// Second entry point, fed from darsad in discount mode. It forwards through SetDiscount2
+        /// Second entry point, fed from darsad in discount mode. It forwards through SetPercentDiscount
         /// rather than SetDiscount, with the same zero-allowed rule and close-on-success order.
         /// </summary>
         void Insert2()
@@ -138,10 +138,10 @@ namespace Melrefen
                 if (decimal.TryParse(darsad.Text, out Disc) && Disc >= 0)
                 {
                     if (FrmStoreSalesInvoice != null)
-                        FrmStoreSalesInvoice.SetDiscount2(Disc);
+                        FrmStoreSalesInvoice.SetPercentDiscount(Disc);
 
                     if (FrmRestaurantSaleInvoice != null)
-                        FrmRestaurantSaleInvoice.SetDiscount2(Disc);
+                        FrmRestaurantSaleInvoice.SetPercentDiscount(Disc);
 
                     this.Close();
                 }

@@ -839,7 +839,7 @@ namespace Melrefen
         /// <summary>
         /// A discount in percent of the payable amount.
         /// </summary>
-        public void SetDiscount2(decimal discount)
+        public void SetPercentDiscount(decimal discount)
         {
             decimal payable;
             decimal.TryParse(txtNumericPayablePrice.Text, System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out payable);

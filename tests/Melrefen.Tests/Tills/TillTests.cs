@@ -232,7 +232,7 @@ namespace Melrefen.Tests.Tills
                     Type(till, "txtBarcode", amount);
                     Dialogs.Answering(() => Dialogs.Enter(till, "TxtBarcode_KeyDown"), f => { }, messages);
                 }
-                Dialogs.Answering(() => till.SetDiscount2(150), f => { }, messages);
+                Dialogs.Answering(() => till.SetPercentDiscount(150), f => { }, messages);
                 Assert.Equal(new[] { "مقدار کالای انتخاب شده از حداکثر مقدار تعیین شده برای فروش بیشتر می‌باشد", "مقدار تخفیف از مبلغ قابل پرداخت بیشتر یا برابر آن می‌باشد" }, messages);
                 Assert.Equal("900,000", Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
             }
