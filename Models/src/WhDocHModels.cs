@@ -97,14 +97,12 @@ namespace Models
             {
                 try
                 {
-                    // Goods total less item discounts, header discount and cost. For example, 5000
-                    // - (200 + 300) - 3000 gives 1500.
-                    return SumGoodsPrice - (SumDiscountItems.Value + DiscountPrice.Value) - Cost.Value;
+                    // Goods total less item discounts, header discount and cost, a missing one
+                    // counting as zero. For example, 5000 - (200 + 300) - 3000 gives 1500.
+                    return SumGoodsPrice - (SumDiscountItems.GetValueOrDefault() + DiscountPrice.GetValueOrDefault()) - Cost.GetValueOrDefault();
                 }
                 catch
                 {
-                    // A null SumDiscountItems, DiscountPrice or Cost makes Value throw, and the
-                    // catch then reports zero profit, so zero can also mean missing data.
                     return decimal.Zero;
                 }
 
