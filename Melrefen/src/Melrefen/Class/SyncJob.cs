@@ -106,7 +106,7 @@ namespace Melrefen.Class
                                 ServerVersion = item.Reversion.Value,
                                 RowID = item.RowID,
                             }); ;
-                            item.ClientRowID = goodver;
+                            item.ClientRowID = (int)agentver;
                         }
                         unit.Save();
                         var Responsehttp = client.PostAsJsonAsync(Variable.loanurl + @"getagent", persons);
