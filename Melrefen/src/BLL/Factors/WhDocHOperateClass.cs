@@ -62,6 +62,21 @@ namespace BLL.Factors
             try
             {
                 DataTable goodtable = new DataTable();
+                goodtable.Columns.Add("goodid", typeof(int));
+                goodtable.Columns.Add("goodid2", typeof(int));
+                goodtable.Columns.Add("text1", typeof(string));
+                goodtable.Columns.Add("text2", typeof(string));
+                goodtable.Columns.Add("unitid", typeof(int));
+                goodtable.Columns.Add("unitid2", typeof(int));
+                goodtable.Columns.Add("purchaseprice", typeof(decimal));
+                goodtable.Columns.Add("saleprice", typeof(decimal));
+                goodtable.Columns.Add("saleprice2", typeof(decimal));
+                goodtable.Columns.Add("saleprice3", typeof(decimal));
+                goodtable.Columns.Add("discountprice", typeof(decimal));
+                goodtable.Columns.Add("outputvalue", typeof(double));
+                goodtable.Columns.Add("calculatedoutputvalue", typeof(double));
+                goodtable.Columns.Add("saleprice4", typeof(decimal));
+                goodtable.Columns.Add("saleprice5", typeof(decimal));
                 foreach (var good in whDocH.WhDocD)
                 {
                     goodtable.Rows.Add(good.Good_ID, good.Good_ID, "", "", good.MeasureUnit_ID, good.MeasureUnit_ID, good.PurchaseUnitPrice, good.SaleUnitPrice, good.SaleUnitPrice, good.SaleUnitPrice,
