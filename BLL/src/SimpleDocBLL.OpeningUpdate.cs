@@ -33,10 +33,10 @@ namespace BLL
             // is used with no null check, so an opening document without its DocH fails at the
             // delete just below.
             var docH = _unitOfWork.DocHRepository.GetDocHByRelateRowID(simpleDoc.RowID, (byte)Fix_DocHTypeEnum.BeginingDocument);
-            // The warehouse and estate headers of type Initial for this year are optional. Their
-            // detail rows are cleared only when a header exists.
+            // The warehouse header of type Initial and the estate header of type Add for this year
+            // are optional. Their detail rows are cleared only when a header exists.
             var whdocH = _unitOfWork.WhDocHRepository.Get(x => x.Fix_WhDocType1_ID == (byte)WhDocType1Enum.Receive && x.Fix_WhDocType2_ID == (byte)WhDocType2Enum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
-            var ehdocH = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Initial && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
+            var ehdocH = _unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == (byte)EhDocTypeEnum.Add && x.FinancialYear_ID == simpleDoc.FinancialYear_ID).FirstOrDefault();
 
             // The old lines are cleared before any new ones are built, so a second update replaces
             // the earlier entry instead of adding to it.
@@ -494,6 +494,7 @@ namespace BLL
                         UnitPrice = item.FirstStockValue??0
                     });
                 }
+                _unitOfWork.EhDocHRepository.Insert(newestatedoc);
                 // Debit of the sum of all EstateValue on SarmayehDar, with Acc2RowID 0, balanced
                 // by an equity credit for the same total.
                 docDToSave.Add(new DocD()
@@ -650,8 +651,8 @@ namespace BLL
             docH.MDate = simpleDoc.MDate;
             docH.DocD = docDToSave;
 
-            // One Save writes the new lines, the stock document and the inserted cheque DocH rows.
-            // A failure rolls back all of it, including the cheques saved earlier.
+            // One Save writes the new lines, the stock and estate documents and the inserted cheque
+            // DocH rows. A failure rolls back all of it, including the cheques saved earlier.
             if (_unitOfWork.Save())
             {
                 _unitOfWork.TransactionCommit();

@@ -60,6 +60,36 @@ namespace Melrefen.Tests.Financial
             }
         }
 
+        /// <summary>
+        /// An opening document edited with an asset books the asset in its own estate document and
+        /// leaves the assets' first-stock documents of the year alone.
+        /// </summary>
+        [Fact]
+        public void OpeningDocument_UpdatedWithAnAsset_SavesItsEstateDocument()
+        {
+            int estateId, stockDocs;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var estate = new Estate { RowName = "میز", RowCode = (BllRows.NewNumber() % 1000000000).ToString(), EstateLocation_ID = 1301, FirstStock = 1, FirstStockValue = 5000, MeasureUnit_ID = 1 };
+                Assert.Equal(DBChangesEnum.Success, new EstateBLL(unitOfWork).InsertEstate(estate, BllRows.Branch, BllRows.FinancialYear));
+                estateId = estate.RowID;
+                stockDocs = unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == 4 && x.FinancialYear_ID == BllRows.FinancialYear).Count();
+            }
+            var doc = new SimpleDoc { Branch_ID = BllRows.Branch, Fix_SimpleDocType_ID = (byte)SimpleDocEnum.OpeningDocument, FinancialYear_ID = BllRows.FinancialYear, Fix_RecordStatusType_ID = 1, DocNo = BllRows.NewNumber(), FDate = "1405/01/01", MDate = DateTime.Now };
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(DBChangesEnum.Success, new SimpleDocBLL(unitOfWork).InsertOpeningDocument(doc, new List<DocDModel>(), new List<ChequePayHModel>(), new List<ChequeRecHModel>(),
+                    new List<EstateModel>(), new List<CapitalOpeningDocument>(), new List<GoodStockReport>(), BllRows.FinancialYear));
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(DBChangesEnum.Success, new SimpleDocBLL(unitOfWork).UpdateOpeningDocument(unitOfWork.SimpleDocRepository.GetById(doc.RowID), new List<DocDModel>(), new List<ChequePayHModel>(), new List<ChequeRecHModel>(),
+                    new List<EstateModel> { new EstateModel { RowID = estateId, EstateLocationID = 1301, MeasureUnitID = 1, EstateValue = 2, FirstStockValue = 5000 } }, new List<CapitalOpeningDocument>(), new List<GoodStockReport>()));
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(2, unitOfWork.EhDocDRepository.Get(x => x.Estate_ID == estateId && x.EhDocH.Fix_EhDocType_ID == 3).Single().InputValue);
+                Assert.Equal(stockDocs, unitOfWork.EhDocHRepository.Get(x => x.Fix_EhDocType_ID == 4 && x.FinancialYear_ID == BllRows.FinancialYear).Count());
+            }
+        }
+
         [Fact]
         public void RegisterDocument_FinalizesTheChequesUpToItsDateOnly()
         {
