@@ -19,7 +19,7 @@ namespace BLL.Financial
         {
              return _unitOfWork.LoanRepository.NumberLoan(Lid);
         }
-        public List<LoanView> GetLoanByAllConditions(StringOrNumeric stringOrNumeric, string field, int condition, string text, bool? isActive, DateTime dt1, DateTime dt2)
+        public List<LoanView> GetLoanByAllConditions(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, bool? isActive, DateTime dt1, DateTime dt2)
         {
             StringSearch where = (StringSearch)condition;
             NumericSearch search = (NumericSearch)condition;
@@ -40,7 +40,7 @@ namespace BLL.Financial
                 }
                 else
                 {
-                    Loans = FilterData<LoanView>.Filter(stringOrNumeric, where, search, Loans, propertyInf, text, "", "", dt1, dt2);
+                    Loans = FilterData<LoanView>.Filter(stringOrNumeric, where, search, Loans, propertyInf, text, between1, between2, dt1, dt2);
                 }
             }
             return Loans.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2).ToList(); ;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using BLL;
+using BLL.Financial;
 using DBAL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -77,6 +79,30 @@ namespace Melrefen.Tests.Financial
                 DocH voucher = unitOfWork.DocHRepository.Get(x => x.RelateRowID == loanId && x.Fix_DocHType_ID == 26).Single();
                 Assert.Equal(1000000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 7).BedPrice);
                 Assert.Equal(1000000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 19 && x.Acc2RowID == loanId).BesPrice);
+            }
+        }
+
+        /// <summary>
+        /// The numeric between search keeps the loans whose total lies within the bounds.
+        /// </summary>
+        [Fact]
+        public void Loans_SearchedBetweenTwoTotals_AreThoseWithin()
+        {
+            long smallId, largeId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                int personId = BllRows.NewPerson(unitOfWork).RowID;
+                var small = new LoanNew { KolPrice = 2000000, ReminderPrice = 2000000, Cid = personId, Status = false, Mdate = DateTime.Now };
+                var large = new LoanNew { KolPrice = 5000000, ReminderPrice = 5000000, Cid = personId, Status = false, Mdate = DateTime.Now };
+                unitOfWork.LoanRepository.Insert(small);
+                unitOfWork.LoanRepository.Insert(large);
+                Assert.True(unitOfWork.Save());
+                smallId = small.RowID;
+                largeId = large.RowID;
+
+                var found = new LoanBLL(unitOfWork).GetLoanByAllConditions(StringOrNumeric.Numeric, "KolPrice", (int)NumericSearch.Between, "", "1000000", "3000000", null, DateTime.Today, DateTime.Today);
+                Assert.Contains(found, x => x.RowID == smallId);
+                Assert.DoesNotContain(found, x => x.RowID == largeId);
             }
         }
 
