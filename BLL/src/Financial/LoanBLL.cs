@@ -45,7 +45,7 @@ namespace BLL.Financial
             }
             return Loans.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2).ToList(); ;
         }
-        public List<LoanView> GetLoanByAllConditions2(StringOrNumeric stringOrNumeric, string field, int condition, string text, bool? isActive, DateTime dt1, DateTime dt2, int cid)
+        public List<LoanView> GetLoanByAllConditions2(StringOrNumeric stringOrNumeric, string field, int condition, string text, string between1, string between2, bool? isActive, DateTime dt1, DateTime dt2, int cid)
         {
             StringSearch where = (StringSearch)condition;
             NumericSearch search = (NumericSearch)condition;
@@ -65,7 +65,7 @@ namespace BLL.Financial
                 }
                 else
                 {
-                    Loans = FilterData<LoanView>.Filter(stringOrNumeric, where, search, Loans, propertyInf, text, "", "", dt1, dt2);
+                    Loans = FilterData<LoanView>.Filter(stringOrNumeric, where, search, Loans, propertyInf, text, between1, between2, dt1, dt2);
                 }
             }
             return Loans.Where(x => x.Mdate >= dt1 && x.Mdate <= dt2 && x.Cid == cid).ToList(); ;

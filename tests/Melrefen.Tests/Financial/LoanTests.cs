@@ -83,7 +83,8 @@ namespace Melrefen.Tests.Financial
         }
 
         /// <summary>
-        /// The numeric between search keeps the loans whose total lies within the bounds.
+        /// The numeric between search, of all loans or of one person's, keeps the loans whose total
+        /// lies within the bounds.
         /// </summary>
         [Fact]
         public void Loans_SearchedBetweenTwoTotals_AreThoseWithin()
@@ -103,6 +104,9 @@ namespace Melrefen.Tests.Financial
                 var found = new LoanBLL(unitOfWork).GetLoanByAllConditions(StringOrNumeric.Numeric, "KolPrice", (int)NumericSearch.Between, "", "1000000", "3000000", null, DateTime.Today, DateTime.Today);
                 Assert.Contains(found, x => x.RowID == smallId);
                 Assert.DoesNotContain(found, x => x.RowID == largeId);
+
+                var ofThePerson = new LoanBLL(unitOfWork).GetLoanByAllConditions2(StringOrNumeric.Numeric, "KolPrice", (int)NumericSearch.Between, "", "1000000", "3000000", null, DateTime.Today, DateTime.Today, personId);
+                Assert.Equal(new[] { smallId }, ofThePerson.Select(x => x.RowID));
             }
         }
 
