@@ -208,7 +208,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// Assumes the item has a recipe; the unit ratio is the first GoodMeasureUnit row for the
+        /// Assumes the item has a recipe; the unit ratio is the good's GoodMeasureUnit row for its
         /// default unit.
         /// </summary>
         public GoodModel GetGoodsForProduce(int goodID, List<GoodModel> list)
@@ -220,7 +220,7 @@ namespace BLL
             if (good.Main_MeasureUnit_ID != good.Default_MeasureUnit_ID)// اگر واحد انتخاب شده وجود داشت
             {
                 transformRatio = _unitOfWork.GoodMeasureUnitRepository
-                    .Get(x => x.MeasureUnit_ID == good.Default_MeasureUnit_ID)
+                    .Get(x => x.Good_ID == good.RowID && x.MeasureUnit_ID == good.Default_MeasureUnit_ID)
                     .Select(x => x.TransformRatio).FirstOrDefault();
             }
 
@@ -294,7 +294,7 @@ namespace BLL
                 if (good.Main_MeasureUnit_ID != good.Default_MeasureUnit_ID)// اگر واحد انتخاب شده وجود داشت
                 {
                     transformRatio = _unitOfWork.GoodMeasureUnitRepository
-                        .Get(x => x.MeasureUnit_ID == good.Default_MeasureUnit_ID)
+                        .Get(x => x.Good_ID == good.RowID && x.MeasureUnit_ID == good.Default_MeasureUnit_ID)
                         .Select(x => x.TransformRatio).FirstOrDefault();
                 }
 

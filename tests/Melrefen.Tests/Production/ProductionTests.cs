@@ -62,6 +62,28 @@ namespace Melrefen.Tests.Production
         }
 
         [Fact]
+        public void ProductionLine_OfAProductMadeByThePack_TakesItsOwnPackRatio()
+        {
+            int productId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var other = BllRows.NewGood(unitOfWork, 0, 1000);
+                unitOfWork.GoodMeasureUnitRepository.Insert(new GoodMeasureUnit { Good_ID = other.RowID, MeasureUnit_ID = 4, TransformRatio = 6, IsActive = true });
+                var product = BllRows.NewGood(unitOfWork, 0, 150000);
+                product.Default_MeasureUnit_ID = 4;
+                unitOfWork.GoodMeasureUnitRepository.Insert(new GoodMeasureUnit { Good_ID = product.RowID, MeasureUnit_ID = 4, TransformRatio = 12, IsActive = true });
+                Assert.True(unitOfWork.Save());
+                productId = product.RowID;
+                Assert.Equal(DBChangesEnum.Success, new ProductionFormulaBLL(unitOfWork).InsertProductionFormula(new ProductionFormula { Product_Good_ID = productId, Primary_Good_ID = other.RowID, ConsumeValue = 1 }));
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(12, new ProductionFormulaBLL(unitOfWork).GetGoodsForProduce(productId, new List<GoodModel>()).TransformRatio);
+            }
+        }
+
+        [Fact]
         public void CostLine_OfAFormula_IsSavedOnlyWithAnAccount()
         {
             int productId;
