@@ -331,9 +331,9 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    list = list.Where(x => x.FDate.Contains(text) || x.DocNo == doubleparsetext || x.WhDocHType.Contains(text) ||
-                      x.Input == Convert.ToDecimal(doubleparsetext) || x.Output == Convert.ToDecimal(doubleparsetext) || x.MeasureUnit.Contains(text)
-                      || x.GoodSize.Contains(text)).ToList();
+                    list = list.Where(x => x.FDate?.Contains(text) == true || x.DocNo == doubleparsetext || x.WhDocHType.Contains(text) ||
+                      x.Input == Convert.ToDecimal(doubleparsetext) || x.Output == Convert.ToDecimal(doubleparsetext) || x.MeasureUnit?.Contains(text) == true
+                      || x.GoodSize?.Contains(text) == true).ToList();
                     break;
                 default:
                     list = FilterData<WhDocDModel>.Filter(stringOrNumeric, sc, nc, list, p, text, between1, between2, date1, date2).ToList();

@@ -279,5 +279,38 @@ namespace Melrefen.Tests.Database
                 }
             }
         }
+
+        [Fact]
+        public void GoodCardex_SearchedInAllFields_FindsTheDocumentsDate()
+        {
+            var day = new DateTime(2026, 12, 18);
+            Good good;
+            WhDocH inside;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                good = NewGood(unitOfWork);
+                inside = NewPurchase(unitOfWork, good, 2, day.AddHours(9));
+                Assert.True(unitOfWork.Save());
+            }
+            try
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    // The first row, the turnover before the first day, has no date.
+                    var cardex = new WhDocDBLL(unitOfWork).GetGoodCardex(StringOrNumeric.String, "AllRows", 0, "1405", "", "", good.RowID, day, day, WarehouseId, FinancialYearId);
+
+                    Assert.Equal(inside.RowID, Assert.Single(cardex).ID);
+                }
+            }
+            finally
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    unitOfWork.DocDRepository.deleterangewhdocd(inside.RowID);
+                    unitOfWork.GoodRepository.Delete(good.RowID);
+                    unitOfWork.Save();
+                }
+            }
+        }
     }
 }
