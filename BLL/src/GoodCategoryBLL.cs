@@ -173,12 +173,12 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    // Contains is applied to the projected model. If any of these text fields is
-                    // null when the query runs in memory, this throws.
-                    model = model.Where(x => x.RowName.Contains(text) ||
-                       x.RowDesc.Contains(text) ||
-                       x.FullRowName.Contains(text) ||
-                       x.FullRowCode.Contains(text)
+                    // Contains is applied to the projected model in memory, so a null text field
+                    // is passed over.
+                    model = model.Where(x => x.RowName?.Contains(text) == true ||
+                       x.RowDesc?.Contains(text) == true ||
+                       x.FullRowName?.Contains(text) == true ||
+                       x.FullRowCode?.Contains(text) == true
                       ).OrderBy(x => x.RowID);
                     break;
                 default:

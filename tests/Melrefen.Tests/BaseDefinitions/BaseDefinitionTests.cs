@@ -423,6 +423,18 @@ namespace Melrefen.Tests.BaseDefinitions
         }
 
         /// <summary>
+        /// The start-up categories have no description; a search in all fields still finds them by name.
+        /// </summary>
+        [Fact]
+        public void Categories_SearchedInAllFields_AreFoundByName()
+        {
+            using (var db = new UnitOfWork())
+            {
+                Assert.Contains(1401, new GoodCategoryBLL(db).GetGoodCategoryByAllConditions("AllRows", 0, "نوشیدنی", null, null).Select(x => x.RowID));
+            }
+        }
+
+        /// <summary>
         /// A county left without a province still lists (the cities screen's county picker reads the
         /// same list).
         /// </summary>
