@@ -208,15 +208,12 @@ namespace BLL
                             discountGroupPersonGoodsModels = discountGroupPersonGoodsModels.Where(x => x.Description.StartsWith(text))
                                  .ToList();
                             break;
-                        // For the description field, 3 means "does not contain" and 4 means
-                        // "equals", the reverse of the code and name fields. Callers must send
-                        // condition2 with this in mind.
                         case 3:
-                            discountGroupPersonGoodsModels = discountGroupPersonGoodsModels.Where(x => !x.Description.Contains(text))
+                            discountGroupPersonGoodsModels = discountGroupPersonGoodsModels.Where(x => x.Description == text)
                                 .ToList();
                             break;
                         case 4:
-                            discountGroupPersonGoodsModels = discountGroupPersonGoodsModels.Where(x => x.Description == text)
+                            discountGroupPersonGoodsModels = discountGroupPersonGoodsModels.Where(x => !x.Description.Contains(text))
                                 .ToList();
                             break;
                     }

@@ -233,6 +233,21 @@ namespace Melrefen.Tests.Definitions
         }
 
         [Fact]
+        public void GoodsOfADiscountGroup_SearchedByADescriptionEqualToTheirs_AreListed()
+        {
+            using (var db = new UnitOfWork())
+            {
+                var group = new DiscountGroupPerson { RowName = "گروه " + BllRows.NewNumber(), IsActive = true, Branch_ID = BllRows.Branch };
+                group.DiscountGroupPersonGoods.Add(new DiscountGroupPersonGoods { Good_ID = BllRows.NewGood(db, 100, 250).RowID, DiscountPercent = 10, RowDesc = "ویژه", IsActive = true, Branch_ID = BllRows.Branch });
+                db.DiscountGroupPersonRepository.Insert(group);
+                Assert.True(db.Save());
+
+                // Field 6 is the description; match 3 is "equals", as for the code and name fields.
+                Assert.Single(new global::BLL.DiscountGroupPersonGoodsBLL(db).GetGroupPersonGoodsForGrids(6, 3, "ویژه", "", "", null, group.RowID));
+            }
+        }
+
+        [Fact]
         public void UnsoldGoods_ListAGoodThatWasNotSold_AndNotOneThatWas()
         {
             Program.OpenSession();
