@@ -51,8 +51,9 @@ namespace BLL
             if (_unitOfWork.FixAcc3Repository.Exist(x => (x.RowName == acc3.RowName) && (x.Fix_Acc2TypeID == acc3.Fix_Acc2TypeID) && (x.RowID != acc3.RowID)))
                 return DBChangesEnum.RepeatName;
             // The row's own RowID is left out, so saving without a rename is not reported as a
-            // duplicate.
-            if (_unitOfWork.FixAcc3Repository.Exist(x => (x.RowCode == acc3.RowCode) && (x.Fix_Acc2TypeID == acc3.Fix_Acc2TypeID) && (x.RowID != acc3.RowID)))
+            // duplicate. The code is compared among the rows with the same father and level, so a
+            // code that InsertAcc3_NotRepeatCode let appear under different parents stays allowed.
+            if (_unitOfWork.FixAcc3Repository.Exist(x => (x.RowCode == acc3.RowCode) && (x.Fix_Acc2TypeID == acc3.Fix_Acc2TypeID) && (x.FatherID == acc3.FatherID && x.RowLevel == acc3.RowLevel) && (x.RowID != acc3.RowID)))
                 return DBChangesEnum.RepeatCode;
             if (_unitOfWork.Save())
                 return DBChangesEnum.Success;

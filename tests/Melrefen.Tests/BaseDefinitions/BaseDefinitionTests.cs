@@ -348,6 +348,27 @@ namespace Melrefen.Tests.BaseDefinitions
         }
 
         /// <summary>
+        /// Detailed accounts added under a father and level may share a code with one under another
+        /// father, and each is still saved when edited.
+        /// </summary>
+        [Fact]
+        public void DetailedAccount_SharingItsCodeUnderAnotherFather_IsUpdated()
+        {
+            string number = BllRows.NewNumber().ToString();
+            using (var db = new UnitOfWork())
+            {
+                var bll = new FixAcc3BLL(db);
+                var first = new Fix_Acc3 { Fix_Acc2TypeID = 1, RowCode = number, RowName = "A" + number, FatherID = 1, RowLevel = 2 };
+                var second = new Fix_Acc3 { Fix_Acc2TypeID = 1, RowCode = number, RowName = "B" + number, FatherID = 2, RowLevel = 2 };
+                Assert.Equal(DBChangesEnum.Success, bll.InsertAcc3_NotRepeatCode(first, 2, 1));
+                Assert.Equal(DBChangesEnum.Success, bll.InsertAcc3_NotRepeatCode(second, 2, 2));
+
+                second.RowDesc = "ویرایش";
+                Assert.Equal(DBChangesEnum.Success, bll.UpdateAcc3(second));
+            }
+        }
+
+        /// <summary>
         /// An edited sale price of a service is logged with the price it replaced.
         /// </summary>
         [Fact]
