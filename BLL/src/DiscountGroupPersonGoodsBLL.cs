@@ -80,7 +80,7 @@ namespace BLL
                     DiscountPercent = discountGroupPersonGoods.DiscountPercent,
                     DiscountPrice = discountGroupPersonGoods.DiscountPrice,
 
-                    Description = discountGroupPersonGoods.RowDesc,
+                    Description = discountGroupPersonGoods.RowDesc ?? "",
                     IsActive = discountGroupPersonGoods.IsActive,
                 });
             }

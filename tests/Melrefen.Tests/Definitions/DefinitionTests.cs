@@ -248,6 +248,20 @@ namespace Melrefen.Tests.Definitions
         }
 
         [Fact]
+        public void GoodsOfADiscountGroup_WithoutADescription_AreSearchedInAllFields()
+        {
+            using (var db = new UnitOfWork())
+            {
+                var group = new DiscountGroupPerson { RowName = "گروه " + BllRows.NewNumber(), IsActive = true, Branch_ID = BllRows.Branch };
+                group.DiscountGroupPersonGoods.Add(new DiscountGroupPersonGoods { Good_ID = BllRows.NewGood(db, 100, 250).RowID, DiscountPercent = 10, IsActive = true, Branch_ID = BllRows.Branch });
+                db.DiscountGroupPersonRepository.Insert(group);
+                Assert.True(db.Save());
+
+                Assert.Empty(new global::BLL.DiscountGroupPersonGoodsBLL(db).GetGroupPersonGoodsForGrids(1, 0, "ویژه", "", "", null, group.RowID));
+            }
+        }
+
+        [Fact]
         public void UnsoldGoods_ListAGoodThatWasNotSold_AndNotOneThatWas()
         {
             Program.OpenSession();
