@@ -180,7 +180,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
         private void FrmReturnSaleOne_Load(object sender, EventArgs e)
         {
             AppSetting = UnitOfWork.AppSettingsRepository.GetAppSettings();
-            AppUserSettings = UnitOfWork.AppUserSettingsRepository.GetById(Variable.UserId);
+            AppUserSettings = UnitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
         }
 
         private void btnIncreaseAmount_Click(object sender, EventArgs e)
