@@ -332,6 +332,24 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void ReturnSaleOne_TakesALinesPercentDiscountOffOnce()
+        {
+            Program.OpenSession();
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 100000);
+            using (var form = new Forms.Operation.Factors.Sale_Coffer.FrmReturnSaleOne())
+            {
+                form.Show();
+                Invoke(form, "EnterBarcode", good.RowCode);
+                Dialogs.Field<GridView>(form, "dgvGoods").SetFocusedRowCellValue("DiscountPercent", 10);
+                Dialogs.Call(form, "btnIncreaseAmount_Click");
+                // 2 x 100,000 less 10%
+                Assert.Equal("180,000", Dialogs.Field<TextEdit>(form, "txtPayablePrice").Text);
+            }
+        }
+
+        [Fact]
         public void CofferDiscount_DefinedInItsList_IsAppliedOnTheTill()
         {
             Program.OpenSession();

@@ -517,7 +517,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
             var FDiscount = Convert.ToDecimal(dgvGoods.GetRowCellValue(i, "DiscountAmount"));
             FDiscount += Convert.ToDecimal(dgvGoods.GetRowCellValue(i, "Discount"));
             var FPriceAfterDiscount = Convert.ToDecimal(dgvGoods.GetRowCellValue(i, "TaxAmount"));
-            var finalprice = (quantity * (unitPrice - FDiscount)) + FPriceAfterDiscount;
+            var finalprice = (quantity * unitPrice) - FDiscount + FPriceAfterDiscount;
             dgvGoods.SetRowCellValue(i, "SumTotalPrice", finalprice);
 
 
