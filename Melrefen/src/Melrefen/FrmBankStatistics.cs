@@ -121,12 +121,12 @@ namespace Melrefen
                 // names set in InitializeComponent. Both bars use the bank name as the X argument.
                 this.chartControl1.Series[0].DataSource = docDMOdel;
                 this.chartControl1.Series[0].ArgumentDataMember = "BankName";
-                this.chartControl1.Series[0].ValueDataMembers.AddRange(new string[] { "bedPrice" });
+                this.chartControl1.Series[0].ValueDataMembers.AddRange(new string[] { "BedPrice" });
                 this.chartControl1.Series[0].LabelsVisibility = DefaultBoolean.True;
 
                 this.chartControl1.Series[1].DataSource = docDMOdel;
                 this.chartControl1.Series[1].ArgumentDataMember = "BankName";
-                this.chartControl1.Series[1].ValueDataMembers.AddRange(new string[] { "besPrice" });
+                this.chartControl1.Series[1].ValueDataMembers.AddRange(new string[] { "BesPrice" });
                 this.chartControl1.Series[1].LabelsVisibility = DefaultBoolean.True;
                
 
