@@ -350,6 +350,20 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void FontSettings_RefusesAColumnCountThatIsNoNumber()
+        {
+            Program.OpenSession();
+            var messages = new List<string>();
+            using (var form = new Forms.Operation.Factors.Sale_Coffer.FontCofferResSelect(null))
+            {
+                form.Show();
+                Type(form, "columnnumber", "سه");
+                Dialogs.Answering(() => Dialogs.Call(form, "simpleButton2_Click_1"), f => { }, messages);
+            }
+            Assert.Equal(new[] { "تعداد ستون‌ها صحیح نمی‌باشد" }, messages);
+        }
+
+        [Fact]
         public void CofferDiscount_DefinedInItsList_IsAppliedOnTheTill()
         {
             Program.OpenSession();

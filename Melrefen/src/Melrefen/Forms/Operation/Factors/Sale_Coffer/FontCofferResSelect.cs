@@ -257,11 +257,16 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
 
         /// <summary>
         /// Writes the number typed in columnnumber to the user's settings. Blank or whitespace text
-        /// stores 0, and non-numeric text makes Convert.ToInt32 throw a FormatException before
-        /// anything is saved. No message is shown either way.
+        /// stores 0, and text that is not a whole number is refused with a message before
+        /// anything is saved. No message is shown when it is saved.
         /// </summary>
         private void simpleButton2_Click_1(object sender, EventArgs e)
         {
+            if (!string.IsNullOrWhiteSpace(columnnumber.Text) && !int.TryParse(columnnumber.Text, out _))
+            {
+                lantanex.Show("تعداد ستون‌ها صحیح نمی‌باشد", "خطا", MessageBoxButtonOk.Ok, MessageBoxIconOk.Error);
+                return;
+            }
             using (var dataContext = new UnitOfWork())
             {
                 var appUserSettings = dataContext.AppUserSettingsRepository.GetAppUserSettingsByUserID((int)Variable.UserId);
