@@ -245,11 +245,10 @@ namespace Melrefen
             foreach (var item in wh.WhDocHBankAccount)
             {
                 // Each card payment gets a new Guid, so two payments on the same POS stay separate
-                // rows. TransactionPrice comes from the form's price field and not from the bank
-                // account record.
+                // rows. TransactionPrice is the amount paid by that card.
                 SettlementModel settlementModel = new SettlementModel
                 {
-                    TransactionPrice = price,
+                    TransactionPrice = item.SettlePrice,
                     CardReader = item.POS.RowName,
                     PosID = item.POS.RowID,
                     PaymentMethod = "کارتخوان",

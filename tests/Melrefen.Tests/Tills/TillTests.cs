@@ -239,6 +239,25 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void RestaurantTill_ReopensASavedInvoiceForEditing_WithEachCardPaymentsOwnAmount()
+        {
+            Program.OpenSession();
+            Good dish;
+            using (var db = new UnitOfWork())
+                dish = BllRows.NewGood(db, 100000, 300000);
+            WhDocH sale = BllRows.NewInvoice(21, 1, 300000, 100000);
+            sale.WhDocHBankAccount.Add(new WhDocHBankAccount { Branch_ID = BllRows.Branch, BankAccount_ID = BllRows.BankAccount, POS_ID = NewPos(0).RowID, SettlePrice = 200000 });
+            using (var db = new UnitOfWork())
+                Assert.Equal(global::BLL.DBChangesEnum.Success, new global::BLL.WhDocHBLL(db).InsertStoreSaleFactor(sale, new List<Models.GoodModel> { BllRows.Line(dish, 1, 300000) }));
+            using (var till = new FrmRestaurantSaleInvoice())
+            {
+                till.Show();
+                till.LoadForEdit(sale.RowID);
+                Assert.Equal(new[] { 200000m, 100000m }, till.SettlementForGrids.Select(x => x.TransactionPrice));
+            }
+        }
+
+        [Fact]
         public void ReturnGoods_ReturnsPartOfASoldInvoice()
         {
             Program.OpenSession();
