@@ -146,9 +146,10 @@ namespace Melrefen
                 FrmSalePrice frmSalePrice = new FrmSalePrice(this, null, CofferSaleAlways, CoffeSale, rowcode, goodtype);
                 frmSalePrice.ShowDialog();
                 dgvGoods.SetFocusedRowCellValue("UnitPriceForSell", price);
-                // The total is set to price × amount directly, so discount and tax columns are not
-                // applied as GridCalculating would.
-                dgvGoods.SetFocusedRowCellValue("SumTotalPrice", price * Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("Amount")));
+                // The total is worked out from the new unit price as GridCalculating does, so the
+                // row's discount and tax stay in it.
+                dgvGoods.SetFocusedRowCellValue("UnitPrice", price);
+                GridCalculating(dgvGoods.FocusedRowHandle);
                 var id = Convert.ToInt64(dgvGoods.GetFocusedRowCellValue("ID"));
                 // The backing list entry is updated too, so a later rebind keeps the new price.
                 var good = goodForGrids.Where(x => x.ID == id).FirstOrDefault();

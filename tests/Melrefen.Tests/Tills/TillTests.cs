@@ -239,6 +239,36 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void RestaurantTill_ARowsSalePriceChangedByDoubleClick_KeepsTheRowsDiscountInTheTotal()
+        {
+            Program.OpenSession();
+            Good dish;
+            using (var db = new UnitOfWork())
+            {
+                dish = BllRows.NewGood(db, 100000, 300000);
+                dish.DiscountPrice = 50000;
+                Assert.True(db.Save());
+            }
+            var messages = new List<string>();
+            using (var till = new FrmRestaurantSaleInvoice())
+            {
+                till.Show();
+                // As for a user whose settings let the till's sale price be changed.
+                typeof(FrmRestaurantSaleInvoice).GetField("CoffeSale", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(till, true);
+                Invoke(till, "EnterBarcode", dish.RowCode);
+                Dialogs.Field<GridView>(till, "dgvGoods").FocusedRowHandle = 0;
+                Dialogs.Answering(() => Dialogs.Call(till, "DgvGoods_DoubleClick"), Later(f =>
+                {
+                    Type(f, "txtPrice", "400000");
+                    Dialogs.Call(f, "BtnConfirm_Click");
+                }), messages);
+                Assert.Empty(messages);
+                // 400,000 - 50,000
+                Assert.Equal("350,000", Dialogs.Field<TextEdit>(till, "txtNumericPayablePrice").Text);
+            }
+        }
+
+        [Fact]
         public void RestaurantTill_ReopensASavedInvoiceForEditing_WithEachCardPaymentsOwnAmount()
         {
             Program.OpenSession();
