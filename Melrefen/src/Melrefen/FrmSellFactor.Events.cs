@@ -182,15 +182,14 @@ namespace Melrefen
         {
 
             FrmCalculateUnitPrice frm = new FrmCalculateUnitPrice();
-            // The field mapping is crossed: the dialog's total comes from SalePrice and its unit
-            // price from SumTotalPrice, and the results are written back crossed the same way, so
-            // the two sides must change together.
-            frm.SumGoodPrice = System.Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("SalePrice"));
-            frm.UnitPrice = System.Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("SumTotalPrice"));
+            // The dialog gets the row's total, unit price and amount, and all three are written
+            // back on OK.
+            frm.SumGoodPrice = System.Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("SumTotalPrice"));
+            frm.UnitPrice = System.Convert.ToDecimal(dgvGoods.GetFocusedRowCellValue("UnitPrice"));
             frm.Value = System.Convert.ToDouble(dgvGoods.GetFocusedRowCellValue("Amount"));
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                dgvGoods.SetFocusedRowCellValue("SalePrice", frm.UnitPrice);
+                dgvGoods.SetFocusedRowCellValue("UnitPrice", frm.UnitPrice);
                 dgvGoods.SetFocusedRowCellValue("SumTotalPrice", frm.SumGoodPrice);
                 dgvGoods.SetFocusedRowCellValue("Amount", frm.Value);
             }

@@ -173,6 +173,36 @@ namespace Melrefen.Tests.Sales
             }
         }
 
+        /// <summary>A line of two priced in the unit price calculator: a unit price of 40,000 typed there is saved with its total.</summary>
+        [Fact]
+        public void SaleInvoice_LinePricedInTheUnitPriceCalculator_IsSavedAtThatPrice()
+        {
+            Stock stock = NewStock();
+            var frm = new FrmSellFactor(Variable.UserId, DateTime.Now);
+            frm.Show();
+            Fill(frm, stock.Person, stock.First);
+            var goods = Field<GridView>(frm, "dgvGoods");
+            goods.FocusedRowHandle = 0;
+            goods.SetFocusedRowCellValue("Amount", 2);
+            Click(frm, "DgvGoods_HiddenEditor");
+            var messages = new List<string>();
+            Answering(() => frm.GetType().GetMethod("ItemButtonEditCalculateUnitPrice_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { null, null }), f =>
+            {
+                Field<TextEdit>(f, "txtUnitPrice").Text = "40000";
+                Field<SimpleButton>(f, "btnOk").PerformClick();
+            }, messages);
+            Click(frm, "DgvGoods_HiddenEditor");
+            Save(frm);
+
+            Assert.Empty(messages);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                WhDocD line = unitOfWork.WhDocHRepository.Get(x => x.Person_ID == stock.Person.RowID && x.Fix_WhDocType2_ID == 21, null, "WhDocD").Single().WhDocD.Single();
+                Assert.Equal(40000m, line.UnitPrice);
+                Assert.Equal(80000m, line.TotalPrice);
+            }
+        }
+
         /// <summary>A window message handled as the message loop hands it on (a key first to the preprocessing).</summary>
         private static void Send(Control control, int msg, int wParam, int lParam)
         {
