@@ -267,11 +267,11 @@ namespace BLL
                 var sumInput = _unitOfWork.WhDocDRepository.WhDocD_Sum_InputOutput($"select sum(WhDocD.TotalPrice)/SUM(WhDocD.CalculatedInputValue) " +
                     $"as ValueBasedOnAverage from WhDocD where (WhDocD.InputValue!=0  and Good_ID={goodId} and FinancialYear_ID={financialYear})");
 
-                // This branch is taken when warehouseId is 0, yet the query still filters on
-                // Warehouse_ID = 0.
+                // This branch is taken when warehouseId is 0, so the stock before the period is
+                // summed over every warehouse.
                 var sumProfittab = _unitOfWork.WhDocDRepository.WhDocD_Sum_InputOutput($"SELECT ({{fn ifnull(SUM(CalculatedInputValue),0)}}) as input,({{fn " +
                     $"ifnull(SUM(CalculatedOutputValue),0)}}) as output from WhDocD inner join WhDocH on WhDocD.WhDocH_ID=WhDocH.rowID" +
-                    $"  where(WhDocH.Warehouse_ID ={warehouseId}and WhDocH.FinancialYear_ID={financialYear}and WhDocD.Good_ID={goodId} and WhDocH.MDate" +
+                    $"  where(WhDocH.FinancialYear_ID={financialYear}and WhDocD.Good_ID={goodId} and WhDocH.MDate" +
                     $" <'{date1.ToString()}')");
                 input = Convert.ToDecimal(Math.Round(sumProfittab.input, 2));
                 output = Convert.ToDecimal(Math.Round(sumProfittab.output, 2));

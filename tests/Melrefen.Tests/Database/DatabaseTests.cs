@@ -281,6 +281,42 @@ namespace Melrefen.Tests.Database
         }
 
         [Fact]
+        public void GoodCardex_OfAllWarehouses_StartsWithTheTurnoverBeforeTheFirstDay()
+        {
+            var day = new DateTime(2026, 12, 18);
+            Good good;
+            WhDocH before, inside;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                good = NewGood(unitOfWork);
+                before = NewPurchase(unitOfWork, good, 5, day.AddDays(-3));
+                inside = NewPurchase(unitOfWork, good, 2, day.AddHours(9));
+                Assert.True(unitOfWork.Save());
+            }
+            try
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    // Warehouse 0 stands for all warehouses.
+                    var cardex = new WhDocDBLL(unitOfWork).GetGoodCardex(StringOrNumeric.String, "ShowAll", 0, "", "", "", good.RowID, day, day, 0, FinancialYearId);
+
+                    Assert.Equal(5, cardex[0].Input);
+                    Assert.Equal(7, cardex.Last().AccountBalance);
+                }
+            }
+            finally
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    unitOfWork.DocDRepository.deleterangewhdocd(before.RowID);
+                    unitOfWork.DocDRepository.deleterangewhdocd(inside.RowID);
+                    unitOfWork.GoodRepository.Delete(good.RowID);
+                    unitOfWork.Save();
+                }
+            }
+        }
+
+        [Fact]
         public void GoodCardex_SearchedInAllFields_FindsTheDocumentsDate()
         {
             var day = new DateTime(2026, 12, 18);
