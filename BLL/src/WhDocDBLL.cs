@@ -1020,10 +1020,11 @@ namespace BLL
             {
                 // long.Parse throws when a linked return number is not numeric.
                 long number = long.Parse(item.docnoretfactor);
-                // Only type-2 headers with that number count as returns. A header that is not
-                // found adds null to the list.
+                // Only type-2 headers with that number count as returns. A number whose header is
+                // not found, such as a deleted return, is skipped.
                 var returnWhDocH = _unitOfWork.WhDocHRepository.Get(x => x.DocNo == number && x.Fix_WhDocType2_ID == 2).FirstOrDefault();
-                whdlist.Add(returnWhDocH);
+                if (returnWhDocH != null)
+                    whdlist.Add(returnWhDocH);
             }
 
             var whdds = new List<WhDocD>();

@@ -7,7 +7,7 @@ namespace Melrefen.Tests.BLL
 {
     /// <summary>
     /// A good's stock in a warehouse, as the transfer and stock-count screens read it, after a
-    /// purchase and a sale invoice.
+    /// purchase and a sale invoice; and what of a sale the return screen offers to take back.
     /// </summary>
     public class StockTests
     {
@@ -33,6 +33,25 @@ namespace Melrefen.Tests.BLL
                 var good = new GoodBLL(unitOfWork).GetGoodForWarehouseHandling(goodId, BllRows.Warehouse, new List<Models.GoodModel>(), BllRows.FinancialYear);
 
                 Assert.Equal(7, good.Quantity);
+            }
+        }
+
+        [Fact]
+        public void GoodsToReturn_OfASaleLinkedToAReturnThatIsGone_AreAllItsLines()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = BllRows.NewGood(unitOfWork, 100, 150);
+                var person = BllRows.NewPerson(unitOfWork);
+                var sale = BllRows.NewInvoice(21, person.RowID, 450, 0);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(good, 3, 150) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                // The return number of the link has no return invoice (any more).
+                unitOfWork.TableRGFactorRepository.Insert(new Table_RGfactor { docnofactor = sale.DocNo.ToString(), docnoretfactor = BllRows.NewNumber().ToString(), whdochid = sale.RowID, flag = false });
+                Assert.True(unitOfWork.Save());
+
+                var line = Assert.Single(new WhDocDBLL(unitOfWork).GetWhdocDForReturnGood(sale.RowID));
+
+                Assert.Equal(3, line.Amount);
             }
         }
     }
