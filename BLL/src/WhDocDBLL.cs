@@ -487,11 +487,11 @@ namespace BLL
                 case "ShowAll":
                     break;
                 case "AllRows":
-                    list = list.Where(x => x.FDate.Contains(text) || x.DocNo == doubleparsetext || x.Quantity == doubleparsetext || x.MeasureUnit.Contains(text)
+                    list = list.Where(x => x.FDate.Contains(text) || x.DocNo == doubleparsetext || x.Quantity == doubleparsetext || x.MeasureUnit?.Contains(text) == true
                       || x.UnitPrice == Convert.ToDecimal(doubleparsetext) || x.DiscountPercent == doubleparsetext || x.DiscountPrice == Convert.ToDecimal(doubleparsetext)
                       || x.TaxPercent == doubleparsetext || x.TaxPrice == Convert.ToDecimal(doubleparsetext) || x.TotalPrice == Convert.ToDecimal(doubleparsetext)
-                      || x.CalculatedQuantity == doubleparsetext || x.MainMeasureUnit.Contains(text) || x.PersonCode.Contains(text) ||
-                      x.PersonName.Contains(text) || x.GoodSize.Contains(text) || x.Description.Contains(text)
+                      || x.CalculatedQuantity == doubleparsetext || x.MainMeasureUnit?.Contains(text) == true || x.PersonCode.Contains(text) ||
+                      x.PersonName.Contains(text) || x.GoodSize?.Contains(text) == true || x.Description?.Contains(text) == true
                       ).ToList();
                     break;
                 default:

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using BLL;
 using DBAL;
@@ -7,7 +8,8 @@ namespace Melrefen.Tests.BLL
 {
     /// <summary>
     /// A good's stock in a warehouse, as the transfer and stock-count screens read it, after a
-    /// purchase and a sale invoice; and what of a sale the return screen offers to take back.
+    /// purchase and a sale invoice; what of a sale the return screen offers to take back; and the
+    /// lines of a service provider.
     /// </summary>
     public class StockTests
     {
@@ -52,6 +54,26 @@ namespace Melrefen.Tests.BLL
                 var line = Assert.Single(new WhDocDBLL(unitOfWork).GetWhdocDForReturnGood(sale.RowID));
 
                 Assert.Equal(3, line.Amount);
+            }
+        }
+
+        [Fact]
+        public void ServicesProvider_SearchedInAllFields_FindsTheCustomersCode()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = BllRows.NewGood(unitOfWork, 100, 150);
+                var customer = BllRows.NewPerson(unitOfWork);
+                var provider = BllRows.NewPerson(unitOfWork);
+                var line = BllRows.Line(good, 3, 150);
+                line.ServiceProvider_ID = provider.RowID;
+                var sale = BllRows.NewInvoice(21, customer.RowID, 450, 0);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<Models.GoodModel> { line }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+
+                // The rows carry no unit, size or description.
+                var rows = new WhDocDBLL(unitOfWork).GetServicesProvider(StringOrNumeric.String, "AllRows", 0, customer.RowCode, "", "", DateTime.Now, DateTime.Now, 0, provider.RowID, (byte)DocHType.Sale, false);
+
+                Assert.Equal(sale.RowID, Assert.Single(rows).ID);
             }
         }
     }
