@@ -2,6 +2,7 @@ using DBAL;
 using Models;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace BLL
@@ -197,7 +198,7 @@ namespace BLL
                     $"ifnull(SUM(CalculatedOutputValue),0)}}) as output " +
             $"from WhDocD inner join WhDocH on WhDocD.WhDocH_ID=WhDocH.rowID  where(WhDocH.Warehouse_ID ={warehouseId}" +
             $"and WhDocH.FinancialYear_ID={financialYear}and WhDocD.Good_ID={goodId} and WhDocH.MDate" +
-            $" <'{date1.ToString()}')");
+            $" <'{date1.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture)}')");
                 // The opening input and output are rounded to 2 decimals before they seed the
                 // running totals. Every later balance builds on these rounded values.
                 input = Convert.ToDecimal(Math.Round(wd.input, 2));
@@ -272,7 +273,7 @@ namespace BLL
                 var sumProfittab = _unitOfWork.WhDocDRepository.WhDocD_Sum_InputOutput($"SELECT ({{fn ifnull(SUM(CalculatedInputValue),0)}}) as input,({{fn " +
                     $"ifnull(SUM(CalculatedOutputValue),0)}}) as output from WhDocD inner join WhDocH on WhDocD.WhDocH_ID=WhDocH.rowID" +
                     $"  where(WhDocH.FinancialYear_ID={financialYear}and WhDocD.Good_ID={goodId} and WhDocH.MDate" +
-                    $" <'{date1.ToString()}')");
+                    $" <'{date1.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture)}')");
                 input = Convert.ToDecimal(Math.Round(sumProfittab.input, 2));
                 output = Convert.ToDecimal(Math.Round(sumProfittab.output, 2));
 

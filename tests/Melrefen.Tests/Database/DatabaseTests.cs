@@ -261,7 +261,7 @@ namespace Melrefen.Tests.Database
             {
                 using (var unitOfWork = new UnitOfWork())
                 {
-                    // {fn ifnull(...)}, "...={warehouseId}and ..." and the date written by DateTime.ToString().
+                    // {fn ifnull(...)}, "...={warehouseId}and ..." and the date written as yyyy-MM-ddTHH:mm:ss.
                     var cardex = new WhDocDBLL(unitOfWork).GetGoodCardex(StringOrNumeric.String, "ShowAll", 0, "", "", "", good.RowID, day, day, WarehouseId, FinancialYearId);
 
                     Assert.Equal(5, cardex[0].Input);
