@@ -282,7 +282,7 @@ namespace BLL
                     WhDocHType = "گردش قبلی",
                     Input = input,
                     Output = output,
-                    AccountBalance = Math.Abs(input - output),
+                    AccountBalance = input - output,
                     ValueBasedOnAverage = (Convert.ToDecimal(Math.Round(sumInput.ValueBasedOnAverage, 2)))
                 });
 
@@ -300,7 +300,7 @@ namespace BLL
                         WhDocHTypeID = p2.WhDocH.Fix_WhDocType2_ID,
                         Input = Convert.ToDecimal(p2.CalculatedInputValue),
                         Output = Convert.ToDecimal(p2.CalculatedOutputValue),
-                        AccountBalance = Math.Abs(input - output),
+                        AccountBalance = input - output,
                         ValueBasedOnAverage = (Convert.ToDecimal(Math.Round(sumInput.ValueBasedOnAverage, 2))) * Math.Abs(input - output),
                         MeasureUnit = p2.Good.MeasureUnit.RowName,
                         GoodSize = p2.GoodSize,

@@ -8,8 +8,8 @@ namespace Melrefen.Tests.BLL
 {
     /// <summary>
     /// A good's stock in a warehouse, as the transfer and stock-count screens read it, after a
-    /// purchase and a sale invoice; what of a sale the return screen offers to take back; and the
-    /// lines of a service provider.
+    /// purchase and a sale invoice; the cardex of all warehouses; what of a sale the return screen
+    /// offers to take back; and the lines of a service provider.
     /// </summary>
     public class StockTests
     {
@@ -35,6 +35,27 @@ namespace Melrefen.Tests.BLL
                 var good = new GoodBLL(unitOfWork).GetGoodForWarehouseHandling(goodId, BllRows.Warehouse, new List<Models.GoodModel>(), BllRows.FinancialYear);
 
                 Assert.Equal(7, good.Quantity);
+            }
+        }
+
+        [Fact]
+        public void CardexOfAllWarehouses_AfterSellingThreeNeverBought_EndsAtMinusThree()
+        {
+            int goodId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var good = BllRows.NewGood(unitOfWork, 100, 150);
+                goodId = good.RowID;
+                var person = BllRows.NewPerson(unitOfWork);
+                var sale = BllRows.NewInvoice(21, person.RowID, 450, 0);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(good, 3, 150) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var cardex = new WhDocDBLL(unitOfWork).GetGoodCardex(StringOrNumeric.String, "ShowAll", 0, "", "", "", goodId, DateTime.Now, DateTime.Now, 0, BllRows.FinancialYear);
+
+                Assert.Equal(-3, cardex[cardex.Count - 1].AccountBalance);
             }
         }
 
