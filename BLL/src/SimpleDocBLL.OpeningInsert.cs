@@ -397,8 +397,8 @@ namespace BLL
                     };
                     _unitOfWork.DocHRepository.Insert(docH);
                 }
-                // Received cheques are credited to account 6 in the opening document, and account
-                // 9 takes the matching debit.
+                // Received cheques are debited to account 6 in the opening document, and account
+                // 9 takes the matching credit.
                 docDsListt.Add(new DocD
                 {
                     Branch_ID = simpleDoc.Branch_ID,
@@ -406,8 +406,8 @@ namespace BLL
                     Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequeRecHId,
-                    BedPrice = 0,
-                    BesPrice = chequeRec.ChequePrice,
+                    BedPrice = chequeRec.ChequePrice,
+                    BesPrice = 0,
                     RowDesc = "دریافت چک شماره " + chequeRec.PageSerial + " از " + chequeRec.BankName + " " + chequeRec.BranchName + " " + chequeRec.BankAccountNumber + " - سند افتتاحیه شماره " + simpleDoc.DocNo,
                     UniqueIdentifierValue = Guid.NewGuid(),
                     DocRowDesc = simpleDoc.RowDesc
@@ -418,8 +418,8 @@ namespace BLL
                     Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
                     Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
-                    BedPrice = chequeRec.ChequePrice,
-                    BesPrice = 0,
+                    BedPrice = 0,
+                    BesPrice = chequeRec.ChequePrice,
                     RowDesc = "دریافت چک شماره " + chequeRec.PageSerial + " از " + chequeRec.BankName + " " + chequeRec.BranchName + " " + chequeRec.BankAccountNumber + " - سند افتتاحیه شماره " + simpleDoc.DocNo,
                     UniqueIdentifierValue = Guid.NewGuid(),
                     DocRowDesc = simpleDoc.RowDesc

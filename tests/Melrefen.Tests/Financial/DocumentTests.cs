@@ -56,7 +56,8 @@ namespace Melrefen.Tests.Financial
                 ChequeRecH cheque = unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number).Single();
                 Assert.Equal(personId, cheque.Person_ID);
                 DocD line = unitOfWork.DocDRepository.Get(x => x.RelateRowID == cheque.RowID && x.Fix_Acc1_ID == 6 && x.DocH.Fix_DocHType_ID == 25).Single();
-                Assert.Equal(900000m, line.DocH.DocD.Where(x => x.Fix_Acc1_ID == 9).Sum(x => x.BedPrice));
+                Assert.Equal(900000m, line.BedPrice);
+                Assert.Equal(900000m, line.DocH.DocD.Where(x => x.Fix_Acc1_ID == 9).Sum(x => x.BesPrice));
             }
         }
 
