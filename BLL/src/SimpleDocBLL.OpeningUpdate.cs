@@ -418,8 +418,8 @@ namespace BLL
                     };
                     _unitOfWork.DocHRepository.Insert(doch);
                 }
-                // The received cheque goes on the credit side of ChequaDaryaftani, with equity on
-                // the debit side.
+                // The received cheque goes on the debit side of ChequaDaryaftani, with equity on
+                // the credit side.
                 docDToSave.Add(new DocD()
                 {
                     Branch_ID = simpleDoc.Branch_ID,
@@ -427,8 +427,8 @@ namespace BLL
                     Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
                     RelateRowID = chequerechid,
-                    BedPrice = 0,
-                    BesPrice = item.ChequePrice,
+                    BedPrice = item.ChequePrice,
+                    BesPrice = 0,
                     RowDesc = string.Format("دریافت چک شماره {0} از {1} {2} {3} - سند افتتاحیه شماره {4}", item.PageSerial, item.BankName, item.BranchName, item.BankAccountNumber, simpleDoc.DocNo),
                     UniqueIdentifierValue = Guid.NewGuid(),
                     DocRowDesc = simpleDoc.RowDesc
@@ -439,8 +439,8 @@ namespace BLL
                     Fix_Acc1_ID = (byte)Fix_Acc1Enum.SarmayeSahamDar,
                     Fix_Acc2Type_ID = (byte)Fix_Acc2TypeEnum.Main,
                     Acc2RowID = null,
-                    BedPrice = item.ChequePrice,
-                    BesPrice = 0,
+                    BedPrice = 0,
+                    BesPrice = item.ChequePrice,
                     RowDesc = string.Format("دریافت چک شماره {0} از {1} {2} {3} - سند افتتاحیه شماره {4}", item.PageSerial, item.BankName, item.BranchName, item.BankAccountNumber, simpleDoc.DocNo),
                     UniqueIdentifierValue = Guid.NewGuid(),
                     DocRowDesc = simpleDoc.RowDesc

@@ -62,6 +62,32 @@ namespace Melrefen.Tests.Financial
         }
 
         /// <summary>
+        /// A received cheque added when the opening document is edited is an asset: its line
+        /// debits the received cheques and credits the remainders, as on the first save.
+        /// </summary>
+        [Fact]
+        public void OpeningDocument_UpdatedWithAReceivedCheque_DebitsTheReceivedCheques()
+        {
+            long number = BllRows.NewNumber();
+            var doc = new SimpleDoc { Branch_ID = BllRows.Branch, Fix_SimpleDocType_ID = (byte)SimpleDocEnum.OpeningDocument, FinancialYear_ID = BllRows.FinancialYear, Fix_RecordStatusType_ID = 1, DocNo = BllRows.NewNumber(), FDate = "1405/01/01", MDate = DateTime.Now };
+            var cheque = new ChequeRecHModel { ID = 1, UnSaved = true, RecordStatusTypeID = 1, RowUpdateVersion = 1, InsertByID = BllRows.Admin, PersonID = 1, PageSerial = number, ChequePrice = 700000, FDate1 = "1405/01/01", MDate1 = DateTime.Now, FDate2 = "1405/01/01", MDate2 = DateTime.Now };
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(DBChangesEnum.Success, new SimpleDocBLL(unitOfWork).InsertOpeningDocument(doc, new List<DocDModel>(), new List<ChequePayHModel>(), new List<ChequeRecHModel>(),
+                    new List<EstateModel>(), new List<CapitalOpeningDocument>(), new List<GoodStockReport>(), BllRows.FinancialYear));
+            using (var unitOfWork = new UnitOfWork())
+                Assert.Equal(DBChangesEnum.Success, new SimpleDocBLL(unitOfWork).UpdateOpeningDocument(unitOfWork.SimpleDocRepository.GetById(doc.RowID), new List<DocDModel>(), new List<ChequePayHModel>(), new List<ChequeRecHModel> { cheque },
+                    new List<EstateModel>(), new List<CapitalOpeningDocument>(), new List<GoodStockReport>()));
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                int chequeId = unitOfWork.ChequeRecHRepository.Get(x => x.PageSerial == number).Single().RowID;
+                DocD line = unitOfWork.DocDRepository.Get(x => x.RelateRowID == chequeId && x.Fix_Acc1_ID == 6 && x.DocH.Fix_DocHType_ID == 25).Single();
+                Assert.Equal(700000m, line.BedPrice);
+                Assert.Equal(700000m, line.DocH.DocD.Where(x => x.Fix_Acc1_ID == 9).Sum(x => x.BesPrice));
+            }
+        }
+
+        /// <summary>
         /// An opening document edited with an asset books the asset in its own estate document and
         /// leaves the assets' first-stock documents of the year alone.
         /// </summary>
