@@ -116,6 +116,28 @@ namespace Melrefen.Tests.Financial
             }
         }
 
+        /// <summary>
+        /// With no user given, the received cheques of the sales are totalled for every user.
+        /// </summary>
+        [Fact]
+        public void ReceivedCheques_OfTheSales_AreTotalledForAllUsersWhenNoUserIsGiven()
+        {
+            using (var unitOfWork = new UnitOfWork())
+            {
+                int personId = BllRows.NewPerson(unitOfWork).RowID;
+                var invoice = BllRows.NewInvoice(21, personId, 300000, 0, BllRows.NewUser(unitOfWork).RowID);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(invoice, new List<GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100000, 300000), 1, 300000) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                var cheque = new ChequeRecH { Person_ID = personId, Fix_RecordStatusType_ID = 2, Fix_ChequeRecStatus_ID = 1, MDate1 = DateTime.Now, PageSerial = BllRows.NewNumber(), ChequePrice = 300000, FinancialYear_ID = BllRows.FinancialYear };
+                unitOfWork.ChequeRecHRepository.Insert(cheque);
+                Assert.True(unitOfWork.Save());
+                unitOfWork.WhDocHChequeRecHRepository.Insert(new WhDocHChequeRecH { WhDocH_ID = invoice.RowID, ChequeRecH_ID = cheque.RowID, Branch_ID = BllRows.Branch });
+                Assert.True(unitOfWork.Save());
+
+                DateTime time = invoice.MDate.Value;
+                Assert.Equal(300000m, unitOfWork.WhDocHChequeRecHRepository.GetChequeReceive(21, time.AddSeconds(-1), time.AddSeconds(1), null, 0, BllRows.FinancialYear));
+            }
+        }
+
         [Fact]
         public void Cheque_WithNoNumberOrAmount_IsRefused()
         {
