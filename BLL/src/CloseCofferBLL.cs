@@ -65,7 +65,7 @@ namespace BLL
                         CashSale = cashSale,
                         CashReturnSale = cashReturnSale,
                         TotalCashSale = cashSale - cashReturnSale,
-                        CardReaderSale = docDs.Sum(x => x.BedPrice),
+                        CardReaderSale = closeCofferDs.Sum(x => x.Price),
                         Branch_ID = branchId,
                         Settled = false,
                         FinancialYear_ID = financialYearId,
@@ -144,8 +144,7 @@ namespace BLL
                     closeCofferH.TotalCashSale = cashSale - cashReturnSale;
                     closeCofferH.FDateUpdate = Tools.ToShamsi(DateTime.Now);
                     closeCofferH.MDateUpdate = DateTime.Now;
-                    // Taken from the rebuilt terminal rows, whereas CloseCoffer stores the
-                    // cash-account debit total; the two can differ.
+                    // Taken from the rebuilt terminal rows, as CloseCoffer does.
                     closeCofferH.CardReaderSale = closeCofferH.CloseCofferD.Sum(x => x.Price);
                     closeCofferH.FTimeUpdate = DateTime.Now.ToString("HH:mm");
 

@@ -47,6 +47,34 @@ namespace Melrefen.Tests.BLL
         }
 
         /// <summary>
+        /// A card sale of a cashier whose card reader settles into the bank account is closed with
+        /// the terminal's amount as the card sale.
+        /// </summary>
+        [Fact]
+        public void CloseCoffer_AfterACardSale_RecordsTheTerminalAmountAsTheCardSale()
+        {
+            short userId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                userId = BllRows.NewUser(unitOfWork).RowID;
+                unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(userId).CardReaderAutoSettlement = true;
+                var sale = BllRows.NewInvoice(21, BllRows.NewPerson(unitOfWork).RowID, 600, 0, userId);
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(unitOfWork).InsertWhDocH(sale, new List<Models.GoodModel> { BllRows.Line(BllRows.NewGood(unitOfWork, 100, 300), 2, 300) }, BllRows.NoIncreases, BllRows.NoDecreases, (byte)DocHType.Sale));
+                var card = new WhDocHBankAccount { WhDocH_ID = sale.RowID, BankAccount_ID = BllRows.BankAccount, POS_ID = BllRows.Pos, SettlePrice = 600, Branch_ID = BllRows.Branch };
+                new DocDBLL(unitOfWork).InsertDocDForSettlement(sale.RowID, unitOfWork.DocHRepository.GetDocHByRelateRowID(sale.RowID, (byte)DocHType.Sale).RowID, (byte)DocHType.Sale, false, userId, BllRows.Branch, 1, new List<WhDocHBankAccount> { card }, new List<WhDocHCashPayment>());
+                unitOfWork.Save();
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Equal(DBChangesEnum.Success, new CloseCofferBLL(unitOfWork).CloseCoffer(userId, BllRows.Branch, BllRows.FinancialYear));
+                var closing = unitOfWork.CloseCofferHRepository.Get(x => x.UserID == userId).Single();
+                Assert.Equal(600, closing.CloseCofferD.Single().Price);
+                Assert.Equal(600, closing.CardReaderSale);
+            }
+        }
+
+        /// <summary>
         /// A cashier with no closing yet in the financial year (a new year) closes the year's cash.
         /// </summary>
         [Fact]
