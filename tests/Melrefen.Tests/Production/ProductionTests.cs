@@ -133,6 +133,37 @@ namespace Melrefen.Tests.Production
         }
 
         [Fact]
+        public void CostLine_OfAnAccountPickedAfterThePersons_KeepsNoSecondLevelOfThePersons()
+        {
+            int productId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                productId = BllRows.NewGood(unitOfWork, 0, 150000).RowID;
+            }
+            using (var formula = new FrmFormula_Produce_Good(productId))
+            using (var form = new FrmAddDocFormula(productId, 0, formula))
+            {
+                Screens.Control<Control>(form, "txtConsumingValue").Text = "250000";
+                SetField(form, "DocID", 15L);
+                foreach (string account in new[] { "اشخاص", "سرمایه" })
+                {
+                    Screens.Answering(() => Financial.Dialogs.Call(form, "btnSelectAcc1_Click"), f =>
+                    {
+                        Screens.Control<Control>(f, "txtSearch").Text = account;
+                        Financial.Dialogs.Call(f, "BtnSelect_Click");
+                    }, new List<string>());
+                }
+                form.InsertAndUpdate(null);
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var doc = unitOfWork.ProductionFormulaDocRepository.Get(x => x.Product_Good_ID == productId).Single();
+                Assert.Equal(13, doc.Doc_Acc1);
+                Assert.Null(doc.Doc_Acc2);
+            }
+        }
+
+        [Fact]
         public void CostCentre_IsAddedOnceByName_AndFoundByName()
         {
             string name = "مرکز " + BllRows.NewNumber();

@@ -244,6 +244,7 @@ namespace Melrefen.Forms.Defintion.Produce_And_Store
             {
                 Acc2Type = 0;
                 Acc2RowID = null;
+                FixAcc2 = null;
                 labelAcc1.Text = frmSearch.SearchName;
                 FixAcc1 = (byte)frmSearch.ID;
                 labelAcc2.ResetText();
