@@ -399,6 +399,28 @@ namespace Melrefen.Tests.Tills
         }
 
         [Fact]
+        public void ReturnSaleOne_OfAGoodGivenFree_IsRecordedAtNothing()
+        {
+            Program.OpenSession();
+            Good good;
+            using (var db = new UnitOfWork())
+                good = BllRows.NewGood(db, 50000, 0);
+            using (var form = new Forms.Operation.Factors.Sale_Coffer.FrmReturnSaleOne())
+            {
+                form.Show();
+                Invoke(form, "EnterBarcode", good.RowCode);
+                Dialogs.Field<GridView>(form, "dgvGoods").SelectRow(0);
+                Dialogs.Answering(() => Dialogs.Call(form, "btnInsertReturnGood_Click"), f => { }, new List<string>());
+            }
+            using (var db = new UnitOfWork())
+            {
+                WhDocD line = Assert.Single(db.WhDocDRepository.Get(x => x.Good_ID == good.RowID));
+                Assert.Equal(2, line.WhDocH.Fix_WhDocType2_ID);
+                Assert.Equal(0, line.WhDocH.PayablePrice);
+            }
+        }
+
+        [Fact]
         public void FontSettings_RefusesAColumnCountThatIsNoNumber()
         {
             Program.OpenSession();

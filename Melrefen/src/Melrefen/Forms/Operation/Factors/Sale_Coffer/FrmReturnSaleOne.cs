@@ -268,6 +268,8 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
             using (UnitOfWork unitOfWork = new UnitOfWork())
             {
                 AppUserSettings AppUserSettings = unitOfWork.AppUserSettingsRepository.GetAppUserSettingsByUserID(Variable.UserId);
+                // PayablePrice leaves the box empty when the returned goods come to nothing.
+                decimal payablePrice = txtPayablePrice.Text == "" ? 0 : Convert.ToDecimal(txtPayablePrice.Text);
                 WhDocH whDocH = new WhDocH()
                 {
                     Branch_ID = Variable.BranchID,
@@ -285,8 +287,8 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     TaxPercent = 0,
                     Times = new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second),
                     TaxPrice = 0,
-                    TotalPrice = Convert.ToDecimal(txtPayablePrice.Text),
-                    PayablePrice = Convert.ToDecimal(txtPayablePrice.Text),
+                    TotalPrice = payablePrice,
+                    PayablePrice = payablePrice,
                     TotalIncreasePrice = 0,
                     TotalDecreasePrice = 0,
                     InsertedBy = Variable.UserId,
@@ -298,7 +300,7 @@ namespace Melrefen.Forms.Operation.Factors.Sale_Coffer
                     RowUpdateVersion = 1,
                     RowDesc = txtdescription.Text,
                     Coffer_ID = AppUserSettings.Coffer_ID,
-                    SettlePrice = Convert.ToDecimal(txtPayablePrice.Text),
+                    SettlePrice = payablePrice,
                     SystemID= Variable.SystemID,
                 };
                 WhDocHBLL PlaceOfSellBLL = new WhDocHBLL(unitOfWork);
