@@ -193,6 +193,27 @@ namespace Melrefen.Tests.Definitions
             }
         }
 
+        [Fact]
+        public void PersonBalanceImport_OfARowWithAnEmptyDebitCell_WritesItsCreditAsTheOpeningVoucher()
+        {
+            Program.OpenSession();
+            Person person;
+            using (var db = new UnitOfWork())
+                person = BllRows.NewPerson(db);
+            string file = Melrefen.Tests.Reports.Screens.Xlsx(new object[] { person.RowCode, person.RowName, "", 500 });
+
+            var import = Shown(new Melrefen.Forms.Options.Excelimport());
+            Field<Control>(import, "lblexcelfile").Text = file;
+            Field<DevExpress.XtraEditors.SimpleButton>(import, "simpleButton1").PerformClick();
+            Field<DevExpress.XtraEditors.SimpleButton>(import, "btnSaveAndExit").PerformClick();
+
+            using (var db = new UnitOfWork())
+            {
+                var voucher = db.DocHRepository.Get(x => x.Fix_DocHType_ID == 15 && x.RelateRowID == person.RowID).Single();
+                Assert.Equal(500, voucher.DocD.Single(x => x.Fix_Acc1_ID == 3).BesPrice);
+            }
+        }
+
         /// <summary>
         /// Focuses the picker's row whose field holds the value and picks it.
         /// </summary>

@@ -84,6 +84,10 @@ namespace Melrefen.Forms.Options
                 Person p=unitOfWork.PersonRepository.GetPersonByRowCode(Convert.ToString(dts.Tables[0].Rows[i].ItemArray[0]));
                 if (p != null)
                 {
+                    // An empty debit or credit cell is read as a database null and counts as zero.
+                    for (int c = 2; c <= 3; c++)
+                        if (dts.Tables[0].Rows[i][c] == DBNull.Value)
+                            dts.Tables[0].Rows[i][c] = 0;
                     // Column 2 (debit) wins when non-zero; otherwise column 3 (credit) is used.
                     // E.g. debit 0, credit 500 gives 500; debit 200, credit 500 gives 200. A
                     // credit is stored as a positive number too, so the sign does not tell the two
