@@ -310,6 +310,37 @@ namespace Melrefen.Tests.Definitions
         }
 
         [Fact]
+        public void UnsoldGoods_SearchedByANameEqualToOne_ListOnlyThatGood()
+        {
+            Program.OpenSession();
+            string name = "کالای نفروخته " + BllRows.NewNumber();
+            Good good, longer;
+            using (var db = new UnitOfWork())
+            {
+                good = BllRows.NewGood(db, 100, 250);
+                longer = BllRows.NewGood(db, 100, 250);
+                good.RowName = name;
+                longer.RowName = name + " بزرگ";
+                Assert.True(db.Save());
+            }
+
+            var form = Shown(new FrmUnSaleGood());
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboSearch").SelectedIndex = 3;
+            var operators = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboSearch2");
+            operators.SelectedIndex = operators.Properties.Items.IndexOf("برابر");
+            Field<DevExpress.XtraEditors.TextEdit>(form, "txtSearch").EditValue = name;
+            Call(form, "btnGo_Click");
+            var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControlGoods");
+            for (int i = 0; i < 200 && grid.DataSource == null; i++)
+            {
+                System.Threading.Thread.Sleep(50);
+                Application.DoEvents();
+            }
+            Assert.Equal(new[] { good.RowID }, ((List<GoodView>)grid.DataSource).Select(x => x.ID));
+            form.Close();
+        }
+
+        [Fact]
         public void UserSettings_Saved_AreWhatTheScreenOpenedNextShows()
         {
             int userId, personId;

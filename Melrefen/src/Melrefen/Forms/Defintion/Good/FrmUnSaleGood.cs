@@ -436,11 +436,15 @@ namespace Melrefen.Forms.Defintion.Good
                     dateTimeSelector2.Visible = false;
                     txtSearch.Focus();
                     break;
-                case (int)FieldEnum.ProductBarcode:
-                case (int)FieldEnum.ProductName:
-                case (int)FieldEnum.LatinProductName:
-                case (int)FieldEnum.ProductNickName:
+                case (int)FieldEnum.PurchasePrice:
+                case (int)FieldEnum.SalePrice:
+                case (int)FieldEnum.InterestRate:
+                case (int)FieldEnum.ConsumerPrice:
+                case (int)FieldEnum.OrderPoint:
+                case (int)FieldEnum.FirstStock:
+                case (int)FieldEnum.DiscountPrice:
                     ComboInteger();
+                    stringOrNumeric = StringOrNumeric.Numeric;
                     txtSearch.Width = 240;
                     txtSearch.Location = new System.Drawing.Point(cboSearch2.Location.X - 244, cboSearch.Location.Y);
                     btnGo.Location = new System.Drawing.Point(txtSearch.Location.X - 80, cboSearch.Location.Y);
@@ -448,6 +452,7 @@ namespace Melrefen.Forms.Defintion.Good
                     break;
                 default:
                     ComboString();
+                    stringOrNumeric = StringOrNumeric.String;
                     txtSearch.Width = 240;
                     txtSearch.Location = new System.Drawing.Point(cboSearch2.Location.X - 244, cboSearch.Location.Y);
                     btnGo.Location = new System.Drawing.Point(txtSearch.Location.X - 80, cboSearch.Location.Y);
