@@ -199,12 +199,14 @@ namespace Melrefen
                     }
 
 
+                    BLL.WhDocHInvoiceIncreaseBLL whDocHInvoiceIncreaseBLL = new BLL.WhDocHInvoiceIncreaseBLL(unitOfWork);
+                    whDocHInvoiceIncreaseForGrids = whDocHInvoiceIncreaseBLL.LoadWhDocHInvoiceIncreasesForEdit(ID);
+
                     BLL.WhDocHInvoiceDecreaseBLL whDocHInvoiceDecreaseBLL = new BLL.WhDocHInvoiceDecreaseBLL(unitOfWork);
                     whDocHInvoiceDecreaseForGrids = whDocHInvoiceDecreaseBLL.LoadWhDocHInvoiceDecreasesForEdit(ID);
 
-                    // The increase total is summed from whDocHInvoiceIncreaseForGrids, which is
-                    // not reloaded here, while only the decrease list is loaded for this ID. Null
-                    // sums are treated as 0.
+                    // Both totals are summed from the lists loaded for this ID. Null sums are
+                    // treated as 0.
                     InvoiceIncreasePrice = whDocHInvoiceIncreaseForGrids.Sum(x => x.IncreasePrice) ?? 0;
                     txtInvoiceIncreaseFactor.Text = InvoiceIncreasePrice.ToString("N0");
 

@@ -181,6 +181,30 @@ namespace Melrefen.Tests.Buy
         }
 
         [Fact]
+        public void BuyReturn_WithAnIncrease_OpenedForEditing_ShowsTheIncrease_InItsPayable()
+        {
+            Program.OpenSession();
+            WhDocH returned;
+            using (var db = new UnitOfWork())
+            {
+                var increase = new InvoiceIncrease { Branch_ID = BllRows.Branch, RowName = "حمل", IsActive = true };
+                db.InvoiceIncreaseRepository.Insert(increase);
+                Assert.True(db.Save());
+                var good = BllRows.NewGood(db, 40000, 50000);
+                returned = BllRows.NewInvoice(22, BllRows.NewPerson(db).RowID, 130000, 0);
+                returned.TotalPrice = 120000;
+                returned.DiscountPrice = returned.TaxPrice = 0;
+                returned.DiscountPercent = returned.TaxPercent = 0;
+                var increases = new List<WhDocHInvoiceIncreaseModel> { new WhDocHInvoiceIncreaseModel { InvoiceIncreaseID = increase.RowID, PercentOrPriceID = 2, IncreasePrice = 10000 } };
+                Assert.Equal(DBChangesEnum.Success, new WhDocHBLL(db).InsertWhDocH(returned, new List<GoodModel> { BllRows.Line(good, 3, 40000) }, increases, BllRows.NoDecreases, (byte)DocHType.PurchaseReturn));
+            }
+            var form = Shown(new FrmReturneBuyFactor(returned.RowID, null));
+            Assert.Equal("10,000", Field<TextEdit>(form, "txtInvoiceIncreaseFactor").Text);
+            Assert.Equal("130,000", Field<TextEdit>(form, "txtTotalPayableAmount").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void PurchaseProForma_Saved_HoldsItsSupplierAndLines()
         {
             Program.OpenSession();
