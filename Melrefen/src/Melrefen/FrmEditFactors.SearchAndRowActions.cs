@@ -196,7 +196,8 @@ namespace Melrefen
         }
         private void CboTypeFactor_SelectedIndexChanged(object sender, EventArgs e)
         {
-            FactorType();
+            // The type codes change only when Search runs, so a delete keeps the codes of the
+            // invoices listed.
         }
         private void BtnGo_Click(object sender, EventArgs e)
         {

@@ -173,6 +173,34 @@ namespace Melrefen.Tests.Sales
             }
         }
 
+        /// <summary>The list's invoice type changed to purchases after the search: the sale rows listed are still deleted as sales.</summary>
+        [Fact]
+        public void SaleInvoice_DeletedFromTheInvoiceList_AfterTheTypeIsChangedWithoutSearching_IsDeleted()
+        {
+            WhDocH invoice = NewSale(NewStock());
+            var list = new FrmEditFactors(1);
+            list.Show();
+            Click(list, "BtnGo_Click");
+            var rows = Field<GridView>(list, "dgvEditFactors");
+            Wait(() => Enumerable.Range(0, rows.RowCount).Any(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID));
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID);
+            rows.ClearSelection();
+            rows.SelectRow(rows.FocusedRowHandle);
+            Field<ComboBoxEdit>(list, "cboTypeFactor").SelectedIndex = 0;
+
+            var messages = new List<string>();
+            Answering(() => list.GetType().GetMethod("BarButtonDelete_ItemClick_1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { null, null }), f => { }, messages);
+            Wait(() => !Enumerable.Range(0, rows.RowCount).Any(i => Convert.ToInt32(rows.GetRowCellValue(i, "ID")) == invoice.RowID));
+            list.Close();
+
+            Assert.Single(messages);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.Null(unitOfWork.WhDocHRepository.GetById(invoice.RowID));
+                Assert.Null(unitOfWork.DocHRepository.GetDocHByRelateRowID(invoice.RowID, 2));
+            }
+        }
+
         /// <summary>A line of two priced in the unit price calculator: a unit price of 40,000 typed there is saved with its total.</summary>
         [Fact]
         public void SaleInvoice_LinePricedInTheUnitPriceCalculator_IsSavedAtThatPrice()
