@@ -83,6 +83,51 @@ namespace Melrefen.Tests.Financial
         }
 
         /// <summary>
+        /// Two instalments paid with one voucher: deleting the first one's payments takes its rows out of
+        /// the voucher and keeps the second one's rows, which stays paid.
+        /// </summary>
+        [Fact]
+        public void LoanInstalment_PaidWithAnotherInOneVoucher_HasItsPaymentsDeleted_AndTheOtherKeepsItsRows()
+        {
+            long loanId, firstId, secondId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var loan = new LoanNew { KolPrice = 2000000, ReminderPrice = 2000000, TotalProfit = 0, Jarimeh = 0, Cid = BllRows.NewPerson(unitOfWork).RowID, Status = false, DayToJarimeh = 5, Mdate = DateTime.Now.AddDays(-40) };
+                loan.SubLoan.Add(new SubLoan { Fdate = "1405/01/01", Mdate = DateTime.Today.AddDays(-10), Price = 1000000, Jarimeh = 0, PayMoney = 0, Status = false });
+                loan.SubLoan.Add(new SubLoan { Fdate = "1405/02/01", Mdate = DateTime.Today.AddDays(20), Price = 1000000, Jarimeh = 0, PayMoney = 0, Status = false });
+                unitOfWork.LoanRepository.Insert(loan);
+                Assert.True(unitOfWork.Save());
+                loanId = loan.RowID;
+                firstId = loan.SubLoan.OrderBy(x => x.Mdate).First().RowID;
+                secondId = loan.SubLoan.OrderBy(x => x.Mdate).Last().RowID;
+            }
+
+            using (var pay = new AddPaidSubLoan(loanId))
+            {
+                pay.Show();
+                Dialogs.Field<TextEdit>(pay, "txtPaidCash").Text = "2000000";
+                Dialogs.Call(pay, "btnCashReceive_Click");
+                Dialogs.Answering(() => Dialogs.Call(pay, "btnInsert_Click"), form => { }, messages);
+                var rows = Dialogs.Field<GridView>(pay, "gridView1");
+                rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => Convert.ToInt64(rows.GetRowCellValue(i, "id")) == firstId);
+                Dialogs.Answering(() => typeof(AddPaidSubLoan).GetMethod("repositoryItemButtonEdit1_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pay, new object[] { null, null }), form => { }, messages);
+            }
+
+            Assert.Equal(2, messages.Count);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var instalments = unitOfWork.LoanRepository.GetById(loanId).SubLoan.OrderBy(x => x.Mdate).ToList();
+                Assert.Equal(new bool?[] { false, true }, instalments.Select(x => x.Status));
+                Assert.Empty(unitOfWork.LoanPaymentRepository.Get(x => x.Slid == firstId));
+                Assert.Equal(1000000m, unitOfWork.LoanPaymentRepository.Get(x => x.Slid == secondId).Single().Price);
+                DocH voucher = unitOfWork.DocHRepository.Get(x => x.RelateRowID == loanId && x.Fix_DocHType_ID == 26).Single();
+                Assert.Equal(secondId, voucher.DocD.Single(x => x.Fix_Acc1_ID == 7).RelateRowID);
+                Assert.Equal(1000000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 7).BedPrice);
+                Assert.Equal(1000000m, voucher.DocD.Single(x => x.Fix_Acc1_ID == 19).BesPrice);
+            }
+        }
+
+        /// <summary>
         /// The numeric between search, of all loans or of one person's, keeps the loans whose total
         /// lies within the bounds.
         /// </summary>

@@ -730,19 +730,22 @@ namespace Melrefen.Forms.Operation.Financial
                     
                     var subloan = uw.LoanRepository.getsubloan(subLoanId).FirstOrDefault();
 
-                    var docd = uw.DocDRepository.Get(x => x.RelateRowID == subloan.RowID);
-                    var firstDocd = docd.FirstOrDefault();
-                    var doch = firstDocd == null ? null : uw.DocHRepository.Get(x => x.RowID == firstDocd.DocH_ID).FirstOrDefault();
+                    // This instalment's rows in the loan's payment vouchers; each has the loan row of the same amount beside it.
+                    var docd = uw.DocDRepository.Get(x => x.RelateRowID == subloan.RowID && x.DocH.RelateRowID == subloan.Lid && x.DocH.Fix_DocHType_ID == (byte)Enum_DocHType.CashPaymentDoc && x.Fix_Acc1_ID != (byte)Enum_Account1.وام);
                         
 
                     var paymentlist = uw.LoanPaymentRepository.Get(x => x.Slid == subLoanId);
                   
 
-                    if (doch != null)
+                    foreach (var d in docd)
                     {
-                       
-                        uw.DocDRepository.deleterangedocd(doch.RowID);
-                        uw.DocHRepository.Delete(doch);
+                        var doch = d.DocH;
+                        var loanRow = doch.DocD.First(x => x.Fix_Acc1_ID == (byte)Enum_Account1.وام && x.BesPrice == d.BedPrice);
+                        // A voucher of this instalment alone goes with its rows; in one that also pays others only this pair goes.
+                        if (doch.DocD.Count == 2)
+                            uw.DocHRepository.Delete(doch);
+                        uw.DocDRepository.Delete(loanRow);
+                        uw.DocDRepository.Delete(d);
                     }
                         
 
