@@ -97,13 +97,13 @@ namespace BLL.Goods
                             x.SourceWarehouse.Contains(text) ||
                             x.GoalWarehouse.Contains(text) ||
                             x.SumPrice == num ||
-                            x.Description.Contains(text) ||
+                            (x.Description ?? "").Contains(text) ||
                             x.InsertBy.Contains(text) ||
                             x.FDateInsert.Contains(text) ||
                             x.FTimeInsert.Contains(text) ||
-                            x.UpdateBy.Contains(text) ||
-                            x.FDateUpdate.Contains(text) ||
-                            x.FTimeUpdate.Contains(text)).ToList();
+                            (x.UpdateBy ?? "").Contains(text) ||
+                            (x.FDateUpdate ?? "").Contains(text) ||
+                            (x.FTimeUpdate ?? "").Contains(text)).ToList();
                     else
                         req = FilterData<ShiftDocHModel>.Filter(stringOrNumeric, (StringSearch)condition,
                             (NumericSearch)condition, req, property, text, between1, between2, DT3, DT4);
@@ -115,7 +115,7 @@ namespace BLL.Goods
             catch (Exception e)
             {
                 var mes = e.Message;
-                return new List<ShiftDocHModel>();
+                throw;
             }
 
         }
@@ -176,13 +176,13 @@ namespace BLL.Goods
                         x.SourceWarehouse.Contains(text) ||
                         x.GoalWarehouse.Contains(text) ||
                         x.SumPrice == num ||
-                        x.Description.Contains(text) ||
+                        (x.Description ?? "").Contains(text) ||
                         x.InsertBy.Contains(text) ||
                         x.FDateInsert.Contains(text) ||
                         x.FTimeInsert.Contains(text) ||
-                        x.UpdateBy.Contains(text) ||
-                        x.FDateUpdate.Contains(text) ||
-                        x.FTimeUpdate.Contains(text)).ToList();
+                        (x.UpdateBy ?? "").Contains(text) ||
+                        (x.FDateUpdate ?? "").Contains(text) ||
+                        (x.FTimeUpdate ?? "").Contains(text)).ToList();
                 else
                     req = FilterData<ShiftDocHModel>.Filter(stringOrNumeric, (StringSearch)condition,
                         (NumericSearch)condition, req, property, text, between1, between2, DT3, DT4);

@@ -112,6 +112,24 @@ namespace Melrefen.Tests.Production
         }
 
         [Fact]
+        public void StoreRequests_SearchedInAllFields_FindTheRequestByItsNumber()
+        {
+            long[] numbers = { BllRows.NewNumber() % 1000000000, BllRows.NewNumber() % 1000000000 };
+            using (var unitOfWork = new UnitOfWork())
+            {
+                foreach (long number in numbers)
+                    Assert.Equal(DBChangesEnum.Success, new global::BLL.Goods.RemittanceBll(unitOfWork).InsertRemittanceDocH(new RemittanceH { DocNo = number, Fdate = Tools.ToShamsi(DateTime.Now), Mdate = DateTime.Now,
+                        InsertBy = BllRows.Admin, InsertDatetime = DateTime.Now, Type = 1, Branch_ID = BllRows.Branch, FromWarehouse = BllRows.Warehouse, ToWarehouse = BranchWarehouse }));
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var found = new global::BLL.Goods.RemittanceBll(unitOfWork).GetRemittanceHForGridSteps2(StringOrNumeric.String, "AllRows", 0, numbers[0].ToString(), "", "", DateTime.Now, DateTime.Now, DateTime.Now, DateTime.Now,
+                    new List<int> { BllRows.Branch }, new List<short> { BllRows.Warehouse });
+                Assert.Equal(new[] { numbers[0] }, found.Select(x => x.DocNo));
+            }
+        }
+
+        [Fact]
         public void TransferDocument_MovesTheStockAtOnce()
         {
             int goodId;
