@@ -66,7 +66,7 @@ namespace BLL.Goods
                 }
                 else
                 {
-                    list = list.Where(x => x.RowName.Contains(text) || x.RowDesc.Contains(text)).ToList();
+                    list = list.Where(x => x.RowName.Contains(text) || (x.RowDesc ?? "").Contains(text)).ToList();
                 }
             }
 

@@ -456,6 +456,22 @@ namespace Melrefen.Tests.BaseDefinitions
         }
 
         /// <summary>
+        /// Cost centres saved without a description; a search in all fields still finds one by name.
+        /// </summary>
+        [Fact]
+        public void CostCentres_SearchedInAllFields_AreFoundByName()
+        {
+            string[] names = { "مرکز " + BllRows.NewNumber(), "مرکز " + BllRows.NewNumber() };
+            using (var db = new UnitOfWork())
+            {
+                var costCenterBLL = new global::BLL.Goods.CostCenterBLL(db);
+                foreach (string name in names)
+                    Assert.Equal(DBChangesEnum.Success, costCenterBLL.InsertCostCenter(new CostCenter { RowName = name, IsActive = true }));
+                Assert.Contains(names[0], costCenterBLL.GetCostCenterByAllConditions("AllRows", 0, names[0], null).Select(x => x.RowName));
+            }
+        }
+
+        /// <summary>
         /// A county left without a province still lists (the cities screen's county picker reads the
         /// same list).
         /// </summary>
