@@ -66,9 +66,10 @@ namespace BLL
         /// </summary>
         public DBChangesEnum UpdateGoodCategory(DBAL.GoodCategory goodCategory, string rowcode)
         {
+            // As on insert, a code repeats only under the same upper category (same FullRowCode).
             // Rows whose RowCode equals rowcode, the code before editing, are skipped so the
             // category does not clash with itself.
-            var CodeCheck = _unitOfWork.GoodCategoryRepository.Exist(x => x.RowCode == goodCategory.RowCode && x.RowLevel == goodCategory.RowLevel && x.RowCode != rowcode);
+            var CodeCheck = _unitOfWork.GoodCategoryRepository.Exist(x => x.RowCode == goodCategory.RowCode && x.FullRowCode == goodCategory.FullRowCode && x.RowCode != rowcode);
             var NameCheck = _unitOfWork.GoodCategoryRepository.Exist(x => x.RowID != goodCategory.RowID && x.RowName == goodCategory.RowName && x.RowLevel == goodCategory.RowLevel);
 
             if (CodeCheck)

@@ -444,6 +444,33 @@ namespace Melrefen.Tests.BaseDefinitions
         }
 
         /// <summary>
+        /// A category's code changed to one that a category under another upper category uses is
+        /// saved, as a new category with that code is.
+        /// </summary>
+        [Fact]
+        public void Category_CodeChangedToOneUsedUnderAnotherUpperCategory_IsSaved()
+        {
+            string number = (BllRows.NewNumber() % 100000).ToString();
+            using (var db = new UnitOfWork())
+            {
+                var goodCategoryBLL = new GoodCategoryBLL(db);
+                GoodCategory child = null;
+                foreach (string upper in new[] { "E", "F" })
+                {
+                    var parent = new GoodCategory { RowCode = upper + number, RowName = upper + number, FullRowCode = upper + number, FullRowName = upper + number, RowLevel = 1, IsActive = true, Branch_ID = BllRows.Branch };
+                    Assert.Equal(DBChangesEnum.Success, goodCategoryBLL.InsertGoodCategory(parent));
+                    string code = child == null ? "1" : "2";
+                    child = new GoodCategory { GoodCategory_ID = parent.RowID, RowCode = code, RowName = "G" + upper + number, FullRowCode = parent.FullRowCode + code, FullRowName = "G" + upper + number, RowLevel = 2, IsActive = true, Branch_ID = BllRows.Branch };
+                    Assert.Equal(DBChangesEnum.Success, goodCategoryBLL.InsertGoodCategory(child));
+                }
+
+                child.RowCode = "1";
+                child.FullRowCode = "F" + number + "1";
+                Assert.Equal(DBChangesEnum.Success, goodCategoryBLL.UpdateGoodCategory(child, "2"));
+            }
+        }
+
+        /// <summary>
         /// The start-up categories have no description; a search in all fields still finds them by name.
         /// </summary>
         [Fact]
