@@ -806,8 +806,8 @@ namespace BLL
             {
                 debt = debt + doc.BedPrice;
                 credit = credit + doc.BesPrice;
-                // Value throws for a voucher with no RelateRowID.
-                int relateRow = (int)doc.DocH.RelateRowID.Value;
+                // A voucher with no RelateRowID gets DocID 0, which the screen opens nothing for.
+                int relateRow = (int)(doc.DocH.RelateRowID ?? 0);
                 list.Add(new PersonModel
                 {
                     PersonID = person.RowID,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BLL;
 using DBAL;
 using Xunit;
@@ -49,6 +50,26 @@ namespace Melrefen.Tests.BLL
 
                 Assert.Equal(1500, remainder.Item1);
                 Assert.Equal("بدهکار", remainder.Item2);
+            }
+        }
+
+        [Fact]
+        public void AccountBook_WithAVoucherThatHasNoRelatedRow_ListsItsLine()
+        {
+            int personId;
+            using (var unitOfWork = new UnitOfWork())
+            {
+                personId = BllRows.NewPerson(unitOfWork).RowID;
+                var voucher = new DocH { Fix_DocHType_ID = 14, FinancialYear_ID = BllRows.FinancialYear, Branch_ID = BllRows.Branch, FDate = "1405/01/01", MDate = DateTime.Now };
+                voucher.DocD.Add(new DocD { Fix_Acc1_ID = 3, Fix_Acc2Type_ID = 1, Acc2RowID = personId, BedPrice = 300, BesPrice = 0, Branch_ID = BllRows.Branch });
+                Assert.Equal(DBChangesEnum.Success, new DocHBLL(unitOfWork).InsertDocH(voucher));
+            }
+
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var rows = new PersonBLL(unitOfWork).GetPersonForAccountBookFactorDetail(0, 0, "", "", "", DateTime.Now, DateTime.Now, personId, true, BllRows.FinancialYear);
+
+                Assert.Equal(new decimal[] { 0, 300 }, rows.Select(x => x.Debt));
             }
         }
 
