@@ -152,8 +152,8 @@ namespace BLL
 
         /// <summary>
         /// Returns the lines of one voucher with account names and codes resolved per line. Any
-        /// exception, including a line with a null Fix_Acc2Type_ID, is swallowed and the lines
-        /// gathered so far are returned.
+        /// exception, including a line with a null Fix_Acc2Type_ID, is passed to the caller rather
+        /// than returning the lines gathered so far.
         /// </summary>
         public List<DocDModel> GetAccountingDocumentsDetails(int docHId)
         {
@@ -175,7 +175,7 @@ namespace BLL
                     });
                 }
             }
-            catch { }
+            catch { throw; }
             return result;
         }
 

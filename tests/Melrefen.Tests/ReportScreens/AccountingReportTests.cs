@@ -139,6 +139,25 @@ namespace Melrefen.Tests.ReportScreens
         }
 
         [Fact]
+        public void AccountingDocuments_LinesOfAVoucherWithALineWithoutAnAccountType_AreNotShownCutShort()
+        {
+            int voucherId;
+            DateTime lastYear = DateTime.Today.AddYears(-1);
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var voucher = new DocH { Fix_DocHType_ID = 14, FinancialYear_ID = BllRows.FinancialYear, Branch_ID = BllRows.Branch, FDate = Tools.ToShamsi(lastYear), MDate = lastYear, RowDesc = "سند آزمون" };
+                voucher.DocD.Add(new DocD { Fix_Acc1_ID = 3, Fix_Acc2Type_ID = 1, Acc2RowID = BllRows.NewPerson(unitOfWork).RowID, BedPrice = 500, Branch_ID = BllRows.Branch });
+                voucher.DocD.Add(new DocD { Fix_Acc1_ID = 3, BesPrice = 500, Branch_ID = BllRows.Branch });
+                Assert.Equal(DBChangesEnum.Success, new DocHBLL(unitOfWork).InsertDocH(voucher));
+                voucherId = voucher.RowID;
+            }
+            using (var unitOfWork = new UnitOfWork())
+            {
+                Assert.ThrowsAny<Exception>(() => new DocDBLL(unitOfWork).GetAccountingDocumentsDetails(voucherId));
+            }
+        }
+
+        [Fact]
         public void FinanceDocuments_CountAndListACombinedReceipt()
         {
             Func<SimpleDocModel> today = () => ReportScreen.Rows<SimpleDocModel>(new FrmFinanceDocuments(), s => ReportScreen.Option(s, 38))
