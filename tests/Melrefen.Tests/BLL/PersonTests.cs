@@ -57,17 +57,19 @@ namespace Melrefen.Tests.BLL
         public void AccountBook_WithAVoucherThatHasNoRelatedRow_ListsItsLine()
         {
             int personId;
+            DateTime lastYear = DateTime.Today.AddYears(-1);
             using (var unitOfWork = new UnitOfWork())
             {
                 personId = BllRows.NewPerson(unitOfWork).RowID;
-                var voucher = new DocH { Fix_DocHType_ID = 14, FinancialYear_ID = BllRows.FinancialYear, Branch_ID = BllRows.Branch, FDate = "1405/01/01", MDate = DateTime.Now };
+                var voucher = new DocH { Fix_DocHType_ID = 14, FinancialYear_ID = BllRows.FinancialYear, Branch_ID = BllRows.Branch, FDate = "1404/01/01", MDate = lastYear, RowDesc = "سند آزمون" };
                 voucher.DocD.Add(new DocD { Fix_Acc1_ID = 3, Fix_Acc2Type_ID = 1, Acc2RowID = personId, BedPrice = 300, BesPrice = 0, Branch_ID = BllRows.Branch });
+                voucher.DocD.Add(new DocD { Fix_Acc1_ID = 9, Fix_Acc2Type_ID = 0, BedPrice = 0, BesPrice = 300, Branch_ID = BllRows.Branch });
                 Assert.Equal(DBChangesEnum.Success, new DocHBLL(unitOfWork).InsertDocH(voucher));
             }
 
             using (var unitOfWork = new UnitOfWork())
             {
-                var rows = new PersonBLL(unitOfWork).GetPersonForAccountBookFactorDetail(0, 0, "", "", "", DateTime.Now, DateTime.Now, personId, true, BllRows.FinancialYear);
+                var rows = new PersonBLL(unitOfWork).GetPersonForAccountBookFactorDetail(0, 0, "", "", "", lastYear, lastYear, personId, true, BllRows.FinancialYear);
 
                 Assert.Equal(new decimal[] { 0, 300 }, rows.Select(x => x.Debt));
             }
